@@ -1,0 +1,168 @@
+using Bolt;
+using Il2CppSystem;
+using Il2CppSystem.Runtime.InteropServices;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib.Runtime;
+using UnityEngine;
+
+namespace Bolt
+{
+    /// <summary>
+    /// Managed proxy for the native SetSkillVictim node; every member forwards to the native object
+    /// behind this wrapper's pointer, so behaviour lives in the native class, not here.
+    /// </summary>
+    public class SetSkillVictim : ActionUnit
+    {
+        /// <summary>
+        /// Filled once by the static constructor; all calls below use these handles and fail if a
+        /// lookup found no native member.
+        /// </summary>
+        private static readonly System.IntPtr NativeFieldInfoPtr__summary;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_vitarget_Public_get_ValueInput_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_vitarget_Public_set_Void_ValueInput_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+        public unsafe string summary
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                System.IntPtr num = default(System.IntPtr);
+                System.IntPtr* intPtr = (System.IntPtr*)null;
+                // Virtual members are resolved against the object's actual native class, so a
+                // native override runs instead of the base method.
+                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), SetSkillVictim.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref num);
+                // A native exception is only reported through num; this call rethrows it on the
+                // managed side, and it must come before the result is used.
+                Il2CppException.RaiseExceptionIfNecessary(num);
+                return IL2CPP.Il2CppStringToManaged(num2);
+            }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                System.IntPtr num = default(System.IntPtr);
+                // One-slot argument array on the stack, live only for the duration of the invoke.
+                System.IntPtr* intPtr = stackalloc System.IntPtr[1];
+                *intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
+                System.IntPtr num4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), SetSkillVictim.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+            }
+        }
+        public unsafe ValueInput vitarget
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                System.IntPtr num = default(System.IntPtr);
+                System.IntPtr* intPtr = (System.IntPtr*)null;
+                // The vitarget accessors call the method handle directly, with no virtual lookup,
+                // because they are not declared virtual.
+                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(SetSkillVictim.NativeMethodInfoPtr_get_vitarget_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+                System.IntPtr value = num2;
+                // A zero pointer maps to null; otherwise a new wrapper is created on each read, so
+                // two reads are not reference-equal.
+                return (ValueInput)((!(num2 == System.IntPtr.Zero)) ? new ValueInput(value) : null);
+            }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                System.IntPtr num = default(System.IntPtr);
+                System.IntPtr* intPtr = stackalloc System.IntPtr[1];
+                *intPtr = IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)value);
+                System.IntPtr num4 = IL2CPP.il2cpp_runtime_invoke(SetSkillVictim.NativeMethodInfoPtr_set_vitarget_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+            }
+        }
+        public unsafe void Definition()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            System.IntPtr num = default(System.IntPtr);
+            System.IntPtr* intPtr = (System.IntPtr*)null;
+            System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), SetSkillVictim.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+        }
+        public unsafe void DoAction(Flow flow)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            System.IntPtr num = default(System.IntPtr);
+            System.IntPtr* intPtr = stackalloc System.IntPtr[1];
+            *intPtr = IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)flow);
+            System.IntPtr num4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), SetSkillVictim.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+        }
+        /// <summary>
+        /// Allocates the native object first through the pointer constructor, then runs the native
+        /// parameterless constructor on it; skipping the second step leaves native fields
+        /// uninitialised.
+        /// </summary>
+        public unsafe SetSkillVictim()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetSkillVictim>.NativeClassPtr))
+        {
+            System.IntPtr num = default(System.IntPtr);
+            System.IntPtr* intPtr = (System.IntPtr*)null;
+            System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(SetSkillVictim.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+        }
+        static SetSkillVictim()
+        {
+            // The class is located by assembly, namespace and name; a rename in the native
+            // assembly breaks every member of this wrapper.
+            Il2CppClassPointerStore<SetSkillVictim>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Bolt", "SetSkillVictim");
+            // Native static initialisation must run before any field or method lookup on the
+            // class.
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SetSkillVictim>.NativeClassPtr);
+            SetSkillVictim.NativeFieldInfoPtr__summary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SetSkillVictim>.NativeClassPtr, "_summary");
+            // Overloads are matched by return type and parameter type names, so these strings must
+            // follow the native signatures exactly.
+            SetSkillVictim.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetSkillVictim>.NativeClassPtr, false, "get_summary", IL2CPP.RenderTypeName<string>(false), new string[0]);
+            SetSkillVictim.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetSkillVictim>.NativeClassPtr, false, "set_summary", "System.Void", new string[1] { IL2CPP.RenderTypeName<string>(false) });
+            SetSkillVictim.NativeMethodInfoPtr_get_vitarget_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetSkillVictim>.NativeClassPtr, false, "get_vitarget", IL2CPP.RenderTypeName<ValueInput>(false), new string[0]);
+            SetSkillVictim.NativeMethodInfoPtr_set_vitarget_Public_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetSkillVictim>.NativeClassPtr, false, "set_vitarget", "System.Void", new string[1] { IL2CPP.RenderTypeName<ValueInput>(false) });
+            SetSkillVictim.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetSkillVictim>.NativeClassPtr, false, "Definition", "System.Void", new string[0]);
+            SetSkillVictim.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetSkillVictim>.NativeClassPtr, false, "DoAction", "System.Void", new string[1] { IL2CPP.RenderTypeName<Flow>(false) });
+            SetSkillVictim.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SetSkillVictim>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+        }
+
+        /// <summary>
+        /// Wraps an existing native object without allocating or constructing anything; used for
+        /// values handed back from native code.
+        /// </summary>
+        public SetSkillVictim(System.IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    [System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+    public new static Il2CppSystem.Type Il2CppType
+    {
+        get
+        {
+            return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<SetSkillVictim>.NativeClassPtr));
+        }
+    }
+
+    /// <summary>
+    /// Reads and writes the native backing field directly at its runtime offset, bypassing the
+    /// summary accessors and any logic in them.
+    /// </summary>
+    public unsafe string _summary
+    {
+        get
+        {
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(SetSkillVictim.NativeFieldInfoPtr__summary));
+            return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)intPtr);
+        }
+        set
+        {
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(SetSkillVictim.NativeFieldInfoPtr__summary));
+            *(System.IntPtr*)intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
+        }
+    }
+
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerRuntimeLib;
+using UnhollowerRuntimeLib.XrefScans;
+using UnityEngine;
+using UnityEngine.UI;
+using TMPro;
+
+namespace BoltBehavior
+{
+    /// <summary>
+    /// Static bridge to the native end handler for one node; the native method is named Action.
+    /// </summary>
+    public sealed class CEnd2013 : Il2CppSystem.Object
+    {
+        // Methods
+        public unsafe static void Action(BehaviorNode node)
+        {
+            // The node pointer is passed to a static native call; native exceptions surface after
+            // it returns.
+            IntPtr exc = default(IntPtr); IntPtr* args = stackalloc IntPtr[1]; *(IntPtr*) args = IL2CPP.Il2CppObjectBaseToPtr(node); IntPtr ret = IL2CPP.il2cpp_runtime_invoke(
+NativeMethodInfoPtr_Action_Public_Static_Void_BehaviorNode_0, default(IntPtr), (void**) args, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        static CEnd2013()
+        {
+            // The class is resolved by exact name in the game assembly.
+            Il2CppClassPointerStore<CEnd2013>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "BoltBehavior", "CEnd2013");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CEnd2013>.NativeClassPtr);
+            // Matched by the name Action and the BehaviorNode parameter type.
+            NativeMethodInfoPtr_Action_Public_Static_Void_BehaviorNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CEnd2013>.NativeClassPtr, false, "Action", "System.Void", new string[] { IL2CPP.RenderTypeName<BehaviorNode>(false) });
+        }
+
+        /// <summary>
+        /// Wraps an existing native pointer only.
+        /// </summary>
+        public CEnd2013(IntPtr pointer) : base(pointer) { }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType
+        {
+            get { return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CEnd2013>.NativeClassPtr)); }
+        }
+
+        // MethodInfo pointers
+        private static readonly IntPtr NativeMethodInfoPtr_Action_Public_Static_Void_BehaviorNode_0;
+
+    }
+}

@@ -1,0 +1,20 @@
+namespace HandStateName;
+
+/// <summary>
+/// All three hooks are empty here, so subclasses override only what they need.
+/// </summary>
+public class HandStateBase : object
+{
+	// Fields
+	public string StateName;
+
+	// Methods
+
+	public HandStateBase() { }
+
+	public virtual void Enter() { }
+
+	public virtual void Exit() { }
+
+	public virtual void Update() { }
+}

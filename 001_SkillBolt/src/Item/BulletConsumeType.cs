@@ -1,0 +1,11 @@
+namespace Item
+{
+	/// <summary>
+	/// Magazine is 0 and so the default consume type.
+	/// </summary>
+	public enum BulletConsumeType
+	{
+		Magazine,
+		Pack
+	}
+}

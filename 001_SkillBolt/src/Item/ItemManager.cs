@@ -1,0 +1,99 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace Item
+{
+    public sealed partial class ItemManager : Il2CppSystem.Object
+    {
+        /// <summary>
+        /// Asks the native runtime to switch the current weapon skill. Nothing is passed or
+        /// returned, so a null argument array is enough.
+        /// </summary>
+        public static unsafe void SwitchCurweaponSkill()
+        {
+            IntPtr ptr = default;
+            IntPtr* intPtr = (IntPtr*)0;
+            // A null instance pointer is what makes this a static invoke, and any managed
+            // exception thrown natively is written into ptr.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwitchCurweaponSkill_Public_Static_Void_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+            // This must run before any result is used, because it rethrows the native exception
+            // captured in ptr.
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+
+        /// <summary>
+        /// The argument slot holds the raw native pointer of it, so a null it is passed through to
+        /// the native method as a null reference.
+        /// </summary>
+        public static unsafe ItemStoreManager GetStoreManager(ItemObject it)
+        {
+            IntPtr ptr = default;
+            IntPtr* intPtr = stackalloc IntPtr[(int)1];
+            *(IntPtr*)(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(it);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStoreManager_Private_Static_ItemStoreManager_ItemObject_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            var intPtr3 = intPtr2;
+            ItemStoreManager result;
+            // A null native result maps to a null wrapper. A wrapper is never built around a zero
+            // pointer.
+            if (intPtr2 == IntPtr.Zero)
+            {
+                result = null;
+            }
+            else
+            {
+                result = new ItemStoreManager(intPtr3);
+            }
+            return result;
+        }
+
+        public static unsafe bool IsPackageFull()
+        {
+            IntPtr ptr = default;
+            IntPtr* intPtr = (IntPtr*)0;
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPackageFull_Public_Static_Boolean_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            // The boxed result is unboxed and read as a bool. This assumes the native call always
+            // returns a boxed value and never null.
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        }
+
+        /// <summary>
+        /// Despite its name this returns an int read from the boxed result, not a bool, so callers
+        /// must interpret the number themselves.
+        /// </summary>
+        public static unsafe int IsEquipFull()
+        {
+            IntPtr ptr = default;
+            IntPtr* intPtr = (IntPtr*)0;
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEquipFull_Public_Static_Int32_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        }
+
+        public static unsafe void SetAutoOp()
+        {
+            IntPtr ptr = default;
+            IntPtr* intPtr = (IntPtr*)0;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAutoOp_Public_Static_Void_1, IntPtr.Zero, (void**)intPtr, ref ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+
+        /// <summary>
+        /// Clears all items through the native runtime. The effect on the dictionaries exposed by
+        /// the static properties is decided natively.
+        /// </summary>
+        public static unsafe void ClearAll()
+        {
+            IntPtr ptr = default;
+            IntPtr* intPtr = (IntPtr*)0;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAll_Public_Static_Void_2, IntPtr.Zero, (void**)intPtr, ref ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+
+        /// <summary>
+        /// Wraps an existing native object pointer. It does not create a new game-side instance.
+        /// </summary>
+        public ItemManager(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,317 @@
+using System;
+
+namespace IxvaRia.Garvadex
+{
+	public partial class S2CGarvaDex : Il2CppSystem.Object
+	{
+		/// <summary>
+		/// Each field holds a pointer to the native method info of one server message handler. The
+		/// field is static readonly, so only a static initializer or static constructor of this
+		/// class can assign it; until then it reads IntPtr.Zero. Each name keeps the form
+		/// group_message_Public_Static_Void_basenet_N: a public static void handler that takes one
+		/// basenet argument.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_StandaloneAchievement_GS2CRequestCurrentStats_Public_Static_Void_basenet_0;
+		private static readonly IntPtr NativeMethodInfoPtr_StandaloneAchievement_GS2CSetStats_Public_Static_Void_basenet_1;
+		private static readonly IntPtr NativeMethodInfoPtr_StandaloneAchievement_GS2CUnlockAchievement_Public_Static_Void_basenet_2;
+		private static readonly IntPtr NativeMethodInfoPtr_StandaloneAchievement_GS2CStoreStats_Public_Static_Void_basenet_3;
+		private static readonly IntPtr NativeMethodInfoPtr_StandaloneAchievement_GS2CResetAllStats_Public_Static_Void_basenet_4;
+		/// <summary>
+		/// The netarchive handlers cover the role list, reading and writing archives, and the login
+		/// and save results. Their suffixes run from 5 to 10.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_netarchive_GS2CRoleList_Public_Static_Void_basenet_5;
+		private static readonly IntPtr NativeMethodInfoPtr_netarchive_GS2CReadArchive_Public_Static_Void_basenet_6;
+		private static readonly IntPtr NativeMethodInfoPtr_netarchive_GS2CWriteArchive_Public_Static_Void_basenet_7;
+		private static readonly IntPtr NativeMethodInfoPtr_netarchive_GS2CLoginRes_Public_Static_Void_basenet_8;
+		private static readonly IntPtr NativeMethodInfoPtr_netarchive_GS2CSaveRes_Public_Static_Void_basenet_9;
+		private static readonly IntPtr NativeMethodInfoPtr_netarchive_GS2CLoginSuccess_Public_Static_Void_basenet_10;
+		/// <summary>
+		/// AddPlayerInitPacket has no GS2C in its name, unlike its neighbour GS2CPlayerChange, but
+		/// it keeps the same static void basenet form.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_homeattr_AddPlayerInitPacket_Public_Static_Void_basenet_11;
+		private static readonly IntPtr NativeMethodInfoPtr_homeattr_GS2CPlayerChange_Public_Static_Void_basenet_12;
+		private static readonly IntPtr NativeMethodInfoPtr_netcommonui_GS2CCenterPopup_Public_Static_Void_basenet_13;
+		private static readonly IntPtr NativeMethodInfoPtr_netcommonui_GS2CRightDownPopup_Public_Static_Void_basenet_14;
+		/// <summary>
+		/// The homecontainer group is the largest contiguous block, with suffixes 15 to 41. Names
+		/// such as GS2CSingelHeroInfo and GS2CSigleGraphPaperInfo are spelled as they stand here. A
+		/// field name must match every reference to it within this partial class.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CWeaponInfo_Public_Static_Void_basenet_15;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CRoundInfo_Public_Static_Void_basenet_16;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CRelicInfo_Public_Static_Void_basenet_17;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CUnlockRewardPool_Public_Static_Void_basenet_18;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CSetRelic_Public_Static_Void_basenet_19;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CTalentInfo_Public_Static_Void_basenet_20;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CTalentSingleInfo_Public_Static_Void_basenet_21;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CHeroInfo_Public_Static_Void_basenet_22;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CSingelHeroInfo_Public_Static_Void_basenet_23;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CSetCurHero_Public_Static_Void_basenet_24;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CTalentUpgradeResult_Public_Static_Void_basenet_25;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CSeasonInfo_Public_Static_Void_basenet_26;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CSeasonBaseInfo_Public_Static_Void_basenet_27;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CSeasonStateChange_Public_Static_Void_basenet_28;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CUnlockHeroResult_Public_Static_Void_basenet_29;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CMonsterIllustrationInfo_Public_Static_Void_basenet_30;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CGraphPaperInfo_Public_Static_Void_basenet_31;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CSigleGraphPaperInfo_Public_Static_Void_basenet_32;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CWeaponItemInfo_Public_Static_Void_basenet_33;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CRelicItemInfo_Public_Static_Void_basenet_34;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CMonsterItemInfo_Public_Static_Void_basenet_35;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CSavedWarRecord_Public_Static_Void_basenet_36;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CSublimationInfo_Public_Static_Void_basenet_37;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CStartSublimation_Public_Static_Void_basenet_38;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CUnlockProgressInfo_Public_Static_Void_basenet_39;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CCheckInfo_Public_Static_Void_basenet_40;
+		private static readonly IntPtr NativeMethodInfoPtr_homecontainer_GS2CUpdateCheckTips_Public_Static_Void_basenet_41;
+		private static readonly IntPtr NativeMethodInfoPtr_netdebug_GS2CNetAssess_Public_Static_Void_basenet_42;
+		private static readonly IntPtr NativeMethodInfoPtr_StandaloneFight_GS2CFightData_Public_Static_Void_basenet_43;
+		private static readonly IntPtr NativeMethodInfoPtr_netfriend_GS2CFriendInfo_Public_Static_Void_basenet_44;
+		private static readonly IntPtr NativeMethodInfoPtr_netfriend_GS2CFriendInfoUpdate_Public_Static_Void_basenet_45;
+		private static readonly IntPtr NativeMethodInfoPtr_netfriend_GS2CApplyInfo_Public_Static_Void_basenet_46;
+		private static readonly IntPtr NativeMethodInfoPtr_netfriend_GS2CFriendMsg_Public_Static_Void_basenet_47;
+		private static readonly IntPtr NativeMethodInfoPtr_netfriend_GS2CFriendDel_Public_Static_Void_basenet_48;
+		private static readonly IntPtr NativeMethodInfoPtr_netfriend_GS2CFriendSampleInfo_Public_Static_Void_basenet_49;
+		private static readonly IntPtr NativeMethodInfoPtr_netfriend_GS2CBlackChange_Public_Static_Void_basenet_50;
+		private static readonly IntPtr NativeMethodInfoPtr_netfriend_GS2CFindNameRet_Public_Static_Void_basenet_51;
+		private static readonly IntPtr NativeMethodInfoPtr_netfriend_GS2CFriendChatNum_Public_Static_Void_basenet_52;
+		private static readonly IntPtr NativeMethodInfoPtr_netfriend_GS2CFriendInviteInfo_Public_Static_Void_basenet_53;
+		/// <summary>
+		/// The lsopenui and lsswitch handlers carry LS2C names, while every other group here uses
+		/// GS2C. The lsnetplayway group sits between them with GS2C names.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_lsopenui_LS2CFixedPythonCode_Public_Static_Void_basenet_54;
+		private static readonly IntPtr NativeMethodInfoPtr_lsopenui_LS2CMatchExpectTime_Public_Static_Void_basenet_55;
+		/// <summary>
+		/// GS2CPlayWayState and GS2CPlayWayInfo appear again under netplayway (suffixes 124 and
+		/// 125). Only the group prefix and the number keep the two pairs apart. Dropping the prefix
+		/// would give duplicate field names, which C# rejects.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_lsnetplayway_GS2CPlayWayState_Public_Static_Void_basenet_56;
+		private static readonly IntPtr NativeMethodInfoPtr_lsnetplayway_GS2CPlayWayInfo_Public_Static_Void_basenet_57;
+		private static readonly IntPtr NativeMethodInfoPtr_lsswitch_LS2CCodeShield_Public_Static_Void_basenet_58;
+		private static readonly IntPtr NativeMethodInfoPtr_lsswitch_LS2COpenGM_Public_Static_Void_basenet_59;
+		/// <summary>
+		/// The Make...AddPacket and ExtHeroProp entries have no GS2C in their names, yet they share
+		/// the same static void basenet form as the message handlers. GS2CPropChange and
+		/// GS2CItemPropChange are also filed under this same group.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetaddobject_MakeHeroAddPacket_Public_Static_Void_basenet_60;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetaddobject_ExtHeroProp_Public_Static_Void_basenet_61;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetaddobject_MakeDropAddPacket_Public_Static_Void_basenet_62;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetaddobject_MakeSummonAddPacket_Public_Static_Void_basenet_63;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetaddobject_MakeMonsterAddPacket_Public_Static_Void_basenet_64;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetaddobject_MakeBuildAddPacket_Public_Static_Void_basenet_65;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetaddobject_MakeNpcAddPacket_Public_Static_Void_basenet_66;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetaddobject_GS2CPropChange_Public_Static_Void_basenet_67;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetaddobject_GS2CItemPropChange_Public_Static_Void_basenet_68;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cbuild_GS2CBuildGateStatus_Public_Static_Void_basenet_69;
+		private static readonly IntPtr NativeMethodInfoPtr_s2citemcon_GS2CItemAdd_Public_Static_Void_basenet_70;
+		private static readonly IntPtr NativeMethodInfoPtr_s2citemcon_GS2CItemDel_Public_Static_Void_basenet_71;
+		private static readonly IntPtr NativeMethodInfoPtr_s2citemcon_GS2CEquipAdd_Public_Static_Void_basenet_72;
+		private static readonly IntPtr NativeMethodInfoPtr_s2citemcon_GS2CEquipDel_Public_Static_Void_basenet_73;
+		private static readonly IntPtr NativeMethodInfoPtr_s2citemcon_GS2CBulletRefresh_Public_Static_Void_basenet_74;
+		private static readonly IntPtr NativeMethodInfoPtr_s2citemcon_GS2CRefreshKey_Public_Static_Void_basenet_75;
+		private static readonly IntPtr NativeMethodInfoPtr_s2citemcon_GS2CWarAddGraphPaper_Public_Static_Void_basenet_76;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cdebug_GS2CDebugLine_Public_Static_Void_basenet_77;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cdebug_GS2CClearDebugLine_Public_Static_Void_basenet_78;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cdebug_GS2CMonsterConfig_Public_Static_Void_basenet_79;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cdebug_GS2CMonsterDebug_Public_Static_Void_basenet_80;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cframe_GS2CFightLoop_Public_Static_Void_basenet_81;
+		/// <summary>
+		/// The s2cmove group, with suffixes 82 to 97, covers both track and position messages and
+		/// the ...Ctrl variants. Each variant is its own field, so each can point at its own method
+		/// info.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CMapTrack_Public_Static_Void_basenet_82;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CMapTickPos_Public_Static_Void_basenet_83;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CMapStop_Public_Static_Void_basenet_84;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CMapJumpTrack_Public_Static_Void_basenet_85;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CMapPushTrack_Public_Static_Void_basenet_86;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CMapDashTrack_Public_Static_Void_basenet_87;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CMapAirTrack_Public_Static_Void_basenet_88;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CFlyTrack_Public_Static_Void_basenet_89;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CFlyPos_Public_Static_Void_basenet_90;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CRefreshTrack_Public_Static_Void_basenet_91;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CMapCrowdPos_Public_Static_Void_basenet_92;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CMapPosCtrl_Public_Static_Void_basenet_93;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CMapStopCtrl_Public_Static_Void_basenet_94;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CMapBackCtrl_Public_Static_Void_basenet_95;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CMapPushCtrl_Public_Static_Void_basenet_96;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cmove_GS2CMapJumpCtrl_Public_Static_Void_basenet_97;
+		/// <summary>
+		/// These five names, GS2CGMNotify, GS2CDebugMsg, GS2CCenterTopFloatMsg, GS2CCommonNotify
+		/// and GS2CChat, repeat under s2cwarnotify (suffixes 236 to 240). The s2chomenotify and
+		/// s2cwarnotify prefixes are what keep the two sets distinct.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_s2chomenotify_GS2CGMNotify_Public_Static_Void_basenet_98;
+		private static readonly IntPtr NativeMethodInfoPtr_s2chomenotify_GS2CDebugMsg_Public_Static_Void_basenet_99;
+		private static readonly IntPtr NativeMethodInfoPtr_s2chomenotify_GS2CCenterTopFloatMsg_Public_Static_Void_basenet_100;
+		private static readonly IntPtr NativeMethodInfoPtr_s2chomenotify_GS2CCommonNotify_Public_Static_Void_basenet_101;
+		private static readonly IntPtr NativeMethodInfoPtr_s2chomenotify_GS2CChat_Public_Static_Void_basenet_102;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CSystemAsk_Public_Static_Void_basenet_103;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNpcShop_Public_Static_Void_basenet_104;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNpcShopSingleChange_Public_Static_Void_basenet_105;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNpcShopInteractResult_Public_Static_Void_basenet_106;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNpcChooseTalent_Public_Static_Void_basenet_107;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNpcReplaceTalent_Public_Static_Void_basenet_108;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNpcChooseAttrScroll_Public_Static_Void_basenet_109;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNpcOpenCost_Public_Static_Void_basenet_110;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNpcItemInteract_Public_Static_Void_basenet_111;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNpcItemResult_Public_Static_Void_basenet_112;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNpcInteractState_Public_Static_Void_basenet_113;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CTransferDir_Public_Static_Void_basenet_114;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNpcChooseReward_Public_Static_Void_basenet_115;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNpcChooseMultiTalent_Public_Static_Void_basenet_116;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNpcEvent_Public_Static_Void_basenet_117;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNpcChallengeStatus_Public_Static_Void_basenet_118;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CTransferReaixvaRia_Static_Void_basenet_119;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNPCEventChoose_Public_Static_Void_basenet_120;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CRefreshNPC_Public_Static_Void_basenet_121;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CSmithInteractInfo_Public_Static_Void_basenet_122;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnpc_GS2CNpcAnimator_Public_Static_Void_basenet_123;
+		private static readonly IntPtr NativeMethodInfoPtr_netplayway_GS2CPlayWayState_Public_Static_Void_basenet_124;
+		private static readonly IntPtr NativeMethodInfoPtr_netplayway_GS2CPlayWayInfo_Public_Static_Void_basenet_125;
+		private static readonly IntPtr NativeMethodInfoPtr_netput_GS2CPutInfo_Public_Static_Void_basenet_126;
+		private static readonly IntPtr NativeMethodInfoPtr_s2crelic_GS2CAddRelic_Public_Static_Void_basenet_127;
+		private static readonly IntPtr NativeMethodInfoPtr_s2crelic_GS2CRemoveRelic_Public_Static_Void_basenet_128;
+		private static readonly IntPtr NativeMethodInfoPtr_netroom_GS2CEnterLoading_Public_Static_Void_basenet_129;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cwarop_GS2CMapDel_Public_Static_Void_basenet_130;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cwarop_GS2CMapSceneEnter_Public_Static_Void_basenet_131;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cwarop_GS2CMapGoto_Public_Static_Void_basenet_132;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cwarop_GS2CMapTriggerGate_Public_Static_Void_basenet_133;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cwarop_GS2CMapTriggerUpStone_Public_Static_Void_basenet_134;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cwarsignal_GS2CAddSignal_Public_Static_Void_basenet_135;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cwarsignal_GS2CDelSignal_Public_Static_Void_basenet_136;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetskill_GS2CSkillHalt_Public_Static_Void_basenet_137;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetskill_GS2CSkillFail_Public_Static_Void_basenet_138;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetskill_GS2CAddBulletChangeRule_Public_Static_Void_basenet_139;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetskill_GS2CDelBulletChangeRule_Public_Static_Void_basenet_140;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetskill_GS2CPerformColdTimeAdd_Public_Static_Void_basenet_141;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetskill_GS2CPerformColdTimeDel_Public_Static_Void_basenet_142;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetskill_GS2CPerformAdd_Public_Static_Void_basenet_143;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetskill_GS2CPerformAddUseInterval_Public_Static_Void_basenet_144;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetskill_GS2CPerformColdTimeNoAdd_Public_Static_Void_basenet_145;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetstate_GS2CStateAdd_Public_Static_Void_basenet_146;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetstate_GS2CStateDel_Public_Static_Void_basenet_147;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetstate_GS2CStateRefresh_Public_Static_Void_basenet_148;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetstate_GS2CStateRefreshCnt_Public_Static_Void_basenet_149;
+		private static readonly IntPtr NativeMethodInfoPtr_s2ctalent_GS2CAddTalent_Public_Static_Void_basenet_150;
+		private static readonly IntPtr NativeMethodInfoPtr_s2ctalent_GS2CRemoveTalent_Public_Static_Void_basenet_151;
+		/// <summary>
+		/// The s2cnetwar group spans suffixes 152 to 199, which is 48 handlers. Both GS2CDie and
+		/// GS2CRealDie exist as separate entries, and so do GS2CRelife, GS2CRelifeConfirm and
+		/// GS2CRelifeInfo.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CDie_Public_Static_Void_basenet_152;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CWStatusHP_Public_Static_Void_basenet_153;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CImmunity_Public_Static_Void_basenet_154;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CStruckMonster_Public_Static_Void_basenet_155;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CRelife_Public_Static_Void_basenet_156;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CMonsterActionSM_Public_Static_Void_basenet_157;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CRealDie_Public_Static_Void_basenet_158;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CBreakShield_Public_Static_Void_basenet_159;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CBreakArmor_Public_Static_Void_basenet_160;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CTriggerBehavior_Public_Static_Void_basenet_161;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CLevelNodeLoadOk_Public_Static_Void_basenet_162;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CLevelNodeGoalOk_Public_Static_Void_basenet_163;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CAddTransferInfo_Public_Static_Void_basenet_164;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CRelifeConfirm_Public_Static_Void_basenet_165;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CQuitGame_Public_Static_Void_basenet_166;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CDisconnected_Public_Static_Void_basenet_167;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CPickUp_Public_Static_Void_basenet_168;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CWarPaused_Public_Static_Void_basenet_169;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CAddEffect_Public_Static_Void_basenet_170;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CDeleteEffect_Public_Static_Void_basenet_171;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CEnterWatch_Public_Static_Void_basenet_172;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CWarStatus_Public_Static_Void_basenet_173;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CDoubleHPBarUI_Public_Static_Void_basenet_174;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CCircleSummonEffect_Public_Static_Void_basenet_175;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CMapBuildSimMask_Public_Static_Void_basenet_176;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CMonsterSuperInfo_Public_Static_Void_basenet_177;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CUpdateMiniMapPos_Public_Static_Void_basenet_178;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CTeamInfo_Public_Static_Void_basenet_179;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CPlayType_Public_Static_Void_basenet_180;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CPlayTime_Public_Static_Void_basenet_181;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CUpdateLevelRoomPos_Public_Static_Void_basenet_182;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CTriggerDestroyEffect_Public_Static_Void_basenet_183;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CNowInfo_Public_Static_Void_basenet_184;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CMainCtrl_Public_Static_Void_basenet_185;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CNotifyStartSkill_Public_Static_Void_basenet_186;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CLimitConvoy_Public_Static_Void_basenet_187;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CMonsterNotify_Public_Static_Void_basenet_188;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CClearChallengeUI_Public_Static_Void_basenet_189;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CLimitDefend_Public_Static_Void_basenet_190;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CTargetDefend_Public_Static_Void_basenet_191;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CRelifeInfo_Public_Static_Void_basenet_192;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CStartChallenge_Public_Static_Void_basenet_193;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CMainCtrlFace_Public_Static_Void_basenet_194;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CPickFail_Public_Static_Void_basenet_195;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CTriggerBehaviorStatus_Public_Static_Void_basenet_196;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CTeamDamage_Public_Static_Void_basenet_197;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CFace_Public_Static_Void_basenet_198;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cnetwar_GS2CFaceTarget_Public_Static_Void_basenet_199;
+		private static readonly IntPtr NativeMethodInfoPtr_netopenui_GS2CGMList_Public_Static_Void_basenet_200;
+		private static readonly IntPtr NativeMethodInfoPtr_netopenui_GS2CPing_Public_Static_Void_basenet_201;
+		private static readonly IntPtr NativeMethodInfoPtr_netopenui_GS2CBehavior_Public_Static_Void_basenet_202;
+		private static readonly IntPtr NativeMethodInfoPtr_netopenui_GS2CRewardTips_Public_Static_Void_basenet_203;
+		private static readonly IntPtr NativeMethodInfoPtr_netopenui_GS2CPlayerInfo_Public_Static_Void_basenet_204;
+		private static readonly IntPtr NativeMethodInfoPtr_netopenui_GS2CFixedLuaCode_Public_Static_Void_basenet_205;
+		private static readonly IntPtr NativeMethodInfoPtr_netopenui_GS2CRecentWarInfo_Public_Static_Void_basenet_206;
+		private static readonly IntPtr NativeMethodInfoPtr_netopenui_GS2CFixedPythonCode_Public_Static_Void_basenet_207;
+		private static readonly IntPtr NativeMethodInfoPtr_netopenui_GS2CConfirm_Public_Static_Void_basenet_208;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cShop_GS2CRefreshShop_Public_Static_Void_basenet_209;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cShop_GS2CBuyResult_Public_Static_Void_basenet_210;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cShop_GS2CGoodsOnSale_Public_Static_Void_basenet_211;
+		private static readonly IntPtr NativeMethodInfoPtr_nettask_GS2CAddTask_Public_Static_Void_basenet_212;
+		private static readonly IntPtr NativeMethodInfoPtr_nettask_GS2CDelTask_Public_Static_Void_basenet_213;
+		private static readonly IntPtr NativeMethodInfoPtr_nettask_GS2CChangeTask_Public_Static_Void_basenet_214;
+		private static readonly IntPtr NativeMethodInfoPtr_nettask_GS2CStageTask_Public_Static_Void_basenet_215;
+		/// <summary>
+		/// The netteam group spans suffixes 216 to 235.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2COpenMatchTeam_Public_Static_Void_basenet_216;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CMatchTeamPlayerInfo_Public_Static_Void_basenet_217;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CTeamDelPlayer_Public_Static_Void_basenet_218;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CChangeMaster_Public_Static_Void_basenet_219;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CLeaveTeam_Public_Static_Void_basenet_220;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CReaixvaRia_Static_Void_basenet_221;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CRoomType_Public_Static_Void_basenet_222;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CEnterMatch_Public_Static_Void_basenet_223;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CLeaveMatch_Public_Static_Void_basenet_224;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CAutoMatch_Public_Static_Void_basenet_225;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CRefreshMatchCnt_Public_Static_Void_basenet_226;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CTeamInviteInfo_Public_Static_Void_basenet_227;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CSetRound_Public_Static_Void_basenet_228;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CMaxRound_Public_Static_Void_basenet_229;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CWarState_Public_Static_Void_basenet_230;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CTeamInvite_Public_Static_Void_basenet_231;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CAddPreMember_Public_Static_Void_basenet_232;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CRemovePreMember_Public_Static_Void_basenet_233;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CRemoveTeamInvite_Public_Static_Void_basenet_234;
+		private static readonly IntPtr NativeMethodInfoPtr_netteam_GS2CInvitionPermission_Public_Static_Void_basenet_235;
+		/// <summary>
+		/// GS2CUnLockItem is the only entry in s2cwarnotify with no counterpart in s2chomenotify.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_s2cwarnotify_GS2CGMNotify_Public_Static_Void_basenet_236;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cwarnotify_GS2CDebugMsg_Public_Static_Void_basenet_237;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cwarnotify_GS2CCenterTopFloatMsg_Public_Static_Void_basenet_238;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cwarnotify_GS2CCommonNotify_Public_Static_Void_basenet_239;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cwarnotify_GS2CChat_Public_Static_Void_basenet_240;
+		private static readonly IntPtr NativeMethodInfoPtr_s2cwarnotify_GS2CUnLockItem_Public_Static_Void_basenet_241;
+		/// <summary>
+		/// The netwarreward handlers take the last numbered suffixes, 242 to 244.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_netwarreward_GS2CRewardFinishWar_Public_Static_Void_basenet_242;
+		private static readonly IntPtr NativeMethodInfoPtr_netwarreward_GS2CWarSaved_Public_Static_Void_basenet_243;
+		private static readonly IntPtr NativeMethodInfoPtr_netwarreward_GS2CWarUnlock_Public_Static_Void_basenet_244;
+		/// <summary>
+		/// This name has no group prefix, no Static and no basenet part. By the same naming form,
+		/// it describes a public void method that takes no arguments. It also carries its own index
+		/// 0, which is separate from the handler numbering above.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+	}
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+
+namespace IxvaRia.Garvadex
+{
+	/// <summary>
+	/// Layout is two 8-byte ids at offsets 0 and 8, 16 bytes of fields in all; offsets must match
+	/// the native class exactly.
+	/// </summary>
+	[Serializable]
+	[StructLayout(LayoutKind.Explicit)]
+	public struct lsnetstat_C2LSReportTeamSuccAndWarClass
+	{
+		[FieldOffset(0)]
+		public long iLobbyID;
+
+		[FieldOffset(8)]
+		public long iMasterAccount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_iLobbyID;
+
+		private static readonly IntPtr NativeFieldInfoPtr_iMasterAccount;
+
+		unsafe static lsnetstat_C2LSReportTeamSuccAndWarClass()
+		{
+			// The string name must match the native class, not the C# type, if either one is ever
+			// renamed.
+			Il2CppClassPointerStore<lsnetstat_C2LSReportTeamSuccAndWarClass>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "IxvaRia.Garvadex", "lsnetstat_C2LSReportTeamSuccAndWarClass");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<lsnetstat_C2LSReportTeamSuccAndWarClass>.NativeClassPtr);
+			lsnetstat_C2LSReportTeamSuccAndWarClass.NativeFieldInfoPtr_iLobbyID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<lsnetstat_C2LSReportTeamSuccAndWarClass>.NativeClassPtr, "iLobbyID");
+			lsnetstat_C2LSReportTeamSuccAndWarClass.NativeFieldInfoPtr_iMasterAccount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<lsnetstat_C2LSReportTeamSuccAndWarClass>.NativeClassPtr, "iMasterAccount");
+		}
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public unsafe static Il2CppSystem.Type Il2CppType
+		{
+			get
+			{
+				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<lsnetstat_C2LSReportTeamSuccAndWarClass>.NativeClassPtr));
+			}
+		}
+	}
+}

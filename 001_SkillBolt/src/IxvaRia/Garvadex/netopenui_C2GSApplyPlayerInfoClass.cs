@@ -1,0 +1,56 @@
+namespace IxvaRia.Garvadex
+{
+    /// <summary>
+    /// Native player-info request of two ints, 8 bytes: iPlayMode at 0 and iMemberType at 4. The
+    /// same pair appears in the recent-match, create-team and room-type messages, but each binds to
+    /// a separate native class.
+    /// </summary>
+    [global::System.Serializable]
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+    public struct netopenui_C2GSApplyPlayerInfoClass
+    {
+        /// <summary>
+        /// Set once by the static constructor from the native field "iPlayMode".
+        /// </summary>
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_iPlayMode;
+
+        // System.Int32 iPlayMode
+        // Offset: 0
+        [global::System.Runtime.InteropServices.FieldOffset(0)]
+        public int iPlayMode;
+
+        /// <summary>
+        /// Set once by the static constructor from the native field "iMemberType".
+        /// </summary>
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_iMemberType;
+
+        // System.Int32 iMemberType
+        // Offset: 0x4
+        [global::System.Runtime.InteropServices.FieldOffset(4)]
+        public int iMemberType;
+
+        // Constructors
+
+        static netopenui_C2GSApplyPlayerInfoClass()
+        {
+            // Stored first, because the init and both field lookups read this pointer.
+            UnhollowerBaseLib.Il2CppClassPointerStore<IxvaRia.Garvadex.netopenui_C2GSApplyPlayerInfoClass>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "IxvaRia.Garvadex", "netopenui_C2GSApplyPlayerInfoClass");
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<IxvaRia.Garvadex.netopenui_C2GSApplyPlayerInfoClass>.NativeClassPtr);
+            // Both names must match the native fields exactly; their order here does not affect
+            // the offsets.
+            NativeFieldInfoPtr_iPlayMode = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<IxvaRia.Garvadex.netopenui_C2GSApplyPlayerInfoClass>.NativeClassPtr, "iPlayMode");
+            NativeFieldInfoPtr_iMemberType = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<IxvaRia.Garvadex.netopenui_C2GSApplyPlayerInfoClass>.NativeClassPtr, "iMemberType");
+        }
+
+        // Properties
+
+        [global::System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version" +
+            " of unhollower."
+        )]
+        public static global::Il2CppSystem.Type Il2CppType
+        {
+            // Relies on the class pointer stored by the static constructor.
+            get => global::Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<IxvaRia.Garvadex.netopenui_C2GSApplyPlayerInfoClass>.NativeClassPtr));
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+
+namespace MainProcess
+{
+    /// <summary>
+    /// Hooks are empty by default, so subclasses override only the stages they use.
+    /// </summary>
+    public class PObjectBase
+    {
+        public String ProcessName;
+        public PObjectBase(String pname)
+        {
+            ProcessName = pname;
+        }
+
+        public virtual void Enter()
+        {
+
+        }
+
+        public virtual void Exit()
+        {
+
+        }
+
+        public virtual void Push(String pe)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+using UnhollowerRuntimeLib.XrefScans;
+
+namespace SkillBolt
+{
+    /// <summary>
+    /// Stateless wrapper for the game's static CAction1009 skill action.
+    /// </summary>
+    public sealed class CAction1009 : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0;
+
+        public static unsafe void Action(CSkillBase skill)
+        {
+            IntPtr exceptionPtr = default(IntPtr);
+            void** args = stackalloc void*[1];
+            *(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
+            // A static call with IntPtr.Zero as the instance. A null skill is passed on as a zero
+            // pointer.
+            IL2CPP.il2cpp_runtime_invoke(CAction1009.NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, IntPtr.Zero, (void**)args, ref exceptionPtr);
+            // Rethrows any native exception as a managed one.
+            Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+        }
+
+        static CAction1009()
+        {
+            // The class must exist in the game assembly under this namespace and name.
+            Il2CppClassPointerStore<CAction1009>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction1009");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction1009>.NativeClassPtr);
+            CAction1009.NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction1009>.NativeClassPtr, false, "Action", "System.Void", new string[1] { IL2CPP.RenderTypeName<CSkillBase>(false) });
+        }
+
+        public CAction1009(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CAction1009>.NativeClassPtr));
+            }
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using System;
+using System.Reflection;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+using Il2CppSystem;
+using Il2CppSystem.Collections;
+using Il2CppSystem.Runtime.Serialization;
+using Il2CppSystem.Runtime.InteropServices;
+using Il2CppSystem.Collections.Generic;
+using Il2CppSystem.Reflection;
+using Il2CppSystem.Runtime.CompilerServices;
+using Il2CppSystem.Security.Cryptography.X509Certificates;
+using Il2CppSystem.Collections.Concurrent;
+using Il2CppSystem.Security.Cryptography;
+using Il2CppSystem.Net.Sockets;
+using Il2CppSystem.Threading;
+using Il2CppSystem.Net.Security;
+using Il2CppSystem.Diagnostics;
+using Il2CppSystem.Threading.Tasks;
+using Il2CppSystem.Net;
+using Il2CppSystem.IO;
+using Il2CppSystem.Text;
+
+namespace SkillBolt
+{
+    /// <summary>
+    /// Managed proxy for native SkillBolt.CAction20821; it is stateless, and its one static Action
+    /// is forwarded to native code.
+    /// </summary>
+    public sealed class CAction20821 : Il2CppSystem.Object
+    {
+        static unsafe CAction20821()
+        {
+            // The class pointer must be set before the method lookup below uses it.
+            Il2CppClassPointerStore<CAction20821>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction20821");
+            // Runs the native static initializer before the first Action call.
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction20821>.NativeClassPtr);
+            // Matched by name, void return and one CSkillBase parameter; a signature mismatch
+            // leaves this zero.
+            NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction20821>.NativeClassPtr, false, "Action", "System.Void", new string[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<SkillBolt.CSkillBase>(false) });
+        }
+
+        /// <summary>
+        /// Wraps an existing native pointer without running a native constructor.
+        /// </summary>
+        public CAction20821(System.IntPtr obj0) : base(obj0)
+        {
+        }
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0;
+
+        public static unsafe void Action(SkillBolt.CSkillBase skill)
+        {
+            // One argument slot on the stack, valid only for this call.
+            System.IntPtr* param_1 = stackalloc System.IntPtr[1];
+            // A null skill is passed to native code as a zero pointer, unchecked.
+            param_1[0*(int)sizeof(System.IntPtr)+(int)0u] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(skill);
+            System.IntPtr __exception_in = System.IntPtr.Zero;
+            // Static, so the instance pointer is zero and the void result is discarded.
+            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, System.IntPtr.Zero, (void**)param_1, ref __exception_in);
+            // Native exceptions come back as a managed Il2CppException.
+            if (__exception_in != System.IntPtr.Zero) throw new UnhollowerBaseLib.Il2CppException(__exception_in);
+        }
+        /// <summary>
+        /// Use Il2CppType.Of{T}() instead
+        /// </summary>
+        [System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CAction20821>.NativeClassPtr));
+            }
+        }
+    }
+}

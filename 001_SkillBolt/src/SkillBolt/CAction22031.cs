@@ -1,0 +1,49 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+
+namespace SkillBolt
+{
+	/// <summary>
+	/// Static-only wrapper over the native CAction22031.Action step for a skill.
+	/// </summary>
+	public sealed class CAction22031 : Il2CppSystem.Object
+	{
+		private static readonly IntPtr NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0;
+		
+		// Methods
+		public static unsafe void Action(CSkillBase skill)
+		{
+			IntPtr exc = default(IntPtr);
+			var param = stackalloc IntPtr[1];
+			*(IntPtr*)((ulong)param + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(skill);
+			// A zero instance pointer is passed because the native method is static.
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, IntPtr.Zero, (void**)param, ref exc);
+			
+			// Converts any native exception into a managed one; without it, failures would go
+			// unnoticed.
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+		
+		static CAction22031()
+		{
+			// The pointer is resolved once per process, the first time this type is used.
+			Il2CppClassPointerStore<CAction22031>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction22031");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction22031>.NativeClassPtr);
+			NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction22031>.NativeClassPtr, false, "Action", "System.Void", new string[] { IL2CPP.RenderTypeName<CSkillBase>(false) });
+		}
+		
+		public CAction22031(System.IntPtr ptr) : base(ptr)
+		{
+		}
+		
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType
+		{
+			get
+			{
+				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CAction22031>.NativeClassPtr));
+			}
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using Bolt;
+using ServerDefine;
+using UnhollowerBaseLib;
+using System;
+
+namespace SkillBolt
+{
+    /// <summary>
+    /// Static-only entry point; instances exist only as wrappers around existing runtime objects.
+    /// </summary>
+    public sealed class CAction7128 : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0;
+
+        static CAction7128()
+        {
+            Il2CppClassPointerStore<CAction7128>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction7128");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction7128>.NativeClassPtr);
+            NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction7128>.NativeClassPtr, false, "Action", "System.Void", new string[1]
+            {
+                IL2CPP.RenderTypeName<CSkillBase>(false)
+            });
+        }
+
+        public CAction7128(IntPtr a)
+            : base(a)
+        {
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CAction7128>.NativeClassPtr));
+
+        public static unsafe void Action(CSkillBase skill)
+        {
+            IntPtr exc = default(IntPtr);
+            void** param = stackalloc void*[1];
+            param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
+            // Static method, so the instance argument is zero and there is no virtual lookup.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, IntPtr.Zero, param, ref exc);
+            // Turns a runtime exception into a managed one; without it failures would pass
+            // silently.
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib.Runtime;
+
+namespace SkillBolt
+{
+	/// <summary>
+	/// Static-only proxy for the native CAction7132; the pointer constructor exists only to wrap
+	/// objects handed back by the runtime.
+	/// </summary>
+	public sealed class CAction7132 : Il2CppSystem.Object
+	{
+		private static readonly IntPtr NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0;
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType
+		{
+			get
+			{
+				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CAction7132>.NativeClassPtr));
+			}
+		}
+
+		public unsafe CAction7132(IntPtr a) : base(a)
+		{
+		}
+
+		public unsafe static void Action(CSkillBase skill)
+		{
+			// Receives any exception the native call raises; checked right after the call.
+			IntPtr intPtr = IntPtr.Zero;
+			void** ptr = stackalloc void*[1];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
+			// Static native method, so the instance pointer passed is zero; a null skill is passed
+			// through as a null pointer.
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CAction7132.NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, IntPtr.Zero, ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		static CAction7132()
+		{
+			Il2CppClassPointerStore<CAction7132>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction7132");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction7132>.NativeClassPtr);
+			CAction7132.NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction7132>.NativeClassPtr, false, "Action", "System.Void", new string[]
+			{
+				IL2CPP.RenderTypeName<CSkillBase>(false)
+			});
+		}
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerRuntimeLib;
+
+namespace SkillBolt;
+
+public sealed class CEnd22011 : Il2CppSystem.Object
+{
+	/// <summary>
+	/// Handle for the native static Action of this end step, set once by the static constructor.
+	/// </summary>
+	private static readonly IntPtr NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0;
+
+	/// <summary>
+	/// Passes the skill straight to native code; a null skill becomes a zero pointer.
+	/// </summary>
+	public unsafe static void Action(CSkillBase skill)
+	{
+		IntPtr exc = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(skill);
+		// Static invoke, so no instance pointer is supplied.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, IntPtr.Zero, (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static global::Il2CppSystem.Type Il2CppType
+	{
+		get
+		{
+			return global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CEnd22011>.NativeClassPtr));
+		}
+	}
+
+	static CEnd22011()
+	{
+		// Finds and initialises the native class before its method is looked up below.
+		Il2CppClassPointerStore<CEnd22011>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CEnd22011");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CEnd22011>.NativeClassPtr);
+		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CEnd22011>.NativeClassPtr, isGeneric: false, "Action", "System.Void", new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
+	}
+
+	public CEnd22011(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,39 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace SkillBolt;
+
+/// <summary>
+/// Static native handler for ending a skill; the pointer constructor only wraps existing native
+/// objects.
+/// </summary>
+public sealed class CEnd32012 : Il2CppSystem.Object
+{
+	private static readonly IntPtr NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0;
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CEnd32012>.NativeClassPtr));
+
+	public static unsafe void Action(CSkillBase skill)
+	{
+		IntPtr exc = default;
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+		// Passes zero as the instance because the native method is static.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, IntPtr.Zero, (void**)args, ref exc);
+		// Any native exception surfaces here as a managed exception.
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	static CEnd32012()
+	{
+		Il2CppClassPointerStore<CEnd32012>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CEnd32012");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CEnd32012>.NativeClassPtr);
+		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CEnd32012>.NativeClassPtr, false, "Action", "System.Void", new string[] { IL2CPP.RenderTypeName<CSkillBase>(false) });
+	}
+
+	public CEnd32012(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib.Runtime;
+using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
+using UnhollowerRuntimeLib;
+using UnhollowerRuntimeLib.XrefScans;
+
+namespace SkillBolt
+{
+    /// <summary>
+    /// Holder for a static native routine that halts a skill; not constructed from managed code.
+    /// </summary>
+    public sealed class CHalt21811 : Il2CppSystem.Object
+    {
+        public CHalt21811(IntPtr ptr) : base(ptr) { }
+        
+        /// <summary>
+        /// Static native call with a zero instance pointer; native exceptions are rethrown after
+        /// the call.
+        /// </summary>
+        public unsafe static void Action(CSkillBase skill)
+        {
+            var __err = IntPtr.Zero;
+            // A null skill is forwarded as a zero pointer rather than rejected here.
+            var skillPtr = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            void** __args = stackalloc void*[1];
+            __args[0] = (void*) skillPtr;
+            IL2CPP.il2cpp_runtime_invoke(CHalt21811.NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, IntPtr.Zero, (void**) __args, ref __err);
+            Il2CppException.RaiseExceptionIfNecessary(__err);
+        }
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0;
+
+        /// <summary>
+        /// Resolves and initialises the class before looking up Action, which depends on the class
+        /// pointer.
+        /// </summary>
+        static CHalt21811()
+        {
+            Il2CppClassPointerStore<CHalt21811>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CHalt21811");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CHalt21811>.NativeClassPtr);
+            NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CHalt21811>.NativeClassPtr, false, "Action", "System.Void", new System.String[]{ IL2CPP.RenderTypeName<CSkillBase>(false) });
+        }
+        
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public  static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CHalt21811>.NativeClassPtr));
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using UnityEngine;
+namespace SkillBolt
+{
+    /// <summary>
+    /// Managed wrapper over a native class; its single static Action forwards to the compiled
+    /// method.
+    /// </summary>
+    public sealed class CHalt32837 : Il2CppSystem.Object
+    {
+        public CHalt32837 (System.IntPtr obj) : base(obj) 
+        {
+        }
+        private static readonly System.IntPtr NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0;
+
+        /// <summary>
+        /// Static native call, so the instance argument is zero. A null skill is passed as a zero
+        /// pointer and handled natively.
+        /// </summary>
+        public static unsafe void Action(CSkillBase skill)
+        {
+            var ___skill_arg = skill != null ? ((CSkillBase)skill).Pointer : System.IntPtr.Zero;
+            System.IntPtr* ___args = stackalloc System.IntPtr[1];
+            ___args[0] = (System.IntPtr)___skill_arg;
+            System.IntPtr __exception = default;
+            System.IntPtr ___ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, System.IntPtr.Zero, (void**)___args, ref __exception);
+            // Native exceptions only come back through the out pointer; this rethrows them, so it
+            // must follow the invoke.
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        }
+        [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public new static Il2CppSystem.Type Il2CppType
+            => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<CHalt32837>.NativeClassPtr));
+        /// <summary>
+        /// The class must be resolved and initialised before the Action method can be looked up on
+        /// it.
+        /// </summary>
+        static CHalt32837 () 
+        {
+            UnhollowerBaseLib.Il2CppClassPointerStore<CHalt32837>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CHalt32837");
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<CHalt32837>.NativeClassPtr);
+            NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<CHalt32837>.NativeClassPtr, false, "Action", "System.Void", new[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(false) });
+        }
+    }
+
+}

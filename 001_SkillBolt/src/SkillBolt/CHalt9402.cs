@@ -1,0 +1,44 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace SkillBolt
+{
+    // SkillBolt.CHalt9402
+    public sealed class CHalt9402 : Il2CppSystem.Object
+    {
+        // Method Public Static Void Action
+        public static unsafe void Action(CSkillBase skill)
+        {
+            // Static call with one argument slot. A null skill is passed as a zero pointer and is
+            // not rejected here.
+            void** param = stackalloc void*[1 /*0x1*/];
+            param[0 /*0x0*/] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
+            nint retPtr;
+            nint exc = default;
+            // The halt step is static, so the instance pointer is zero.
+            retPtr = IL2CPP.il2cpp_runtime_invoke(
+            NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, IntPtr.Zero, (void**) param, ref exc);
+            // Native failures are stored in exc and only turn into managed exceptions here.
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        // Field Static Private IntPtr NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0
+        private static readonly nint NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0;
+
+        static CHalt9402()
+        {
+            // Resolution order matters: class lookup, then class init, then method lookup.
+            Il2CppClassPointerStore<CHalt9402>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CHalt9402");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CHalt9402>.NativeClassPtr);
+            NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CHalt9402>.NativeClassPtr, false, "Action", "System.Void", new string[]
+            {
+                IL2CPP.RenderTypeName<CSkillBase>(false)
+            });
+        }
+
+        public CHalt9402(IntPtr obj0) : base(obj0) { }
+
+        [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CHalt9402>.NativeClassPtr));
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+using UnityEngine;
+using Server;
+using ServerDefine;
+
+namespace SkillBolt
+{
+    // Token: 0x0200007C RID: 124
+    public sealed class CSkillCache1301 : Il2CppSystem.Object
+    {
+        /// <summary>
+        /// The return type is part of the match, so the native method must return exactly this List
+        /// type for the lookup to succeed.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0;
+
+        /// <summary>
+        /// Wraps an existing native object only. No native constructor runs.
+        /// </summary>
+        public CSkillCache1301(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        static CSkillCache1301()
+        {
+            Il2CppClassPointerStore<CSkillCache1301>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CSkillCache1301");
+            // Initialises the native class before resolving the method, so its statics exist
+            // before Action runs.
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache1301>.NativeClassPtr);
+            NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache1301>.NativeClassPtr, false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<SkillCacheIndex>>(false), new string[] { IL2CPP.RenderTypeName<CSkillBase>(false) });
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CSkillCache1301>.NativeClassPtr));
+            }
+        }
+
+        // Token: 0x060000DB RID: 219
+        public static unsafe Il2CppSystem.Collections.Generic.List<SkillCacheIndex> Action(CSkillBase skill)
+        {
+            IntPtr exception = IntPtr.Zero;
+            IntPtr* arguments = stackalloc IntPtr[1];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            // Static call with a zero instance pointer. A null skill is sent as a zero argument.
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, IntPtr.Zero, (void**)arguments, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            // A zero result is returned as null, not as an empty list, so callers must check for
+            // it. Any other value wraps the native list directly.
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<SkillCacheIndex>(result);
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppSystem.Collections.Generic;
+using ServerDefine;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+using UnityEngine;
+
+namespace SkillBolt;
+
+/// <summary>
+/// Wraps the native lookup that returns the cached indices for a skill.
+/// </summary>
+public sealed class CSkillCache21631 : Il2CppSystem.Object
+{
+	static CSkillCache21631()
+	{
+		Il2CppClassPointerStore<CSkillCache21631>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CSkillCache21631");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache21631>.NativeClassPtr);
+		// The return type is part of the match, so the rendered generic list name must equal the
+		// native one exactly.
+		NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache21631>.NativeClassPtr, isGeneric: false, "Action", IL2CPP.RenderTypeName<List<SkillCacheIndex>>(), IL2CPP.RenderTypeName<CSkillBase>());
+	}
+
+	public CSkillCache21631(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CSkillCache21631>.NativeClassPtr));
+
+	private static readonly IntPtr NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0;
+
+	public unsafe static List<SkillCacheIndex> Action(CSkillBase skill)
+	{
+		// Native exception slot, checked before the result is used.
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(skill);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		// Must run before the result is wrapped, so a pointer returned alongside a failure is
+		// never turned into a list.
+		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr3 = intPtr2;
+		// A zero result maps to null rather than an empty list, so callers must check for null.
+		return (intPtr2 == IntPtr.Zero) ? null : new List<SkillCacheIndex>(intPtr3);
+	}
+}

@@ -1,0 +1,55 @@
+using System;
+using Il2CppSystem.Collections.Generic;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine;
+
+namespace SkillBolt
+{
+	/// <summary>
+	/// Static-only binding for the native CSkillCache39028.Action, which returns the cached skill
+	/// entries a skill uses.
+	/// </summary>
+	public sealed class CSkillCache39028 : Il2CppSystem.Object
+	{
+		public unsafe static List<ServerDefine.SkillCacheIndex> Action(CSkillBase skill)
+		{
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+			// 调用il2cpp内部函数
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(CSkillCache39028.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			// A null native list stays null; otherwise the result is a managed wrapper over the
+			// same native list, not a copy of it.
+			return (ptr2 == IntPtr.Zero) ? null : new List<ServerDefine.SkillCacheIndex>(ptr2);
+		}
+
+		static CSkillCache39028()
+		{
+			Il2CppClassPointerStore<CSkillCache39028>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CSkillCache39028");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache39028>.NativeClassPtr);
+			// The return type here is the rendered generic list type, unlike the void methods, so
+			// the lookup also matches on it.
+			CSkillCache39028.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache39028>.NativeClassPtr, false, "Action", IL2CPP.RenderTypeName<List<ServerDefine.SkillCacheIndex>>(false), new string[]
+			{
+				IL2CPP.RenderTypeName<CSkillBase>(false)
+			});
+		}
+
+		public CSkillCache39028(IntPtr value) : base(value)
+		{
+		}
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType
+		{
+			get
+			{
+				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CSkillCache39028>.NativeClassPtr));
+			}
+		}
+
+		private static readonly IntPtr NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0;
+	}
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.Rendering;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+namespace SkillBolt
+{
+    /// <summary>
+    /// Static-only proxy that fetches a skill's cache index list from native code.
+    /// </summary>
+    public sealed class CSkillCache39139 : Il2CppSystem.Object
+    {
+        public CSkillCache39139(IntPtr value) : base(value)
+        {
+        }
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CSkillCache39139>.NativeClassPtr));
+            }
+        }
+        /// <summary>
+        /// Returns null when the native method returns no object; otherwise it returns a new
+        /// wrapper over the same native list, so changes through it reach the native list.
+        /// </summary>
+        public static unsafe Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex> Action(CSkillBase skill)
+        {
+            IntPtr exception = IntPtr.Zero;
+            void** ptr = stackalloc void*[1];
+            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
+            // Static call: the instance pointer is zero and the single argument slot holds the
+            // skill.
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(CSkillCache39139.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, IntPtr.Zero, ptr, ref exception);
+            // Must come before the result is wrapped, so that a failed call throws instead of
+            // returning a list.
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>(value);
+        }
+        static CSkillCache39139()
+        {
+            Il2CppClassPointerStore<CSkillCache39139>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CSkillCache39139");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache39139>.NativeClassPtr);
+            // The return type is part of the lookup, so it must render to exactly the native List
+            // of SkillCacheIndex type.
+            CSkillCache39139.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache39139>.NativeClassPtr, false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(false), new string[]
+            {
+                IL2CPP.RenderTypeName<CSkillBase>(false)
+            });
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0;
+    }
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using Bolt;
+using Ludiq;
+using SkillCListenerCharacter;
+using SkillCListenerMonster;
+using ObjectClientMgr;
+using UnityEngine;
+using SkillListener;
+using ObjectClient;
+using SkillSystem;
+using Effect;
+using Fenratro;
+using UnhollowerBaseLib;
+
+namespace SkillBolt
+{
+    /// <summary>
+    /// Wrapper for a native class whose static Action builds a list of skill cache indexes for a
+    /// skill.
+    /// </summary>
+    public sealed class CSkillCache7111 : Il2CppSystem.Object
+    {
+        public CSkillCache7111(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>
+        /// Returns the native list wrapped for managed use, or null when the native call returns no
+        /// list.
+        /// </summary>
+        public static unsafe Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex> Action(CSkillBase skill)
+        {
+            IntPtr arg = IntPtr.Zero;
+            void** ptr = stackalloc void*[1];
+            *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            // Static call, so the target is a zero pointer. The return value is the raw pointer to
+            // the native list.
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CSkillCache7111.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, IntPtr.Zero, (void**)ptr, ref arg);
+            // Checked before the result is touched, so an exception leaves no wrapper pointing at
+            // garbage.
+            Il2CppException.RaiseExceptionIfNecessary(arg);
+            Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex> result;
+            // A zero pointer means the native side returned null. Wrapping it would give a list
+            // over an invalid object, so null is returned instead.
+            if (intPtr == IntPtr.Zero)
+            {
+                result = null;
+            }
+            else
+            {
+                // The wrapper shares the native list rather than copying it. Changes made through
+                // it are seen by the game.
+                result = new Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>(intPtr);
+            }
+            return result;
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public new static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CSkillCache7111>.NativeClassPtr));
+            }
+        }
+
+        /// <summary>
+        /// Stores the class pointer and initialises the native class before looking up Action,
+        /// which needs that pointer.
+        /// </summary>
+        static CSkillCache7111()
+        {
+            Il2CppClassPointerStore<CSkillCache7111>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CSkillCache7111");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache7111>.NativeClassPtr);
+            // The return type is part of the lookup key. It must render as the same generic list
+            // type the game declares.
+            CSkillCache7111.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache7111>.NativeClassPtr, false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(false), new string[]
+            {
+                IL2CPP.RenderTypeName<CSkillBase>(false)
+            });
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0;
+    }
+}

@@ -1,0 +1,46 @@
+using Bolt;
+using ServerDefine;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+using System;
+
+namespace SkillBolt
+{
+    /// <summary>
+    /// Static-only entry point returning the runtime-built cache index list for a skill.
+    /// </summary>
+    public sealed class CSkillCache7129 : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0;
+
+        static CSkillCache7129()
+        {
+            Il2CppClassPointerStore<CSkillCache7129>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CSkillCache7129");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache7129>.NativeClassPtr);
+            // The return type string must match the runtime signature or the lookup yields zero.
+            NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache7129>.NativeClassPtr, false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<SkillCacheIndex>>(false), new string[1]
+            {
+                IL2CPP.RenderTypeName<CSkillBase>(false)
+            });
+        }
+
+        public CSkillCache7129(IntPtr a)
+            : base(a)
+        {
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CSkillCache7129>.NativeClassPtr));
+
+        public static unsafe Il2CppSystem.Collections.Generic.List<SkillCacheIndex> Action(CSkillBase skill)
+        {
+            IntPtr exc = default(IntPtr);
+            void** param = stackalloc void*[1];
+            param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, IntPtr.Zero, param, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            // Null from the runtime stays null here; callers must check before use.
+            return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<SkillCacheIndex>(intPtr) : null;
+        }
+    }
+}

@@ -1,0 +1,88 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppSystem.Collections;
+using Il2CppSystem.Collections.Generic;
+using Il2CppSystem.Reflection;
+using Il2CppSystem.Runtime.Serialization;
+using ServerDefine;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+using UnityEngine;
+
+namespace SkillBolt
+{
+    /// <summary>
+    /// Managed wrapper over the native Cartoon161302 object; calls are forwarded to native code
+    /// through pointers resolved in the static constructor.
+    /// </summary>
+    public class Cartoon161302 : DirectPosCartoon
+    {
+        /// <summary>
+        /// Allocates the native object, then runs its native constructor on it before the wrapper
+        /// is used.
+        /// </summary>
+        public unsafe Cartoon161302() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon161302>.NativeClassPtr))
+        {
+            IntPtr exc = default(IntPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            // A native exception is reported through exc and rethrown here.
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void Active(CSkillBase skill)
+        {
+            // Throws at once if this wrapper has no native object, before any argument is
+            // marshalled.
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            // One slot for the skill argument; a null skill is passed as a zero pointer.
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            // Dispatches through the object's own class, so an override of Active in a subclass is
+            // the one that runs.
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        static Cartoon161302()
+        {
+            // Must run before the method lookups, which all take this class pointer.
+            Il2CppClassPointerStore<Cartoon161302>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "Cartoon161302");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cartoon161302>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon161302>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            // Resolved but not called by any method of this wrapper.
+            NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon161302>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[]
+            {
+                IL2CPP.RenderTypeName<CSkillBase>(false),
+                IL2CPP.RenderTypeName<int>(false)
+            });
+            NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon161302>.NativeClassPtr, false, "Active", "System.Void", new string[]
+            {
+                IL2CPP.RenderTypeName<CSkillBase>(false)
+            });
+        }
+        
+        /// <summary>
+        /// Wraps an existing native object without running its constructor.
+        /// </summary>
+        public Cartoon161302(IntPtr pointer) : base(pointer)
+        {
+        }
+        
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public new static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Cartoon161302>.NativeClassPtr));
+            }
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0;
+        
+        private static readonly IntPtr NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0;
+    }
+}

@@ -1,0 +1,89 @@
+using System;
+using Il2CppSystem.IO;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+using UnhollowerRuntimeLib.XrefScans;
+using UnityEngine;
+
+namespace SkillBolt
+{
+	/// <summary>
+	/// Managed wrapper for a timed effect with separate Active and Trigger entry points.
+	/// </summary>
+	public class Cartoon164101 : TimerCartoon
+	{
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_1;
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Cartoon164101>.NativeClassPtr));
+
+		public unsafe Cartoon164101()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon164101>.NativeClassPtr))
+		{
+			IntPtr intPtr = default(IntPtr);
+			void** parms = null;
+			// Runs the native parameterless constructor on the freshly allocated object; without
+			// it the native fields keep their zeroed defaults.
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		/// <summary>
+		/// Virtual dispatch through the native object's method table, so native overrides apply.
+		/// </summary>
+		public unsafe void Active(CSkillBase skill)
+		{
+			// Throws when this wrapper's native pointer is null, before any argument is
+			// marshalled.
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = default(IntPtr);
+			void** intPtrs = stackalloc void*[1];
+			intPtrs[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		/// <summary>
+		/// Uses the handle with the _1 suffix; keep it paired with the Trigger lookup in the static
+		/// constructor.
+		/// </summary>
+		public unsafe void Trigger(CSkillBase skill)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = default(IntPtr);
+			void** intPtrs = stackalloc void*[1];
+			intPtrs[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
+			// A null skill is passed as a zero pointer; native errors surface on the next line.
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		/// <summary>
+		/// Resolves all handles once, after class init; each lookup depends on the class pointer
+		/// set first.
+		/// </summary>
+		static Cartoon164101()
+		{
+			Il2CppClassPointerStore<Cartoon164101>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "Cartoon164101");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cartoon164101>.NativeClassPtr);
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon164101>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
+			// The InitSuccess handle is resolved here but no wrapper method in this class calls
+			// it.
+			NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon164101>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isGenericArgument: false), IL2CPP.RenderTypeName<int>(isGenericArgument: false));
+			NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon164101>.NativeClassPtr, isGeneric: false, "Active", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isGenericArgument: false));
+			NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon164101>.NativeClassPtr, isGeneric: false, "Trigger", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isGenericArgument: false));
+		}
+
+		public Cartoon164101(IntPtr ptr)
+			: base(ptr)
+		{
+		}
+	}
+}

@@ -1,0 +1,82 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using SkillBolt;
+
+namespace SkillBolt
+{
+    /// <summary>
+    /// Managed wrapper over the native SkillBolt.Cartoon2061100. It only exposes construction and
+    /// Trigger.
+    /// </summary>
+    public class Cartoon2061100 : TimerCartoon
+    {
+        /// <summary>
+        /// Attaches to an existing native object and runs no native constructor.
+        /// </summary>
+        public Cartoon2061100(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Cartoon2061100>.NativeClassPtr));
+            }
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+        /// <summary>
+        /// Allocates the native object and then runs its parameterless native constructor. Any
+        /// native exception is rethrown as a managed one.
+        /// </summary>
+        public unsafe Cartoon2061100() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon2061100>.NativeClassPtr))
+        {
+            IntPtr exc = IntPtr.Zero;
+            IntPtr* args = null;
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0;
+
+        public unsafe void Trigger(CSkillBase skill)
+        {
+            // Fails early if this wrapper has no native object behind it.
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr* args = stackalloc IntPtr[1];
+            *(IntPtr*)(args + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            // The call goes through the object's runtime class, so a native subclass override of
+            // Trigger is honoured. A null skill is forwarded as a native null.
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+        /// <summary>
+        /// The class pointer is set first because the initialisation and the method lookups below
+        /// depend on it.
+        /// </summary>
+        static Cartoon2061100()
+        {
+            Il2CppClassPointerStore<Cartoon2061100>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "Cartoon2061100");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cartoon2061100>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2061100>.NativeClassPtr, false, ".ctor", "System.Void", new string[]
+            {
+            });
+            NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2061100>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[]
+            {
+                IL2CPP.RenderTypeName<CSkillBase>(),
+                IL2CPP.RenderTypeName<System.Int32>(),
+            });
+            // The lookup is keyed on the name "Trigger", a void return and one CSkillBase
+            // parameter. All three must match the native method.
+            NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2061100>.NativeClassPtr, false, "Trigger", "System.Void", new string[]
+            {
+                IL2CPP.RenderTypeName<CSkillBase>(),
+            });
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Runtime.CompilerServices;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+using UnhollowerRuntimeLib.XrefScans;
+using UnityEngine;
+using UnityEngine.Bindings;
+using UnityEngine.Events;
+using UnityEngine.Playables;
+using UnityEngine.Scripting;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using System.Reflection;
+
+namespace SkillBolt
+{
+    /// <summary>
+    /// Managed wrapper over the native Cartoon2064103, a TimerCartoon that exposes only Trigger.
+    /// </summary>
+    public class Cartoon2064103 : TimerCartoon
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Ctor_Public_Void_0;
+        /// <summary>
+        /// Looked up here but not called by this class.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0;
+
+        /// <summary>
+        /// The native instance is allocated first, and then its parameterless constructor is
+        /// invoked.
+        /// </summary>
+        public unsafe Cartoon2064103() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon2064103>.NativeClassPtr))
+        {
+            IntPtr* __args = null;
+            IntPtr __exception = default(IntPtr);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception);
+            // A native exception is rethrown as a managed Il2CppException.
+            if (__exception != IntPtr.Zero) throw new global::UnhollowerBaseLib.Il2CppException(__exception);
+        }
+
+        // public void Trigger(CSkillBase skill)
+        public unsafe void Trigger(SkillBolt.CSkillBase skill)
+        {
+            // Throws before marshalling if there is no native object behind this wrapper.
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* __args = stackalloc IntPtr[1];
+            // A null skill is sent as a zero pointer, not rejected.
+            __args[0] = ((skill != null) ? (((Il2CppObjectBase)skill).Pointer) : IntPtr.Zero);
+            IntPtr __exception = default(IntPtr);
+            // Virtual dispatch picks the Trigger that the native object's real class defines.
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exception);
+            if (__exception != IntPtr.Zero) throw new global::UnhollowerBaseLib.Il2CppException(__exception);
+        }
+
+        static Cartoon2064103()
+        {
+            // The class must be known and initialised before the method pointers below can be
+            // resolved.
+            Il2CppClassPointerStore<Cartoon2064103>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "Cartoon2064103");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cartoon2064103>.NativeClassPtr);
+            NativeMethodInfoPtr_Ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2064103>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2064103>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[] { IL2CPP.RenderTypeName<CSkillBase>(false), IL2CPP.RenderTypeName<int>(false) });
+            NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2064103>.NativeClassPtr, false, "Trigger", "System.Void", new string[] { IL2CPP.RenderTypeName<CSkillBase>(false) });
+        }
+
+        /// <summary>
+        /// Wraps a native pointer that already exists, and the native constructor is not run.
+        /// </summary>
+        public Cartoon2064103(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Cartoon2064103>.NativeClassPtr));
+            }
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using Il2CppSystem.Collections.Generic;
+using Il2CppSystem.Runtime.CompilerServices;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib.Runtime;
+using UnhollowerRuntimeLib;
+using UnityEngine;
+using UnityEngine.Networking;
+using UnityEngine.Rendering;
+using UnityEngine.Rendering.LWRP;
+
+namespace SkillBolt
+{
+	/// <summary>
+	/// Timer-driven animation; it adds no callable members beyond construction.
+	/// </summary>
+	public class Cartoon2085100 : TimerCartoon
+	{
+		/// <summary>
+		/// Allocates the native object first, then runs its native constructor; without the second
+		/// step the native fields stay uninitialised.
+		/// </summary>
+		public unsafe Cartoon2085100() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon2085100>.NativeClassPtr))
+		{
+			IntPtr exc = default(IntPtr);
+			// The native constructor takes no arguments, so a null argument array is passed.
+			IntPtr* ptr = null;
+			IL2CPP.il2cpp_runtime_invoke(Cartoon2085100.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		static Cartoon2085100()
+		{
+			Il2CppClassPointerStore<Cartoon2085100>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "Cartoon2085100");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cartoon2085100>.NativeClassPtr);
+			Cartoon2085100.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2085100>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			// Resolved but no wrapper method calls it.
+			Cartoon2085100.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2085100>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[]
+			{
+				IL2CPP.RenderTypeName<CSkillBase>(false),
+				IL2CPP.RenderTypeName<int>(false)
+			});
+		}
+
+		/// <summary>
+		/// Wraps an existing native object without running its constructor.
+		/// </summary>
+		public Cartoon2085100(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType
+		{
+			get
+			{
+				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Cartoon2085100>.NativeClassPtr));
+			}
+		}
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0;
+	}
+}

@@ -1,0 +1,94 @@
+namespace SkillBolt {
+    
+    
+    /// <summary>
+    /// Managed proxy for the native SkillBolt.Cartoon2181102; it adds Active and Hit forwarding on
+    /// top of DirectPosCartoon.
+    /// </summary>
+    public class Cartoon2181102 : DirectPosCartoon {
+        
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+        
+        /// <summary>
+        /// Looked up at startup but never invoked in this class.
+        /// </summary>
+        private static readonly System.IntPtr NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0;
+        
+        private static readonly System.IntPtr NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0;
+        
+        private static readonly System.IntPtr NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_1;
+
+        /// <summary>
+        /// Allocates the native object and then runs its native parameterless constructor, raising
+        /// any native exception it throws.
+        /// </summary>
+        public Cartoon2181102() : 
+                this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon2181102>.NativeClassPtr)) {
+            unsafe {
+                System.IntPtr exc = default;
+                void** param = null;
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Cartoon2181102.NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+
+        public unsafe void Active(SkillBolt.CSkillBase skill) {
+            // Throws before any native call if this wrapper has no native object behind it.
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr exc = default;
+            void** param = stackalloc void*[1];
+            *(param + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(skill).ToPointer();
+            // Virtual lookup on the runtime class, so a native override of Active takes
+            // precedence.
+            System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon2181102.NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
+        /// Forwards a hit for the skill to the native Hit, resolved virtually on the object's
+        /// runtime class.
+        /// </summary>
+        public unsafe void Hit(SkillBolt.CSkillBase skill) {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr exc = default;
+            void** param = stackalloc void*[1];
+            *(param + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(skill).ToPointer();
+            System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon2181102.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+            // A native exception thrown during the hit is rethrown here instead of being lost.
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+        /// <summary>
+        /// Runs once before first use; the class pointer must be set and initialised before the
+        /// method lookups that depend on it.
+        /// </summary>
+        static Cartoon2181102() {
+            UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon2181102>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "Cartoon2181102");
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon2181102>.NativeClassPtr);
+            Cartoon2181102.NativeMethodInfoPtr_Method_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon2181102>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            Cartoon2181102.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon2181102>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[] {
+                    UnhollowerBaseLib.IL2CPP.RenderTypeName<SkillBolt.CSkillBase>(false),
+                    UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(false)});
+            Cartoon2181102.NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon2181102>.NativeClassPtr, false, "Active", "System.Void", new string[] {
+                    UnhollowerBaseLib.IL2CPP.RenderTypeName<SkillBolt.CSkillBase>(false)});
+            // The name and parameter types must match the native method exactly, or the lookup
+            // does not find it.
+            Cartoon2181102.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon2181102>.NativeClassPtr, false, "Hit", "System.Void", new string[] {
+                    UnhollowerBaseLib.IL2CPP.RenderTypeName<SkillBolt.CSkillBase>(false)});
+        }
+        
+        /// <summary>
+        /// Wraps an existing native object without running its native constructor.
+        /// </summary>
+        public Cartoon2181102(System.IntPtr a) : 
+                base(a) {
+        }
+        
+        [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollo" +
+            "wer.")]
+        public static Il2CppSystem.Type Il2CppType {
+            get {
+                return Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon2181102>.NativeClassPtr));
+            }
+        }
+    }
+}

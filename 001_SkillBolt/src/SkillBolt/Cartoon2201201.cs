@@ -1,0 +1,118 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+
+namespace SkillBolt
+{
+    /// <summary>
+    /// Managed proxy for the native SkillBolt.Cartoon2201201 class; every call crosses into the
+    /// IL2CPP runtime through the method handles resolved once in the static constructor.
+    /// </summary>
+    public class Cartoon2201201 : TimerCartoon
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0;
+        private static readonly IntPtr NativeMethodInfoPtr_End_Public_Virtual_Void_CSkillBase_1;
+        private static readonly IntPtr NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_2;
+        /// <summary>
+        /// Allocates the native object first, then runs its native parameterless constructor on it;
+        /// allocation alone leaves the fields uninitialized.
+        /// </summary>
+        public unsafe Cartoon2201201() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon2201201>.NativeClassPtr))
+        {
+            IntPtr value = default;
+            void** intPtr = null;
+            // The constructor is invoked directly, not through virtual dispatch, and takes no
+            // arguments, so a null argument array is passed.
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(Cartoon2201201.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref value);
+            // Rethrows any native exception as a managed one; without this a failed constructor
+            // would return silently.
+            Il2CppException.RaiseExceptionIfNecessary(value);
+        }
+
+        public unsafe void Active(CSkillBase skill)
+        {
+            // Throws before dispatch if the wrapped native pointer is null.
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr value = default;
+            // Only the first slot holds an argument; a null skill is passed to native code as a
+            // null pointer.
+            void** ptr = stackalloc void*[4];
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
+            // Resolves the override on the runtime type of this object, so a native subclass's
+            // Active runs instead of this class's.
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon2201201.NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+            Il2CppException.RaiseExceptionIfNecessary(value);
+        }
+
+        public unsafe void End(CSkillBase skill)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr value = default;
+            void** ptr = stackalloc void*[4];
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
+            // Dispatches End virtually on the native object; native exceptions come back through
+            // value.
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon2201201.NativeMethodInfoPtr_End_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+            Il2CppException.RaiseExceptionIfNecessary(value);
+        }
+
+        public unsafe void Trigger(CSkillBase skill)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr value = default;
+            void** ptr = stackalloc void*[4];
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
+            // Dispatches Trigger virtually on the native object; native exceptions come back
+            // through value.
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon2201201.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+            Il2CppException.RaiseExceptionIfNecessary(value);
+        }
+
+        /// <summary>
+        /// Order matters: the class pointer must be stored and the native class initialized before
+        /// any method lookup or instance creation uses it.
+        /// </summary>
+        static Cartoon2201201()
+        {
+            Il2CppClassPointerStore<Cartoon2201201>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "Cartoon2201201");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cartoon2201201>.NativeClassPtr);
+            Cartoon2201201.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2201201>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            // The InitSuccess handle is resolved but never invoked by any member of this proxy.
+            Cartoon2201201.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2201201>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[]
+            {
+                IL2CPP.RenderTypeName<CSkillBase>(false),
+                IL2CPP.RenderTypeName<int>(false)
+            });
+            Cartoon2201201.NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2201201>.NativeClassPtr, false, "Active", "System.Void", new string[]
+            {
+                IL2CPP.RenderTypeName<CSkillBase>(false)
+            });
+            Cartoon2201201.NativeMethodInfoPtr_End_Public_Virtual_Void_CSkillBase_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2201201>.NativeClassPtr, false, "End", "System.Void", new string[]
+            {
+                IL2CPP.RenderTypeName<CSkillBase>(false)
+            });
+            Cartoon2201201.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2201201>.NativeClassPtr, false, "Trigger", "System.Void", new string[]
+            {
+                IL2CPP.RenderTypeName<CSkillBase>(false)
+            });
+        }
+
+        /// <summary>
+        /// Wraps an existing native object pointer without calling any native constructor.
+        /// </summary>
+        public Cartoon2201201(IntPtr a) : base(a)
+        {
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Cartoon2201201>.NativeClassPtr));
+            }
+        }
+    }
+}

@@ -1,0 +1,83 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace SkillBolt
+{
+    /// <summary>
+    /// Aimed skill animation proxy built on DirectPosCartoon, exposing Active and Hit on top of the
+    /// inherited members.
+    /// </summary>
+    public class Cartoon2224201 : DirectPosCartoon
+    {
+        /// <summary>
+        /// Allocates the native object, then runs its native constructor; both steps are needed for
+        /// a usable instance.
+        /// </summary>
+        public unsafe Cartoon2224201() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon2224201>.NativeClassPtr))
+        {
+            IntPtr exc = default(IntPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Cartoon2224201.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void Active(CSkillBase skill)
+        {
+            // Throws at once if this wrapper has no native object, before any argument is
+            // prepared.
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            // Resolves Active through the object's virtual table, so a native subclass override
+            // runs instead of this class's version.
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon2224201.NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            // Rethrows a native exception from Active as a managed one.
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void Hit(CSkillBase skill)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            // Resolves Hit virtually on the actual native object, so overrides in native
+            // subclasses take effect.
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon2224201.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            // Rethrows a native exception from Hit as a managed one.
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        static Cartoon2224201()
+        {
+            Il2CppClassPointerStore<Cartoon2224201>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "Cartoon2224201");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cartoon2224201>.NativeClassPtr);
+            Cartoon2224201.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2224201>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            // InitSuccess is resolved but has no wrapper here.
+            Cartoon2224201.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2224201>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[] { IL2CPP.RenderTypeName<CSkillBase>(false), IL2CPP.RenderTypeName<int>(false) });
+            Cartoon2224201.NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2224201>.NativeClassPtr, false, "Active", "System.Void", new string[] { IL2CPP.RenderTypeName<CSkillBase>(false) });
+            Cartoon2224201.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2224201>.NativeClassPtr, false, "Hit", "System.Void", new string[] { IL2CPP.RenderTypeName<CSkillBase>(false) });
+        }
+
+        public Cartoon2224201(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Cartoon2224201>.NativeClassPtr));
+            }
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_1;
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib.Runtime;
+using UnityEngine;
+
+namespace SkillBolt
+{
+	/// <summary>
+	/// Proxy for the native Cartoon713302; only its constructors are exposed, and the InitSuccess
+	/// handle is resolved but not used.
+	/// </summary>
+	public class Cartoon713302 : TimerCartoon
+	{
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0;
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType
+		{
+			get
+			{
+				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Cartoon713302>.NativeClassPtr));
+			}
+		}
+
+		/// <summary>
+		/// Native allocation and then the native constructor; both steps are needed for a usable
+		/// object.
+		/// </summary>
+		public unsafe Cartoon713302() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon713302>.NativeClassPtr))
+		{
+			IntPtr intPtr = IntPtr.Zero;
+			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(Cartoon713302.NativeMethodInfoPtr_Method_Public_Void_0, this.Pointer, null, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		/// <summary>
+		/// Adopts an existing native object; no native constructor runs.
+		/// </summary>
+		public unsafe Cartoon713302(IntPtr a) : base(a)
+		{
+		}
+
+		static Cartoon713302()
+		{
+			// Lookup by assembly, namespace and class name; all later handles depend on this
+			// pointer.
+			Il2CppClassPointerStore<Cartoon713302>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "Cartoon713302");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cartoon713302>.NativeClassPtr);
+			Cartoon713302.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon713302>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			Cartoon713302.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon713302>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[]
+			{
+				IL2CPP.RenderTypeName<CSkillBase>(false),
+				IL2CPP.RenderTypeName<int>(false)
+			});
+		}
+	}
+}

@@ -1,0 +1,68 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+using UnityEngine;
+
+namespace SkillBolt;
+
+/// <summary>
+/// Wraps the runtime's Cartoon714501 curved effect, which has its own Hit step on top of
+/// CurveCartoon.
+/// </summary>
+public class Cartoon714501 : CurveCartoon
+{
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0;
+    /// <summary>
+    /// Allocates the native object and then runs its parameterless native constructor.
+    /// </summary>
+    public unsafe Cartoon714501()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon714501>.NativeClassPtr))
+    {
+        IntPtr exc = default(IntPtr);
+        IntPtr* num = null;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)num, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
+    /// Hides the managed base Hit. Calling through a CurveCartoon reference runs the base wrapper,
+    /// not this one.
+    /// </summary>
+    public unsafe new void Hit(CSkillBase skill)
+    {
+        // Throws if this wrapper holds no native object.
+        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IntPtr exc = default(IntPtr);
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)skill);
+        // The method is resolved on the object's runtime class, so a native override of Hit takes
+        // precedence.
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    static Cartoon714501()
+    {
+        // The class pointer must be resolved before class init and the method lookups that follow.
+        Il2CppClassPointerStore<Cartoon714501>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "Cartoon714501");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cartoon714501>.NativeClassPtr);
+        NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon714501>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
+        NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon714501>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isParam: false), IL2CPP.RenderTypeName<int>(isParam: false));
+        NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon714501>.NativeClassPtr, isGeneric: false, "Hit", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isParam: false));
+    }
+
+    /// <summary>
+    /// Wraps an existing native object without calling its constructor.
+    /// </summary>
+    public Cartoon714501(IntPtr ptr)
+        : base(ptr)
+    {
+    }
+
+    [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+    public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Cartoon714501>.NativeClassPtr));
+}

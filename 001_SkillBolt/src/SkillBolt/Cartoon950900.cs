@@ -1,0 +1,85 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+
+namespace SkillBolt
+{
+    /// <summary>
+    /// Managed wrapper over the native SkillBolt.Cartoon950900 object, with virtual Hit and
+    /// HitStatic dispatch.
+    /// </summary>
+    public class Cartoon950900 : ThrowByPowerCartoon
+    {
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HitStatic_Public_Virtual_Void_CSkillBase_1;
+
+		/// <summary>
+		/// Allocates the native object and runs its native constructor; a native exception is
+		/// rethrown as a managed one.
+		/// </summary>
+		public unsafe Cartoon950900() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon950900>.NativeClassPtr)) {
+			IntPtr exception = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+		
+		public unsafe void Hit(CSkillBase skill) {
+			// Throws early if this wrapper holds no native object.
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception = default(IntPtr);
+			IntPtr* __args = stackalloc IntPtr[1];
+			__args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+			// Virtual lookup, so an override on the runtime class is the one that runs.
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+		
+		public unsafe void HitStatic(CSkillBase skill) {
+			// Same early null check as Hit.
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception = default(IntPtr);
+			IntPtr* __args = stackalloc IntPtr[1];
+			__args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+			// HitStatic also dispatches virtually on this instance.
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitStatic_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+		
+		static Cartoon950900()
+		{
+			// The class is found by name; any mismatch leaves every method pointer below
+			// unresolved.
+			var nativeClassStructPointer = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "Cartoon950900");
+			Il2CppClassPointerStore<Cartoon950900>.NativeClassPtr = nativeClassStructPointer;
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cartoon950900>.NativeClassPtr);
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon950900>.NativeClassPtr, false, ".ctor", "System.Void", new string[] {
+			});
+			// The InitSuccess pointer is resolved here but not called from this class.
+			NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon950900>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[] { 
+			    IL2CPP.RenderTypeName<CSkillBase>(false), 
+			    IL2CPP.RenderTypeName<System.Int32>(false)
+			});
+			NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon950900>.NativeClassPtr, false, "Hit", "System.Void", new string[] { 
+			    IL2CPP.RenderTypeName<CSkillBase>(false)
+			});
+			NativeMethodInfoPtr_HitStatic_Public_Virtual_Void_CSkillBase_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon950900>.NativeClassPtr, false, "HitStatic", "System.Void", new string[] { 
+			    IL2CPP.RenderTypeName<CSkillBase>(false)
+			});
+		}
+
+		/// <summary>
+		/// Wraps an existing native object without constructing it.
+		/// </summary>
+		public Cartoon950900(IntPtr pointer) : base(pointer) {
+		}
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType {
+			get {
+				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Cartoon950900>.NativeClassPtr));
+			}
+		}
+    }
+}

@@ -1,0 +1,21 @@
+namespace SpawnEditor
+{
+	/// <summary>
+	/// Starts at 1, so a default 0 is no action; order fixes each later value.
+	/// </summary>
+	public enum TriggerAction
+	{
+		SPAWN_TRIGGERGATE = 1,
+		SPAWN_TRIGGERMONSTER,
+		SPAWN_TRIGGERGOALOK,
+		SPAWN_TIGGERREWARDNPC,
+		SPAWN_TIGGERBEHAVIOR,
+		SPAWN_MONSTERALLDIE,
+		SPAWN_CRATEBUILD,
+		SPAWN_TRIGGERSUPMONSTER,
+		SPAWN_TRIGGERLINEGOALPOS,
+		SPAWN_REMOVEBUILD,
+		SPAWN_ADDROOMCHALLENGE,
+		SPAWN_CREATEAREAMONSTER
+	}
+}

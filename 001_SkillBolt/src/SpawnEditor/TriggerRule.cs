@@ -1,0 +1,25 @@
+namespace SpawnEditor
+{
+	/// <summary>
+	/// Value 4 is skipped: TRIGGER_KILLMONSTER is explicitly 5, and the members after it continue
+	/// from 6.
+	/// </summary>
+	public enum TriggerRule
+	{
+		TRIGGER_INIT = 0,
+		TRIGGER_SCENEEVT,
+		TRIGGER_LEVELGOAL,
+		TRIGGER_KILLGROUP,
+		TRIGGER_KILLMONSTER = 5,
+		TRIGGER_HPTHRESHOLD,
+		TRIGGER_DUALWIELD,
+		TRIGGER_SCEVTHOLD,
+		TRIGGER_BULLETCHANG,
+		TRIGGER_NPCINTERACT,
+		TRIGGER_PICKITEM,
+		TRIGGER_WARSERIAL,
+		TRIGGER_MIXTHRESHOLD,
+		TRIGGER_ROOMGOAL,
+		TRIGGER_ROOMCHALLENGE
+	}
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using UILib;
+using UnityEngine;
+using UnityEngine.Serialization;
+using UnityEngine.UI;
+using GameSys;
+using CustomLib;
+using Proto;
+using UnityEngine.EventSystems;
+using Newtonsoft.Json;
+
+namespace UIScript
+{
+    /// <summary>
+    /// Unity serializes these public fields, so renaming one loses its reference assigned in the
+    /// editor.
+    /// </summary>
+    public class Team_InvFriend_logic : CLogicBaseUIForm
+    {
+            public LoopScrollRect FriendLoopScrollComp;
+        /// <summary>
+        /// Friend entries behind the scrolling list above.
+        /// </summary>
+        public List<FriendObject> FriendLst;
+        public Transform Invitation;
+        public Transform FriendBG;
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+
+namespace LuaInterface;
+
+/// <summary>
+/// Managed proxy for a native class; every instance only wraps a pointer to an object owned by the
+/// native runtime.
+/// </summary>
+public sealed class LuaStatic : Il2CppSystem.Object
+{
+    /// <summary>
+    /// Each field holds the native method handle for one helper; the trailing number keeps
+    /// overloads that share a name and signature shape distinct.
+    /// </summary>
+    private static readonly nint NativeMethodInfoPtr_GetMetaReference_Public_Static_Int32_IntPtr_Type_0;
+    private static readonly nint NativeMethodInfoPtr_GetMissMetaReference_Public_Static_Int32_IntPtr_Type_1;
+    private static readonly nint NativeMethodInfoPtr_GetClassType_Public_Static_Type_IntPtr_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetFunction_Public_Static_LuaFunction_IntPtr_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetTable_Public_Static_LuaTable_IntPtr_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetLuaThread_Public_Static_LuaThread_IntPtr_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_GetUnpackRayRef_Public_Static_Void_IntPtr_0;
+    private static readonly nint NativeMethodInfoPtr_GetUnpackBounds_Public_Static_Void_IntPtr_1;
+    private static readonly nint NativeMethodInfoPtr_GetPackRay_Public_Static_Void_IntPtr_2;
+    private static readonly nint NativeMethodInfoPtr_GetPackRaycastHit_Public_Static_Void_IntPtr_3;
+    private static readonly nint NativeMethodInfoPtr_GetPackTouch_Public_Static_Void_IntPtr_4;
+    private static readonly nint NativeMethodInfoPtr_GetPackBounds_Public_Static_Void_IntPtr_5;
+    private static readonly nint NativeMethodInfoPtr_GetArrayMetatable_Public_Static_Int32_IntPtr_0;
+    private static readonly nint NativeMethodInfoPtr_GetTypeMetatable_Public_Static_Int32_IntPtr_1;
+    private static readonly nint NativeMethodInfoPtr_GetDelegateMetatable_Public_Static_Int32_IntPtr_2;
+    private static readonly nint NativeMethodInfoPtr_GetEventMetatable_Public_Static_Int32_IntPtr_3;
+    private static readonly nint NativeMethodInfoPtr_GetIterMetatable_Public_Static_Int32_IntPtr_4;
+    private static readonly nint NativeMethodInfoPtr_GetEnumObject_Public_Static_Int32_IntPtr_Enum_byref_Object_0;
+    private static readonly nint NativeMethodInfoPtr_GetPreModule_Public_Static_LuaCSFunction_IntPtr_Type_0;
+
+    /// <summary>
+    /// Wraps an existing native object at this address rather than allocating a new one, so the
+    /// pointer must refer to a live instance of this class.
+    /// </summary>
+    public LuaStatic(nint pointer) : base(pointer)
+    {
+    }
+
+    /// <summary>
+    /// Resolves the runtime type from the class pointer registered for LuaStatic, so it is only
+    /// valid once that class pointer has been set.
+    /// </summary>
+    [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+    public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<LuaStatic>.NativeClassPtr));
+}

@@ -1,0 +1,8 @@
+namespace UI;
+
+/// <summary>
+/// Empty class body; it declares only the type name in the UI namespace.
+/// </summary>
+public class ToggleSelected
+{
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+public class UIPrefabDataPath : SerializeScriptableObject 
+{
+    public Dictionary<string, string> UIPrefabSettings;
+
+    /// <summary>
+    /// Throws KeyNotFoundException when the name is missing; there is no fallback path.
+    /// </summary>
+    public string GetUIPrefab(string name)
+    {
+        var val = UIPrefabSettings[name];
+
+        return val;
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine;
+
+/// <summary>
+/// Sealed wrapper that only wraps an existing native pointer. No managed path here allocates a new
+/// instance.
+/// </summary>
+public sealed class WeaponFunction : Il2CppSystem.Object
+{
+	public WeaponFunction(IntPtr a) : base(a)
+	{
+	}
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public unsafe static Il2CppSystem.Type Il2CppType
+	{
+		get
+		{
+			return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<WeaponFunction>.NativeClassPtr));
+		}
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_VectorMoveFunc_Public_Static_Boolean_Vector3_Vector3_byref_Vector3_Single_0;
+}

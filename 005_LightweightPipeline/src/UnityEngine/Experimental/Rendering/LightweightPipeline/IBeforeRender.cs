@@ -1,0 +1,42 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace UnityEngine.Experimental.Rendering.LightweightPipeline
+{
+    public class IBeforeRender : Il2CppObjectBase
+    {
+        /// <summary>
+        /// The only hook here whose lookup adds a ClearFlag after the two handles.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr_GetPassToEnqueue_Public_Abstract_Virtual_New_ScriptableRenderPass_RenderTextureDescriptor_RenderTargetHandle_RenderTargetHandle_ClearFlag_0;
+
+        /// <summary>
+        /// Resolves the class first, then the four-parameter method that lives within it.
+        /// </summary>
+        static IBeforeRender()
+        {
+            // The name triple must match native metadata, since every later call depends on this
+            // pointer.
+            Il2CppClassPointerStore<IBeforeRender>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.Lightweight.Runtime.dll", "UnityEngine.Experimental.Rendering.LightweightPipeline", "IBeforeRender");
+            // The order is descriptor, handle, handle, clear flag, and reordering it fails to
+            // match the native overload.
+            IBeforeRender.NativeMethodInfoPtr_GetPassToEnqueue_Public_Abstract_Virtual_New_ScriptableRenderPass_RenderTextureDescriptor_RenderTargetHandle_RenderTargetHandle_ClearFlag_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBeforeRender>.NativeClassPtr, false, "GetPassToEnqueue", IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.LightweightPipeline.ScriptableRenderPass>(false), new System.String[] { IL2CPP.RenderTypeName<UnityEngine.RenderTextureDescriptor>(false), IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.LightweightPipeline.RenderTargetHandle>(false), IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.LightweightPipeline.RenderTargetHandle>(false), IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.LightweightPipeline.ClearFlag>(false) });
+        }
+
+        /// <summary>
+        /// Wraps a native pointer handed in by the caller.
+        /// </summary>
+        public IBeforeRender(IntPtr c)  : base(c)
+        {
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.", false)]
+        public static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<IBeforeRender>.NativeClassPtr));
+            }
+        }
+    }
+}

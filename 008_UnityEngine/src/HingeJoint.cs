@@ -1,0 +1,180 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+
+namespace UnityEngine
+{
+    /// <summary>
+    /// Managed proxy over a native hinge joint. Every getter makes a fresh native call for the
+    /// current value, and nothing is cached on the managed side.
+    /// </summary>
+    public class HingeJoint : Joint
+    {
+        /// <summary>
+        /// The native object is allocated first so the pointer constructor has something to wrap.
+        /// The native parameterless method then runs on that object.
+        /// </summary>
+        public unsafe HingeJoint() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr)) {
+            System.IntPtr OUT_EXCEPTION = default(System.IntPtr);
+            
+            // The native call takes no arguments, so the argument array is empty.
+            void** param_temp_0 = stackalloc void*[0];
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_temp_0, ref OUT_EXCEPTION);
+            // Native exceptions come back through OUT_EXCEPTION rather than being thrown. This
+            // turns one into a managed exception before the result is used.
+            Il2CppException.RaiseExceptionIfNecessary(OUT_EXCEPTION);
+        }
+        
+        public unsafe JointMotor motor
+        {
+            get {
+                // The result is discarded. The call runs only for its not-null check on this
+                // proxy, before any native work starts.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                
+                System.IntPtr OUT_EXCEPTION = default(System.IntPtr);
+                void** param_temp_0 = stackalloc void*[0];
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_motor_Public_get_JointMotor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_temp_0, ref OUT_EXCEPTION);
+                Il2CppException.RaiseExceptionIfNecessary(OUT_EXCEPTION);
+                // Value-type results arrive boxed. Unboxing gives a pointer into the box, and
+                // dereferencing it copies the struct, so editing the returned JointMotor leaves
+                // the joint unchanged. The exception check must stay above this line.
+                return *(JointMotor*)(IL2CPP.il2cpp_object_unbox(ret));
+            }
+        }
+        
+        public unsafe JointLimits limits
+        {
+            get {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                
+                System.IntPtr OUT_EXCEPTION = default(System.IntPtr);
+                void** param_temp_0 = stackalloc void*[0];
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limits_Public_get_JointLimits_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_temp_0, ref OUT_EXCEPTION);
+                Il2CppException.RaiseExceptionIfNecessary(OUT_EXCEPTION);
+                // As with motor, the caller gets a copy of the JointLimits struct.
+                return *(JointLimits*)(IL2CPP.il2cpp_object_unbox(ret));
+            }
+        }
+        
+        public unsafe JointSpring spring
+        {
+            get {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                
+                System.IntPtr OUT_EXCEPTION = default(System.IntPtr);
+                void** param_temp_0 = stackalloc void*[0];
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_spring_Public_get_JointSpring_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_temp_0, ref OUT_EXCEPTION);
+                Il2CppException.RaiseExceptionIfNecessary(OUT_EXCEPTION);
+                return *(JointSpring*)(IL2CPP.il2cpp_object_unbox(ret));
+            }
+        }
+        
+        public unsafe bool useMotor
+        {
+            get {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                
+                System.IntPtr OUT_EXCEPTION = default(System.IntPtr);
+                void** param_temp_0 = stackalloc void*[0];
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_useMotor_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_temp_0, ref OUT_EXCEPTION);
+                Il2CppException.RaiseExceptionIfNecessary(OUT_EXCEPTION);
+                // The native Boolean comes back boxed and is read straight from the box.
+                return *(bool*)(IL2CPP.il2cpp_object_unbox(ret));
+            }
+        }
+        
+        public unsafe bool useLimits
+        {
+            get {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                
+                System.IntPtr OUT_EXCEPTION = default(System.IntPtr);
+                void** param_temp_0 = stackalloc void*[0];
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_useLimits_Public_get_Boolean_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_temp_0, ref OUT_EXCEPTION);
+                Il2CppException.RaiseExceptionIfNecessary(OUT_EXCEPTION);
+                return *(bool*)(IL2CPP.il2cpp_object_unbox(ret));
+            }
+        }
+        
+        public unsafe bool useSpring
+        {
+            get {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                
+                System.IntPtr OUT_EXCEPTION = default(System.IntPtr);
+                void** param_temp_0 = stackalloc void*[0];
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_useSpring_Public_get_Boolean_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_temp_0, ref OUT_EXCEPTION);
+                Il2CppException.RaiseExceptionIfNecessary(OUT_EXCEPTION);
+                return *(bool*)(IL2CPP.il2cpp_object_unbox(ret));
+            }
+        }
+        
+        public unsafe float velocity
+        {
+            get {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                
+                System.IntPtr OUT_EXCEPTION = default(System.IntPtr);
+                void** param_temp_0 = stackalloc void*[0];
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_velocity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_temp_0, ref OUT_EXCEPTION);
+                Il2CppException.RaiseExceptionIfNecessary(OUT_EXCEPTION);
+                // The Single is read from the box as is, with no unit conversion.
+                return *(float*)(IL2CPP.il2cpp_object_unbox(ret));
+            }
+        }
+        
+        public unsafe float angle
+        {
+            get {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                
+                System.IntPtr OUT_EXCEPTION = default(System.IntPtr);
+                void** param_temp_0 = stackalloc void*[0];
+                System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_angle_Public_get_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param_temp_0, ref OUT_EXCEPTION);
+                Il2CppException.RaiseExceptionIfNecessary(OUT_EXCEPTION);
+                return *(float*)(IL2CPP.il2cpp_object_unbox(ret));
+            }
+        }
+        
+        /// <summary>
+        /// Wraps an existing native object without allocating one. The parameterless constructor
+        /// also ends up here.
+        /// </summary>
+        public HingeJoint(System.IntPtr pointer) : base(pointer) {
+        }
+        
+        /// <summary>
+        /// Resolves the runtime type from the stored class pointer on every access.
+        /// </summary>
+        [System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType { get => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr)); }
+        
+        /// <summary>
+        /// Handles for the native methods that the invoke calls use. Each one must match its
+        /// getter's signature, because the calls pass no arguments.
+        /// </summary>
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_motor_Public_get_JointMotor_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_motor_Public_set_Void_JointMotor_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_limits_Public_get_JointLimits_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_limits_Public_set_Void_JointLimits_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_spring_Public_get_JointSpring_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_spring_Public_set_Void_JointSpring_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_useMotor_Public_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_useMotor_Public_set_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_useLimits_Public_get_Boolean_1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_useLimits_Public_set_Void_Boolean_1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_useSpring_Public_get_Boolean_2;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_useSpring_Public_set_Void_Boolean_2;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_velocity_Public_get_Single_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_angle_Public_get_Single_1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_motor_Injected_Private_Void_byref_JointMotor_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_motor_Injected_Private_Void_byref_JointMotor_1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_limits_Injected_Private_Void_byref_JointLimits_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_limits_Injected_Private_Void_byref_JointLimits_1;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_spring_Injected_Private_Void_byref_JointSpring_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_set_spring_Injected_Private_Void_byref_JointSpring_1;
+    }
+}
