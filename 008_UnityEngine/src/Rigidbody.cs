@@ -520,6 +520,15 @@ public unsafe partial class Rigidbody : Component
 			// The integer count is copied from the box with no bounds applied here.
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void** args = stackalloc void*[1];
+			*args = &value;
+			nint exception = default;
+			IL2CPP.il2cpp_runtime_invoke(Rigidbody.NativeMethodInfoPtr_set_solverIterations_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
 	}
 
 	public unsafe float sleepThreshold
@@ -543,6 +552,15 @@ public unsafe partial class Rigidbody : Component
 			nint result = IL2CPP.il2cpp_runtime_invoke(Rigidbody.NativeMethodInfoPtr_get_maxAngularVelocity_Public_get_Single_5, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
+		}
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void** args = stackalloc void*[1];
+			*args = &value;
+			nint exception = default;
+			IL2CPP.il2cpp_runtime_invoke(Rigidbody.NativeMethodInfoPtr_set_maxAngularVelocity_Public_set_Void_Single_5, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -617,6 +635,15 @@ public unsafe partial class Rigidbody : Component
 			// The velocity solver count is read through the boxed-return path.
 			// solverVelocityIterationCount forwards here.
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
+		}
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			void** args = stackalloc void*[1];
+			*args = &value;
+			nint exception = default;
+			IL2CPP.il2cpp_runtime_invoke(Rigidbody.NativeMethodInfoPtr_set_solverVelocityIterations_Public_set_Void_Int32_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 

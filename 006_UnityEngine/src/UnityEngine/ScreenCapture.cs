@@ -18,6 +18,8 @@ public sealed partial class ScreenCapture : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr_CaptureScreenshot_Private_Static_Void_String_Int32_StereoScreenCaptureMode_0;
 
+	private static readonly CaptureScreenshotAsTextureDelegate CaptureScreenshotAsTextureDelegateField;
+
 	public unsafe static void CaptureScreenshot(string filename)
 	{
 		IntPtr intPtr = default(IntPtr);
@@ -32,6 +34,18 @@ public sealed partial class ScreenCapture : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	private unsafe static void CaptureScreenshot(string filename, int superSize, StereoScreenCaptureMode CaptureMode)
+	{
+		IntPtr intPtr = default(IntPtr);
+		void** ptr = stackalloc void*[3];
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(filename);
+		// Value-type arguments are passed by address.
+		ptr[1] = &superSize;
+		ptr[2] = &CaptureMode;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CaptureScreenshot_Private_Static_Void_String_Int32_StereoScreenCaptureMode_0, IntPtr.Zero, ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	static ScreenCapture()
 	{
 		// Class pointer must be stored before methods are looked up, since every lookup uses it.
@@ -39,7 +53,6 @@ public sealed partial class ScreenCapture : Il2CppSystem.Object
 		// Runs the native static constructor before any method is invoked.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ScreenCapture>.NativeClassPtr);
 		NativeMethodInfoPtr_CaptureScreenshot_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScreenCapture>.NativeClassPtr, false, "CaptureScreenshot", "System.Void", IL2CPP.RenderTypeName<string>(false));
-		// This three-argument overload is resolved but not exposed by any method shown.
 		NativeMethodInfoPtr_CaptureScreenshot_Private_Static_Void_String_Int32_StereoScreenCaptureMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScreenCapture>.NativeClassPtr, false, "CaptureScreenshot", "System.Void", IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<StereoScreenCaptureMode>(false));
 		// The texture capture is bound as an internal call and invoked directly, without
 		// il2cpp_runtime_invoke.

@@ -1,0 +1,131 @@
+// Stand-in for the game's mscorlib as wrappers (Il2CppSystem): the root types.
+using System;
+using UnhollowerBaseLib;
+
+namespace Il2CppSystem
+{
+    public class Object : Il2CppObjectBase
+    {
+        static Object()
+        {
+            Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Object");
+        }
+
+        public Object(IntPtr pointer) : base(pointer) { }
+
+        public Object() : base() { }
+
+        public new virtual Type GetType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.il2cpp_object_get_class(Pointer)));
+
+        public virtual string ToString(string format) => ToString();
+    }
+
+    public class ValueType : Object
+    {
+        static ValueType()
+        {
+            Il2CppClassPointerStore<ValueType>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "ValueType");
+        }
+
+        public ValueType(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Enum : ValueType
+    {
+        static Enum()
+        {
+            Il2CppClassPointerStore<Enum>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Enum");
+        }
+
+        public Enum(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Attribute : Object
+    {
+        static Attribute()
+        {
+            Il2CppClassPointerStore<Attribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Attribute");
+        }
+
+        public Attribute(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Exception : Object
+    {
+        static Exception()
+        {
+            Il2CppClassPointerStore<Exception>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Exception");
+        }
+
+        public Exception(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Delegate : Object
+    {
+        static Delegate()
+        {
+            Il2CppClassPointerStore<Delegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Delegate");
+        }
+
+        public Delegate(IntPtr pointer) : base(pointer) { }
+
+        public static Delegate Combine(Delegate a, Delegate b) => b ?? a;
+        public static Delegate Remove(Delegate source, Delegate value) => source != null && value != null && source.Pointer == value.Pointer ? null : source;
+    }
+
+    public class MulticastDelegate : Delegate
+    {
+        static MulticastDelegate()
+        {
+            Il2CppClassPointerStore<MulticastDelegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "MulticastDelegate");
+        }
+
+        public MulticastDelegate(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>A runtime type object: an object of System.RuntimeType that holds its type handle.</summary>
+    public class Type : Object
+    {
+        private static readonly System.Collections.Generic.Dictionary<IntPtr, IntPtr> objects = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
+
+        static Type()
+        {
+            Il2CppClassPointerStore<Type>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Type");
+        }
+
+        public Type(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The same handle gives the same type object.</summary>
+        public static unsafe Type internal_from_handle(IntPtr handle)
+        {
+            if (handle == IntPtr.Zero) return null;
+            IntPtr obj;
+            lock (objects)
+            {
+                if (!objects.TryGetValue(handle, out obj))
+                {
+                    obj = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "RuntimeType"));
+                    *(IntPtr*)(obj + IL2CPP.ObjectHeaderSize - 8) = handle;
+                    objects[handle] = obj;
+                }
+            }
+            return new Type(obj);
+        }
+
+        public unsafe IntPtr TypeHandleValue => *(IntPtr*)(Pointer + IL2CPP.ObjectHeaderSize - 8);
+
+        public string FullName => IL2CPP.ClassName(IL2CPP.il2cpp_class_from_type(TypeHandleValue));
+
+        public string Name
+        {
+            get
+            {
+                var full = FullName ?? "";
+                int i = Math.Max(full.LastIndexOf('.'), full.LastIndexOf('/'));
+                return full.Substring(i + 1);
+            }
+        }
+
+        public override string ToString() => FullName;
+    }
+}

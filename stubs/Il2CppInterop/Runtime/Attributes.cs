@@ -1,0 +1,94 @@
+// Part of the IL2CPP runtime stand-in: the attributes the generated wrappers carry
+// (UnhollowerBaseLib.Attributes, Il2CppDummyDll, Il2CppDumper); they hold their values and do nothing.
+using System;
+
+namespace UnhollowerBaseLib.Attributes
+{
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
+    public class ObfuscatedNameAttribute : Attribute
+    {
+        public readonly string ObfuscatedName;
+        public ObfuscatedNameAttribute(string obfuscatedName) { ObfuscatedName = obfuscatedName; }
+    }
+
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor, Inherited = false)]
+    public class CallerCountAttribute : Attribute
+    {
+        public readonly int Count;
+        public CallerCountAttribute(int count) { Count = count; }
+    }
+
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    public class OriginalNameAttribute : Attribute
+    {
+        public readonly string AssemblyName, Namespace, Name;
+        public OriginalNameAttribute(string assemblyName, string @namespace, string name) { AssemblyName = assemblyName; Namespace = @namespace; Name = name; }
+    }
+}
+
+namespace UnhollowerBaseLib.Runtime
+{
+    /// <summary>The runtime's version-specific structures are not needed: handles stand for them.</summary>
+    public static class UnityVersionHandler { }
+}
+
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.Assembly { internal static class Namespace { } }
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.Class { internal static class Namespace { } }
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo { internal static class Namespace { } }
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo { internal static class Namespace { } }
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.PropertyInfo { internal static class Namespace { } }
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.Type { internal static class Namespace { } }
+
+namespace Il2CppDummyDll
+{
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
+    public class AddressAttribute : Attribute
+    {
+        public string RVA, Offset, VA, Slot;
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
+    public class AttributeAttribute : Attribute
+    {
+        public string Name, RVA, Offset;
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
+    public class FieldOffsetAttribute : Attribute
+    {
+        public string Offset;
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
+    public class TokenAttribute : Attribute
+    {
+        public string Token;
+    }
+}
+
+namespace Il2CppDumper
+{
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
+    public class AddressAttribute : Attribute
+    {
+        public string RVA, Offset, VA, Slot;
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
+    public class AttributeAttribute : Attribute
+    {
+        public string Name, RVA, Offset;
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
+    public class FieldOffsetAttribute : Attribute
+    {
+        public string Offset;
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
+    public class TokenAttribute : Attribute
+    {
+        public string Token;
+    }
+}

@@ -1,0 +1,111 @@
+// Part of the IL2CPP runtime stand-in: the base of every wrapper, the class pointer store and the
+// exception raised when a call reports one.
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace UnhollowerBaseLib
+{
+    public class Il2CppObjectBase
+    {
+        private IntPtr pointer;
+
+        public Il2CppObjectBase(IntPtr pointer)
+        {
+            this.pointer = pointer;
+        }
+
+        /// <summary>A managed class created with new: the runtime object is made for its own class
+        /// (registered as an injected class when no wrapper binds one).</summary>
+        protected Il2CppObjectBase()
+        {
+            pointer = IL2CPP.il2cpp_object_new(IL2CPP.ClassForObject(GetType()));
+        }
+
+        public IntPtr Pointer => pointer;
+
+        public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(pointer);
+
+        public bool WasCollected => pointer == IntPtr.Zero;
+
+        /// <summary>Lets a derived managed constructor set the object it created (ClassInjector).</summary>
+        internal void SetPointer(IntPtr value) => pointer = value;
+
+        public T Cast<T>() where T : Il2CppObjectBase => TryCast<T>() ?? throw new InvalidCastException($"Can't cast object of type {IL2CPP.ClassName(ObjectClass)} to type {typeof(T)}");
+
+        public T TryCast<T>() where T : Il2CppObjectBase
+        {
+            if (this is T same) return same;
+            var target = IL2CPP.ClassForManaged(typeof(T));
+            var own = ObjectClass;
+            if (own != IntPtr.Zero && target != IntPtr.Zero && !IL2CPP.il2cpp_class_is_assignable_from(target, own)
+                && !(IL2CPP.ManagedTypeOf(own) is Type m && typeof(T).IsAssignableFrom(m)))
+                return null;
+            return (T)Wrap(typeof(T), pointer);
+        }
+
+        /// <summary>Makes a wrapper of the given type around an object pointer, through its IntPtr constructor.</summary>
+        public static object Wrap(Type type, IntPtr pointer)
+        {
+            if (pointer == IntPtr.Zero) return null;
+            if (type == typeof(string)) return IL2CPP.Il2CppStringToManaged(pointer);
+            if (type.IsAbstract || type.IsInterface)
+            {
+                var managed = IL2CPP.ManagedTypeOf(IL2CPP.il2cpp_object_get_class(pointer));
+                if (managed != null && type.IsAssignableFrom(managed)) type = managed;
+            }
+            return Activator.CreateInstance(type, pointer);
+        }
+
+        public override string ToString() => Pointer == IntPtr.Zero ? base.ToString() : $"{GetType().Name} 0x{Pointer.ToString("X")}";
+    }
+
+    public static class Il2CppClassPointerStore<T>
+    {
+        private static IntPtr nativeClassPtr;
+
+        static Il2CppClassPointerStore()
+        {
+            var t = typeof(T);
+            if (t.IsPrimitive || t == typeof(string) || t == typeof(void) || t == typeof(decimal))
+                NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", t.Name);
+            else
+                RuntimeHelpers.RunClassConstructor(t.TypeHandle);
+        }
+
+        /// <summary>The class handle; setting it also tells the runtime which wrapper type stands for the class.</summary>
+        public static IntPtr NativeClassPtr
+        {
+            get => nativeClassPtr;
+            set
+            {
+                nativeClassPtr = value;
+                IL2CPP.BindManagedType(typeof(T), value);
+            }
+        }
+
+        public static Type CreatedTypeRedirect;
+    }
+
+    public class Il2CppException : Exception
+    {
+        public IntPtr Il2CppExceptionPointer { get; }
+
+        public Il2CppException(IntPtr exception) : base(BuildMessage(exception))
+        {
+            Il2CppExceptionPointer = exception;
+        }
+
+        private static string BuildMessage(IntPtr exception)
+        {
+            var klass = IL2CPP.il2cpp_object_get_class(exception);
+            return "IL2CPP exception: " + (IL2CPP.ClassName(klass) ?? "0x" + exception.ToString("X"));
+        }
+
+        public static void RaiseExceptionIfNecessary(IntPtr returnedException)
+        {
+            if (returnedException == IntPtr.Zero) return;
+            throw new Il2CppException(returnedException);
+        }
+    }
+}
