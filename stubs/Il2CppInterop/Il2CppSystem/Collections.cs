@@ -1,0 +1,323 @@
+// Part of the mscorlib stand-in (Il2CppSystem): the collections as wrappers. Each collection is a
+// runtime object; the items it holds are kept for that object here, so every wrapper of the same
+// object sees the same items. Wrapper items are equal when they wrap the same object.
+using System;
+using System.Collections.Generic;
+using UnhollowerBaseLib;
+using SysGeneric = System.Collections.Generic;
+
+namespace Il2CppSystem.Collections.Generic
+{
+    internal static class Store
+    {
+        private static readonly SysGeneric.Dictionary<IntPtr, object> items = new SysGeneric.Dictionary<IntPtr, object>();
+
+        public static TStore Of<TStore>(IntPtr pointer, System.Func<TStore> create)
+        {
+            if (pointer == IntPtr.Zero) throw new NullReferenceException();
+            lock (items)
+            {
+                if (!items.TryGetValue(pointer, out var s)) items[pointer] = s = create();
+                return (TStore)s;
+            }
+        }
+    }
+
+    /// <summary>Compares wrappers by the object they wrap, other values as usual.</summary>
+    internal sealed class WrapperComparer<T> : SysGeneric.IEqualityComparer<T>
+    {
+        public static readonly WrapperComparer<T> Instance = new WrapperComparer<T>();
+
+        public bool Equals(T x, T y)
+        {
+            if (x is Il2CppObjectBase a && y is Il2CppObjectBase b) return a.Pointer == b.Pointer;
+            return SysGeneric.EqualityComparer<T>.Default.Equals(x, y);
+        }
+
+        public int GetHashCode(T obj) => obj is Il2CppObjectBase o ? o.Pointer.GetHashCode() : obj == null ? 0 : SysGeneric.EqualityComparer<T>.Default.GetHashCode(obj);
+    }
+
+    public class IEnumerable<T> : Il2CppSystem.Object
+    {
+        public IEnumerable(IntPtr pointer) : base(pointer) { }
+        protected IEnumerable() : base() { }
+    }
+
+    public class IEnumerator<T> : Il2CppSystem.Object
+    {
+        public IEnumerator(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ICollection<T> : Il2CppSystem.Object
+    {
+        public ICollection(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IList<T> : Il2CppSystem.Object
+    {
+        public IList(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IDictionary<TKey, TValue> : Il2CppSystem.Object
+    {
+        public IDictionary(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IEqualityComparer<T> : Il2CppSystem.Object
+    {
+        public IEqualityComparer(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IComparer<T> : Il2CppSystem.Object
+    {
+        public IComparer(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class List<T> : Il2CppSystem.Object, SysGeneric.IEnumerable<T>
+    {
+        static List()
+        {
+            Il2CppClassPointerStore<List<T>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("System.Collections.Generic", "List", typeof(T));
+        }
+
+        public List(IntPtr pointer) : base(pointer) { }
+
+        public List() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<List<T>>.NativeClassPtr)) { }
+
+        public List(int capacity) : this() { }
+
+        public List(IEnumerable<T> collection) : this()
+        {
+            if (collection is SysGeneric.IEnumerable<T> items) Items.AddRange(items);
+        }
+
+        private SysGeneric.List<T> Items => Store.Of(Pointer, () => new SysGeneric.List<T>());
+
+        public int Count => Items.Count;
+        public int Capacity { get => Items.Capacity; set => Items.Capacity = value; }
+
+        public T this[int index]
+        {
+            get => Items[index];
+            set => Items[index] = value;
+        }
+
+        public void Add(T item) => Items.Add(item);
+        public void AddRange(IEnumerable<T> collection) { if (collection is SysGeneric.IEnumerable<T> items) Items.AddRange(new SysGeneric.List<T>(items)); }
+        public void Insert(int index, T item) => Items.Insert(index, item);
+        public bool Remove(T item) { int i = IndexOf(item); if (i < 0) return false; Items.RemoveAt(i); return true; }
+        public void RemoveAt(int index) => Items.RemoveAt(index);
+        public void RemoveRange(int index, int count) => Items.RemoveRange(index, count);
+        public int RemoveAll(Predicate<T> match) => Items.RemoveAll(x => match.Invoke(x));
+        public void Clear() => Items.Clear();
+        public bool Contains(T item) => IndexOf(item) >= 0;
+        public int IndexOf(T item) => Items.FindIndex(x => WrapperComparer<T>.Instance.Equals(x, item));
+        public T Find(Predicate<T> match) => Items.Find(x => match.Invoke(x));
+        public int FindIndex(Predicate<T> match) => Items.FindIndex(x => match.Invoke(x));
+        public bool Exists(Predicate<T> match) => Items.Exists(x => match.Invoke(x));
+        public void ForEach(Action<T> action) { foreach (var x in Items.ToArray()) action.Invoke(x); }
+        public void Sort() => Items.Sort();
+        public void Sort(Comparison<T> comparison) => Items.Sort((x, y) => comparison.Invoke(x, y));
+        public void Reverse() => Items.Reverse();
+        public T[] ToArray() => Items.ToArray();
+
+        public SysGeneric.IEnumerator<T> GetEnumerator() => ((SysGeneric.IEnumerable<T>)Items.ToArray()).GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        public static implicit operator IEnumerable<T>(List<T> list) => list == null ? null : new ListEnumerable(list);
+
+        private sealed class ListEnumerable : IEnumerable<T>, SysGeneric.IEnumerable<T>
+        {
+            private readonly List<T> list;
+            public ListEnumerable(List<T> list) : base(list.Pointer) { this.list = list; }
+            public SysGeneric.IEnumerator<T> GetEnumerator() => list.GetEnumerator();
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+        }
+    }
+
+    public class KeyValuePair<TKey, TValue> : Il2CppSystem.ValueType
+    {
+        private static readonly SysGeneric.Dictionary<IntPtr, (TKey, TValue)> pairs = new SysGeneric.Dictionary<IntPtr, (TKey, TValue)>();
+
+        static KeyValuePair()
+        {
+            Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("System.Collections.Generic", "KeyValuePair", typeof(TKey), typeof(TValue));
+        }
+
+        public KeyValuePair(IntPtr pointer) : base(pointer) { }
+
+        public KeyValuePair(TKey key, TValue value) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr))
+        {
+            lock (pairs) pairs[Pointer] = (key, value);
+        }
+
+        private (TKey, TValue) Pair { get { lock (pairs) return pairs.TryGetValue(Pointer, out var p) ? p : default; } }
+
+        public TKey Key => Pair.Item1;
+        public TValue Value => Pair.Item2;
+    }
+
+    public class Dictionary<TKey, TValue> : Il2CppSystem.Object, SysGeneric.IEnumerable<KeyValuePair<TKey, TValue>>
+    {
+        static Dictionary()
+        {
+            Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("System.Collections.Generic", "Dictionary", typeof(TKey), typeof(TValue));
+        }
+
+        public Dictionary(IntPtr pointer) : base(pointer) { }
+
+        public Dictionary() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr)) { }
+
+        public Dictionary(int capacity) : this() { }
+
+        private SysGeneric.Dictionary<TKey, TValue> Items => Store.Of(Pointer, () => new SysGeneric.Dictionary<TKey, TValue>(WrapperComparer<TKey>.Instance));
+
+        public int Count => Items.Count;
+
+        public TValue this[TKey key]
+        {
+            get => Items.TryGetValue(key, out var v) ? v : throw new SysGeneric.KeyNotFoundException($"The given key '{key}' was not present in the dictionary.");
+            set => Items[key] = value;
+        }
+
+        public void Add(TKey key, TValue value) => Items.Add(key, value);
+        public bool Remove(TKey key) => Items.Remove(key);
+        public void Clear() => Items.Clear();
+        public bool ContainsKey(TKey key) => Items.ContainsKey(key);
+        public bool ContainsValue(TValue value) { foreach (var v in Items.Values) if (WrapperComparer<TValue>.Instance.Equals(v, value)) return true; return false; }
+        public bool TryGetValue(TKey key, out TValue value) => Items.TryGetValue(key, out value);
+
+        public KeyCollection Keys => new KeyCollection(this);
+        public ValueCollection Values => new ValueCollection(this);
+
+        public SysGeneric.IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator()
+        {
+            foreach (var pair in new SysGeneric.List<SysGeneric.KeyValuePair<TKey, TValue>>(Items))
+                yield return new KeyValuePair<TKey, TValue>(pair.Key, pair.Value);
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        public sealed class KeyCollection : SysGeneric.IEnumerable<TKey>
+        {
+            private readonly Dictionary<TKey, TValue> owner;
+            internal KeyCollection(Dictionary<TKey, TValue> owner) { this.owner = owner; }
+            public int Count => owner.Count;
+            public SysGeneric.IEnumerator<TKey> GetEnumerator() => new SysGeneric.List<TKey>(owner.Items.Keys).GetEnumerator();
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+        }
+
+        public sealed class ValueCollection : SysGeneric.IEnumerable<TValue>
+        {
+            private readonly Dictionary<TKey, TValue> owner;
+            internal ValueCollection(Dictionary<TKey, TValue> owner) { this.owner = owner; }
+            public int Count => owner.Count;
+            public SysGeneric.IEnumerator<TValue> GetEnumerator() => new SysGeneric.List<TValue>(owner.Items.Values).GetEnumerator();
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+        }
+    }
+
+    public class HashSet<T> : Il2CppSystem.Object, SysGeneric.IEnumerable<T>
+    {
+        static HashSet()
+        {
+            Il2CppClassPointerStore<HashSet<T>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("System.Collections.Generic", "HashSet", typeof(T));
+        }
+
+        public HashSet(IntPtr pointer) : base(pointer) { }
+
+        public HashSet() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HashSet<T>>.NativeClassPtr)) { }
+
+        private SysGeneric.HashSet<T> Items => Store.Of(Pointer, () => new SysGeneric.HashSet<T>(WrapperComparer<T>.Instance));
+
+        public int Count => Items.Count;
+        public bool Add(T item) => Items.Add(item);
+        public bool Remove(T item) => Items.Remove(item);
+        public bool Contains(T item) => Items.Contains(item);
+        public void Clear() => Items.Clear();
+        public SysGeneric.IEnumerator<T> GetEnumerator() => new SysGeneric.List<T>(Items).GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public class Queue<T> : Il2CppSystem.Object, SysGeneric.IEnumerable<T>
+    {
+        static Queue()
+        {
+            Il2CppClassPointerStore<Queue<T>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("System.Collections.Generic", "Queue", typeof(T));
+        }
+
+        public Queue(IntPtr pointer) : base(pointer) { }
+
+        public Queue() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Queue<T>>.NativeClassPtr)) { }
+
+        private SysGeneric.Queue<T> Items => Store.Of(Pointer, () => new SysGeneric.Queue<T>());
+
+        public int Count => Items.Count;
+        public void Enqueue(T item) => Items.Enqueue(item);
+        public T Dequeue() => Items.Dequeue();
+        public T Peek() => Items.Peek();
+        public void Clear() => Items.Clear();
+        public bool Contains(T item) { foreach (var x in Items) if (WrapperComparer<T>.Instance.Equals(x, item)) return true; return false; }
+        public SysGeneric.IEnumerator<T> GetEnumerator() => new SysGeneric.List<T>(Items).GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public class Stack<T> : Il2CppSystem.Object, SysGeneric.IEnumerable<T>
+    {
+        static Stack()
+        {
+            Il2CppClassPointerStore<Stack<T>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("System.Collections.Generic", "Stack", typeof(T));
+        }
+
+        public Stack(IntPtr pointer) : base(pointer) { }
+
+        public Stack() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Stack<T>>.NativeClassPtr)) { }
+
+        private SysGeneric.Stack<T> Items => Store.Of(Pointer, () => new SysGeneric.Stack<T>());
+
+        public int Count => Items.Count;
+        public void Push(T item) => Items.Push(item);
+        public T Pop() => Items.Pop();
+        public T Peek() => Items.Peek();
+        public void Clear() => Items.Clear();
+        public SysGeneric.IEnumerator<T> GetEnumerator() => new SysGeneric.List<T>(Items).GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+}
+
+namespace Il2CppSystem.Collections
+{
+    public class IEnumerator : Il2CppSystem.Object
+    {
+        static IEnumerator()
+        {
+            Il2CppClassPointerStore<IEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerator");
+        }
+
+        public IEnumerator(IntPtr pointer) : base(pointer) { }
+
+        public bool MoveNext() => IL2CPP.PointerToValueGeneric<bool>(Il2CppSystem.Interop.Invoke(this, "MoveNext", "System.Boolean", new string[0]), false, true);
+        public Il2CppSystem.Object Current => IL2CPP.PointerToValueGeneric<Il2CppSystem.Object>(Il2CppSystem.Interop.Invoke(this, "get_Current", "System.Object", new string[0]), false, true);
+        public void Reset() => Il2CppSystem.Interop.Invoke(this, "Reset", "System.Void", new string[0]);
+    }
+
+    public class IEnumerable : Il2CppSystem.Object
+    {
+        public IEnumerable(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ICollection : Il2CppSystem.Object
+    {
+        public ICollection(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IList : Il2CppSystem.Object
+    {
+        public IList(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class IDictionary : Il2CppSystem.Object
+    {
+        public IDictionary(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,83 @@
+// Part of the mscorlib stand-in (Il2CppSystem): value types the wrappers name, in the shape the
+// wrappers use them (blittable structs read in place, or boxed value wrappers).
+using System;
+using UnhollowerBaseLib;
+
+namespace Il2CppSystem
+{
+    /// <summary>A boxed nullable value: the box holds the value and whether it is set.</summary>
+    public class Nullable<T> : ValueType where T : new()
+    {
+        static Nullable()
+        {
+            Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr = Interop.GenericClass("System", "Nullable", typeof(T));
+        }
+
+        public Nullable(IntPtr pointer) : base(pointer) { }
+
+        public Nullable(T value) : base(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr, IntPtr.Zero))
+        {
+            Value = value;
+        }
+
+        private static readonly System.Collections.Generic.Dictionary<IntPtr, T> values = new System.Collections.Generic.Dictionary<IntPtr, T>();
+
+        public bool HasValue { get { lock (values) return values.ContainsKey(Pointer); } }
+
+        public T Value
+        {
+            get { lock (values) return values.TryGetValue(Pointer, out var v) ? v : throw new InvalidOperationException("Nullable object must have a value."); }
+            private set { lock (values) values[Pointer] = value; }
+        }
+
+        public T GetValueOrDefault() { lock (values) return values.TryGetValue(Pointer, out var v) ? v : default; }
+    }
+
+    public struct IntPtrValue { public IntPtr m_value; }
+
+    public class String : Object
+    {
+        static String()
+        {
+            Il2CppClassPointerStore<String>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "String");
+        }
+
+        public String(IntPtr pointer) : base(pointer) { }
+
+        public static implicit operator string(String s) => s == null ? null : IL2CPP.Il2CppStringToManaged(s.Pointer);
+        public static implicit operator String(string s) => s == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(s));
+        public override string ToString() => IL2CPP.Il2CppStringToManaged(Pointer);
+    }
+}
+
+namespace Il2CppSystem.Runtime.InteropServices
+{
+    public struct GCHandle
+    {
+        public IntPtr handle;
+    }
+
+    public struct HandleRef
+    {
+        public Il2CppSystem.Object m_wrapper;
+        public IntPtr m_handle;
+    }
+}
+
+namespace Il2CppSystem
+{
+    public struct DateTime
+    {
+        public ulong dateData;
+    }
+
+    public struct TimeSpan
+    {
+        public long _ticks;
+    }
+
+    public struct Decimal
+    {
+        public int flags, hi, lo, mid;
+    }
+}
