@@ -76,6 +76,42 @@ public class CharacterController : Collider
 
 	private static readonly IntPtr NativeMethodInfoPtr_set_center_Injected_Private_Void_byref_Vector3_2;
 
+	static CharacterController()
+	{
+		// The class pointer must be stored first: every method lookup below uses it.
+		Il2CppClassPointerStore<CharacterController>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.PhysicsModule.dll", "UnityEngine", "CharacterController");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CharacterController>.NativeClassPtr);
+		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, ".ctor", "System.Void");
+		NativeMethodInfoPtr_SimpleMove_Public_Boolean_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "SimpleMove", IL2CPP.RenderTypeName<bool>(false), IL2CPP.RenderTypeName<Vector3>(false));
+		NativeMethodInfoPtr_Move_Public_CollisionFlags_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "Move", IL2CPP.RenderTypeName<CollisionFlags>(false), IL2CPP.RenderTypeName<Vector3>(false));
+		NativeMethodInfoPtr_get_velocity_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "get_velocity", IL2CPP.RenderTypeName<Vector3>(false));
+		NativeMethodInfoPtr_get_isGrounded_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "get_isGrounded", IL2CPP.RenderTypeName<bool>(false));
+		NativeMethodInfoPtr_get_collisionFlags_Public_get_CollisionFlags_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "get_collisionFlags", IL2CPP.RenderTypeName<CollisionFlags>(false));
+		NativeMethodInfoPtr_get_radius_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "get_radius", IL2CPP.RenderTypeName<float>(false));
+		NativeMethodInfoPtr_set_radius_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "set_radius", "System.Void", IL2CPP.RenderTypeName<float>(false));
+		NativeMethodInfoPtr_get_height_Public_get_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "get_height", IL2CPP.RenderTypeName<float>(false));
+		NativeMethodInfoPtr_set_height_Public_set_Void_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "set_height", "System.Void", IL2CPP.RenderTypeName<float>(false));
+		NativeMethodInfoPtr_get_center_Public_get_Vector3_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "get_center", IL2CPP.RenderTypeName<Vector3>(false));
+		NativeMethodInfoPtr_set_center_Public_set_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "set_center", "System.Void", IL2CPP.RenderTypeName<Vector3>(false));
+		NativeMethodInfoPtr_get_slopeLimit_Public_get_Single_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "get_slopeLimit", IL2CPP.RenderTypeName<float>(false));
+		NativeMethodInfoPtr_set_slopeLimit_Public_set_Void_Single_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "set_slopeLimit", "System.Void", IL2CPP.RenderTypeName<float>(false));
+		NativeMethodInfoPtr_get_stepOffset_Public_get_Single_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "get_stepOffset", IL2CPP.RenderTypeName<float>(false));
+		NativeMethodInfoPtr_set_stepOffset_Public_set_Void_Single_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "set_stepOffset", "System.Void", IL2CPP.RenderTypeName<float>(false));
+		NativeMethodInfoPtr_get_skinWidth_Public_get_Single_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "get_skinWidth", IL2CPP.RenderTypeName<float>(false));
+		NativeMethodInfoPtr_set_skinWidth_Public_set_Void_Single_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "set_skinWidth", "System.Void", IL2CPP.RenderTypeName<float>(false));
+		NativeMethodInfoPtr_get_minMoveDistance_Public_get_Single_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "get_minMoveDistance", IL2CPP.RenderTypeName<float>(false));
+		NativeMethodInfoPtr_set_minMoveDistance_Public_set_Void_Single_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "set_minMoveDistance", "System.Void", IL2CPP.RenderTypeName<float>(false));
+		NativeMethodInfoPtr_get_detectCollisions_Public_get_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "get_detectCollisions", IL2CPP.RenderTypeName<bool>(false));
+		NativeMethodInfoPtr_set_detectCollisions_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "set_detectCollisions", "System.Void", IL2CPP.RenderTypeName<bool>(false));
+		NativeMethodInfoPtr_get_enableOverlapRecovery_Public_get_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "get_enableOverlapRecovery", IL2CPP.RenderTypeName<bool>(false));
+		NativeMethodInfoPtr_set_enableOverlapRecovery_Public_set_Void_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "set_enableOverlapRecovery", "System.Void", IL2CPP.RenderTypeName<bool>(false));
+		NativeMethodInfoPtr_SimpleMove_Injected_Private_Boolean_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "SimpleMove_Injected", IL2CPP.RenderTypeName<bool>(false), IL2CPP.RenderTypeName<Vector3>(true));
+		NativeMethodInfoPtr_Move_Injected_Private_CollisionFlags_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "Move_Injected", IL2CPP.RenderTypeName<CollisionFlags>(false), IL2CPP.RenderTypeName<Vector3>(true));
+		NativeMethodInfoPtr_get_velocity_Injected_Private_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "get_velocity_Injected", "System.Void", IL2CPP.RenderTypeName<Vector3>(true));
+		NativeMethodInfoPtr_get_center_Injected_Private_Void_byref_Vector3_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "get_center_Injected", "System.Void", IL2CPP.RenderTypeName<Vector3>(true));
+		NativeMethodInfoPtr_set_center_Injected_Private_Void_byref_Vector3_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterController>.NativeClassPtr, false, "set_center_Injected", "System.Void", IL2CPP.RenderTypeName<Vector3>(true));
+	}
+
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CharacterController>.NativeClassPtr));
 

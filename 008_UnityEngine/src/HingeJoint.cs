@@ -176,5 +176,34 @@ namespace UnityEngine
         private static readonly System.IntPtr NativeMethodInfoPtr_set_limits_Injected_Private_Void_byref_JointLimits_1;
         private static readonly System.IntPtr NativeMethodInfoPtr_get_spring_Injected_Private_Void_byref_JointSpring_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_set_spring_Injected_Private_Void_byref_JointSpring_1;
+        
+        /// <summary>
+        /// The class pointer must be stored before class init and the method lookups use it.
+        /// </summary>
+        static HingeJoint() {
+            Il2CppClassPointerStore<HingeJoint>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.PhysicsModule.dll", "UnityEngine", "HingeJoint");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            NativeMethodInfoPtr_get_motor_Public_get_JointMotor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "get_motor", IL2CPP.RenderTypeName<JointMotor>(false), new string[0]);
+            NativeMethodInfoPtr_set_motor_Public_set_Void_JointMotor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "set_motor", "System.Void", new string[] { IL2CPP.RenderTypeName<JointMotor>(false) });
+            NativeMethodInfoPtr_get_limits_Public_get_JointLimits_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "get_limits", IL2CPP.RenderTypeName<JointLimits>(false), new string[0]);
+            NativeMethodInfoPtr_set_limits_Public_set_Void_JointLimits_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "set_limits", "System.Void", new string[] { IL2CPP.RenderTypeName<JointLimits>(false) });
+            NativeMethodInfoPtr_get_spring_Public_get_JointSpring_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "get_spring", IL2CPP.RenderTypeName<JointSpring>(false), new string[0]);
+            NativeMethodInfoPtr_set_spring_Public_set_Void_JointSpring_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "set_spring", "System.Void", new string[] { IL2CPP.RenderTypeName<JointSpring>(false) });
+            NativeMethodInfoPtr_get_useMotor_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "get_useMotor", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            NativeMethodInfoPtr_set_useMotor_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "set_useMotor", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+            NativeMethodInfoPtr_get_useLimits_Public_get_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "get_useLimits", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            NativeMethodInfoPtr_set_useLimits_Public_set_Void_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "set_useLimits", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+            NativeMethodInfoPtr_get_useSpring_Public_get_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "get_useSpring", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            NativeMethodInfoPtr_set_useSpring_Public_set_Void_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "set_useSpring", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+            NativeMethodInfoPtr_get_velocity_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "get_velocity", IL2CPP.RenderTypeName<float>(false), new string[0]);
+            NativeMethodInfoPtr_get_angle_Public_get_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "get_angle", IL2CPP.RenderTypeName<float>(false), new string[0]);
+            NativeMethodInfoPtr_get_motor_Injected_Private_Void_byref_JointMotor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "get_motor_Injected", "System.Void", new string[] { IL2CPP.RenderTypeName<JointMotor>(true) });
+            NativeMethodInfoPtr_set_motor_Injected_Private_Void_byref_JointMotor_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "set_motor_Injected", "System.Void", new string[] { IL2CPP.RenderTypeName<JointMotor>(true) });
+            NativeMethodInfoPtr_get_limits_Injected_Private_Void_byref_JointLimits_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "get_limits_Injected", "System.Void", new string[] { IL2CPP.RenderTypeName<JointLimits>(true) });
+            NativeMethodInfoPtr_set_limits_Injected_Private_Void_byref_JointLimits_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "set_limits_Injected", "System.Void", new string[] { IL2CPP.RenderTypeName<JointLimits>(true) });
+            NativeMethodInfoPtr_get_spring_Injected_Private_Void_byref_JointSpring_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "get_spring_Injected", "System.Void", new string[] { IL2CPP.RenderTypeName<JointSpring>(true) });
+            NativeMethodInfoPtr_set_spring_Injected_Private_Void_byref_JointSpring_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HingeJoint>.NativeClassPtr, false, "set_spring_Injected", "System.Void", new string[] { IL2CPP.RenderTypeName<JointSpring>(true) });
+        }
     }
 }

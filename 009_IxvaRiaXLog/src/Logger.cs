@@ -52,6 +52,11 @@ namespace IxvaRia.XLog {
 		#region 日志相关
 		
 		bool ConnectUnityLog = true;
+		Logger()
+		{
+			// Connected to the engine's log from the start, as ConnectUnityLog says.
+			Application.logMessageReceived += LogHandler;
+		}
 		void Internal_SetConnect( bool connect )
 		{
 			// 前后状态相同，无需处理
@@ -104,6 +109,7 @@ namespace IxvaRia.XLog {
 			Log( LogLevel.LOG_LEVEL_FATAL, log ); 
 		}
 		
+		public delegate void LogCallback( string condition, string stackTrace, LogLevel type );
 		static public event LogCallback logMessageReceived;
 		
 		static public void SetLevel( LogLevel logType )
@@ -129,7 +135,22 @@ namespace IxvaRia.XLog {
 			}
 			// Subscribers receive every engine message this handler gets, whatever its type.
 			if ( logMessageReceived != null )
-				logMessageReceived( condition, stackTrace, type );
+				logMessageReceived( condition, stackTrace, ToLogLevel( type ) );
+		}
+		// The level an engine log type stands for.
+		static LogLevel ToLogLevel( LogType type )
+		{
+			switch ( type ) {
+			case LogType.Exception:
+				return LogLevel.LOG_LEVEL_FATAL;
+			case LogType.Error:
+			case LogType.Assert:
+				return LogLevel.LOG_LEVEL_ERROR;
+			case LogType.Warning:
+				return LogLevel.LOG_LEVEL_WARNING;
+			default:
+				return LogLevel.LOG_LEVEL_INFO;
+			}
 		}
 		
 		#endregion

@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 
 using UnityEngine;
-using AOT;
 
 namespace IxvaRia.XLog {
 #region 文件定义

@@ -1,6 +1,7 @@
 // Stand-in for the physics module's types that the physics part (008) names and does not hold:
 // colliders, joints' settings, enums and query results. Simulation needs the real engine.
 using System;
+using System.Linq;
 using UnhollowerBaseLib;
 
 namespace UnityEngine
@@ -58,6 +59,16 @@ namespace UnityEngine
         public Vector3 point { get => m_Point; set => m_Point = value; }
         public Vector3 normal { get => m_Normal; set => m_Normal = value; }
         public float distance { get => m_Distance; set => m_Distance = value; }
+        /// <summary>The live collider whose instance id the hit holds (none when the runtime filled no hit).</summary>
+        public Collider collider
+        {
+            get
+            {
+                int id = m_Collider;
+                return id == 0 ? null : Object.FindObjectsOfType<Collider>().FirstOrDefault(c => c.GetInstanceID() == id);
+            }
+        }
+        public Transform transform => collider?.transform;
     }
 
     public struct LayerMask
