@@ -89,6 +89,24 @@ namespace UnityEngine.Networking
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
+		static DefaultNetworkTransport()
+		{
+			Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.Networking.dll", "UnityEngine.Networking", "DefaultNetworkTransport");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr);
+			DefaultNetworkTransport.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			DefaultNetworkTransport.NativeMethodInfoPtr_get_IsStarted_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "get_IsStarted", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+			DefaultNetworkTransport.NativeMethodInfoPtr_DoesEndPointUsePlatformProtocols_Public_Virtual_Final_New_Boolean_EndPoint_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "DoesEndPointUsePlatformProtocols", IL2CPP.RenderTypeName<bool>(false), new string[1]
+			{
+				IL2CPP.RenderTypeName<Il2CppSystem.Net.EndPoint>(false)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "Init", "System.Void", new string[0]);
+			DefaultNetworkTransport.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_GlobalConfig_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "Init", "System.Void", new string[1]
+			{
+				IL2CPP.RenderTypeName<GlobalConfig>(false)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_StopBroadcastDiscovery_Public_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "StopBroadcastDiscovery", "System.Void", new string[0]);
+		}
+
 		/// <summary>
 		/// Used by the runtime bridge to wrap an existing native instance; it runs no native
 		/// constructor.

@@ -79,6 +79,22 @@ namespace UnityEngine.Networking
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
+		static INetworkTransport()
+		{
+			Il2CppClassPointerStore<INetworkTransport>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.Networking.dll", "UnityEngine.Networking", "INetworkTransport");
+			INetworkTransport.NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<INetworkTransport>.NativeClassPtr, false, "Init", "System.Void", new string[0]);
+			INetworkTransport.NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_GlobalConfig_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<INetworkTransport>.NativeClassPtr, false, "Init", "System.Void", new string[1]
+			{
+				IL2CPP.RenderTypeName<GlobalConfig>(false)
+			});
+			INetworkTransport.NativeMethodInfoPtr_get_IsStarted_Public_Abstract_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<INetworkTransport>.NativeClassPtr, false, "get_IsStarted", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+			INetworkTransport.NativeMethodInfoPtr_DoesEndPointUsePlatformProtocols_Public_Abstract_Virtual_New_Boolean_EndPoint_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<INetworkTransport>.NativeClassPtr, false, "DoesEndPointUsePlatformProtocols", IL2CPP.RenderTypeName<bool>(false), new string[1]
+			{
+				IL2CPP.RenderTypeName<Il2CppSystem.Net.EndPoint>(false)
+			});
+			INetworkTransport.NativeMethodInfoPtr_StopBroadcastDiscovery_Public_Abstract_Virtual_New_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<INetworkTransport>.NativeClassPtr, false, "StopBroadcastDiscovery", "System.Void", new string[0]);
+		}
+
 		/// <summary>
 		/// Wraps an existing native object pointer without creating or initialising anything.
 		/// </summary>
@@ -96,8 +112,8 @@ namespace UnityEngine.Networking
 		}
 
 		/// <summary>
-		/// Filled in elsewhere before first use; a zero handle here would make the virtual method
-		/// lookup fail.
+		/// Filled by the static constructor before first use; a zero handle here would make the
+		/// virtual method lookup fail.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Abstract_Virtual_New_Void_0;
 

@@ -8,7 +8,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerBaseLib.Runtime.VersionSpecific.Class;
-using UnhollowerBaseLib.Runtime.VersionSpecific.Field;
 using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
@@ -44,6 +43,16 @@ namespace UnityEngine.Networking
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Wraps the returned native pointer as TMsg.
             return IL2CPP.PointerToValueGeneric<TMsg>(intPtr3, false, true);
+        }
+
+        public unsafe void ReadMessage<TMsg>(TMsg msg) where TMsg : MessageBase
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            IntPtr intPtr = default;
+            IntPtr* intPtr2 = stackalloc IntPtr[1];
+            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(msg);
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ReadMessage_Public_Void_TMsg_0<TMsg>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
         static NetworkMessage()
@@ -182,8 +191,7 @@ namespace UnityEngine.Networking
         private sealed class MethodInfoStoreGeneric_ReadMessage_Public_Void_TMsg_0<TMsg>
         {
             /// <summary>
-            /// Built the same way for the void ReadMessage overload that takes a TMsg argument; no
-            /// wrapper in this file uses it.
+            /// Built the same way for the void ReadMessage overload that takes a TMsg argument.
             /// </summary>
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NetworkMessage.NativeMethodInfoPtr_ReadMessage_Public_Void_TMsg_0, Il2CppClassPointerStore<NetworkMessage>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMsg>.NativeClassPtr)) }))));
         }

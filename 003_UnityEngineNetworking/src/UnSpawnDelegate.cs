@@ -6,11 +6,9 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerBaseLib.Runtime.VersionSpecific.Class;
-using UnhollowerBaseLib.Runtime.VersionSpecific.Field;
 using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
-using UnityEngine.Events;
 
 namespace UnityEngine.Networking
 {

@@ -172,6 +172,17 @@ namespace Il2CppSystem.Reflection
         }
 
         public MethodInfo(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The method object stands for its method handle; the instance for the type arguments is a
+        /// method of the same class, named with them (e.g. ReadMessage&lt;…StringMessage&gt;), one handle per list.</summary>
+        public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments)
+        {
+            var method = IL2CPP.MethodOf(Pointer);
+            if (method == null) return null;
+            var names = new string[typeArguments?.Length ?? 0];
+            for (int i = 0; i < names.Length; i++) names[i] = typeArguments[i]?.FullName;
+            return new MethodInfo(IL2CPP.GetIl2CppMethod(method.Class?.Handle ?? IntPtr.Zero, true, method.Name + "<" + string.Join(",", names) + ">", method.ReturnType, method.Parameters));
+        }
     }
 
     public class FieldInfo : Il2CppSystem.Object
@@ -384,6 +395,16 @@ namespace Il2CppSystem.Net.Sockets
         }
 
         public NetworkStream(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class SocketException : Il2CppSystem.SystemException
+    {
+        static SocketException()
+        {
+            Il2CppClassPointerStore<SocketException>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Net.Sockets", "SocketException");
+        }
+
+        public SocketException(IntPtr pointer) : base(pointer) { }
     }
 }
 

@@ -126,6 +126,9 @@ namespace Il2CppSystem
             }
         }
 
+        /// <summary>The type of the class's base, as the wrapper types give it; null for a class with none.</summary>
+        public Type BaseType => internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.BaseClass(IL2CPP.il2cpp_class_from_type(TypeHandleValue))));
+
         public override string ToString() => FullName;
     }
 }

@@ -427,7 +427,8 @@ namespace UnhollowerBaseLib
             return IntPtr.Zero;
         }
 
-        public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, IntPtr* param, ref IntPtr exc) => il2cpp_runtime_invoke(method, obj, (void**)param, ref exc);
+        // Generic so that a null argument block picks the void** form above (no ambiguity).
+        public static IntPtr il2cpp_runtime_invoke<T>(IntPtr method, IntPtr obj, T* param, ref IntPtr exc) where T : unmanaged => il2cpp_runtime_invoke(method, obj, (void**)param, ref exc);
 
         private static object ReadArgument(string typeName, IntPtr p)
         {

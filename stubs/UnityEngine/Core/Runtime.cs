@@ -43,7 +43,7 @@ namespace UnityEngine
 
     public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
 
-    public static class Application
+    public static partial class Application
     {
         public delegate void LogCallback(string condition, string stackTrace, LogType type);
 

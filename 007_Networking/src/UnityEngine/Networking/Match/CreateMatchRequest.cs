@@ -114,9 +114,6 @@ namespace UnityEngine.Networking.Match
 
         private static readonly IntPtr NativeMethodInfoPtr_set_size_Public_set_Void_UInt32_0;
 
-        /// <summary>
-        /// Only a getter is exposed here, though a setter handle is resolved at startup.
-        /// </summary>
         public unsafe uint size
         {
             get
@@ -128,6 +125,16 @@ namespace UnityEngine.Networking.Match
                 // The getter returns the unsigned count boxed, so it is unboxed and read as a
                 // 32-bit value.
                 return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
+            }
+
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ptr = default(IntPtr);
+                IntPtr* ptr2 = stackalloc IntPtr[1];
+                *ptr2 = (IntPtr)(&value);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(CreateMatchRequest.NativeMethodInfoPtr_set_size_Public_set_Void_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+                Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
 
@@ -187,9 +194,6 @@ namespace UnityEngine.Networking.Match
 
         private static readonly IntPtr NativeMethodInfoPtr_set_eloScore_Public_set_Void_Int32_0;
 
-        /// <summary>
-        /// Only a getter is exposed here, though a setter handle is resolved at startup.
-        /// </summary>
         public unsafe int eloScore
         {
             get
@@ -201,15 +205,22 @@ namespace UnityEngine.Networking.Match
                 // Unboxes the returned score as a signed 32-bit value.
                 return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
             }
+
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ptr = default(IntPtr);
+                IntPtr* ptr2 = stackalloc IntPtr[1];
+                *ptr2 = (IntPtr)(&value);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(CreateMatchRequest.NativeMethodInfoPtr_set_eloScore_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+                Il2CppException.RaiseExceptionIfNecessary(ptr);
+            }
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_get_advertise_Public_get_Boolean_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_set_advertise_Public_set_Void_Boolean_0;
 
-        /// <summary>
-        /// Only a getter is exposed here, though a setter handle is resolved at startup.
-        /// </summary>
         public unsafe bool advertise
         {
             get
@@ -220,6 +231,16 @@ namespace UnityEngine.Networking.Match
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Unboxes the returned flag as a one-byte bool.
                 return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
+            }
+
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ptr = default(IntPtr);
+                IntPtr* ptr2 = stackalloc IntPtr[1];
+                *ptr2 = (IntPtr)(&value);
+                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(CreateMatchRequest.NativeMethodInfoPtr_set_advertise_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+                Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
         }
 

@@ -88,6 +88,14 @@ namespace UnityEngine.Networking.Match
                 // memory. The read type has to match the native return type exactly.
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                IntPtr exception = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_port_Private_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
         }
 
         public int domain
@@ -101,6 +109,14 @@ namespace UnityEngine.Networking.Match
                 // "get_domain" in the static constructor.
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                IntPtr exception = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_domain_Private_set_Void_Int32_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
         }
 
         public NetworkID networkId
@@ -113,6 +129,14 @@ namespace UnityEngine.Networking.Match
                 // NetworkID is copied by value out of the boxed result, so a later native change
                 // is not reflected in the returned copy.
                 return *(NetworkID*)IL2CPP.il2cpp_object_unbox(result);
+            }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                IntPtr exception = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_networkId_Private_set_Void_NetworkID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -144,6 +168,14 @@ namespace UnityEngine.Networking.Match
                 // Like networkId, this reads a copy of the unboxed NodeID value.
                 return *(NodeID*)IL2CPP.il2cpp_object_unbox(result);
             }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                IntPtr exception = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_nodeId_Private_set_Void_NodeID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
         }
 
         public bool usingRelay
@@ -155,6 +187,14 @@ namespace UnityEngine.Networking.Match
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Reads one byte as a bool, which has to match the native boolean layout.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+            set
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&value);
+                IntPtr exception = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_usingRelay_Private_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 

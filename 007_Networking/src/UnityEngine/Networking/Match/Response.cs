@@ -71,7 +71,7 @@ namespace UnityEngine.Networking.Match
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
-        public unsafe string ToString()
+        public override unsafe string ToString()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
