@@ -23,6 +23,18 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline {
 
 		private static readonly System.IntPtr NativeMethodInfoPtr_ctor_Public_Void_0;
 
+		static DrawSkyboxPass() {
+			UnhollowerBaseLib.Il2CppClassPointerStore<DrawSkyboxPass>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Unity.RenderPipelines.Lightweight.Runtime.dll", "UnityEngine.Experimental.Rendering.LightweightPipeline", "DrawSkyboxPass");
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<DrawSkyboxPass>.NativeClassPtr);
+			NativeMethodInfoPtr_get_colorAttachmentHandle_Private_get_RenderTargetHandle_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<DrawSkyboxPass>.NativeClassPtr, false, "get_colorAttachmentHandle", UnhollowerBaseLib.IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.LightweightPipeline.RenderTargetHandle>(false), new System.String[0]);
+			NativeMethodInfoPtr_set_colorAttachmentHandle_Private_set_Void_RenderTargetHandle_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<DrawSkyboxPass>.NativeClassPtr, false, "set_colorAttachmentHandle", "System.Void", new System.String[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.LightweightPipeline.RenderTargetHandle>(false) });
+			NativeMethodInfoPtr_get_depthAttachmentHandle_Private_get_RenderTargetHandle_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<DrawSkyboxPass>.NativeClassPtr, false, "get_depthAttachmentHandle", UnhollowerBaseLib.IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.LightweightPipeline.RenderTargetHandle>(false), new System.String[0]);
+			NativeMethodInfoPtr_set_depthAttachmentHandle_Private_set_Void_RenderTargetHandle_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<DrawSkyboxPass>.NativeClassPtr, false, "set_depthAttachmentHandle", "System.Void", new System.String[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.LightweightPipeline.RenderTargetHandle>(false) });
+			NativeMethodInfoPtr_Setup_Public_Void_RenderTargetHandle_RenderTargetHandle_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<DrawSkyboxPass>.NativeClassPtr, false, "Setup", "System.Void", new System.String[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.LightweightPipeline.RenderTargetHandle>(false), UnhollowerBaseLib.IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.LightweightPipeline.RenderTargetHandle>(false) });
+			NativeMethodInfoPtr_Execute_Public_Virtual_Void_ScriptableRenderer_ScriptableRenderContext_byref_RenderingData_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<DrawSkyboxPass>.NativeClassPtr, false, "Execute", "System.Void", new System.String[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<ScriptableRenderer>(false), UnhollowerBaseLib.IL2CPP.RenderTypeName<ScriptableRenderContext>(false), UnhollowerBaseLib.IL2CPP.RenderTypeName<RenderingData>(true) });
+			NativeMethodInfoPtr_ctor_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<DrawSkyboxPass>.NativeClassPtr, false, ".ctor", "System.Void", new System.String[0]);
+		}
+
 		public unsafe RenderTargetHandle colorAttachmentHandle {
 			get {
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -39,6 +51,14 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline {
 				// changing the returned value leaves the native pass untouched.
 				return *(RenderTargetHandle*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr3);
 			}
+			set {
+				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				System.IntPtr intPtr = default(System.IntPtr);
+				void** intPtr2 = stackalloc void*[1];
+				intPtr2[0] = (void*)&value;
+				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_colorAttachmentHandle_Private_set_Void_RenderTargetHandle_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
 		}
 
 		public unsafe RenderTargetHandle depthAttachmentHandle {
@@ -50,6 +70,35 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline {
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(RenderTargetHandle*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr3);
 			}
+			set {
+				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				System.IntPtr intPtr = default(System.IntPtr);
+				void** intPtr2 = stackalloc void*[1];
+				intPtr2[0] = (void*)&value;
+				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_depthAttachmentHandle_Private_set_Void_RenderTargetHandle_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+		}
+
+		public unsafe void Setup(RenderTargetHandle colorHandle, RenderTargetHandle depthHandle) {
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr intPtr = default(System.IntPtr);
+			void** intPtr2 = stackalloc void*[2];
+			intPtr2[0] = (void*)&colorHandle;
+			intPtr2[1] = (void*)&depthHandle;
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_RenderTargetHandle_RenderTargetHandle_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public unsafe override void Execute(ScriptableRenderer renderer, ScriptableRenderContext context, ref RenderingData renderingData) {
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr intPtr = default(System.IntPtr);
+			void** intPtr2 = stackalloc void*[3];
+			intPtr2[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(renderer);
+			intPtr2[1] = (void*)&context;
+			intPtr2[2] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_ScriptableRenderer_ScriptableRenderContext_byref_RenderingData_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		/// <summary>

@@ -13,6 +13,24 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline {
 
 		private static readonly System.IntPtr NativeMethodInfoPtr_ctor_Public_Void_0;
 
+		static EndXRRenderingPass() {
+			UnhollowerBaseLib.Il2CppClassPointerStore<EndXRRenderingPass>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Unity.RenderPipelines.Lightweight.Runtime.dll", "UnityEngine.Experimental.Rendering.LightweightPipeline", "EndXRRenderingPass");
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<EndXRRenderingPass>.NativeClassPtr);
+			NativeMethodInfoPtr_Execute_Public_Virtual_Void_ScriptableRenderer_ScriptableRenderContext_byref_RenderingData_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<EndXRRenderingPass>.NativeClassPtr, false, "Execute", "System.Void", new System.String[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<ScriptableRenderer>(false), UnhollowerBaseLib.IL2CPP.RenderTypeName<ScriptableRenderContext>(false), UnhollowerBaseLib.IL2CPP.RenderTypeName<RenderingData>(true) });
+			NativeMethodInfoPtr_ctor_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<EndXRRenderingPass>.NativeClassPtr, false, ".ctor", "System.Void", new System.String[0]);
+		}
+
+		public unsafe override void Execute(ScriptableRenderer renderer, ScriptableRenderContext context, ref RenderingData renderingData) {
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr intPtr = default(System.IntPtr);
+			void** intPtr2 = stackalloc void*[3];
+			intPtr2[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(renderer);
+			intPtr2[1] = (void*)&context;
+			intPtr2[2] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_ScriptableRenderer_ScriptableRenderContext_byref_RenderingData_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
 		/// <summary>
 		/// Allocation alone does not initialise the object, so the native parameterless constructor
 		/// is invoked explicitly. Any exception it raises is rethrown here as a managed one.

@@ -24,6 +24,19 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline {
 
 		private static readonly System.IntPtr NativeMethodInfoPtr_ctor_Public_Void_0;
 
+		static FinalBlitPass() {
+			UnhollowerBaseLib.Il2CppClassPointerStore<FinalBlitPass>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Unity.RenderPipelines.Lightweight.Runtime.dll", "UnityEngine.Experimental.Rendering.LightweightPipeline", "FinalBlitPass");
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<FinalBlitPass>.NativeClassPtr);
+			NativeFieldInfoPtr_k_FinalBlitTag = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<FinalBlitPass>.NativeClassPtr, "k_FinalBlitTag");
+			NativeMethodInfoPtr_get_colorAttachmentHandle_Private_get_RenderTargetHandle_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<FinalBlitPass>.NativeClassPtr, false, "get_colorAttachmentHandle", UnhollowerBaseLib.IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.LightweightPipeline.RenderTargetHandle>(false), new System.String[0]);
+			NativeMethodInfoPtr_set_colorAttachmentHandle_Private_set_Void_RenderTargetHandle_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<FinalBlitPass>.NativeClassPtr, false, "set_colorAttachmentHandle", "System.Void", new System.String[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.LightweightPipeline.RenderTargetHandle>(false) });
+			NativeMethodInfoPtr_get_descriptor_Private_get_RenderTextureDescriptor_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<FinalBlitPass>.NativeClassPtr, false, "get_descriptor", UnhollowerBaseLib.IL2CPP.RenderTypeName<UnityEngine.RenderTextureDescriptor>(false), new System.String[0]);
+			NativeMethodInfoPtr_set_descriptor_Private_set_Void_RenderTextureDescriptor_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<FinalBlitPass>.NativeClassPtr, false, "set_descriptor", "System.Void", new System.String[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<UnityEngine.RenderTextureDescriptor>(false) });
+			NativeMethodInfoPtr_Setup_Public_Void_RenderTextureDescriptor_RenderTargetHandle_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<FinalBlitPass>.NativeClassPtr, false, "Setup", "System.Void", new System.String[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<UnityEngine.RenderTextureDescriptor>(false), UnhollowerBaseLib.IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.LightweightPipeline.RenderTargetHandle>(false) });
+			NativeMethodInfoPtr_Execute_Public_Virtual_Void_ScriptableRenderer_ScriptableRenderContext_byref_RenderingData_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<FinalBlitPass>.NativeClassPtr, false, "Execute", "System.Void", new System.String[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<ScriptableRenderer>(false), UnhollowerBaseLib.IL2CPP.RenderTypeName<ScriptableRenderContext>(false), UnhollowerBaseLib.IL2CPP.RenderTypeName<RenderingData>(true) });
+			NativeMethodInfoPtr_ctor_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<FinalBlitPass>.NativeClassPtr, false, ".ctor", "System.Void", new System.String[0]);
+		}
+
 		public unsafe RenderTargetHandle colorAttachmentHandle {
 			get {
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -32,6 +45,14 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline {
 				System.IntPtr intPtr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorAttachmentHandle_Private_get_RenderTargetHandle_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(RenderTargetHandle*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr3);
+			}
+			set {
+				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				System.IntPtr intPtr = default(System.IntPtr);
+				void** intPtr2 = stackalloc void*[1];
+				intPtr2[0] = (void*)&value;
+				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_colorAttachmentHandle_Private_set_Void_RenderTargetHandle_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
 
@@ -50,6 +71,35 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline {
 				// intPtr3 is not a boxed RenderTextureDescriptor.
 				return *(RenderTextureDescriptor*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr3);
 			}
+			set {
+				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				System.IntPtr intPtr = default(System.IntPtr);
+				void** intPtr2 = stackalloc void*[1];
+				intPtr2[0] = (void*)&value;
+				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_descriptor_Private_set_Void_RenderTextureDescriptor_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+		}
+
+		public unsafe void Setup(RenderTextureDescriptor baseDescriptor, RenderTargetHandle colorHandle) {
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr intPtr = default(System.IntPtr);
+			void** intPtr2 = stackalloc void*[2];
+			intPtr2[0] = (void*)&baseDescriptor;
+			intPtr2[1] = (void*)&colorHandle;
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_RenderTextureDescriptor_RenderTargetHandle_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public unsafe override void Execute(ScriptableRenderer renderer, ScriptableRenderContext context, ref RenderingData renderingData) {
+			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr intPtr = default(System.IntPtr);
+			void** intPtr2 = stackalloc void*[3];
+			intPtr2[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(renderer);
+			intPtr2[1] = (void*)&context;
+			intPtr2[2] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_ScriptableRenderer_ScriptableRenderContext_byref_RenderingData_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		/// <summary>

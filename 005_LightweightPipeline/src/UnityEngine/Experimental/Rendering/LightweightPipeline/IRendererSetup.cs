@@ -8,6 +8,15 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         private static readonly IntPtr NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_ScriptableRenderer_byref_RenderingData_0;
 
         /// <summary>
+        /// Resolves the native interface and its Setup once, before the first member access.
+        /// </summary>
+        static IRendererSetup()
+        {
+            Il2CppClassPointerStore<IRendererSetup>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.Lightweight.Runtime.dll", "UnityEngine.Experimental.Rendering.LightweightPipeline", "IRendererSetup");
+            IRendererSetup.NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_ScriptableRenderer_byref_RenderingData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRendererSetup>.NativeClassPtr, false, "Setup", "System.Void", new System.String[] { IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.LightweightPipeline.ScriptableRenderer>(false), IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.LightweightPipeline.RenderingData>(true) });
+        }
+
+        /// <summary>
         /// Invokes the native Setup on this object's actual class with the renderer and the
         /// rendering data.
         /// </summary>

@@ -311,6 +311,196 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
                 return IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PipelineSettings>.NativeClassPtr, false, "set_" + propertyName, "System.Void", new string[] { IL2CPP.RenderTypeName<T>(false) });
             }
 
+            public bool supportsCameraDepthTexture
+            {
+                get { return Get<bool>(NativeMethodInfoPtr_get_supportsCameraDepthTexture_Public_get_Boolean_0); }
+                set { Set(NativeMethodInfoPtr_set_supportsCameraDepthTexture_Private_set_Void_Boolean_0, value); }
+            }
+
+            public bool supportsCameraOpaqueTexture
+            {
+                get { return Get<bool>(NativeMethodInfoPtr_get_supportsCameraOpaqueTexture_Public_get_Boolean_1); }
+                set { Set(NativeMethodInfoPtr_set_supportsCameraOpaqueTexture_Private_set_Void_Boolean_1, value); }
+            }
+
+            public Downsampling opaqueDownsampling
+            {
+                get { return Get<Downsampling>(NativeMethodInfoPtr_get_opaqueDownsampling_Public_get_Downsampling_0); }
+                set { Set(NativeMethodInfoPtr_set_opaqueDownsampling_Private_set_Void_Downsampling_0, value); }
+            }
+
+            public bool supportsHDR
+            {
+                get { return Get<bool>(NativeMethodInfoPtr_get_supportsHDR_Public_get_Boolean_2); }
+                set { Set(NativeMethodInfoPtr_set_supportsHDR_Private_set_Void_Boolean_2, value); }
+            }
+
+            public int msaaSampleCount
+            {
+                get { return Get<int>(NativeMethodInfoPtr_get_msaaSampleCount_Public_get_Int32_0); }
+                set { Set(NativeMethodInfoPtr_set_msaaSampleCount_Private_set_Void_Int32_0, value); }
+            }
+
+            public float renderScale
+            {
+                get { return Get<float>(NativeMethodInfoPtr_get_renderScale_Public_get_Single_0); }
+                set { Set(NativeMethodInfoPtr_set_renderScale_Private_set_Void_Single_0, value); }
+            }
+
+            public LightRenderingMode mainLightRenderingMode
+            {
+                get { return Get<LightRenderingMode>(NativeMethodInfoPtr_get_mainLightRenderingMode_Public_get_LightRenderingMode_0); }
+                set { Set(NativeMethodInfoPtr_set_mainLightRenderingMode_Private_set_Void_LightRenderingMode_0, value); }
+            }
+
+            public bool supportsMainLightShadows
+            {
+                get { return Get<bool>(NativeMethodInfoPtr_get_supportsMainLightShadows_Public_get_Boolean_3); }
+                set { Set(NativeMethodInfoPtr_set_supportsMainLightShadows_Private_set_Void_Boolean_3, value); }
+            }
+
+            public int mainLightShadowmapResolution
+            {
+                get { return Get<int>(NativeMethodInfoPtr_get_mainLightShadowmapResolution_Public_get_Int32_1); }
+                set { Set(NativeMethodInfoPtr_set_mainLightShadowmapResolution_Private_set_Void_Int32_1, value); }
+            }
+
+            public LightRenderingMode additionalLightsRenderingMode
+            {
+                get { return Get<LightRenderingMode>(NativeMethodInfoPtr_get_additionalLightsRenderingMode_Public_get_LightRenderingMode_1); }
+                set { Set(NativeMethodInfoPtr_set_additionalLightsRenderingMode_Private_set_Void_LightRenderingMode_1, value); }
+            }
+
+            public int maxAdditionalLights
+            {
+                get { return Get<int>(NativeMethodInfoPtr_get_maxAdditionalLights_Public_get_Int32_2); }
+                set { Set(NativeMethodInfoPtr_set_maxAdditionalLights_Private_set_Void_Int32_2, value); }
+            }
+
+            public bool supportsAdditionalLightShadows
+            {
+                get { return Get<bool>(NativeMethodInfoPtr_get_supportsAdditionalLightShadows_Public_get_Boolean_4); }
+                set { Set(NativeMethodInfoPtr_set_supportsAdditionalLightShadows_Private_set_Void_Boolean_4, value); }
+            }
+
+            public int additionalLightsShadowmapResolution
+            {
+                get { return Get<int>(NativeMethodInfoPtr_get_additionalLightsShadowmapResolution_Public_get_Int32_3); }
+                set { Set(NativeMethodInfoPtr_set_additionalLightsShadowmapResolution_Private_set_Void_Int32_3, value); }
+            }
+
+            public float globalReflectionRatio
+            {
+                get { return Get<float>(NativeMethodInfoPtr_get_globalReflectionRatio_Public_get_Single_1); }
+                set { Set(NativeMethodInfoPtr_set_globalReflectionRatio_Private_set_Void_Single_1, value); }
+            }
+
+            public float globalMainLightRatioOnCharacter
+            {
+                get { return Get<float>(NativeMethodInfoPtr_get_globalMainLightRatioOnCharacter_Public_get_Single_2); }
+                set { Set(NativeMethodInfoPtr_set_globalMainLightRatioOnCharacter_Private_set_Void_Single_2, value); }
+            }
+
+            public bool supportsHeightFog
+            {
+                get { return Get<bool>(NativeMethodInfoPtr_get_supportsHeightFog_Public_get_Boolean_5); }
+                set { Set(NativeMethodInfoPtr_set_supportsHeightFog_Private_set_Void_Boolean_5, value); }
+            }
+
+            public float heightFogTop
+            {
+                get { return Get<float>(NativeMethodInfoPtr_get_heightFogTop_Public_get_Single_3); }
+                set { Set(NativeMethodInfoPtr_set_heightFogTop_Private_set_Void_Single_3, value); }
+            }
+
+            public float heightFogDown
+            {
+                get { return Get<float>(NativeMethodInfoPtr_get_heightFogDown_Public_get_Single_4); }
+                set { Set(NativeMethodInfoPtr_set_heightFogDown_Private_set_Void_Single_4, value); }
+            }
+
+            public float globalShaderPower
+            {
+                get { return Get<float>(NativeMethodInfoPtr_get_globalShaderPower_Public_get_Single_5); }
+                set { Set(NativeMethodInfoPtr_set_globalShaderPower_Private_set_Void_Single_5, value); }
+            }
+
+            public float shadowDistance
+            {
+                get { return Get<float>(NativeMethodInfoPtr_get_shadowDistance_Public_get_Single_6); }
+                set { Set(NativeMethodInfoPtr_set_shadowDistance_Private_set_Void_Single_6, value); }
+            }
+
+            public int cascadeCount
+            {
+                get { return Get<int>(NativeMethodInfoPtr_get_cascadeCount_Public_get_Int32_4); }
+                set { Set(NativeMethodInfoPtr_set_cascadeCount_Private_set_Void_Int32_4, value); }
+            }
+
+            public float cascade2Split
+            {
+                get { return Get<float>(NativeMethodInfoPtr_get_cascade2Split_Public_get_Single_7); }
+                set { Set(NativeMethodInfoPtr_set_cascade2Split_Private_set_Void_Single_7, value); }
+            }
+
+            public Vector3 cascade4Split
+            {
+                get { return Get<Vector3>(NativeMethodInfoPtr_get_cascade4Split_Public_get_Vector3_0); }
+                set { Set(NativeMethodInfoPtr_set_cascade4Split_Private_set_Void_Vector3_0, value); }
+            }
+
+            public float shadowDepthBias
+            {
+                get { return Get<float>(NativeMethodInfoPtr_get_shadowDepthBias_Public_get_Single_8); }
+                set { Set(NativeMethodInfoPtr_set_shadowDepthBias_Private_set_Void_Single_8, value); }
+            }
+
+            public float shadowNormalBias
+            {
+                get { return Get<float>(NativeMethodInfoPtr_get_shadowNormalBias_Public_get_Single_9); }
+                set { Set(NativeMethodInfoPtr_set_shadowNormalBias_Private_set_Void_Single_9, value); }
+            }
+
+            public bool supportsSoftShadows
+            {
+                get { return Get<bool>(NativeMethodInfoPtr_get_supportsSoftShadows_Public_get_Boolean_6); }
+                set { Set(NativeMethodInfoPtr_set_supportsSoftShadows_Private_set_Void_Boolean_6, value); }
+            }
+
+            public bool supportsDynamicBatching
+            {
+                get { return Get<bool>(NativeMethodInfoPtr_get_supportsDynamicBatching_Public_get_Boolean_7); }
+                set { Set(NativeMethodInfoPtr_set_supportsDynamicBatching_Private_set_Void_Boolean_7, value); }
+            }
+
+            public bool mixedLightingSupported
+            {
+                get { return Get<bool>(NativeMethodInfoPtr_get_mixedLightingSupported_Public_get_Boolean_8); }
+                set { Set(NativeMethodInfoPtr_set_mixedLightingSupported_Private_set_Void_Boolean_8, value); }
+            }
+
+            /// <summary>
+            /// The accessors run on this struct's own bytes: the runtime is handed their address as
+            /// the instance, and a value-type result comes back boxed.
+            /// </summary>
+            private unsafe T Get<T>(nint method) where T : unmanaged
+            {
+                fixed (PipelineSettings* self = &this)
+                {
+                    return *(T*)IL2CPP.il2cpp_object_unbox(InvokeNative(method, (nint)self, null));
+                }
+            }
+
+            private unsafe void Set<T>(nint method, T value) where T : unmanaged
+            {
+                nint* args = stackalloc nint[1];
+                args[0] = (nint)(&value);
+                fixed (PipelineSettings* self = &this)
+                {
+                    InvokeNative(method, (nint)self, (void**)args);
+                }
+            }
+
             public static unsafe PipelineSettings Create(LightweightRenderPipelineAsset asset)
             {
                 // The argument array holds one pointer per parameter and lives only for this call.
@@ -329,6 +519,41 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
             {
                 get { return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<PipelineSettings>.NativeClassPtr)); }
             }
+        }
+
+        static LightweightRenderPipeline()
+        {
+            // The class pointer comes first: the lookups below and the nested types' lookups all
+            // search it.
+            Il2CppClassPointerStore<LightweightRenderPipeline>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.Lightweight.Runtime.dll", "UnityEngine.Experimental.Rendering.LightweightPipeline", "LightweightRenderPipeline");
+            nint classPtr = Il2CppClassPointerStore<LightweightRenderPipeline>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr_k_ShaderTagName = IL2CPP.GetIl2CppField(classPtr, "k_ShaderTagName");
+            NativeFieldInfoPtr_k_RenderM1CameraTags = IL2CPP.GetIl2CppField(classPtr, "k_RenderM1CameraTags");
+            NativeFieldInfoPtr_s_DefaultRendererSetup = IL2CPP.GetIl2CppField(classPtr, "s_DefaultRendererSetup");
+            NativeFieldInfoPtr_k_RenderCameraTag = IL2CPP.GetIl2CppField(classPtr, "k_RenderCameraTag");
+            NativeFieldInfoPtr_m_CullResults = IL2CPP.GetIl2CppField(classPtr, "m_CullResults");
+            NativeFieldInfoPtr_lightsDelegate = IL2CPP.GetIl2CppField(classPtr, "lightsDelegate");
+            NativeFieldInfoPtr_m_ShadowBiasData = IL2CPP.GetIl2CppField(classPtr, "m_ShadowBiasData");
+            NativeMethodInfoPtr_get_defaultRendererSetup_Private_Static_get_IRendererSetup_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_defaultRendererSetup", IL2CPP.RenderTypeName<IRendererSetup>(false), new string[0]);
+            NativeMethodInfoPtr_get_renderer_Public_get_ScriptableRenderer_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_renderer", IL2CPP.RenderTypeName<ScriptableRenderer>(false), new string[0]);
+            NativeMethodInfoPtr_set_renderer_Private_set_Void_ScriptableRenderer_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_renderer", "System.Void", new string[] { IL2CPP.RenderTypeName<ScriptableRenderer>(false) });
+            NativeMethodInfoPtr_get_settings_Private_get_PipelineSettings_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_settings", IL2CPP.RenderTypeName<PipelineSettings>(false), new string[0]);
+            NativeMethodInfoPtr_set_settings_Private_set_Void_PipelineSettings_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_settings", "System.Void", new string[] { IL2CPP.RenderTypeName<PipelineSettings>(false) });
+            NativeMethodInfoPtr_Method_Public_Void_LightweightRenderPipelineAsset_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", new string[] { IL2CPP.RenderTypeName<LightweightRenderPipelineAsset>(false) });
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Final_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Dispose", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Render_Public_Virtual_Void_ScriptableRenderContext_ArrayOf_Camera_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Render", "System.Void", new string[] { IL2CPP.RenderTypeName<ScriptableRenderContext>(false), IL2CPP.RenderTypeName<Il2CppReferenceArray<UnityEngine.Camera>>(false) });
+            NativeMethodInfoPtr_RenderSingleCamera_Public_Static_Void_LightweightRenderPipeline_ScriptableRenderContext_Camera_byref_CullResults_Boolean_Boolean_IRendererSetup_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RenderSingleCamera", "System.Void", new string[] { IL2CPP.RenderTypeName<LightweightRenderPipeline>(false), IL2CPP.RenderTypeName<ScriptableRenderContext>(false), IL2CPP.RenderTypeName<UnityEngine.Camera>(false), IL2CPP.RenderTypeName<CullResults>(true), "System.Boolean", "System.Boolean", IL2CPP.RenderTypeName<IRendererSetup>(false) });
+            NativeMethodInfoPtr_SetSupportedRenderingFeatures_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetSupportedRenderingFeatures", "System.Void", new string[0]);
+            NativeMethodInfoPtr_InitializeCameraData_Private_Static_Void_PipelineSettings_Camera_byref_CameraData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitializeCameraData", "System.Void", new string[] { IL2CPP.RenderTypeName<PipelineSettings>(false), IL2CPP.RenderTypeName<UnityEngine.Camera>(false), IL2CPP.RenderTypeName<CameraData>(true) });
+            NativeMethodInfoPtr_InitializeRenderingData_Private_Static_Void_PipelineSettings_byref_CameraData_byref_CullResults_Int32_Int32_byref_RenderingData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitializeRenderingData", "System.Void", new string[] { IL2CPP.RenderTypeName<PipelineSettings>(false), IL2CPP.RenderTypeName<CameraData>(true), IL2CPP.RenderTypeName<CullResults>(true), "System.Int32", "System.Int32", IL2CPP.RenderTypeName<RenderingData>(true) });
+            NativeMethodInfoPtr_InitializeShadowData_Private_Static_Void_PipelineSettings_List_1_VisibleLight_Boolean_Boolean_byref_ShadowData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitializeShadowData", "System.Void", new string[] { IL2CPP.RenderTypeName<PipelineSettings>(false), IL2CPP.RenderTypeName<List<VisibleLight>>(false), "System.Boolean", "System.Boolean", IL2CPP.RenderTypeName<ShadowData>(true) });
+            NativeMethodInfoPtr_InitializeLightData_Private_Static_Void_PipelineSettings_List_1_VisibleLight_Int32_Int32_Int32_byref_LightData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitializeLightData", "System.Void", new string[] { IL2CPP.RenderTypeName<PipelineSettings>(false), IL2CPP.RenderTypeName<List<VisibleLight>>(false), "System.Int32", "System.Int32", "System.Int32", IL2CPP.RenderTypeName<LightData>(true) });
+            NativeMethodInfoPtr_GetMainLight_Private_Static_Int32_PipelineSettings_List_1_VisibleLight_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetMainLight", "System.Int32", new string[] { IL2CPP.RenderTypeName<PipelineSettings>(false), IL2CPP.RenderTypeName<List<VisibleLight>>(false) });
+            NativeMethodInfoPtr_SetupPerFrameShaderConstants_Private_Static_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetupPerFrameShaderConstants", "System.Void", new string[0]);
+            NativeMethodInfoPtr_SetupPerCameraShaderConstants_Private_Static_Void_CameraData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetupPerCameraShaderConstants", "System.Void", new string[] { IL2CPP.RenderTypeName<CameraData>(false) });
+            NativeMethodInfoPtr_IsStereoEnabled_Public_Static_Boolean_Camera_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsStereoEnabled", "System.Boolean", new string[] { IL2CPP.RenderTypeName<UnityEngine.Camera>(false) });
+            NativeMethodInfoPtr_SortCameras_Private_Void_ArrayOf_Camera_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SortCameras", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<UnityEngine.Camera>>(false) });
         }
 
         public static string k_ShaderTagName
@@ -402,6 +627,12 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
                 // Same unbox-and-copy as in Create. Changing the returned settings does not change
                 // the pipeline's own settings.
                 return *(PipelineSettings*)IL2CPP.il2cpp_object_unbox(result);
+            }
+            set
+            {
+                nint* args = stackalloc nint[1];
+                args[0] = (nint)(&value);
+                InvokeNative(NativeMethodInfoPtr_set_settings_Private_set_Void_PipelineSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args);
             }
         }
 
@@ -478,6 +709,89 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
             // rather than the base slot recorded in the field.
             nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_Final_Void_0);
             InvokeNative(method, instance, null);
+        }
+
+        /// <summary>
+        /// Looked up in this object's own vtable, like Dispose.
+        /// </summary>
+        public unsafe void Render(ScriptableRenderContext renderContext, Il2CppReferenceArray<UnityEngine.Camera> cameras)
+        {
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[2];
+            args[0] = (nint)(&renderContext);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(cameras);
+            nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Render_Public_Virtual_Void_ScriptableRenderContext_ArrayOf_Camera_0);
+            InvokeNative(method, instance, (void**)args);
+        }
+
+        /// <summary>
+        /// Boxed value arguments passed by reference go in as the address of their data, as in
+        /// SetupPerCameraShaderConstants, so the native method fills the caller's box in place.
+        /// </summary>
+        public static unsafe void RenderSingleCamera(LightweightRenderPipeline pipelineInstance, ScriptableRenderContext context, UnityEngine.Camera camera, ref CullResults cullResults, bool isFirstCamera, bool isFinalCamera, IRendererSetup setup)
+        {
+            nint* args = stackalloc nint[7];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(pipelineInstance);
+            args[1] = (nint)(&context);
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(camera);
+            args[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cullResults));
+            args[4] = (nint)(&isFirstCamera);
+            args[5] = (nint)(&isFinalCamera);
+            args[6] = IL2CPP.Il2CppObjectBaseToPtr(setup);
+            InvokeNative(NativeMethodInfoPtr_RenderSingleCamera_Public_Static_Void_LightweightRenderPipeline_ScriptableRenderContext_Camera_byref_CullResults_Boolean_Boolean_IRendererSetup_0, 0, (void**)args);
+        }
+
+        public static unsafe void InitializeCameraData(PipelineSettings settings, UnityEngine.Camera camera, ref CameraData cameraData)
+        {
+            nint* args = stackalloc nint[3];
+            args[0] = (nint)(&settings);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(camera);
+            args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cameraData));
+            InvokeNative(NativeMethodInfoPtr_InitializeCameraData_Private_Static_Void_PipelineSettings_Camera_byref_CameraData_0, 0, (void**)args);
+        }
+
+        public static unsafe void InitializeRenderingData(PipelineSettings settings, ref CameraData cameraData, ref CullResults cullResults, int maxVisibleAdditionalLights, int maxPerObjectAdditionalLights, ref RenderingData renderingData)
+        {
+            nint* args = stackalloc nint[6];
+            args[0] = (nint)(&settings);
+            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cameraData));
+            args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cullResults));
+            args[3] = (nint)(&maxVisibleAdditionalLights);
+            args[4] = (nint)(&maxPerObjectAdditionalLights);
+            args[5] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData));
+            InvokeNative(NativeMethodInfoPtr_InitializeRenderingData_Private_Static_Void_PipelineSettings_byref_CameraData_byref_CullResults_Int32_Int32_byref_RenderingData_0, 0, (void**)args);
+        }
+
+        public static unsafe void InitializeShadowData(PipelineSettings settings, List<VisibleLight> visibleLights, bool mainLightCastShadows, bool additionalLightsCastShadows, ref ShadowData shadowData)
+        {
+            nint* args = stackalloc nint[5];
+            args[0] = (nint)(&settings);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(visibleLights);
+            args[2] = (nint)(&mainLightCastShadows);
+            args[3] = (nint)(&additionalLightsCastShadows);
+            args[4] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(shadowData));
+            InvokeNative(NativeMethodInfoPtr_InitializeShadowData_Private_Static_Void_PipelineSettings_List_1_VisibleLight_Boolean_Boolean_byref_ShadowData_0, 0, (void**)args);
+        }
+
+        public static unsafe void InitializeLightData(PipelineSettings settings, List<VisibleLight> visibleLights, int mainLightIndex, int maxAdditionalLights, int maxPerObjectAdditionalLights, ref LightData lightData)
+        {
+            nint* args = stackalloc nint[6];
+            args[0] = (nint)(&settings);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(visibleLights);
+            args[2] = (nint)(&mainLightIndex);
+            args[3] = (nint)(&maxAdditionalLights);
+            args[4] = (nint)(&maxPerObjectAdditionalLights);
+            args[5] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lightData));
+            InvokeNative(NativeMethodInfoPtr_InitializeLightData_Private_Static_Void_PipelineSettings_List_1_VisibleLight_Int32_Int32_Int32_byref_LightData_0, 0, (void**)args);
+        }
+
+        public static unsafe int GetMainLight(PipelineSettings settings, List<VisibleLight> visibleLights)
+        {
+            nint* args = stackalloc nint[2];
+            args[0] = (nint)(&settings);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(visibleLights);
+            nint result = InvokeNative(NativeMethodInfoPtr_GetMainLight_Private_Static_Int32_PipelineSettings_List_1_VisibleLight_0, 0, (void**)args);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>

@@ -214,6 +214,79 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         }
         
         
+        public unsafe void Execute(UnityEngine.Experimental.Rendering.ScriptableRenderContext context, ref RenderingData renderingData)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = default(IntPtr);
+            void** voidPtr = stackalloc void*[2];
+            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = (IntPtr)(&context);
+            *(IntPtr*)((IntPtr)voidPtr + 1 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Void_ScriptableRenderContext_byref_RenderingData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+        
+        public unsafe UnityEngine.Material GetMaterial(MaterialHandle handle)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = default(IntPtr);
+            void** voidPtr = stackalloc void*[1];
+            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = (IntPtr)(&handle);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaterial_Public_Material_MaterialHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return ret == IntPtr.Zero ? null : new UnityEngine.Material(ret);
+        }
+        
+        public unsafe void RenderPostProcess(UnityEngine.Rendering.CommandBuffer cmd, ref CameraData cameraData, UnityEngine.RenderTextureFormat colorFormat, UnityEngine.Rendering.RenderTargetIdentifier source, UnityEngine.Rendering.RenderTargetIdentifier dest, bool opaqueOnly)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = default(IntPtr);
+            void** voidPtr = stackalloc void*[6];
+            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(cmd);
+            *(IntPtr*)((IntPtr)voidPtr + 1 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtrNotNull(cameraData);
+            *(IntPtr*)((IntPtr)voidPtr + 2 * IntPtr.Size) = (IntPtr)(&colorFormat);
+            *(IntPtr*)((IntPtr)voidPtr + 3 * IntPtr.Size) = (IntPtr)(&source);
+            *(IntPtr*)((IntPtr)voidPtr + 4 * IntPtr.Size) = (IntPtr)(&dest);
+            *(IntPtr*)((IntPtr)voidPtr + 5 * IntPtr.Size) = (IntPtr)(&opaqueOnly);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderPostProcess_Public_Void_CommandBuffer_byref_CameraData_RenderTextureFormat_RenderTargetIdentifier_RenderTargetIdentifier_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+        
+        public unsafe void RenderObjectsWithError(UnityEngine.Experimental.Rendering.ScriptableRenderContext context, ref CullResults cullResults, UnityEngine.Camera camera, FilterRenderersSettings filterSettings, SortFlags sortFlags)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = default(IntPtr);
+            void** voidPtr = stackalloc void*[5];
+            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = (IntPtr)(&context);
+            *(IntPtr*)((IntPtr)voidPtr + 1 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtrNotNull(cullResults);
+            *(IntPtr*)((IntPtr)voidPtr + 2 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(camera);
+            *(IntPtr*)((IntPtr)voidPtr + 3 * IntPtr.Size) = (IntPtr)(&filterSettings);
+            *(IntPtr*)((IntPtr)voidPtr + 4 * IntPtr.Size) = (IntPtr)(&sortFlags);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderObjectsWithError_Public_Void_ScriptableRenderContext_byref_CullResults_Camera_FilterRenderersSettings_SortFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+        
+        public static unsafe UnityEngine.RenderTextureDescriptor CreateRenderTextureDescriptor(ref CameraData cameraData, float scaler)
+        {
+            IntPtr intPtr = default(IntPtr);
+            void** voidPtr = stackalloc void*[2];
+            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtrNotNull(cameraData);
+            *(IntPtr*)((IntPtr)voidPtr + 1 * IntPtr.Size) = (IntPtr)(&scaler);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRenderTextureDescriptor_Public_Static_RenderTextureDescriptor_byref_CameraData_Single_0, IntPtr.Zero, (void**)voidPtr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(UnityEngine.RenderTextureDescriptor*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        }
+        
+        public static unsafe bool RequiresIntermediateColorTexture(ref CameraData cameraData, UnityEngine.RenderTextureDescriptor baseDescriptor)
+        {
+            IntPtr intPtr = default(IntPtr);
+            void** voidPtr = stackalloc void*[2];
+            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtrNotNull(cameraData);
+            *(IntPtr*)((IntPtr)voidPtr + 1 * IntPtr.Size) = (IntPtr)(&baseDescriptor);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequiresIntermediateColorTexture_Public_Static_Boolean_byref_CameraData_RenderTextureDescriptor_0, IntPtr.Zero, (void**)voidPtr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(Boolean*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        }
+        
         public static unsafe UnityEngine.Experimental.Rendering.LightweightPipeline.ClearFlag GetCameraClearFlag(UnityEngine.Camera camera)
         {
             IntPtr intPtr = default(IntPtr);
@@ -228,6 +301,92 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         }
         
         
+        
+        public static unsafe RendererConfiguration GetRendererConfiguration(int additionalLightsCount)
+        {
+            IntPtr intPtr = default(IntPtr);
+            void** voidPtr = stackalloc void*[1];
+            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = (IntPtr)(&additionalLightsCount);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRendererConfiguration_Public_Static_RendererConfiguration_Int32_0, IntPtr.Zero, (void**)voidPtr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(RendererConfiguration*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+        }
+        
+        public static unsafe void RenderFullscreenQuad(UnityEngine.Rendering.CommandBuffer cmd, UnityEngine.Material material, UnityEngine.MaterialPropertyBlock properties, int shaderPassId)
+        {
+            IntPtr intPtr = default(IntPtr);
+            void** voidPtr = stackalloc void*[4];
+            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(cmd);
+            *(IntPtr*)((IntPtr)voidPtr + 1 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(material);
+            *(IntPtr*)((IntPtr)voidPtr + 2 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(properties);
+            *(IntPtr*)((IntPtr)voidPtr + 3 * IntPtr.Size) = (IntPtr)(&shaderPassId);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderFullscreenQuad_Public_Static_Void_CommandBuffer_Material_MaterialPropertyBlock_Int32_0, IntPtr.Zero, (void**)voidPtr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+        
+        public static unsafe void CopyTexture(UnityEngine.Rendering.CommandBuffer cmd, UnityEngine.Rendering.RenderTargetIdentifier source, UnityEngine.Rendering.RenderTargetIdentifier dest, UnityEngine.Material material)
+        {
+            IntPtr intPtr = default(IntPtr);
+            void** voidPtr = stackalloc void*[4];
+            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(cmd);
+            *(IntPtr*)((IntPtr)voidPtr + 1 * IntPtr.Size) = (IntPtr)(&source);
+            *(IntPtr*)((IntPtr)voidPtr + 2 * IntPtr.Size) = (IntPtr)(&dest);
+            *(IntPtr*)((IntPtr)voidPtr + 3 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(material);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyTexture_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_Material_0, IntPtr.Zero, (void**)voidPtr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+        
+        private unsafe void DisposePasses(ref UnityEngine.Experimental.Rendering.ScriptableRenderContext context)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = default(IntPtr);
+            void** voidPtr = stackalloc void*[1];
+            fixed (UnityEngine.Experimental.Rendering.ScriptableRenderContext* contextPtr = &context)
+            {
+                *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = (IntPtr)contextPtr;
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposePasses_Private_Void_byref_ScriptableRenderContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref intPtr);
+            }
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+        
+        static ScriptableRenderer()
+        {
+            // The class pointer is set first: every field and method lookup below searches it.
+            Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.Lightweight.Runtime.dll", "UnityEngine.Experimental.Rendering.LightweightPipeline", "ScriptableRenderer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr);
+            NativeFieldInfoPtr_k_MaxPerObjectAdditionalLightsNoStructuredBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, "k_MaxPerObjectAdditionalLightsNoStructuredBuffer");
+            NativeFieldInfoPtr_k_MaxVisibleAdditionalLightsNoStructuredBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, "k_MaxVisibleAdditionalLightsNoStructuredBuffer");
+            NativeFieldInfoPtr_k_MaxVisibleAdditioanlLightsStructuredBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, "k_MaxVisibleAdditioanlLightsStructuredBuffer");
+            NativeFieldInfoPtr_s_FullscreenMesh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, "s_FullscreenMesh");
+            NativeFieldInfoPtr_m_ActiveRenderPassQueue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, "m_ActiveRenderPassQueue");
+            NativeFieldInfoPtr_m_LegacyShaderPassNames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, "m_LegacyShaderPassNames");
+            NativeFieldInfoPtr_k_ReleaseResourcesTag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, "k_ReleaseResourcesTag");
+            NativeFieldInfoPtr_m_Materials = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, "m_Materials");
+            NativeMethodInfoPtr_get_useStructuredBufferForLights_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "get_useStructuredBufferForLights", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_get_maxPerObjectAdditionalLights_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "get_maxPerObjectAdditionalLights", "System.Int32", new string[0]);
+            NativeMethodInfoPtr_get_maxVisibleAdditionalLights_Public_get_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "get_maxVisibleAdditionalLights", "System.Int32", new string[0]);
+            NativeMethodInfoPtr_get_postProcessingContext_Public_get_PostProcessRenderContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "get_postProcessingContext", IL2CPP.RenderTypeName<UnityEngine.Rendering.PostProcessing.PostProcessRenderContext>(false), new string[0]);
+            NativeMethodInfoPtr_set_postProcessingContext_Private_set_Void_PostProcessRenderContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "set_postProcessingContext", "System.Void", new string[] { IL2CPP.RenderTypeName<UnityEngine.Rendering.PostProcessing.PostProcessRenderContext>(false) });
+            NativeMethodInfoPtr_get_perObjectLightIndices_Public_get_ComputeBuffer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "get_perObjectLightIndices", IL2CPP.RenderTypeName<UnityEngine.ComputeBuffer>(false), new string[0]);
+            NativeMethodInfoPtr_set_perObjectLightIndices_Private_set_Void_ComputeBuffer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "set_perObjectLightIndices", "System.Void", new string[] { IL2CPP.RenderTypeName<UnityEngine.ComputeBuffer>(false) });
+            NativeMethodInfoPtr_get_fullscreenMesh_Private_Static_get_Mesh_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "get_fullscreenMesh", IL2CPP.RenderTypeName<UnityEngine.Mesh>(false), new string[0]);
+            NativeMethodInfoPtr_Method_Public_Void_LightweightRenderPipelineAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { IL2CPP.RenderTypeName<LightweightRenderPipelineAsset>(false) });
+            NativeMethodInfoPtr_Dispose_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "Dispose", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Execute_Public_Void_ScriptableRenderContext_byref_RenderingData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "Execute", "System.Void", new string[] { IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.ScriptableRenderContext>(false), IL2CPP.RenderTypeName<RenderingData>(true) });
+            NativeMethodInfoPtr_GetMaterial_Public_Material_MaterialHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "GetMaterial", IL2CPP.RenderTypeName<UnityEngine.Material>(false), new string[] { IL2CPP.RenderTypeName<MaterialHandle>(false) });
+            NativeMethodInfoPtr_Clear_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "Clear", "System.Void", new string[0]);
+            NativeMethodInfoPtr_EnqueuePass_Public_Void_ScriptableRenderPass_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "EnqueuePass", "System.Void", new string[] { IL2CPP.RenderTypeName<ScriptableRenderPass>(false) });
+            NativeMethodInfoPtr_SetupPerObjectLightIndices_Public_Void_byref_CullResults_byref_LightData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "SetupPerObjectLightIndices", "System.Void", new string[] { IL2CPP.RenderTypeName<CullResults>(true), IL2CPP.RenderTypeName<LightData>(true) });
+            NativeMethodInfoPtr_RenderPostProcess_Public_Void_CommandBuffer_byref_CameraData_RenderTextureFormat_RenderTargetIdentifier_RenderTargetIdentifier_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "RenderPostProcess", "System.Void", new string[] { IL2CPP.RenderTypeName<UnityEngine.Rendering.CommandBuffer>(false), IL2CPP.RenderTypeName<CameraData>(true), IL2CPP.RenderTypeName<UnityEngine.RenderTextureFormat>(false), IL2CPP.RenderTypeName<UnityEngine.Rendering.RenderTargetIdentifier>(false), IL2CPP.RenderTypeName<UnityEngine.Rendering.RenderTargetIdentifier>(false), "System.Boolean" });
+            NativeMethodInfoPtr_RenderObjectsWithError_Public_Void_ScriptableRenderContext_byref_CullResults_Camera_FilterRenderersSettings_SortFlags_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "RenderObjectsWithError", "System.Void", new string[] { IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.ScriptableRenderContext>(false), IL2CPP.RenderTypeName<CullResults>(true), IL2CPP.RenderTypeName<UnityEngine.Camera>(false), IL2CPP.RenderTypeName<FilterRenderersSettings>(false), IL2CPP.RenderTypeName<SortFlags>(false) });
+            NativeMethodInfoPtr_CreateRenderTextureDescriptor_Public_Static_RenderTextureDescriptor_byref_CameraData_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "CreateRenderTextureDescriptor", IL2CPP.RenderTypeName<UnityEngine.RenderTextureDescriptor>(false), new string[] { IL2CPP.RenderTypeName<CameraData>(true), "System.Single" });
+            NativeMethodInfoPtr_RequiresIntermediateColorTexture_Public_Static_Boolean_byref_CameraData_RenderTextureDescriptor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "RequiresIntermediateColorTexture", "System.Boolean", new string[] { IL2CPP.RenderTypeName<CameraData>(true), IL2CPP.RenderTypeName<UnityEngine.RenderTextureDescriptor>(false) });
+            NativeMethodInfoPtr_GetCameraClearFlag_Public_Static_ClearFlag_Camera_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "GetCameraClearFlag", IL2CPP.RenderTypeName<ClearFlag>(false), new string[] { IL2CPP.RenderTypeName<UnityEngine.Camera>(false) });
+            NativeMethodInfoPtr_GetRendererConfiguration_Public_Static_RendererConfiguration_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "GetRendererConfiguration", IL2CPP.RenderTypeName<RendererConfiguration>(false), new string[] { "System.Int32" });
+            NativeMethodInfoPtr_RenderFullscreenQuad_Public_Static_Void_CommandBuffer_Material_MaterialPropertyBlock_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "RenderFullscreenQuad", "System.Void", new string[] { IL2CPP.RenderTypeName<UnityEngine.Rendering.CommandBuffer>(false), IL2CPP.RenderTypeName<UnityEngine.Material>(false), IL2CPP.RenderTypeName<UnityEngine.MaterialPropertyBlock>(false), "System.Int32" });
+            NativeMethodInfoPtr_CopyTexture_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_Material_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "CopyTexture", "System.Void", new string[] { IL2CPP.RenderTypeName<UnityEngine.Rendering.CommandBuffer>(false), IL2CPP.RenderTypeName<UnityEngine.Rendering.RenderTargetIdentifier>(false), IL2CPP.RenderTypeName<UnityEngine.Rendering.RenderTargetIdentifier>(false), IL2CPP.RenderTypeName<UnityEngine.Material>(false) });
+            NativeMethodInfoPtr_DisposePasses_Private_Void_byref_ScriptableRenderContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScriptableRenderer>.NativeClassPtr, false, "DisposePasses", "System.Void", new string[] { IL2CPP.RenderTypeName<UnityEngine.Experimental.Rendering.ScriptableRenderContext>(true) });
+        }
         
         // Constructors
         public ScriptableRenderer(IntPtr pointer) : base(pointer) { }
@@ -260,7 +419,7 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         /// </summary>
         public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.Rendering.LightweightPipeline.ScriptableRenderPass> m_ActiveRenderPassQueue { get { IntPtr value = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ActiveRenderPassQueue); return *(IntPtr*)value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.Rendering.LightweightPipeline.ScriptableRenderPass>(*(IntPtr*)value); } set { *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ActiveRenderPassQueue)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
         
-        public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.Rendering.LightweightPipeline.ShaderPassName> m_LegacyShaderPassNames { get { IntPtr value = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_LegacyShaderPassNames); return *(IntPtr*)value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.Rendering.LightweightPipeline.ShaderPassName>(*(IntPtr*)value); } set { *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_LegacyShaderPassNames)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
+        public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.Rendering.ShaderPassName> m_LegacyShaderPassNames { get { IntPtr value = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_LegacyShaderPassNames); return *(IntPtr*)value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.Rendering.ShaderPassName>(*(IntPtr*)value); } set { *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_LegacyShaderPassNames)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
         
         /// <summary>
         /// Each get converts the native string into a new managed string. Each set allocates a new

@@ -33,9 +33,6 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         private static readonly System.IntPtr NativeMethodInfoPtr_SetupAdditionalLightConstants_Private_Void_CommandBuffer_byref_LightData_2;
         private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_ScriptableRenderer_ScriptableRenderContext_byref_RenderingData_0;
         
-        /// <summary>
-        /// Only a getter is exposed even though a native setter pointer is declared above.
-        /// </summary>
         public unsafe int maxVisibleAdditionalLights
         {
             get
@@ -53,6 +50,16 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
                 // The native result arrives boxed; this reads the Int32 straight out of the box
                 // and assumes the native getter always returns a non-null boxed value.
                 return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__il2cpp_return_value);
+            }
+            
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr @__il2cpp_exception = System.IntPtr.Zero;
+                System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[1];
+                *((System.IntPtr*) (System.IntPtr) @__il2cpp_params + 0u) = (System.IntPtr) (&value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_maxVisibleAdditionalLights_Private_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_params, ref __il2cpp_exception);
+                Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
             }
         }
         
@@ -80,6 +87,33 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
             }
         }
         
+        static SetupLightweightConstanstPass()
+        {
+            Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.Lightweight.Runtime.dll", "UnityEngine.Experimental.Rendering.LightweightPipeline", "SetupLightweightConstanstPass");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr);
+            NativeFieldInfoPtr_k_SetupLightConstants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, "k_SetupLightConstants");
+            NativeFieldInfoPtr_m_MixedLightingSetup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, "m_MixedLightingSetup");
+            NativeFieldInfoPtr_k_DefaultLightPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, "k_DefaultLightPosition");
+            NativeFieldInfoPtr_k_DefaultLightColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, "k_DefaultLightColor");
+            NativeFieldInfoPtr_k_DefaultLightAttenuation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, "k_DefaultLightAttenuation");
+            NativeFieldInfoPtr_k_DefaultLightSpotDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, "k_DefaultLightSpotDirection");
+            NativeFieldInfoPtr_m_AdditionalLightPositions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, "m_AdditionalLightPositions");
+            NativeFieldInfoPtr_m_AdditionalLightColors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, "m_AdditionalLightColors");
+            NativeFieldInfoPtr_m_AdditionalLightAttenuations = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, "m_AdditionalLightAttenuations");
+            NativeFieldInfoPtr_m_AdditionalLightSpotDirections = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, "m_AdditionalLightSpotDirections");
+            NativeMethodInfoPtr_get_maxVisibleAdditionalLights_Private_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, false, "get_maxVisibleAdditionalLights", "System.Int32", new System.String[0]);
+            NativeMethodInfoPtr_set_maxVisibleAdditionalLights_Private_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, false, "set_maxVisibleAdditionalLights", "System.Void", new System.String[] { "System.Int32" });
+            NativeMethodInfoPtr_get_perObjectLightIndices_Private_get_ComputeBuffer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, false, "get_perObjectLightIndices", IL2CPP.RenderTypeName<ComputeBuffer>(false), new System.String[0]);
+            NativeMethodInfoPtr_set_perObjectLightIndices_Private_set_Void_ComputeBuffer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, false, "set_perObjectLightIndices", "System.Void", new System.String[] { IL2CPP.RenderTypeName<ComputeBuffer>(false) });
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, false, ".ctor", "System.Void", new System.String[0]);
+            NativeMethodInfoPtr_Setup_Public_Void_Int32_ComputeBuffer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, false, "Setup", "System.Void", new System.String[] { "System.Int32", IL2CPP.RenderTypeName<ComputeBuffer>(false) });
+            NativeMethodInfoPtr_InitializeLightConstants_Private_Void_List_1_VisibleLight_Int32_byref_Vector4_byref_Vector4_byref_Vector4_byref_Vector4_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, false, "InitializeLightConstants", "System.Void", new System.String[] { IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<VisibleLight>>(false), "System.Int32", IL2CPP.RenderTypeName<UnityEngine.Vector4>(true), IL2CPP.RenderTypeName<UnityEngine.Vector4>(true), IL2CPP.RenderTypeName<UnityEngine.Vector4>(true), IL2CPP.RenderTypeName<UnityEngine.Vector4>(true) });
+            NativeMethodInfoPtr_SetupShaderLightConstants_Private_Void_CommandBuffer_byref_LightData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, false, "SetupShaderLightConstants", "System.Void", new System.String[] { IL2CPP.RenderTypeName<CommandBuffer>(false), IL2CPP.RenderTypeName<LightData>(true) });
+            NativeMethodInfoPtr_SetupMainLightConstants_Private_Void_CommandBuffer_byref_LightData_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, false, "SetupMainLightConstants", "System.Void", new System.String[] { IL2CPP.RenderTypeName<CommandBuffer>(false), IL2CPP.RenderTypeName<LightData>(true) });
+            NativeMethodInfoPtr_SetupAdditionalLightConstants_Private_Void_CommandBuffer_byref_LightData_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, false, "SetupAdditionalLightConstants", "System.Void", new System.String[] { IL2CPP.RenderTypeName<CommandBuffer>(false), IL2CPP.RenderTypeName<LightData>(true) });
+            NativeMethodInfoPtr_Execute_Public_Virtual_Void_ScriptableRenderer_ScriptableRenderContext_byref_RenderingData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr, false, "Execute", "System.Void", new System.String[] { IL2CPP.RenderTypeName<ScriptableRenderer>(false), IL2CPP.RenderTypeName<ScriptableRenderContext>(false), IL2CPP.RenderTypeName<RenderingData>(true) });
+        }
+        
         // Constructors
         
         public unsafe SetupLightweightConstanstPass() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.Experimental.Rendering.LightweightPipeline.SetupLightweightConstanstPass>.NativeClassPtr))
@@ -92,6 +126,30 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         }
         
         // Methods
+        
+        public unsafe void Setup(int maxVisibleAdditionalLights, ComputeBuffer perObjectLightIndices)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr @__il2cpp_exception = System.IntPtr.Zero;
+            System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[]{(System.IntPtr) (&maxVisibleAdditionalLights), IL2CPP.Il2CppObjectBaseToPtr(perObjectLightIndices)};
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_Int32_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_params, ref __il2cpp_exception);
+            Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
+        }
+        
+        /// <summary>
+        /// The four vectors are passed by address, so the native method fills them in place.
+        /// </summary>
+        public unsafe void InitializeLightConstants(Il2CppSystem.Collections.Generic.List<VisibleLight> lights, int lightIndex, ref UnityEngine.Vector4 lightPos, ref UnityEngine.Vector4 lightColor, ref UnityEngine.Vector4 lightAttenuation, ref UnityEngine.Vector4 lightSpotDir)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr @__il2cpp_exception = System.IntPtr.Zero;
+            fixed (UnityEngine.Vector4* pos = &lightPos, color = &lightColor, attenuation = &lightAttenuation, spotDir = &lightSpotDir)
+            {
+                System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(lights), (System.IntPtr) (&lightIndex), (System.IntPtr) pos, (System.IntPtr) color, (System.IntPtr) attenuation, (System.IntPtr) spotDir};
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeLightConstants_Private_Void_List_1_VisibleLight_Int32_byref_Vector4_byref_Vector4_byref_Vector4_byref_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_params, ref __il2cpp_exception);
+            }
+            Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
+        }
         
         public unsafe void SetupShaderLightConstants(CommandBuffer cmd, ref LightData lightData)
         {
@@ -127,6 +185,18 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
             System.IntPtr @__il2cpp_exception = System.IntPtr.Zero;
             System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(cmd), IL2CPP.Il2CppObjectBaseToPtrNotNull(lightData)};
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupAdditionalLightConstants_Private_Void_CommandBuffer_byref_LightData_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_params, ref __il2cpp_exception);
+            Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
+        }
+        
+        /// <summary>
+        /// Dispatched through this object's own class, so an override of the pass runs.
+        /// </summary>
+        public unsafe override void Execute(ScriptableRenderer renderer, ScriptableRenderContext context, ref RenderingData renderingData)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr @__il2cpp_exception = System.IntPtr.Zero;
+            System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(renderer), (System.IntPtr) (&context), IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData)};
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_ScriptableRenderer_ScriptableRenderContext_byref_RenderingData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_params, ref __il2cpp_exception);
             Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
         }
         
