@@ -1,7 +1,6 @@
 using System;
 using Sirenix.Serialization;
 using DG.Tweening;
-using Sirenix.Serialization.Utilities;
 
 public class AesBuild
 {

@@ -4,6 +4,17 @@
 /// </summary>
 public class AkBasePathGetter : Il2CppSystem.Object
 {
+    static AkBasePathGetter()
+    {
+        UnhollowerBaseLib.Il2CppClassPointerStore<AkBasePathGetter>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "AkBasePathGetter");
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<AkBasePathGetter>.NativeClassPtr);
+        AkBasePathGetter.NativeMethodInfoPtr_GetPlatformName_Public_Static_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<AkBasePathGetter>.NativeClassPtr, false, "GetPlatformName", UnhollowerBaseLib.IL2CPP.RenderTypeName<string>(false), new string[0]);
+        AkBasePathGetter.NativeMethodInfoPtr_GetPlatformBasePath_Public_Static_String_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<AkBasePathGetter>.NativeClassPtr, false, "GetPlatformBasePath", UnhollowerBaseLib.IL2CPP.RenderTypeName<string>(false), new string[0]);
+        AkBasePathGetter.NativeMethodInfoPtr_GetFullSoundBankPath_Public_Static_String_2 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<AkBasePathGetter>.NativeClassPtr, false, "GetFullSoundBankPath", UnhollowerBaseLib.IL2CPP.RenderTypeName<string>(false), new string[0]);
+        AkBasePathGetter.NativeMethodInfoPtr_GetSoundbankBasePath_Public_Static_String_3 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<AkBasePathGetter>.NativeClassPtr, false, "GetSoundbankBasePath", UnhollowerBaseLib.IL2CPP.RenderTypeName<string>(false), new string[0]);
+        AkBasePathGetter.NativeMethodInfoPtr_Method_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<AkBasePathGetter>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+    }
+
     private static readonly nint NativeMethodInfoPtr_GetPlatformName_Public_Static_String_0;
     private static readonly nint NativeMethodInfoPtr_GetPlatformBasePath_Public_Static_String_1;
     private static readonly nint NativeMethodInfoPtr_GetFullSoundBankPath_Public_Static_String_2;

@@ -1,4 +1,3 @@
-using AOT;
 using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
@@ -424,6 +423,9 @@ public partial class AkSoundEnginePINVOKE : Il2CppSystem.Object
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
 
+	/// <summary>
+	/// Unloads every bank at once. Anything posted afterwards that relied on them will not resolve.
+	/// </summary>
 	public static unsafe int CSharp_ClearBanks()
 	{
 		IntPtr intPtr = default(IntPtr);

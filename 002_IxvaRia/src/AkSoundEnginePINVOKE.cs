@@ -10,9 +10,6 @@ public partial class AkSoundEnginePINVOKE {
   /// strings go out as ANSI, bool as a 4-byte BOOL, and the calling convention is the platform
   /// default.
   /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AK_SOUNDBANK_VERSION_get")]
-  public static extern uint CSharp_AK_SOUNDBANK_VERSION_get();
-
   /// <summary>
   /// jarg1 is always the native object pointer this accessor reads or writes. It must come from a
   /// matching CSharp_new_ call, or from a getter returning an embedded member, and must not be used
@@ -75,9 +72,6 @@ public partial class AkSoundEnginePINVOKE {
   /// The __SWIG_n suffixes tell apart native overloads that share a C++ name. Lower numbers usually
   /// carry more arguments, and higher ones drop trailing defaulted arguments.
   /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkExternalSourceInfo__SWIG_0")]
-  public static extern IntPtr CSharp_new_AkExternalSourceInfo__SWIG_0();
-
   /// <summary>
   /// Overload taking an in-memory block: jarg1 is the address, and the three uints follow the
   /// native constructor's order.
@@ -128,9 +122,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkVector_Z_get")]
   public static extern float CSharp_AkVector_Z_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkVector")]
-  public static extern IntPtr CSharp_new_AkVector();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkVector")]
   public static extern void CSharp_delete_AkVector(IntPtr jarg1);
@@ -186,9 +177,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkTransform_SetOrientation__SWIG_1")]
   public static extern void CSharp_AkTransform_SetOrientation__SWIG_1(IntPtr jarg1, float jarg2, float jarg3, float jarg4, float jarg5, float jarg6, float jarg7);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkTransform")]
-  public static extern IntPtr CSharp_new_AkTransform();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkTransform")]
   public static extern void CSharp_delete_AkTransform(IntPtr jarg1);
 
@@ -203,9 +191,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkObstructionOcclusionValues_obstruction_get")]
   public static extern float CSharp_AkObstructionOcclusionValues_obstruction_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkObstructionOcclusionValues")]
-  public static extern IntPtr CSharp_new_AkObstructionOcclusionValues();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkObstructionOcclusionValues")]
   public static extern void CSharp_delete_AkObstructionOcclusionValues(IntPtr jarg1);
@@ -228,9 +213,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkChannelEmitter_uInputChannels_get")]
   public static extern uint CSharp_AkChannelEmitter_uInputChannels_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkChannelEmitter")]
-  public static extern IntPtr CSharp_new_AkChannelEmitter();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkChannelEmitter")]
   public static extern void CSharp_delete_AkChannelEmitter(IntPtr jarg1);
@@ -271,14 +253,6 @@ public partial class AkSoundEnginePINVOKE {
   public static extern bool CSharp_AkAuxSendValue_IsSame(IntPtr jarg1, ulong jarg2, uint jarg3);
 
   /// <summary>
-  /// Returns the native struct size in bytes. Managed code can use it as the stride when it walks a
-  /// contiguous native array of these values; a hard-coded size would break if the native layout
-  /// changed.
-  /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkAuxSendValue_GetSizeOf")]
-  public static extern int CSharp_AkAuxSendValue_GetSizeOf();
-
-  /// <summary>
   /// jarg1 is the first element of a native array, and jarg3 the number of elements. The array must
   /// hold at least jarg3 elements of GetSizeOf bytes each.
   /// </summary>
@@ -294,9 +268,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkAuxSendValue")]
   public static extern void CSharp_delete_AkAuxSendValue(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkRamp__SWIG_0")]
-  public static extern IntPtr CSharp_new_AkRamp__SWIG_0();
 
   /// <summary>
   /// jarg1 and jarg2 set fPrev and fNext in that order.
@@ -323,31 +294,10 @@ public partial class AkSoundEnginePINVOKE {
   /// Constants like this are read from the native build rather than copied into managed code, so
   /// they always match the loaded library.
   /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AK_INT_get")]
-  public static extern ushort CSharp_AK_INT_get();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AK_FLOAT_get")]
-  public static extern ushort CSharp_AK_FLOAT_get();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AK_INTERLEAVED_get")]
-  public static extern byte CSharp_AK_INTERLEAVED_get();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AK_NONINTERLEAVED_get")]
-  public static extern byte CSharp_AK_NONINTERLEAVED_get();
-
   /// <summary>
   /// Bits, sample type and interleave defaults for the native little-endian format. SetAll can be
   /// fed these when building a format that matches the engine.
   /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AK_LE_NATIVE_BITSPERSAMPLE_get")]
-  public static extern uint CSharp_AK_LE_NATIVE_BITSPERSAMPLE_get();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AK_LE_NATIVE_SAMPLETYPE_get")]
-  public static extern uint CSharp_AK_LE_NATIVE_SAMPLETYPE_get();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AK_LE_NATIVE_INTERLEAVE_get")]
-  public static extern uint CSharp_AK_LE_NATIVE_INTERLEAVE_get();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkAudioFormat_uSampleRate_set")]
   public static extern void CSharp_AkAudioFormat_uSampleRate_set(IntPtr jarg1, uint jarg2);
 
@@ -415,9 +365,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkAudioFormat_IsChannelConfigSupported")]
   public static extern bool CSharp_AkAudioFormat_IsChannelConfigSupported(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkAudioFormat")]
-  public static extern IntPtr CSharp_new_AkAudioFormat();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkAudioFormat")]
   public static extern void CSharp_delete_AkAudioFormat(IntPtr jarg1);
 
@@ -454,36 +401,14 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkIterator_IsDifferentFrom")]
   public static extern bool CSharp_AkIterator_IsDifferentFrom(IntPtr jarg1, IntPtr jarg2);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkIterator")]
-  public static extern IntPtr CSharp_new_AkIterator();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkIterator")]
   public static extern void CSharp_delete_AkIterator(IntPtr jarg1);
-
-  /// <summary>
-  /// Returns the memory pool ID used by default-pool arrays. Pool IDs are plain ints throughout
-  /// this class.
-  /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp__ArrayPoolDefault_Get")]
-  public static extern int CSharp__ArrayPoolDefault_Get();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new__ArrayPoolDefault")]
-  public static extern IntPtr CSharp_new__ArrayPoolDefault();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete__ArrayPoolDefault")]
   public static extern void CSharp_delete__ArrayPoolDefault(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp__ArrayPoolLEngineDefault_Get")]
-  public static extern int CSharp__ArrayPoolLEngineDefault_Get();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new__ArrayPoolLEngineDefault")]
-  public static extern IntPtr CSharp_new__ArrayPoolLEngineDefault();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete__ArrayPoolLEngineDefault")]
   public static extern void CSharp_delete__ArrayPoolLEngineDefault(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkPlaylistItem__SWIG_0")]
-  public static extern IntPtr CSharp_new_AkPlaylistItem__SWIG_0();
 
   /// <summary>
   /// Copy constructor: jarg1 is the item to copy from.
@@ -535,9 +460,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkPlaylistItem_pCustomInfo_get")]
   public static extern IntPtr CSharp_AkPlaylistItem_pCustomInfo_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkPlaylistArray")]
-  public static extern IntPtr CSharp_new_AkPlaylistArray();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkPlaylistArray")]
   public static extern void CSharp_delete_AkPlaylistArray(IntPtr jarg1);
@@ -696,9 +618,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkPlaylist_Enqueue__SWIG_4")]
   public static extern int CSharp_AkPlaylist_Enqueue__SWIG_4(IntPtr jarg1, uint jarg2);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkPlaylist")]
-  public static extern IntPtr CSharp_new_AkPlaylist();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkPlaylist")]
   public static extern void CSharp_delete_AkPlaylist(IntPtr jarg1);
 
@@ -786,9 +705,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_DynamicSequenceUnlockPlaylist")]
   public static extern int CSharp_DynamicSequenceUnlockPlaylist(uint jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkOutputSettings__SWIG_0")]
-  public static extern IntPtr CSharp_new_AkOutputSettings__SWIG_0();
-
   /// <summary>
   /// jarg1 is the device shareset name, jarg2 the device ID, jarg3 a channel config pointer, and
   /// jarg4 the panning rule as int. The lower overloads drop from the right.
@@ -801,9 +717,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkOutputSettings__SWIG_3")]
   public static extern IntPtr CSharp_new_AkOutputSettings__SWIG_3(string jarg1, uint jarg2);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkOutputSettings__SWIG_4")]
-  public static extern IntPtr CSharp_new_AkOutputSettings__SWIG_4(string jarg1);
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkOutputSettings_audioDeviceShareset_set")]
   public static extern void CSharp_AkOutputSettings_audioDeviceShareset_set(IntPtr jarg1, uint jarg2);
@@ -942,9 +855,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkInitSettings_szPluginDLLPath_get")]
   public static extern IntPtr CSharp_AkInitSettings_szPluginDLLPath_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkInitSettings")]
-  public static extern IntPtr CSharp_new_AkInitSettings();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkInitSettings")]
   public static extern void CSharp_delete_AkInitSettings(IntPtr jarg1);
 
@@ -970,9 +880,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkSourceSettings_uMediaSize_get")]
   public static extern uint CSharp_AkSourceSettings_uMediaSize_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkSourceSettings")]
-  public static extern IntPtr CSharp_new_AkSourceSettings();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkSourceSettings")]
   public static extern void CSharp_delete_AkSourceSettings(IntPtr jarg1);
 
@@ -988,17 +895,8 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkAudioSettings_uNumSamplesPerSecond_get")]
   public static extern uint CSharp_AkAudioSettings_uNumSamplesPerSecond_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkAudioSettings")]
-  public static extern IntPtr CSharp_new_AkAudioSettings();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkAudioSettings")]
   public static extern void CSharp_delete_AkAudioSettings(IntPtr jarg1);
-
-  /// <summary>
-  /// Safe to call before Init. Most other calls here expect the engine to be initialized.
-  /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_IsInitialized")]
-  public static extern bool CSharp_IsInitialized();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_GetAudioSettings")]
   public static extern int CSharp_GetAudioSettings(IntPtr jarg1);
@@ -1009,9 +907,6 @@ public partial class AkSoundEnginePINVOKE {
   /// </summary>
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_GetSpeakerConfiguration__SWIG_0")]
   public static extern IntPtr CSharp_GetSpeakerConfiguration__SWIG_0(ulong jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_GetSpeakerConfiguration__SWIG_1")]
-  public static extern IntPtr CSharp_GetSpeakerConfiguration__SWIG_1();
 
   /// <summary>
   /// The panning rule is returned through out int, and the int return value is a result code. Read
@@ -1065,19 +960,6 @@ public partial class AkSoundEnginePINVOKE {
   /// </summary>
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_RenderAudio__SWIG_0")]
   public static extern int CSharp_RenderAudio__SWIG_0(bool jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_RenderAudio__SWIG_1")]
-  public static extern int CSharp_RenderAudio__SWIG_1();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_RegisterPluginDLL")]
-  public static extern int CSharp_RegisterPluginDLL(string jarg1);
-
-  /// <summary>
-  /// Hashes the name to the 32-bit ID used by the uint overloads, so the string and uint overloads
-  /// of the same call address the same object.
-  /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_GetIDFromString__SWIG_0")]
-  public static extern uint CSharp_GetIDFromString__SWIG_0(string jarg1);
 
   /// <summary>
   /// Parameters are: event ID, game object, callback flag mask, callback function pointer, cookie,
@@ -1170,9 +1052,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_StopMIDIOnEvent__SWIG_1")]
   public static extern int CSharp_StopMIDIOnEvent__SWIG_1(uint jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_StopMIDIOnEvent__SWIG_2")]
-  public static extern int CSharp_StopMIDIOnEvent__SWIG_2();
-
   /// <summary>
   /// char here marshals as a single ANSI byte under the default charset, so only values 0 to 255
   /// survive. Both char arguments are priorities.
@@ -1185,9 +1064,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_UnpinEventInStreamCache__SWIG_0")]
   public static extern int CSharp_UnpinEventInStreamCache__SWIG_0(uint jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_UnpinEventInStreamCache__SWIG_1")]
-  public static extern int CSharp_UnpinEventInStreamCache__SWIG_1(string jarg1);
 
   /// <summary>
   /// The float out is the buffered fraction, and the int out is a BOOL-style flag. Both are valid
@@ -1274,9 +1150,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_StopAll__SWIG_0")]
   public static extern void CSharp_StopAll__SWIG_0(ulong jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_StopAll__SWIG_1")]
-  public static extern void CSharp_StopAll__SWIG_1();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_StopPlayingID__SWIG_0")]
   public static extern void CSharp_StopPlayingID__SWIG_0(uint jarg1, int jarg2, int jarg3);
 
@@ -1292,18 +1165,12 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_MuteBackgroundMusic")]
   public static extern void CSharp_MuteBackgroundMusic(bool jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_GetBackgroundMusicMute")]
-  public static extern bool CSharp_GetBackgroundMusicMute();
-
   /// <summary>
   /// jarg6 and jarg7 are the data pointer and its byte length. The native side receives a raw block
   /// and nothing here copies it.
   /// </summary>
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_SendPluginCustomGameData")]
   public static extern int CSharp_SendPluginCustomGameData(uint jarg1, ulong jarg2, int jarg3, uint jarg4, uint jarg5, IntPtr jarg6, uint jarg7);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_UnregisterAllGameObj")]
-  public static extern int CSharp_UnregisterAllGameObj();
 
   /// <summary>
   /// jarg2 points to jarg3 contiguous position entries, at most 65535 because the count is a
@@ -1324,12 +1191,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_SetScalingFactor")]
   public static extern int CSharp_SetScalingFactor(ulong jarg1, float jarg2);
-
-  /// <summary>
-  /// Unloads every bank at once. Anything posted afterwards that relied on them will not resolve.
-  /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_ClearBanks")]
-  public static extern int CSharp_ClearBanks();
 
   /// <summary>
   /// jarg1 is a throughput figure, and jarg2 an I/O priority passed as one ANSI byte, as at 868.
@@ -1434,9 +1295,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_PrepareBank__SWIG_11")]
   public static extern int CSharp_PrepareBank__SWIG_11(int jarg1, uint jarg2, IntPtr jarg3, IntPtr jarg4);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_ClearPreparedEvents")]
-  public static extern int CSharp_ClearPreparedEvents();
 
   /// <summary>
   /// jarg2 is a native array of jarg3 event name pointers. Overload 1066 takes a managed uint array
@@ -1613,9 +1471,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_ResetRTPCValue__SWIG_8")]
   public static extern int CSharp_ResetRTPCValue__SWIG_8(string jarg1, ulong jarg2);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_ResetRTPCValue__SWIG_9")]
-  public static extern int CSharp_ResetRTPCValue__SWIG_9(string jarg1);
-
   /// <summary>
   /// The switch group comes first, then the switch state, then the game object. Names and IDs must
   /// not be mixed in one call.
@@ -1637,9 +1492,6 @@ public partial class AkSoundEnginePINVOKE {
   /// </summary>
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_SetState__SWIG_0")]
   public static extern int CSharp_SetState__SWIG_0(uint jarg1, uint jarg2);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_SetState__SWIG_1")]
-  public static extern int CSharp_SetState__SWIG_1(string jarg1, string jarg2);
 
   /// <summary>
   /// jarg2 points to jarg3 contiguous AkAuxSendValue entries (stride GetSizeOf). This replaces the
@@ -1693,21 +1545,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_SetMultipleObstructionAndOcclusion")]
   public static extern int CSharp_SetMultipleObstructionAndOcclusion(ulong jarg1, ulong jarg2, IntPtr jarg3, uint jarg4);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_StartOutputCapture")]
-  public static extern int CSharp_StartOutputCapture(string jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_StopOutputCapture")]
-  public static extern int CSharp_StopOutputCapture();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AddOutputCaptureMarker")]
-  public static extern int CSharp_AddOutputCaptureMarker(string jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_StartProfilerCapture")]
-  public static extern int CSharp_StartProfilerCapture(string jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_StopProfilerCapture")]
-  public static extern int CSharp_StopProfilerCapture();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_RemoveOutput")]
   public static extern int CSharp_RemoveOutput(ulong jarg1);
 
@@ -1724,9 +1561,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_SetBusDevice__SWIG_0")]
   public static extern int CSharp_SetBusDevice__SWIG_0(uint jarg1, uint jarg2);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_SetBusDevice__SWIG_1")]
-  public static extern int CSharp_SetBusDevice__SWIG_1(string jarg1, string jarg2);
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_SetOutputVolume")]
   public static extern int CSharp_SetOutputVolume(ulong jarg1, float jarg2);
 
@@ -1735,18 +1569,6 @@ public partial class AkSoundEnginePINVOKE {
   /// </summary>
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_Suspend__SWIG_0")]
   public static extern int CSharp_Suspend__SWIG_0(bool jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_Suspend__SWIG_1")]
-  public static extern int CSharp_Suspend__SWIG_1();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_WakeupFromSuspend")]
-  public static extern int CSharp_WakeupFromSuspend();
-
-  /// <summary>
-  /// Counts rendered audio buffers. It can be used to order events against audio frames.
-  /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_GetBufferTick")]
-  public static extern uint CSharp_GetBufferTick();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkSegmentInfo_iCurrentPosition_set")]
   public static extern void CSharp_AkSegmentInfo_iCurrentPosition_set(IntPtr jarg1, int jarg2);
@@ -1802,21 +1624,12 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkSegmentInfo_fGridOffset_get")]
   public static extern float CSharp_AkSegmentInfo_fGridOffset_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkSegmentInfo")]
-  public static extern IntPtr CSharp_new_AkSegmentInfo();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkSegmentInfo")]
   public static extern void CSharp_delete_AkSegmentInfo(IntPtr jarg1);
 
   /// <summary>
   /// Sentinel values for an unused channel or note, read from native code.
   /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AK_INVALID_MIDI_CHANNEL_get")]
-  public static extern byte CSharp_AK_INVALID_MIDI_CHANNEL_get();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AK_INVALID_MIDI_NOTE_get")]
-  public static extern byte CSharp_AK_INVALID_MIDI_NOTE_get();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMIDIEvent_byChan_set")]
   public static extern void CSharp_AkMIDIEvent_byChan_set(IntPtr jarg1, byte jarg2);
 
@@ -1835,9 +1648,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMIDIEvent_tGen_byParam2_get")]
   public static extern byte CSharp_AkMIDIEvent_tGen_byParam2_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMIDIEvent_tGen")]
-  public static extern IntPtr CSharp_new_AkMIDIEvent_tGen();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkMIDIEvent_tGen")]
   public static extern void CSharp_delete_AkMIDIEvent_tGen(IntPtr jarg1);
 
@@ -1852,9 +1662,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMIDIEvent_tNoteOnOff_byVelocity_get")]
   public static extern byte CSharp_AkMIDIEvent_tNoteOnOff_byVelocity_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMIDIEvent_tNoteOnOff")]
-  public static extern IntPtr CSharp_new_AkMIDIEvent_tNoteOnOff();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkMIDIEvent_tNoteOnOff")]
   public static extern void CSharp_delete_AkMIDIEvent_tNoteOnOff(IntPtr jarg1);
@@ -1871,9 +1678,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMIDIEvent_tCc_byValue_get")]
   public static extern byte CSharp_AkMIDIEvent_tCc_byValue_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMIDIEvent_tCc")]
-  public static extern IntPtr CSharp_new_AkMIDIEvent_tCc();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkMIDIEvent_tCc")]
   public static extern void CSharp_delete_AkMIDIEvent_tCc(IntPtr jarg1);
 
@@ -1888,9 +1692,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMIDIEvent_tPitchBend_byValueMsb_get")]
   public static extern byte CSharp_AkMIDIEvent_tPitchBend_byValueMsb_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMIDIEvent_tPitchBend")]
-  public static extern IntPtr CSharp_new_AkMIDIEvent_tPitchBend();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkMIDIEvent_tPitchBend")]
   public static extern void CSharp_delete_AkMIDIEvent_tPitchBend(IntPtr jarg1);
@@ -1907,9 +1708,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMIDIEvent_tNoteAftertouch_byValue_get")]
   public static extern byte CSharp_AkMIDIEvent_tNoteAftertouch_byValue_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMIDIEvent_tNoteAftertouch")]
-  public static extern IntPtr CSharp_new_AkMIDIEvent_tNoteAftertouch();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkMIDIEvent_tNoteAftertouch")]
   public static extern void CSharp_delete_AkMIDIEvent_tNoteAftertouch(IntPtr jarg1);
 
@@ -1919,9 +1717,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMIDIEvent_tChanAftertouch_byValue_get")]
   public static extern byte CSharp_AkMIDIEvent_tChanAftertouch_byValue_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMIDIEvent_tChanAftertouch")]
-  public static extern IntPtr CSharp_new_AkMIDIEvent_tChanAftertouch();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkMIDIEvent_tChanAftertouch")]
   public static extern void CSharp_delete_AkMIDIEvent_tChanAftertouch(IntPtr jarg1);
 
@@ -1930,9 +1725,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMIDIEvent_tProgramChange_byProgramNum_get")]
   public static extern byte CSharp_AkMIDIEvent_tProgramChange_byProgramNum_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMIDIEvent_tProgramChange")]
-  public static extern IntPtr CSharp_new_AkMIDIEvent_tProgramChange();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkMIDIEvent_tProgramChange")]
   public static extern void CSharp_delete_AkMIDIEvent_tProgramChange(IntPtr jarg1);
@@ -2052,9 +1844,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMIDIEvent_byProgramNum_get")]
   public static extern byte CSharp_AkMIDIEvent_byProgramNum_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMIDIEvent")]
-  public static extern IntPtr CSharp_new_AkMIDIEvent();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkMIDIEvent")]
   public static extern void CSharp_delete_AkMIDIEvent(IntPtr jarg1);
 
@@ -2080,17 +1869,8 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMIDIPost_Clone")]
   public static extern void CSharp_AkMIDIPost_Clone(IntPtr jarg1, IntPtr jarg2);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMIDIPost_GetSizeOf")]
-  public static extern int CSharp_AkMIDIPost_GetSizeOf();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMIDIPost")]
-  public static extern IntPtr CSharp_new_AkMIDIPost();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkMIDIPost")]
   public static extern void CSharp_delete_AkMIDIPost(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMemSettings")]
-  public static extern IntPtr CSharp_new_AkMemSettings();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMemSettings_uMaxNumPools_set")]
   public static extern void CSharp_AkMemSettings_uMaxNumPools_set(IntPtr jarg1, uint jarg2);
@@ -2112,9 +1892,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMusicSettings_fStreamingLookAheadRatio_get")]
   public static extern float CSharp_AkMusicSettings_fStreamingLookAheadRatio_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMusicSettings")]
-  public static extern IntPtr CSharp_new_AkMusicSettings();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkMusicSettings")]
   public static extern void CSharp_delete_AkMusicSettings(IntPtr jarg1);
@@ -2148,9 +1925,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkSerializedCallbackHeader_GetData")]
   public static extern IntPtr CSharp_AkSerializedCallbackHeader_GetData(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkSerializedCallbackHeader")]
-  public static extern IntPtr CSharp_new_AkSerializedCallbackHeader();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkSerializedCallbackHeader")]
   public static extern void CSharp_delete_AkSerializedCallbackHeader(IntPtr jarg1);
 
@@ -2163,9 +1937,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkCallbackInfo_gameObjID_get")]
   public static extern ulong CSharp_AkCallbackInfo_gameObjID_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkCallbackInfo")]
-  public static extern IntPtr CSharp_new_AkCallbackInfo();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkCallbackInfo")]
   public static extern void CSharp_delete_AkCallbackInfo(IntPtr jarg1);
 
@@ -2174,9 +1945,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkEventCallbackInfo_eventID_get")]
   public static extern uint CSharp_AkEventCallbackInfo_eventID_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkEventCallbackInfo")]
-  public static extern IntPtr CSharp_new_AkEventCallbackInfo();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkEventCallbackInfo")]
   public static extern void CSharp_delete_AkEventCallbackInfo(IntPtr jarg1);
@@ -2223,9 +1991,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMIDIEventCallbackInfo_byProgramNum_get")]
   public static extern byte CSharp_AkMIDIEventCallbackInfo_byProgramNum_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMIDIEventCallbackInfo")]
-  public static extern IntPtr CSharp_new_AkMIDIEventCallbackInfo();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkMIDIEventCallbackInfo")]
   public static extern void CSharp_delete_AkMIDIEventCallbackInfo(IntPtr jarg1);
 
@@ -2241,9 +2006,6 @@ public partial class AkSoundEnginePINVOKE {
   /// </summary>
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMarkerCallbackInfo_strLabel_get")]
   public static extern IntPtr CSharp_AkMarkerCallbackInfo_strLabel_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMarkerCallbackInfo")]
-  public static extern IntPtr CSharp_new_AkMarkerCallbackInfo();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkMarkerCallbackInfo")]
   public static extern void CSharp_delete_AkMarkerCallbackInfo(IntPtr jarg1);
@@ -2263,9 +2025,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkDurationCallbackInfo_bStreaming_get")]
   public static extern bool CSharp_AkDurationCallbackInfo_bStreaming_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkDurationCallbackInfo")]
-  public static extern IntPtr CSharp_new_AkDurationCallbackInfo();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkDurationCallbackInfo")]
   public static extern void CSharp_delete_AkDurationCallbackInfo(IntPtr jarg1);
 
@@ -2277,9 +2036,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkDynamicSequenceItemCallbackInfo_pCustomInfo_get")]
   public static extern IntPtr CSharp_AkDynamicSequenceItemCallbackInfo_pCustomInfo_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkDynamicSequenceItemCallbackInfo")]
-  public static extern IntPtr CSharp_new_AkDynamicSequenceItemCallbackInfo();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkDynamicSequenceItemCallbackInfo")]
   public static extern void CSharp_delete_AkDynamicSequenceItemCallbackInfo(IntPtr jarg1);
@@ -2323,9 +2079,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMusicSyncCallbackInfo_userCueName_get")]
   public static extern IntPtr CSharp_AkMusicSyncCallbackInfo_userCueName_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMusicSyncCallbackInfo")]
-  public static extern IntPtr CSharp_new_AkMusicSyncCallbackInfo();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkMusicSyncCallbackInfo")]
   public static extern void CSharp_delete_AkMusicSyncCallbackInfo(IntPtr jarg1);
 
@@ -2340,9 +2093,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMusicPlaylistCallbackInfo_uPlaylistItemDone_get")]
   public static extern uint CSharp_AkMusicPlaylistCallbackInfo_uPlaylistItemDone_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMusicPlaylistCallbackInfo")]
-  public static extern IntPtr CSharp_new_AkMusicPlaylistCallbackInfo();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkMusicPlaylistCallbackInfo")]
   public static extern void CSharp_delete_AkMusicPlaylistCallbackInfo(IntPtr jarg1);
@@ -2362,9 +2112,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkBankCallbackInfo_memPoolId_get")]
   public static extern int CSharp_AkBankCallbackInfo_memPoolId_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkBankCallbackInfo")]
-  public static extern IntPtr CSharp_new_AkBankCallbackInfo();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkBankCallbackInfo")]
   public static extern void CSharp_delete_AkBankCallbackInfo(IntPtr jarg1);
@@ -2387,26 +2134,17 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkMonitoringCallbackInfo_message_get")]
   public static extern IntPtr CSharp_AkMonitoringCallbackInfo_message_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkMonitoringCallbackInfo")]
-  public static extern IntPtr CSharp_new_AkMonitoringCallbackInfo();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkMonitoringCallbackInfo")]
   public static extern void CSharp_delete_AkMonitoringCallbackInfo(IntPtr jarg1);
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkAudioInterruptionCallbackInfo_bEnterInterruption_get")]
   public static extern bool CSharp_AkAudioInterruptionCallbackInfo_bEnterInterruption_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkAudioInterruptionCallbackInfo")]
-  public static extern IntPtr CSharp_new_AkAudioInterruptionCallbackInfo();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkAudioInterruptionCallbackInfo")]
   public static extern void CSharp_delete_AkAudioInterruptionCallbackInfo(IntPtr jarg1);
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkAudioSourceChangeCallbackInfo_bOtherAudioPlaying_get")]
   public static extern bool CSharp_AkAudioSourceChangeCallbackInfo_bOtherAudioPlaying_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkAudioSourceChangeCallbackInfo")]
-  public static extern IntPtr CSharp_new_AkAudioSourceChangeCallbackInfo();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkAudioSourceChangeCallbackInfo")]
   public static extern void CSharp_delete_AkAudioSourceChangeCallbackInfo(IntPtr jarg1);
@@ -2418,28 +2156,11 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkCallbackSerializer_Init")]
   public static extern int CSharp_AkCallbackSerializer_Init(IntPtr jarg1, uint jarg2);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkCallbackSerializer_Term")]
-  public static extern void CSharp_AkCallbackSerializer_Term();
-
-  /// <summary>
-  /// Returns the head of the queued callback list, or null when empty. Until Unlock is called, no
-  /// new callbacks are appended and the list stays stable, so Lock and Unlock must always be
-  /// paired.
-  /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkCallbackSerializer_Lock")]
-  public static extern IntPtr CSharp_AkCallbackSerializer_Lock();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkCallbackSerializer_SetLocalOutput")]
   public static extern void CSharp_AkCallbackSerializer_SetLocalOutput(uint jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkCallbackSerializer_Unlock")]
-  public static extern void CSharp_AkCallbackSerializer_Unlock();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkCallbackSerializer_AudioSourceChangeCallbackFunc")]
   public static extern int CSharp_AkCallbackSerializer_AudioSourceChangeCallbackFunc(bool jarg1, IntPtr jarg2);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkCallbackSerializer")]
-  public static extern IntPtr CSharp_new_AkCallbackSerializer();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkCallbackSerializer")]
   public static extern void CSharp_delete_AkCallbackSerializer(IntPtr jarg1);
@@ -2477,9 +2198,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_PostString__SWIG_4")]
   public static extern int CSharp_PostString__SWIG_4(string jarg1, int jarg2);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_GetTimeStamp")]
-  public static extern int CSharp_GetTimeStamp();
 
   /// <summary>
   /// Population count of the 32-bit mask, e.g. 0b1011 gives 3.
@@ -2611,9 +2329,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkPositioningInfo_HPFValueAtMaxDist_get")]
   public static extern float CSharp_AkPositioningInfo_HPFValueAtMaxDist_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkPositioningInfo")]
-  public static extern IntPtr CSharp_new_AkPositioningInfo();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkPositioningInfo")]
   public static extern void CSharp_delete_AkPositioningInfo(IntPtr jarg1);
 
@@ -2634,9 +2349,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkObjectInfo_iDepth_get")]
   public static extern int CSharp_AkObjectInfo_iDepth_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkObjectInfo")]
-  public static extern IntPtr CSharp_new_AkObjectInfo();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkObjectInfo")]
   public static extern void CSharp_delete_AkObjectInfo(IntPtr jarg1);
@@ -2780,9 +2492,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkChannelConfig_uChannelMask_get")]
   public static extern uint CSharp_AkChannelConfig_uChannelMask_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkChannelConfig__SWIG_0")]
-  public static extern IntPtr CSharp_new_AkChannelConfig__SWIG_0();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkChannelConfig__SWIG_1")]
   public static extern IntPtr CSharp_new_AkChannelConfig__SWIG_1(uint jarg1, uint jarg2);
 
@@ -2832,9 +2541,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkChannelConfig")]
   public static extern void CSharp_delete_AkChannelConfig(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkImageSourceParams__SWIG_0")]
-  public static extern IntPtr CSharp_new_AkImageSourceParams__SWIG_0();
-
   /// <summary>
   /// jarg1 is the source position vector, then the distance scaling factor and level.
   /// </summary>
@@ -2862,9 +2568,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkImageSourceParams")]
   public static extern void CSharp_delete_AkImageSourceParams(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_kDefaultMaxPathLength_get")]
-  public static extern float CSharp_kDefaultMaxPathLength_get();
-
   /// <summary>
   /// A global pool ID shared by all spatial audio arrays. Changing it after arrays are allocated
   /// leaves them in the old pool.
@@ -2872,20 +2575,8 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_g_SpatialAudioPoolId_set")]
   public static extern void CSharp_g_SpatialAudioPoolId_set(int jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_g_SpatialAudioPoolId_get")]
-  public static extern int CSharp_g_SpatialAudioPoolId_get();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp__ArrayPoolSpatialAudio_Get")]
-  public static extern int CSharp__ArrayPoolSpatialAudio_Get();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new__ArrayPoolSpatialAudio")]
-  public static extern IntPtr CSharp_new__ArrayPoolSpatialAudio();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete__ArrayPoolSpatialAudio")]
   public static extern void CSharp_delete__ArrayPoolSpatialAudio(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkSpatialAudioInitSettings")]
-  public static extern IntPtr CSharp_new_AkSpatialAudioInitSettings();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkSpatialAudioInitSettings_uPoolID_set")]
   public static extern void CSharp_AkSpatialAudioInitSettings_uPoolID_set(IntPtr jarg1, int jarg2);
@@ -2926,9 +2617,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkSpatialAudioInitSettings")]
   public static extern void CSharp_delete_AkSpatialAudioInitSettings(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkImageSourceSettings__SWIG_0")]
-  public static extern IntPtr CSharp_new_AkImageSourceSettings__SWIG_0();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkImageSourceSettings__SWIG_1")]
   public static extern IntPtr CSharp_new_AkImageSourceSettings__SWIG_1(IntPtr jarg1, float jarg2, float jarg3);
 
@@ -2946,9 +2634,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkImageSourceSettings_params__get")]
   public static extern IntPtr CSharp_AkImageSourceSettings_params__get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkEmitterSettings")]
-  public static extern IntPtr CSharp_new_AkEmitterSettings();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkEmitterSettings_reflectAuxBusID_set")]
   public static extern void CSharp_AkEmitterSettings_reflectAuxBusID_set(IntPtr jarg1, uint jarg2);
@@ -2997,9 +2682,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkEmitterSettings")]
   public static extern void CSharp_delete_AkEmitterSettings(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkTriangle")]
-  public static extern IntPtr CSharp_new_AkTriangle();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkTriangle_point0_set")]
   public static extern void CSharp_AkTriangle_point0_set(IntPtr jarg1, IntPtr jarg2);
@@ -3075,9 +2757,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkSoundPathInfo_isOccluded_get")]
   public static extern bool CSharp_AkSoundPathInfo_isOccluded_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkSoundPathInfo")]
-  public static extern IntPtr CSharp_new_AkSoundPathInfo();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkSoundPathInfo")]
   public static extern void CSharp_delete_AkSoundPathInfo(IntPtr jarg1);
 
@@ -3117,14 +2796,8 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkPropagationPathInfo_wetDiffractionAngle_get")]
   public static extern float CSharp_AkPropagationPathInfo_wetDiffractionAngle_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkPropagationPathInfo")]
-  public static extern IntPtr CSharp_new_AkPropagationPathInfo();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkPropagationPathInfo")]
   public static extern void CSharp_delete_AkPropagationPathInfo(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkRoomParams")]
-  public static extern IntPtr CSharp_new_AkRoomParams();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkRoomParams_Up_set")]
   public static extern void CSharp_AkRoomParams_Up_set(IntPtr jarg1, IntPtr jarg2);
@@ -3176,9 +2849,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkRoomParams")]
   public static extern void CSharp_delete_AkRoomParams(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_GetPoolID")]
-  public static extern int CSharp_GetPoolID();
 
   /// <summary>
   /// jarg2 is an AkEmitterSettings pointer. Register before setting image sources or obstruction
@@ -3301,9 +2971,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkPlatformInitSettings_bGlobalFocus_get")]
   public static extern bool CSharp_AkPlatformInitSettings_bGlobalFocus_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkPlatformInitSettings")]
-  public static extern IntPtr CSharp_new_AkPlatformInitSettings();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkPlatformInitSettings")]
   public static extern void CSharp_delete_AkPlatformInitSettings(IntPtr jarg1);
 
@@ -3312,9 +2979,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkStreamMgrSettings_uMemorySize_get")]
   public static extern uint CSharp_AkStreamMgrSettings_uMemorySize_get(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkStreamMgrSettings")]
-  public static extern IntPtr CSharp_new_AkStreamMgrSettings();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkStreamMgrSettings")]
   public static extern void CSharp_delete_AkStreamMgrSettings(IntPtr jarg1);
@@ -3389,9 +3053,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkDeviceSettings_uMaxCachePinnedBytes_get")]
   public static extern uint CSharp_AkDeviceSettings_uMaxCachePinnedBytes_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkDeviceSettings")]
-  public static extern IntPtr CSharp_new_AkDeviceSettings();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkDeviceSettings")]
   public static extern void CSharp_delete_AkDeviceSettings(IntPtr jarg1);
 
@@ -3413,27 +3074,8 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkThreadProperties_uStackSize_get")]
   public static extern uint CSharp_AkThreadProperties_uStackSize_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkThreadProperties")]
-  public static extern IntPtr CSharp_new_AkThreadProperties();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkThreadProperties")]
   public static extern void CSharp_delete_AkThreadProperties(IntPtr jarg1);
-
-  /// <summary>
-  /// The delegate must stay referenced from managed code for as long as the logger is installed, or
-  /// the native side may call a collected delegate. The overload at 2818 clears it.
-  /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_SetErrorLogger__SWIG_0")]
-  public static extern void CSharp_SetErrorLogger__SWIG_0(ErrorLoggerInteropDelegate jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_SetErrorLogger__SWIG_1")]
-  public static extern void CSharp_SetErrorLogger__SWIG_1();
-
-  /// <summary>
-  /// Both delegates carry the same keep-alive requirement as 2815.
-  /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_SetAudioInputCallbacks")]
-  public static extern void CSharp_SetAudioInputCallbacks(AudioSamplesInteropDelegate jarg1, AudioFormatInteropDelegate jarg2);
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkTriangleProxy_Clear")]
   public static extern void CSharp_AkTriangleProxy_Clear(IntPtr jarg1);
@@ -3445,20 +3087,8 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkTriangleProxy_DeleteName")]
   public static extern void CSharp_AkTriangleProxy_DeleteName(IntPtr jarg1);
 
-  /// <summary>
-  /// Byte stride for arrays of triangle proxies.
-  /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkTriangleProxy_GetSizeOf")]
-  public static extern int CSharp_AkTriangleProxy_GetSizeOf();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkTriangleProxy")]
-  public static extern IntPtr CSharp_new_AkTriangleProxy();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkTriangleProxy")]
   public static extern void CSharp_delete_AkTriangleProxy(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkSoundPathInfoProxy_GetSizeOf")]
-  public static extern int CSharp_AkSoundPathInfoProxy_GetSizeOf();
 
   /// <summary>
   /// jarg2 is a zero-based reflection index and must be below numReflections.
@@ -3469,23 +3099,14 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkSoundPathInfoProxy_GetTriangle")]
   public static extern IntPtr CSharp_AkSoundPathInfoProxy_GetTriangle(IntPtr jarg1, uint jarg2);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkSoundPathInfoProxy")]
-  public static extern IntPtr CSharp_new_AkSoundPathInfoProxy();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkSoundPathInfoProxy")]
   public static extern void CSharp_delete_AkSoundPathInfoProxy(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkPropagationPathInfoProxy_GetSizeOf")]
-  public static extern int CSharp_AkPropagationPathInfoProxy_GetSizeOf();
 
   /// <summary>
   /// jarg2 must be below numNodes.
   /// </summary>
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkPropagationPathInfoProxy_GetNodePoint")]
   public static extern IntPtr CSharp_AkPropagationPathInfoProxy_GetNodePoint(IntPtr jarg1, uint jarg2);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkPropagationPathInfoProxy")]
-  public static extern IntPtr CSharp_new_AkPropagationPathInfoProxy();
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkPropagationPathInfoProxy")]
   public static extern void CSharp_delete_AkPropagationPathInfoProxy(IntPtr jarg1);
@@ -3508,9 +3129,6 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkSoundPropagationPathParams_numValidPaths_get")]
   public static extern uint CSharp_AkSoundPropagationPathParams_numValidPaths_get(IntPtr jarg1);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_new_AkSoundPropagationPathParams")]
-  public static extern IntPtr CSharp_new_AkSoundPropagationPathParams();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_delete_AkSoundPropagationPathParams")]
   public static extern void CSharp_delete_AkSoundPropagationPathParams(IntPtr jarg1);
 
@@ -3521,9 +3139,6 @@ public partial class AkSoundEnginePINVOKE {
   /// </summary>
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_Init")]
   public static extern int CSharp_Init(IntPtr jarg1, IntPtr jarg2, IntPtr jarg3, IntPtr jarg4, IntPtr jarg5, IntPtr jarg6, IntPtr jarg7, uint jarg8);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_Term")]
-  public static extern void CSharp_Term();
 
   /// <summary>
   /// Game object IDs are 64-bit. The same ID must be unregistered before it is registered with
@@ -3538,26 +3153,11 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_RegisterGameObjInternal_WithName")]
   public static extern int CSharp_RegisterGameObjInternal_WithName(ulong jarg1, string jarg2);
 
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_SetBasePath")]
-  public static extern int CSharp_SetBasePath(string jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_SetCurrentLanguage")]
-  public static extern int CSharp_SetCurrentLanguage(string jarg1);
-
   /// <summary>
   /// The package ID comes back through out. Pass it to UnloadFilePackage.
   /// </summary>
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_LoadFilePackage")]
   public static extern int CSharp_LoadFilePackage(string jarg1, out uint jarg2, int jarg3);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AddBasePath")]
-  public static extern int CSharp_AddBasePath(string jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_SetGameName")]
-  public static extern int CSharp_SetGameName(string jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_SetDecodedBankPath")]
-  public static extern int CSharp_SetDecodedBankPath(string jarg1);
 
   /// <summary>
   /// jarg2 selects saving the decoded bank, and the out uint is the bank ID.
@@ -3572,17 +3172,8 @@ public partial class AkSoundEnginePINVOKE {
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_LoadAndDecodeBankFromMemory")]
   public static extern int CSharp_LoadAndDecodeBankFromMemory(IntPtr jarg1, uint jarg2, bool jarg3, string jarg4, bool jarg5, out uint jarg6);
 
-  /// <summary>
-  /// Native string pointer. Convert with Marshal.PtrToStringAnsi and do not free it.
-  /// </summary>
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_GetCurrentLanguage")]
-  public static extern IntPtr CSharp_GetCurrentLanguage();
-
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_UnloadFilePackage")]
   public static extern int CSharp_UnloadFilePackage(uint jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_UnloadAllFilePackages")]
-  public static extern int CSharp_UnloadAllFilePackages();
 
   /// <summary>
   /// Same nine-float layout as 103: position, front, top.
@@ -3632,15 +3223,6 @@ public partial class AkSoundEnginePINVOKE {
 
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_GetDefaultPlatformInitSettings")]
   public static extern void CSharp_GetDefaultPlatformInitSettings(IntPtr jarg1);
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_GetMajorMinorVersion")]
-  public static extern uint CSharp_GetMajorMinorVersion();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_GetSubminorBuildVersion")]
-  public static extern uint CSharp_GetSubminorBuildVersion();
-
-  [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_GetDeviceIDFromName")]
-  public static extern uint CSharp_GetDeviceIDFromName(string jarg1);
 
   /// <summary>
   /// Returns a device name pointer owned natively. The out uint is the matching device ID.

@@ -733,4 +733,110 @@ public class AnimCtrl : SerializedMonoBehaviour
             IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false)
         });
     }
+
+    public unsafe void SetBoolByID(int arg0, bool arg1)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBoolByID_Public_Void_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetIntegerByID(int arg0, int arg1)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIntegerByID_Public_Void_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetFloatByID(int arg0, float arg1)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFloatByID_Public_Void_Int32_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetTriggerByID(int arg0)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTriggerByID_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetBool(string arg0, bool arg1)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBool_Public_Void_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetInteger(string arg0, int arg1)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInteger_Public_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetFloat(string arg0, float arg1)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFloat_Public_Void_String_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void IKPosition(Vector3 arg0)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IKPosition_Public_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void CallThirdPersonIKPos(float arg0)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallThirdPersonIKPos_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetTargetPos(Vector3 arg0)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTargetPos_Public_Void_Vector3_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

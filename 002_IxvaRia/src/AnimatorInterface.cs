@@ -135,4 +135,70 @@ public class AnimatorInterface : Il2CppSystem.Object
         NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorInterface>.NativeClassPtr, false, ".ctor", "System.Void", new string[] {  });
 
     }
+
+    public static unsafe void SetBoolWithAnimCtrl(AnimCtrl arg0, System.String arg1, System.Boolean arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
+        args[1] = IL2CPP.ManagedStringToIl2Cpp(arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBoolWithAnimCtrl_Public_Static_Void_AnimCtrl_String_Boolean_0, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public static unsafe void SetIntegerWithAnimCtrl(AnimCtrl arg0, System.String arg1, System.Int32 arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
+        args[1] = IL2CPP.ManagedStringToIl2Cpp(arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIntegerWithAnimCtrl_Public_Static_Void_AnimCtrl_String_Int32_0, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public static unsafe void SetFloatWithAnimCtrl(AnimCtrl arg0, System.String arg1, System.Single arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
+        args[1] = IL2CPP.ManagedStringToIl2Cpp(arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFloatWithAnimCtrl_Public_Static_Void_AnimCtrl_String_Single_0, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public static unsafe void SetBoolWithAnimator(UnityEngine.Animator arg0, System.String arg1, System.Boolean arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
+        args[1] = IL2CPP.ManagedStringToIl2Cpp(arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBoolWithAnimator_Public_Static_Void_Animator_String_Boolean_0, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public static unsafe void SetIntegerWithAnimator(UnityEngine.Animator arg0, System.String arg1, System.Int32 arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
+        args[1] = IL2CPP.ManagedStringToIl2Cpp(arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIntegerWithAnimator_Public_Static_Void_Animator_String_Int32_0, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public static unsafe void SetFloatWithAnimator(UnityEngine.Animator arg0, System.String arg1, System.Single arg2)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
+        args[1] = IL2CPP.ManagedStringToIl2Cpp(arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFloatWithAnimator_Public_Static_Void_Animator_String_Single_0, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

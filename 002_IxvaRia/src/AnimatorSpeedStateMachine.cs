@@ -16,7 +16,7 @@ public class AnimatorSpeedStateMachine : global::UnityEngine.StateMachineBehavio
 	/// the new object, so its fields get their initial values.
 	/// </summary>
 	public unsafe AnimatorSpeedStateMachine()
-		: this(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_new(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::AnimatorSpeedStateMachine>.NativeClassPtr))
+		: this(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_new(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::AnimatorSpeedStateMachine>.NativeClassPtr))
 	{
 		global::System.IntPtr exception = default(global::System.IntPtr);
 		global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::AnimatorSpeedStateMachine.NativeMethodInfoPtr_Method_Public_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
@@ -29,7 +29,7 @@ public class AnimatorSpeedStateMachine : global::UnityEngine.StateMachineBehavio
 	{
 		get
 		{
-			return global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::AnimatorSpeedStateMachine>.NativeClassPtr));
+			return global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::AnimatorSpeedStateMachine>.NativeClassPtr));
 		}
 	}
 
@@ -39,12 +39,12 @@ public class AnimatorSpeedStateMachine : global::UnityEngine.StateMachineBehavio
 	/// </summary>
 	static AnimatorSpeedStateMachine()
 	{
-		global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::AnimatorSpeedStateMachine>.NativeClassPtr = global::UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "AnimatorSpeedStateMachine");
-		global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::AnimatorSpeedStateMachine>.NativeClassPtr);
+		global::UnhollowerBaseLib.Il2CppClassPointerStore<global::AnimatorSpeedStateMachine>.NativeClassPtr = global::UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "AnimatorSpeedStateMachine");
+		global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::AnimatorSpeedStateMachine>.NativeClassPtr);
 		// The lookup matches name, return type and all three parameter type names. A change to any
 		// of them in the native signature stops this handle from matching.
-		global::AnimatorSpeedStateMachine.NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::AnimatorSpeedStateMachine>.NativeClassPtr, false, "OnStateExit", "System.Void", new string[] { global::UnhollowerBaseLib.IL2CPP.RenderTypeName<global::UnityEngine.Animator>(false), global::UnhollowerBaseLib.IL2CPP.RenderTypeName<global::UnityEngine.AnimatorStateInfo>(false), global::UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(false) });
-		global::AnimatorSpeedStateMachine.NativeMethodInfoPtr_Method_Public_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::AnimatorSpeedStateMachine>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		global::AnimatorSpeedStateMachine.NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::AnimatorSpeedStateMachine>.NativeClassPtr, false, "OnStateExit", "System.Void", new string[] { global::UnhollowerBaseLib.IL2CPP.RenderTypeName<global::UnityEngine.Animator>(false), global::UnhollowerBaseLib.IL2CPP.RenderTypeName<global::UnityEngine.AnimatorStateInfo>(false), global::UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(false) });
+		global::AnimatorSpeedStateMachine.NativeMethodInfoPtr_Method_Public_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::AnimatorSpeedStateMachine>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 	}
 
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0;

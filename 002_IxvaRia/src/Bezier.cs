@@ -127,6 +127,41 @@ public class Bezier : Il2CppSystem.Object
 		NativeMethodInfoPtr_GetPos_Public_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bezier>.NativeClassPtr, false, "GetPos", IL2CPP.RenderTypeName<Vector3>(false), IL2CPP.RenderTypeName<float>(false));
 	}
 
+	public unsafe Bezier(Vector3 arg0, Vector3 arg1, Vector3 arg2)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bezier>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		args[2] = (IntPtr)(&arg2);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Vector3_Vector3_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetPos(Vector3 arg0, Vector3 arg1, Vector3 arg2)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		args[2] = (IntPtr)(&arg2);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPos_Public_Void_Vector3_Vector3_Vector3_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe Vector3 GetPos(float arg0)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPos_Public_Vector3_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
 	public Bezier(IntPtr pointer)
 		: base(pointer)
 	{

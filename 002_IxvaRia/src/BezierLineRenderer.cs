@@ -101,6 +101,18 @@ public class BezierLineRenderer : UnityEngine.MonoBehaviour {
         NativeMethodInfoPtr_Method_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BezierLineRenderer>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
     }
 
+    public unsafe void InitLine(Transform arg0, Vector3 arg1, Transform arg2)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(arg2);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitLine_Public_Void_Transform_Vector3_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     /// <summary>
     /// Wraps an existing native pointer without running the native constructor.
     /// </summary>

@@ -200,6 +200,44 @@ public class CtrlLoopScrollRect : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
+	static CtrlLoopScrollRect()
+	{
+		Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "CtrlLoopScrollRect");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr);
+		CtrlLoopScrollRect.NativeFieldInfoPtr_lsr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "lsr");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_viewport = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "viewport");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_content = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "content");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_belongArea = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "belongArea");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_belongToId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "belongToId");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_pressTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "pressTime");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_passTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "passTime");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_curPressDir = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "curPressDir");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_canvasRect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "canvasRect");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_cam = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "cam");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_selfScaler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "selfScaler");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_useLR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "useLR");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_useUD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "useUD");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_pause = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "pause");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_needReset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "needReset");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_ctrlEventId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "ctrlEventId");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_curSelectIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "curSelectIndex");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_enablePress = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "enablePress");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_leftPress = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "leftPress");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_rightPress = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "rightPress");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_upPress = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "upPress");
+		CtrlLoopScrollRect.NativeFieldInfoPtr_downPress = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, "downPress");
+		CtrlLoopScrollRect.NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+		CtrlLoopScrollRect.NativeMethodInfoPtr_OnEnable_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+		CtrlLoopScrollRect.NativeMethodInfoPtr_Update_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "Update", "System.Void", new string[0]);
+		CtrlLoopScrollRect.NativeMethodInfoPtr_OnDisable_Private_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
+		CtrlLoopScrollRect.NativeMethodInfoPtr_ControllerEventCB_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "ControllerEventCB", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppSystem.Object>(false) });
+		CtrlLoopScrollRect.NativeMethodInfoPtr_SetBtnSelect_Private_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "SetBtnSelect", "System.Void", new string[0]);
+		CtrlLoopScrollRect.NativeMethodInfoPtr_FirstShow_Private_Boolean_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "FirstShow", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<Transform>(false) });
+		CtrlLoopScrollRect.NativeMethodInfoPtr_SetCurSelect_Private_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "SetCurSelect", "System.Void", new string[] { IL2CPP.RenderTypeName<Transform>(false) });
+		CtrlLoopScrollRect.NativeMethodInfoPtr_DelTimer_Private_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "DelTimer", "System.Void", new string[0]);
+		CtrlLoopScrollRect.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object without running any native constructor. The getters below
 	/// use it to produce proxies for pointers read from fields.

@@ -34,6 +34,14 @@ public class DYEncryptLuaDll : Object
         Il2CppException.RaiseExceptionIfNecessary(arg);
     }
 
+    static DYEncryptLuaDll()
+    {
+        Il2CppClassPointerStore<DYEncryptLuaDll>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "DYEncryptLuaDll");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DYEncryptLuaDll>.NativeClassPtr);
+        DYEncryptLuaDll.NativeFieldInfoPtr_ENCRYPTDLL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DYEncryptLuaDll>.NativeClassPtr, "ENCRYPTDLL");
+        DYEncryptLuaDll.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DYEncryptLuaDll>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+    }
+
     public DYEncryptLuaDll(IntPtr a) : base(a)
     {
     }

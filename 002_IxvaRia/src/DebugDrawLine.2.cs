@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class DebugDrawLine : MonoBehaviour
+public partial class DebugDrawLine : MonoBehaviour
 {
     /// <summary>
     /// Value type, so a copied line is independent; modify it, then store it back.

@@ -7,7 +7,6 @@ using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Runtime.InteropServices;
 using Il2CppSystem.Runtime.Versioning;
 using UnityEngine;
-using UnityEngine.Audio;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.Networking;
@@ -20,20 +19,11 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using SelroVo.Engine;
-using Coffee.UIEffects;
-using MoonSharp.Interpreter.Execution;
 using IxvaRia.DGW;
 using IxvaRia.XLog;
 using GameLogic;
 using JalmeNix;
 using TMPro;
-using UnityEngine.UI.Extensions;
-using MoonSharp.Interpreter;
-using MoonSharp.Interpreter.Interop;
-using DG.Tweening.Core;
-using DG.Tweening.Plugins;
-using DG.Tweening.Plugins.Core.PathCore;
-using DG.Tweening.Plugins.Options;
 using UnhollowerRuntimeLib;
 
 public partial class DelegateFactory : Il2CppSystem.Object

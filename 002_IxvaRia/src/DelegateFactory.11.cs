@@ -91,7 +91,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             // The argument block holds one pointer per native parameter. For this constructor that
             // is one slot, the function.
-            void** p = (void**)stackalloc IntPtr[1];
+            void** p = stackalloc void*[1];
             p[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(func);
             // Any native exception is written to exc, not thrown. The next line turns it into a
             // managed exception, so nothing after the invoke should run before that check.
@@ -109,7 +109,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             // Two slots, matching the two parameter types listed for this overload in the static
             // constructor.
-            void** p = (void**)stackalloc IntPtr[2];
+            void** p = stackalloc void*[2];
             p[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(func);
             p[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(self);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_LuaFunction_LuaTable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, ref exc);
@@ -123,7 +123,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            void** p = (void**)stackalloc IntPtr[1];
+            void** p = stackalloc void*[1];
             // The event data is passed as a native object pointer, not copied.
             p[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(param0);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Call_Public_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, ref exc);
@@ -138,7 +138,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            void** p = (void**)stackalloc IntPtr[1];
+            void** p = stackalloc void*[1];
             p[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(param0);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallWithSelf_Public_Void_PointerEventData_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -200,7 +200,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine_Events_UnityAction_UnityEngine_EventSystems_PointerEventData_bool_Event>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            void** p = (void**)stackalloc IntPtr[1];
+            void** p = stackalloc void*[1];
             p[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(func);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_LuaFunction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -214,7 +214,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine_Events_UnityAction_UnityEngine_EventSystems_PointerEventData_bool_Event>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            void** p = (void**)stackalloc IntPtr[2];
+            void** p = stackalloc void*[2];
             p[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(func);
             p[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(self);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_LuaFunction_LuaTable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, ref exc);
@@ -278,7 +278,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine_Canvas_WillRenderCanvases_Event>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            void** p = (void**)stackalloc IntPtr[1];
+            void** p = stackalloc void*[1];
             p[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(func);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_LuaFunction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -291,7 +291,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine_Canvas_WillRenderCanvases_Event>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            void** p = (void**)stackalloc IntPtr[2];
+            void** p = stackalloc void*[2];
             p[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(func);
             p[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(self);
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_LuaFunction_LuaTable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, ref exc);
@@ -367,7 +367,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
         {
             IntPtr exc = default(IntPtr);
             // One slot, for the function.
-            void** p = (void**)stackalloc IntPtr[1];
+            void** p = stackalloc void*[1];
             p[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(func);
             // The native constructor's return value is not used. Only exc is inspected.
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_LuaFunction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)p, ref exc);

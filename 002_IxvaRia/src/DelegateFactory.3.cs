@@ -119,9 +119,47 @@ public partial class DelegateFactory : Il2CppSystem.Object
         /// builds a native delegate that calls back into the managed one.
         /// </summary>
         public static implicit operator DelegateFactory.DelegateCreate(
-            Func<Il2CppSystem.Delegate, LuaInterface.LuaFunction, LuaInterface.LuaTable, bool> d) =>
+            Func<LuaInterface.LuaFunction, LuaInterface.LuaTable, bool, Il2CppSystem.Delegate> d) =>
             (DelegateFactory.DelegateCreate) DelegateSupport.ConvertDelegate<
                 DelegateFactory.DelegateCreate>((System.Delegate) d);
+
+        public unsafe Il2CppSystem.Delegate Invoke(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            System.IntPtr zero = System.IntPtr.Zero;
+            void** voidPtr = stackalloc void*[3];
+            *voidPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) func);
+            voidPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) self);
+            voidPtr[2] = &flag;
+            System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(
+                IL2CPP.il2cpp_object_get_virtual_method(
+                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this),
+                    DelegateFactory.DelegateCreate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Delegate_LuaFunction_LuaTable_Boolean_0),
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), voidPtr, ref zero);
+            Il2CppException.RaiseExceptionIfNecessary(zero);
+            System.IntPtr num = obj;
+            return obj == System.IntPtr.Zero ? (Il2CppSystem.Delegate) null : new Il2CppSystem.Delegate(num);
+        }
+
+        public unsafe Il2CppSystem.IAsyncResult BeginInvoke(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            System.IntPtr zero = System.IntPtr.Zero;
+            void** voidPtr = stackalloc void*[5];
+            *voidPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) func);
+            voidPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) self);
+            voidPtr[2] = &flag;
+            voidPtr[3] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) callback);
+            voidPtr[4] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) @object);
+            System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(
+                IL2CPP.il2cpp_object_get_virtual_method(
+                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this),
+                    DelegateFactory.DelegateCreate.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_LuaFunction_LuaTable_Boolean_AsyncCallback_Object_0),
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), voidPtr, ref zero);
+            Il2CppException.RaiseExceptionIfNecessary(zero);
+            System.IntPtr num = obj;
+            return obj == System.IntPtr.Zero ? (Il2CppSystem.IAsyncResult) null : new Il2CppSystem.IAsyncResult(num);
+        }
 
         public unsafe Il2CppSystem.Delegate EndInvoke(Il2CppSystem.IAsyncResult result)
         {

@@ -11,7 +11,6 @@ using UnityEngine.Networking;
 using UnityEngine.Rendering.PostProcessing;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using XLog;
 
 public partial class DelegateFactory : Il2CppSystem.Object
 {

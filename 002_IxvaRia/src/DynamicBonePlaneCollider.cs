@@ -60,6 +60,15 @@ public class DynamicBonePlaneCollider : DynamicBoneColliderBase
 		}
 	}
 
+	static DynamicBonePlaneCollider()
+	{
+		Il2CppClassPointerStore<DynamicBonePlaneCollider>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "DynamicBonePlaneCollider");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DynamicBonePlaneCollider>.NativeClassPtr);
+		DynamicBonePlaneCollider.NativeMethodInfoPtr_OnValidate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DynamicBonePlaneCollider>.NativeClassPtr, false, "OnValidate", "System.Void", new string[0]);
+		DynamicBonePlaneCollider.NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DynamicBonePlaneCollider>.NativeClassPtr, false, "OnDrawGizmosSelected", "System.Void", new string[0]);
+		DynamicBonePlaneCollider.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DynamicBonePlaneCollider>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+	}
+
 	/// <summary>
 	/// Wraps an existing native pointer without running any constructor.
 	/// </summary>

@@ -1051,6 +1051,189 @@ public class FPSCamMotionCtrl : MonoBehaviour
 		NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", voidType, noArgs);
 	}
 
+	public unsafe void AddForce(Vector3 arg0)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddForce_Private_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void AddForce(float arg0, float arg1, float arg2)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		args[2] = (IntPtr)(&arg2);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddForce_Private_Void_Single_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void AddForce2(Vector3 arg0)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddForce2_Private_Void_Vector3_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void AddForce2(float arg0, float arg1, float arg2)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		args[2] = (IntPtr)(&arg2);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddForce2_Private_Void_Single_Single_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void AddRollForce(float arg0)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRollForce_Private_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void AddRota2Force(float arg0)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRota2Force_Private_Void_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public static unsafe float SnapToZero(float arg0, float arg1)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SnapToZero_Private_Static_Single_Single_Single_0, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(float*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe void FallImpact(float arg0)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FallImpact_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void DoBomb(float arg0, float arg1)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoBomb_Private_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void ApplyBoomCameraShake(float arg0, float arg1)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBoomCameraShake_Public_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void CamRotation(float arg0, float arg1, Vector3 arg2, bool arg3)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		args[2] = (IntPtr)(&arg2);
+		args[3] = (IntPtr)(&arg3);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CamRotation_Public_Void_Single_Single_Vector3_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe bool _CamRotation(float arg0, Vector3 arg1, bool arg2)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		args[2] = (IntPtr)(&arg2);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CamRotation_Private_Boolean_Single_Vector3_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe bool _CamRotationBack(float arg0, Vector3 arg1)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CamRotationBack_Private_Boolean_Single_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe void CamPosition(float arg0, float arg1, Vector3 arg2, bool arg3)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		args[2] = (IntPtr)(&arg2);
+		args[3] = (IntPtr)(&arg3);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CamPosition_Public_Void_Single_Single_Vector3_Boolean_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe bool _CamPosition(float arg0, Vector3 arg1, bool arg2)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		args[2] = (IntPtr)(&arg2);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CamPosition_Private_Boolean_Single_Vector3_Boolean_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe bool _CamPositionBack(float arg0, Vector3 arg1)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CamPositionBack_Private_Boolean_Single_Vector3_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
 	/// <summary>
 	/// Invokes the native Awake with no arguments. Calling it by hand runs the native body again,
 	/// on top of the call the engine makes itself.

@@ -109,6 +109,27 @@ public class FPSInput : MonoSingleton<FPSInput>
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	static FPSInput()
+	{
+		Il2CppClassPointerStore<FPSInput>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "FPSInput");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FPSInput>.NativeClassPtr);
+		FPSInput.NativeFieldInfoPtr_rect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, "rect");
+		FPSInput.NativeFieldInfoPtr_isFocus = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, "isFocus");
+		FPSInput.NativeFieldInfoPtr_m_MouseCursorForced = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, "m_MouseCursorForced");
+		FPSInput.NativeFieldInfoPtr_m_LockCursor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, "m_LockCursor");
+		FPSInput.NativeFieldInfoPtr_inExOPMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, "inExOPMode");
+		FPSInput.NativeMethodInfoPtr_GetForegroundWindow_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "GetForegroundWindow", IL2CPP.RenderTypeName<IntPtr>(false), new string[0]);
+		FPSInput.NativeMethodInfoPtr_get_MouseCursorForced_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "get_MouseCursorForced", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		FPSInput.NativeMethodInfoPtr_get_LockCursor_Public_get_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "get_LockCursor", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		FPSInput.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+		FPSInput.NativeMethodInfoPtr_LateUpdate_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "LateUpdate", "System.Void", new string[0]);
+		FPSInput.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
+		FPSInput.NativeMethodInfoPtr_UpdateCursorLock_Protected_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "UpdateCursorLock", "System.Void", new string[0]);
+		FPSInput.NativeMethodInfoPtr_GetJumpState_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "GetJumpState", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		FPSInput.NativeMethodInfoPtr_SwitchLockCursor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "SwitchLockCursor", "System.Void", new string[0]);
+		FPSInput.NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+	}
+
 	/// <summary>
 	/// Wraps an existing native instance without constructing anything.
 	/// </summary>

@@ -23,7 +23,7 @@ public class FastRichTextData : Il2CppSystem.Object
 	/// Runs the native static Init and waits for it to return; any native exception surfaces as a
 	/// managed one.
 	/// </summary>
-	public static void Init()
+	public static unsafe void Init()
 	{
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_0, IntPtr.Zero, null, ref exc);

@@ -6,7 +6,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.Playables;
-using UnityEngine.Timeline;
 
 /// <summary>
 /// Thin managed proxy over a native game object. Every property and method reads, writes or invokes

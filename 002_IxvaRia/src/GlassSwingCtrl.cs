@@ -5,7 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.Playables;
-using UnityEngine.Timeline;
 
 /// <summary>
 /// Proxy for the native swing controller. It exposes the transform and renderer it drives and

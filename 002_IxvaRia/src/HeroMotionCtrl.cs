@@ -101,8 +101,8 @@ public class HeroMotionCtrl : UnityEngine.MonoBehaviour {
     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_8;
 
     /// <summary>
-    /// Read-only here. The value comes from the native getter, which may differ from the raw
-    /// m_speed field below.
+    /// The value comes from the native getter, which may differ from the raw m_speed field below;
+    /// the native setter takes a new one.
     /// </summary>
     public unsafe float Speed {
         get {
@@ -123,6 +123,14 @@ public class HeroMotionCtrl : UnityEngine.MonoBehaviour {
             // Value-type results come back boxed. Unboxing yields a pointer to the float inside
             // the box, and the dereference copies it out.
             return *(float*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+        }
+        set {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(object)this));
+            IntPtr val = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[1];
+            ptr[0] = (IntPtr)(&value);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Speed_Public_set_Void_Single_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(object)this)), (void**)ptr, ref val);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(val);
         }
     }
 
@@ -720,6 +728,189 @@ public class HeroMotionCtrl : UnityEngine.MonoBehaviour {
         // The native constructor is named .ctor; this handle is used only by the parameterless
         // managed constructor.
         NativeMethodInfoPtr_Method_Public_Void_8 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<HeroMotionCtrl>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+    }
+
+    public unsafe void IntWeapon(int arg0, int arg1, int arg2)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IntWeapon_Public_Void_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SwitchCurWeapon(int arg0, int arg1, int arg2)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwitchCurWeapon_Public_Void_Int32_Int32_Int32_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetCurWeapon(int arg0, int arg1, int arg2, float arg3, float arg4)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[5];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        args[3] = (IntPtr)(&arg3);
+        args[4] = (IntPtr)(&arg4);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCurWeapon_Public_Void_Int32_Int32_Int32_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetDeputyWeapon(int arg0, int arg1, int arg2, float arg3, float arg4)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[5];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        args[3] = (IntPtr)(&arg3);
+        args[4] = (IntPtr)(&arg4);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDeputyWeapon_Public_Void_Int32_Int32_Int32_Single_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void AllDownUP_MianWeapon(float arg0, float arg1, float arg2)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllDownUP_MianWeapon_Public_Void_Single_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void AllDown_MianWeapon(float arg0)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllDown_MianWeapon_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void AllUp_MianWeapon(float arg0)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllUp_MianWeapon_Public_Void_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void AllDownUP_DeputyWeapon(float arg0, float arg1, float arg2)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllDownUP_DeputyWeapon_Public_Void_Single_Single_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void DoubleHoldReload_MianWeapon(float arg0)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleHoldReload_MianWeapon_Public_Void_Single_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void DoubleHoldReload_DeputyWeapon(float arg0)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleHoldReload_DeputyWeapon_Public_Void_Single_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetSightFovProp(int arg0, int arg1, float arg2, float arg3)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        args[3] = (IntPtr)(&arg3);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSightFovProp_Public_Void_Int32_Int32_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetWeaponBullet(string arg0, int arg1, int arg2)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(arg0);
+        args[1] = (IntPtr)(&arg1);
+        args[2] = (IntPtr)(&arg2);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWeaponBullet_Public_Void_String_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe WeaponMotionCtrl GetWeaponMotionCtrl(int arg0, int arg1)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWeaponMotionCtrl_Public_WeaponMotionCtrl_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : new WeaponMotionCtrl(result);
+    }
+
+    public unsafe void FallImpact(float arg0)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FallImpact_Private_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetFPSMotionCtrlEnable(bool arg0)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFPSMotionCtrlEnable_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void OnFinalMoveV(UnityEngine.Vector3 arg0)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFinalMoveV_Public_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

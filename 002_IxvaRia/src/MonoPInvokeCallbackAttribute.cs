@@ -9,8 +9,13 @@ using UnityEngine;
 /// Managed proxy for the native attribute of the same name; constructing it allocates a native
 /// object and runs its native constructor.
 /// </summary>
-public class MonoPInvokeCallbackAttribute : Il2CppSystem.Attribute
+public class MonoPInvokeCallbackAttribute : System.Attribute
 {
+	/// <summary>The form callbacks are marked with: [MonoPInvokeCallback(typeof(SomeDelegate))].</summary>
+	public MonoPInvokeCallbackAttribute(System.Type type)
+	{
+	}
+
 	/// <summary>
 	/// The native object is allocated before the body runs, so the constructor call below has a
 	/// valid this.
@@ -20,7 +25,7 @@ public class MonoPInvokeCallbackAttribute : Il2CppSystem.Attribute
 		IntPtr value = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(type);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Type_0, Pointer, (void**)ptr, ref value);
 		// Rethrows any exception raised by the native constructor.
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
@@ -36,9 +41,12 @@ public class MonoPInvokeCallbackAttribute : Il2CppSystem.Attribute
 			IL2CPP.RenderTypeName<Il2CppSystem.Type>(false)
 		});
 	}
-    public MonoPInvokeCallbackAttribute(IntPtr pointer) : base(pointer)
+    public MonoPInvokeCallbackAttribute(IntPtr pointer)
     {
+        Pointer = pointer;
     }
+
+	public IntPtr Pointer { get; }
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public static Il2CppSystem.Type Il2CppType
 	{

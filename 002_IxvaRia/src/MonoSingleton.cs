@@ -1,4 +1,3 @@
-using AOT;
 using Il2CppSystem;
 using System;
 using UnhollowerBaseLib;

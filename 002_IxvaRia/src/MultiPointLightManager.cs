@@ -160,6 +160,16 @@ public class MultiPointLightManager : MonoBehaviour
 		NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", new string[0]);
 	}
 
+	public unsafe void OnChange(CullingGroupEvent arg0)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnChange_Private_Void_CullingGroupEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Kept for older callers; Il2CppType.Of&lt;MultiPointLightManager&gt;() gives the same type
 	/// object.

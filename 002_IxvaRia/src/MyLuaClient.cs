@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using XLua;
 using LuaInterface;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

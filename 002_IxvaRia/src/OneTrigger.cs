@@ -96,6 +96,16 @@ public class OneTrigger : MonoBehaviour
 		OneTrigger.NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OneTrigger>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 	}
 
+	public unsafe void OPLst(bool arg0)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OPLst_Private_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public OneTrigger(IntPtr a) : base(a)
 	{
 	}

@@ -17,7 +17,7 @@ public class PlayerAnimatorController : global::UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			return global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr));
+			return global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr));
 		}
 	}
 
@@ -49,7 +49,7 @@ public class PlayerAnimatorController : global::UnityEngine.MonoBehaviour
 	/// Allocation alone leaves the constructor unrun.
 	/// </summary>
 	public unsafe PlayerAnimatorController()
-		: this(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_new(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr))
+		: this(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_new(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr))
 	{
 		global::System.IntPtr exception = default(global::System.IntPtr);
 		global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::PlayerAnimatorController.NativeMethodInfoPtr_Method_Public_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
@@ -83,16 +83,16 @@ public class PlayerAnimatorController : global::UnityEngine.MonoBehaviour
 	/// </summary>
 	static PlayerAnimatorController()
 	{
-		global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr = global::UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "PlayerAnimatorController");
+		global::UnhollowerBaseLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr = global::UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "PlayerAnimatorController");
 		// The native class initializer runs before the lookups, so native static state exists
 		// before any wrapper call.
-		global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr);
-		global::PlayerAnimatorController.NativeFieldInfoPtr_anim = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr, "anim");
-		global::PlayerAnimatorController.NativeMethodInfoPtr_Awake_Private_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
-		global::PlayerAnimatorController.NativeMethodInfoPtr_OnEnable_Private_Void_1 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
-		global::PlayerAnimatorController.NativeMethodInfoPtr_SetCurrentAnimatorEnter_Private_Void_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr, false, "SetCurrentAnimatorEnter", "System.Void", new string[] { global::UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(false) });
-		global::PlayerAnimatorController.NativeMethodInfoPtr_SetCurrentAnimtorExit_Private_Void_Int32_1 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr, false, "SetCurrentAnimtorExit", "System.Void", new string[] { global::UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(false) });
-		global::PlayerAnimatorController.NativeMethodInfoPtr_Method_Public_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr);
+		global::PlayerAnimatorController.NativeFieldInfoPtr_anim = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr, "anim");
+		global::PlayerAnimatorController.NativeMethodInfoPtr_Awake_Private_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+		global::PlayerAnimatorController.NativeMethodInfoPtr_OnEnable_Private_Void_1 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+		global::PlayerAnimatorController.NativeMethodInfoPtr_SetCurrentAnimatorEnter_Private_Void_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr, false, "SetCurrentAnimatorEnter", "System.Void", new string[] { global::UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(false) });
+		global::PlayerAnimatorController.NativeMethodInfoPtr_SetCurrentAnimtorExit_Private_Void_Int32_1 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr, false, "SetCurrentAnimtorExit", "System.Void", new string[] { global::UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(false) });
+		global::PlayerAnimatorController.NativeMethodInfoPtr_Method_Public_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::PlayerAnimatorController>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 	}
 
 	private static readonly global::System.IntPtr NativeFieldInfoPtr_anim;

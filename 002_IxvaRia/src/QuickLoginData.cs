@@ -18,7 +18,7 @@ public class QuickLoginData : Il2CppSystem.Object
 	{
 		get
 		{
-			return global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr));
+			return global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr));
 		}
 	}
 
@@ -82,15 +82,15 @@ public class QuickLoginData : Il2CppSystem.Object
 	/// </summary>
 	static QuickLoginData()
 	{
-		global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr = global::UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "QuickLoginData");
+		global::UnhollowerBaseLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr = global::UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "QuickLoginData");
 		// Runs the native class initializer before the field and method lookups, so native static
 		// state is ready before any wrapper call.
-		global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr);
-		QuickLoginData.NativeFieldInfoPtr_PlayerID = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr, "PlayerID");
-		QuickLoginData.NativeFieldInfoPtr_StartQuickLogin = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr, "StartQuickLogin");
-		QuickLoginData.NativeFieldInfoPtr_CanQuickLogin = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr, "CanQuickLogin");
-		QuickLoginData.NativeMethodInfoPtr_Method_Public_Void_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { global::UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(false) });
-		QuickLoginData.NativeMethodInfoPtr_Clear_Public_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerRuntimeLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr, false, "Clear", "System.Void", new string[0]);
+		global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr);
+		QuickLoginData.NativeFieldInfoPtr_PlayerID = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr, "PlayerID");
+		QuickLoginData.NativeFieldInfoPtr_StartQuickLogin = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr, "StartQuickLogin");
+		QuickLoginData.NativeFieldInfoPtr_CanQuickLogin = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr, "CanQuickLogin");
+		QuickLoginData.NativeMethodInfoPtr_Method_Public_Void_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { global::UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(false) });
+		QuickLoginData.NativeMethodInfoPtr_Clear_Public_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::QuickLoginData>.NativeClassPtr, false, "Clear", "System.Void", new string[0]);
 	}
 
 	private static readonly global::System.IntPtr NativeFieldInfoPtr_PlayerID;

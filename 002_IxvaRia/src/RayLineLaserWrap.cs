@@ -22,7 +22,7 @@ public class RayLineLaserWrap : Il2CppSystem.Object
         void** __args = stackalloc void*[1];
         // The managed LuaState cannot be passed directly. Its native object pointer goes in the
         // single argument slot, matching the one-parameter signature looked up for Register.
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(L);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(L);
         // The target is a static method, so the instance argument is IntPtr.Zero. A native
         // exception is not thrown here; it comes back through __exception and is raised on the
         // next line, so the order of these two lines matters.

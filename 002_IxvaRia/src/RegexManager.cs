@@ -1,4 +1,3 @@
-using AOT;
 using Il2CppSystem;
 using System;
 using Il2CppSystem.Text.RegularExpressions;
@@ -134,6 +133,17 @@ public class RegexManager : Il2CppSystem.Object
 		});
 		// Native constructor, called by the parameterless managed constructor.
 		RegexManager.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RegexManager>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+	}
+
+	public static unsafe string GetMatchGroupValue(Match arg0, int arg1)
+	{
+		System.IntPtr* args = stackalloc System.IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
+		args[1] = (System.IntPtr)(&arg1);
+		System.IntPtr exc = default(System.IntPtr);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMatchGroupValue_Public_Static_String_Match_Int32_0, System.IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	/// <summary>

@@ -112,6 +112,146 @@ public class ScaleCtrWrap : Il2CppSystem.Object
 		ScaleCtrWrap.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScaleCtrWrap>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 	}
 
+	public static unsafe int get_maxScale(IntPtr arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_maxScale_Private_Static_Int32_IntPtr_4, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public static unsafe int get_minScale(IntPtr arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_minScale_Private_Static_Int32_IntPtr_5, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public static unsafe int get_beginDistance(IntPtr arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_beginDistance_Private_Static_Int32_IntPtr_6, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public static unsafe int get_ScalingFactor(IntPtr arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScalingFactor_Private_Static_Int32_IntPtr_7, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public static unsafe int get_bigAndNear(IntPtr arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bigAndNear_Private_Static_Int32_IntPtr_8, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public static unsafe int set_maxScale(IntPtr arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_maxScale_Private_Static_Int32_IntPtr_9, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public static unsafe int set_minScale(IntPtr arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_minScale_Private_Static_Int32_IntPtr_10, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public static unsafe int set_beginDistance(IntPtr arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_beginDistance_Private_Static_Int32_IntPtr_11, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public static unsafe int set_ScalingFactor(IntPtr arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ScalingFactor_Private_Static_Int32_IntPtr_12, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public static unsafe int set_bigAndNear(IntPtr arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_bigAndNear_Private_Static_Int32_IntPtr_13, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public static unsafe int SetTarTrans(IntPtr arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTarTrans_Private_Static_Int32_IntPtr_0, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public static unsafe int SetScale(IntPtr arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetScale_Private_Static_Int32_IntPtr_1, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public static unsafe int GMChange(IntPtr arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GMChange_Private_Static_Int32_IntPtr_2, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public static unsafe int op_Equality(IntPtr arg0)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&arg0);
+		IntPtr exc = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Private_Static_Int32_IntPtr_3, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
 	/// <summary>
 	/// Wraps a native instance that already exists; the pointer must be of this class.
 	/// </summary>

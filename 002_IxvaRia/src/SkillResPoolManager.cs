@@ -1,7 +1,5 @@
 using System;
-using Battle;
 using Game;
-using Game.Ball;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnityEngine;

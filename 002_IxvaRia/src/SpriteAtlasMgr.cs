@@ -1,5 +1,4 @@
 using System;
-using Game.Resource;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.U2D;

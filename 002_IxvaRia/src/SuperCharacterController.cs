@@ -8,6 +8,27 @@ using UnhollowerBaseLib.Runtime;
 /// </summary>
 public class SuperCharacterController : UnityEngine.MonoBehaviour
 {
+	static SuperCharacterController()
+	{
+		Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "SuperCharacterController");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr);
+		SuperCharacterController.NativeFieldInfoPtr_Motor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr, "Motor");
+		SuperCharacterController.NativeFieldInfoPtr__moveInputVector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr, "_moveInputVector");
+		SuperCharacterController.NativeFieldInfoPtr__ccHit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr, "_ccHit");
+		SuperCharacterController.NativeFieldInfoPtr_ETCTC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr, "ETCTC");
+		SuperCharacterController.NativeMethodInfoPtr_get_stepOffset_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr, false, "get_stepOffset", IL2CPP.RenderTypeName<float>(false), new string[0]);
+		SuperCharacterController.NativeMethodInfoPtr_get_center_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr, false, "get_center", IL2CPP.RenderTypeName<UnityEngine.Vector3>(false), new string[0]);
+		SuperCharacterController.NativeMethodInfoPtr_get_radius_Public_get_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr, false, "get_radius", IL2CPP.RenderTypeName<float>(false), new string[0]);
+		SuperCharacterController.NativeMethodInfoPtr_get_height_Public_get_Single_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr, false, "get_height", IL2CPP.RenderTypeName<float>(false), new string[0]);
+		SuperCharacterController.NativeMethodInfoPtr_get_slopeLimit_Public_get_Single_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr, false, "get_slopeLimit", IL2CPP.RenderTypeName<float>(false), new string[0]);
+		SuperCharacterController.NativeMethodInfoPtr_get_isGrounded_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr, false, "get_isGrounded", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		SuperCharacterController.NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+		SuperCharacterController.NativeMethodInfoPtr_UpdatePositionAndRotation_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr, false, "UpdatePositionAndRotation", "System.Void", new string[0]);
+		SuperCharacterController.NativeMethodInfoPtr_IsColliderValidForCollisions_Public_Virtual_Final_New_Boolean_Collider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr, false, "IsColliderValidForCollisions", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<UnityEngine.Collider>(false) });
+		SuperCharacterController.NativeMethodInfoPtr_OnDiscreteCollisionDetected_Public_Virtual_Final_New_Void_Collider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr, false, "OnDiscreteCollisionDetected", "System.Void", new string[] { IL2CPP.RenderTypeName<UnityEngine.Collider>(false) });
+		SuperCharacterController.NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SuperCharacterController>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object without allocating or running a native constructor.
 	/// </summary>

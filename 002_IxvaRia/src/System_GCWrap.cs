@@ -3,7 +3,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.Xref;
 
 public class System_GCWrap : Il2CppSystem.Object
 {

@@ -132,6 +132,76 @@ public class TimeFormat : Il2CppSystem.Object
         NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::TimeFormat>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
     }
 
+    public static unsafe string PubThreeUnitLeftTimeDayMin(int arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PubThreeUnitLeftTimeDayMin_Public_Static_String_Int32_0, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.Il2CppStringToManaged(result);
+    }
+
+    public static unsafe string PubTwoUnitLeftTimeDayMin(int arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PubTwoUnitLeftTimeDayMin_Public_Static_String_Int32_1, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.Il2CppStringToManaged(result);
+    }
+
+    public static unsafe string PubThreeUnitLeftTime(int arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PubThreeUnitLeftTime_Public_Static_String_Int32_2, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.Il2CppStringToManaged(result);
+    }
+
+    public static unsafe string PubTwoUnitLeftTime(int arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PubTwoUnitLeftTime_Public_Static_String_Int32_3, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.Il2CppStringToManaged(result);
+    }
+
+    public static unsafe string PubOneUnitLeftTime(int arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PubOneUnitLeftTime_Public_Static_String_Int32_4, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.Il2CppStringToManaged(result);
+    }
+
+    public static unsafe string SeverTimeToDate(int arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SeverTimeToDate_Public_Static_String_Int32_5, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.Il2CppStringToManaged(result);
+    }
+
+    public static unsafe string SeverTimeToHourMinTime(int arg0)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SeverTimeToHourMinTime_Public_Static_String_Int32_6, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.Il2CppStringToManaged(result);
+    }
+
     /// <summary>
     /// Wraps an existing native object without running any constructor; the pointer's lifetime
     /// stays with the native side.

@@ -300,6 +300,27 @@ public class TimeLineManager : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	static TimeLineManager()
+	{
+		Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "TimeLineManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr);
+		TimeLineManager.NativeFieldInfoPtr_m_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr, "m_instance");
+		TimeLineManager.NativeFieldInfoPtr_CurPlayDirectorName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr, "CurPlayDirectorName");
+		TimeLineManager.NativeFieldInfoPtr_DirectorDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr, "DirectorDict");
+		TimeLineManager.NativeFieldInfoPtr_rewinPlay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr, "rewinPlay");
+		TimeLineManager.NativeFieldInfoPtr_rewinNode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr, "rewinNode");
+		TimeLineManager.NativeFieldInfoPtr_curPlay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr, "curPlay");
+		TimeLineManager.NativeMethodInfoPtr_get_Instance_Public_Static_get_TimeLineManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr, false, "get_Instance", IL2CPP.RenderTypeName<TimeLineManager>(false), new string[0]);
+		TimeLineManager.NativeMethodInfoPtr_Method_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		TimeLineManager.NativeMethodInfoPtr_OnSceneLoaded_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr, false, "OnSceneLoaded", "System.Void", new string[0]);
+		TimeLineManager.NativeMethodInfoPtr_GetCurStateIsPlaying_Public_Boolean_PlayableDirector_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr, false, "GetCurStateIsPlaying", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<PlayableDirector>(false) });
+		TimeLineManager.NativeMethodInfoPtr_StartPlayTimeline_Public_Void_PlayableDirector_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr, false, "StartPlayTimeline", "System.Void", new string[] { IL2CPP.RenderTypeName<PlayableDirector>(false) });
+		TimeLineManager.NativeMethodInfoPtr_PlayEndEvent_Public_Void_PlayableDirector_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr, false, "PlayEndEvent", "System.Void", new string[] { IL2CPP.RenderTypeName<PlayableDirector>(false) });
+		TimeLineManager.NativeMethodInfoPtr_RewindTimeLine_Public_Void_PlayableDirector_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr, false, "RewindTimeLine", "System.Void", new string[] { IL2CPP.RenderTypeName<PlayableDirector>(false) });
+		TimeLineManager.NativeMethodInfoPtr_BeginRewin_Private_Boolean_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr, false, "BeginRewin", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+		TimeLineManager.NativeMethodInfoPtr_ClearAll_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr, false, "ClearAll", "System.Void", new string[0]);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object without allocating or running any constructor.
 	/// </summary>

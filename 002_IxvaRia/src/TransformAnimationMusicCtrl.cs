@@ -317,6 +317,28 @@ public class TransformAnimationMusicCtrl : MonoBehaviour
 		TransformAnimationMusicCtrl.NativeMethodInfoPtr_Method_Public_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformAnimationMusicCtrl>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 	}
 
+	public unsafe void SetStateName(int arg0, AnimatorStateInfo arg1)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateName_Public_Void_Int32_AnimatorStateInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void ExitStateName(int arg0, AnimatorStateInfo arg1)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&arg0);
+		args[1] = (IntPtr)(&arg1);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitStateName_Public_Void_Int32_AnimatorStateInfo_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Field pointers set once in the static constructor. Each property converts these to an offset
 	/// when it is accessed.

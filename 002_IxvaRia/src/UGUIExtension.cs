@@ -90,6 +90,17 @@ public sealed class UGUIExtension : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    static UGUIExtension()
+    {
+        Il2CppClassPointerStore<UGUIExtension>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "UGUIExtension");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UGUIExtension>.NativeClassPtr);
+        UGUIExtension.NativeMethodInfoPtr_SetEvent_Public_Static_Void_Button_UnityAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UGUIExtension>.NativeClassPtr, false, "SetEvent", "System.Void", new string[] { IL2CPP.RenderTypeName<Button>(false), IL2CPP.RenderTypeName<UnityAction>(false) });
+        UGUIExtension.NativeMethodInfoPtr_SetEvent_Public_Static_Void_Toggle_UnityAction_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UGUIExtension>.NativeClassPtr, false, "SetEvent", "System.Void", new string[] { IL2CPP.RenderTypeName<Toggle>(false), IL2CPP.RenderTypeName<UnityAction<bool>>(false) });
+        UGUIExtension.NativeMethodInfoPtr_SetEvent_Public_Static_Void_Slider_UnityAction_1_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UGUIExtension>.NativeClassPtr, false, "SetEvent", "System.Void", new string[] { IL2CPP.RenderTypeName<Slider>(false), IL2CPP.RenderTypeName<UnityAction<float>>(false) });
+        UGUIExtension.NativeMethodInfoPtr_SetEvent_Public_Static_Void_Dropdown_UnityAction_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UGUIExtension>.NativeClassPtr, false, "SetEvent", "System.Void", new string[] { IL2CPP.RenderTypeName<Dropdown>(false), IL2CPP.RenderTypeName<UnityAction<int>>(false) });
+        UGUIExtension.NativeMethodInfoPtr_RemoveEvent_Public_Static_Void_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UGUIExtension>.NativeClassPtr, false, "RemoveEvent", "System.Void", new string[] { IL2CPP.RenderTypeName<Button>(false) });
+    }
+
     /// <summary>
     /// Wraps an existing native object; the pointer is owned by the IL2CPP runtime.
     /// </summary>

@@ -10,6 +10,12 @@ using UnityEngine;
 /// </summary>
 public sealed class WeaponFunction : Il2CppSystem.Object
 {
+	static WeaponFunction()
+	{
+		Il2CppClassPointerStore<WeaponFunction>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "WeaponFunction");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WeaponFunction>.NativeClassPtr);
+	}
+
 	public WeaponFunction(IntPtr a) : base(a)
 	{
 	}

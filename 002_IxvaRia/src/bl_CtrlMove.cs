@@ -200,6 +200,29 @@ public class bl_CtrlMove : MonoBehaviour
         NativeMethodInfoPtr_Constructor = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", new string[0]);
     }
 
+    public unsafe void CalOneMove(bl_MoveArg arg0, float arg1)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalOneMove_Private_Void_bl_MoveArg_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe int ScreenPositionByPos(Vector3 arg0, Vector3 arg1)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&arg0);
+        args[1] = (IntPtr)(&arg1);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScreenPositionByPos_Private_Int32_Vector3_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
     /// <summary>
     /// Wraps an existing native object without running any native constructor; the pointer must
     /// refer to a live native bl_CtrlMove.

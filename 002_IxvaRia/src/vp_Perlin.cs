@@ -56,6 +56,20 @@ public class vp_Perlin : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	static vp_Perlin()
+	{
+		Il2CppClassPointerStore<vp_Perlin>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "vp_Perlin");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<vp_Perlin>.NativeClassPtr);
+		vp_Perlin.NativeFieldInfoPtr_B = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<vp_Perlin>.NativeClassPtr, "B");
+		vp_Perlin.NativeFieldInfoPtr_BM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<vp_Perlin>.NativeClassPtr, "BM");
+		vp_Perlin.NativeFieldInfoPtr_N = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<vp_Perlin>.NativeClassPtr, "N");
+		vp_Perlin.NativeFieldInfoPtr_p = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<vp_Perlin>.NativeClassPtr, "p");
+		vp_Perlin.NativeFieldInfoPtr_g3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<vp_Perlin>.NativeClassPtr, "g3");
+		vp_Perlin.NativeFieldInfoPtr_g2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<vp_Perlin>.NativeClassPtr, "g2");
+		vp_Perlin.NativeFieldInfoPtr_g1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<vp_Perlin>.NativeClassPtr, "g1");
+		vp_Perlin.NativeMethodInfoPtr_Constructor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<vp_Perlin>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+	}
+
 	public vp_Perlin(System.IntPtr pointer) : base(pointer)
 	{
 	}

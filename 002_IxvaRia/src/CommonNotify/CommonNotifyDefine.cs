@@ -50,5 +50,13 @@ namespace CommonNotify
 				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CommonNotifyDefine>.NativeClassPtr));
 			}
 		}
+
+		/// <summary>
+		/// How a style rule replaces text (StyleRule.ReplaceType). The native enum's values are not
+		/// known here, and no caller names one.
+		/// </summary>
+		public enum ReplaceType
+		{
+		}
 	}
 }

@@ -11,8 +11,6 @@ using UnityEngine.UI;
 using TMPro;
 using DG.Tweening;
 using Sirenix;
-using Newtonsoft;
-using ICSharpCode;
 
 namespace Game
 {

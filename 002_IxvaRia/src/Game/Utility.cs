@@ -12,6 +12,58 @@ namespace Game;
 /// </summary>
 public class Utility : Il2CppSystem.Object
 {
+	static Utility()
+	{
+		Il2CppClassPointerStore<Utility>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Game", "Utility");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Utility>.NativeClassPtr);
+		Utility.NativeMethodInfoPtr_get_Time_Public_Static_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "get_Time", IL2CPP.RenderTypeName<float>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_get_NowDateTime_Public_Static_get_DateTime_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "get_NowDateTime", IL2CPP.RenderTypeName<Il2CppSystem.DateTime>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_get_UnScaledTime_Public_Static_get_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "get_UnScaledTime", IL2CPP.RenderTypeName<float>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_get_DontDestroyRoot_Public_Static_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "get_DontDestroyRoot", IL2CPP.RenderTypeName<GameObject>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_get_LuaState_Public_Static_get_LuaState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "get_LuaState", IL2CPP.RenderTypeName<LuaState>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_StartSafeSDK_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "StartSafeSDK", "System.Void", new string[0]);
+		Utility.NativeMethodInfoPtr_CloseSafeSDK_Public_Static_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "CloseSafeSDK", "System.Void", new string[0]);
+		Utility.NativeMethodInfoPtr_SendEmail_Public_Static_Void_String_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "SendEmail", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<string>(false) });
+		Utility.NativeMethodInfoPtr_BindGameObject_Public_Static_Void_Object_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "BindGameObject", "System.Void", new string[] { IL2CPP.RenderTypeName<UnityEngine.Object>(false), IL2CPP.RenderTypeName<GameObject>(false) });
+		Utility.NativeMethodInfoPtr_CreatePersistGameObject_Public_Static_GameObject_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "CreatePersistGameObject", IL2CPP.RenderTypeName<GameObject>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+		Utility.NativeMethodInfoPtr_GetMethodInfoByAssembly_Private_Static_MyMethodInfo_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "GetMethodInfoByAssembly", IL2CPP.RenderTypeName<MyMethodInfo>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<string>(false) });
+		Utility.NativeMethodInfoPtr_DoFuncByAssembly_Public_Static_Void_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "DoFuncByAssembly", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<string>(false) });
+		Utility.NativeMethodInfoPtr_StartUrlInfo_Public_Static_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "StartUrlInfo", "System.Void", new string[0]);
+		Utility.NativeMethodInfoPtr_DoCrash_Public_Static_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "DoCrash", "System.Void", new string[0]);
+		Utility.NativeMethodInfoPtr_String2Int_Public_Static_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "String2Int", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+		Utility.NativeMethodInfoPtr_Bytes2String_Public_Static_String_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "Bytes2String", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false) });
+		Utility.NativeMethodInfoPtr_GetPlatform_Public_Static_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "GetPlatform", IL2CPP.RenderTypeName<string>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_GetOSVersion_Public_Static_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "GetOSVersion", IL2CPP.RenderTypeName<string>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_IsEditor_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "IsEditor", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_IsDebug_Public_Static_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "IsDebug", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_IsAudit_Public_Static_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "IsAudit", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_IsRunCSharp_Public_Static_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "IsRunCSharp", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_IsWeGame_Public_Static_Boolean_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "IsWeGame", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_IsSteam_Public_Static_Boolean_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "IsSteam", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_IsTestSteam_Public_Static_Boolean_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "IsTestSteam", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_IsZM_Public_Static_Boolean_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "IsZM", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_IsStandalone_Public_Static_Boolean_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "IsStandalone", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_InCN_Public_Static_Boolean_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "InCN", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_IsAddLogo_Public_Static_Boolean_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "IsAddLogo", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_CompressMD5Pwd_Public_Static_ArrayOf_Byte_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "CompressMD5Pwd", IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+		Utility.NativeMethodInfoPtr_CompressMD5BytePwd_Public_Static_ArrayOf_Byte_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "CompressMD5BytePwd", IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), new string[] { IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false) });
+		Utility.NativeMethodInfoPtr_GetMD5Hash_Public_Static_StringBuilder_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "GetMD5Hash", IL2CPP.RenderTypeName<Il2CppSystem.Text.StringBuilder>(false), new string[] { IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false) });
+		Utility.NativeMethodInfoPtr_Obj2String_Public_Static_String_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "Obj2String", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<Il2CppSystem.Object>(false) });
+		Utility.NativeMethodInfoPtr_IsInnerNet_Public_Static_Boolean_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "IsInnerNet", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_GetRealTime_Public_Static_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "GetRealTime", IL2CPP.RenderTypeName<float>(false), new string[0]);
+		Utility.NativeMethodInfoPtr_Pause_Public_Static_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "Pause", "System.Void", new string[0]);
+		Utility.NativeMethodInfoPtr_Continue_Public_Static_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, "Continue", "System.Void", new string[0]);
+		Utility.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utility>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		Utility.NativeFieldInfoPtr_root = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility>.NativeClassPtr, "root");
+		Utility.NativeFieldInfoPtr_time = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility>.NativeClassPtr, "time");
+		Utility.NativeFieldInfoPtr_unscaledtime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility>.NativeClassPtr, "unscaledtime");
+		Utility.NativeFieldInfoPtr_methodDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility>.NativeClassPtr, "methodDict");
+		Utility.NativeFieldInfoPtr_fieldDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility>.NativeClassPtr, "fieldDict");
+		Utility.NativeFieldInfoPtr_AllowPlayAudioInBackGround = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility>.NativeClassPtr, "AllowPlayAudioInBackGround");
+		Utility.NativeFieldInfoPtr_m_luaState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility>.NativeClassPtr, "m_luaState");
+		Utility.NativeFieldInfoPtr_ObjectID2Prefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Utility>.NativeClassPtr, "ObjectID2Prefab");
+	}
+
 	
 	public unsafe static float Time
 	{

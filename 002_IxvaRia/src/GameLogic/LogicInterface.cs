@@ -8,6 +8,28 @@ namespace GameLogic
 {
 	public class LogicInterface : MonoBehaviour
 	{
+		static LogicInterface()
+		{
+			Il2CppClassPointerStore<LogicInterface>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "GameLogic", "LogicInterface");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr);
+			LogicInterface.NativeFieldInfoPtr_isInited = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, "isInited");
+			LogicInterface.NativeFieldInfoPtr_packetMemery = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, "packetMemery");
+			LogicInterface.NativeFieldInfoPtr_recvPacket = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, "recvPacket");
+			LogicInterface.NativeFieldInfoPtr_recvPacketSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, "recvPacketSize");
+			LogicInterface.NativeMethodInfoPtr_LogicRelease_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, "LogicRelease", "System.Void", new string[0]);
+			LogicInterface.NativeMethodInfoPtr_Crash_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, "Crash", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false) });
+			LogicInterface.NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+			LogicInterface.NativeMethodInfoPtr_OnDestroy_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
+			LogicInterface.NativeMethodInfoPtr_Init_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, "Init", "System.Void", new string[0]);
+			LogicInterface.NativeMethodInfoPtr_CalPktPath_Private_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, "CalPktPath", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+			LogicInterface.NativeMethodInfoPtr_CalPyPath_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, "CalPyPath", IL2CPP.RenderTypeName<string>(false), new string[0]);
+			LogicInterface.NativeMethodInfoPtr_CalDataPath_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, "CalDataPath", IL2CPP.RenderTypeName<string>(false), new string[0]);
+			LogicInterface.NativeMethodInfoPtr_Release_Private_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, "Release", "System.Void", new string[0]);
+			LogicInterface.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			LogicInterface.NativeFieldInfoPtr_M1LOGIC_DLL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, "M1LOGIC_DLL");
+			LogicInterface.NativeFieldInfoPtr_packetMemerySize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, "packetMemerySize");
+		}
+
 		public unsafe bool isInited
 		{
 			get

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 
-using Newtonsoft.Json;
 
 using DG.Tweening;
 using UnityEngine;
@@ -11,6 +10,26 @@ namespace GameLogic
 {
 	public class NetPacket : Il2CppSystem.Object
 	{
+		static NetPacket()
+		{
+			Il2CppClassPointerStore<NetPacket>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "GameLogic", "NetPacket");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NetPacket>.NativeClassPtr);
+			NetPacket.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			NetPacket.NativeMethodInfoPtr_Create_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "Create", "System.Void", new string[0]);
+			NetPacket.NativeMethodInfoPtr_Recycle_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "Recycle", "System.Void", new string[0]);
+			NetPacket.NativeMethodInfoPtr_Fit_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "Fit", "System.Void", new string[0]);
+			NetPacket.NativeMethodInfoPtr_GetInst_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "GetInst", IL2CPP.RenderTypeName<int>(false), new string[0]);
+			NetPacket.NativeMethodInfoPtr_GetCmd_Public_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "GetCmd", IL2CPP.RenderTypeName<int>(false), new string[0]);
+			NetPacket.NativeMethodInfoPtr_GetBuff_Public_Virtual_Final_New_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "GetBuff", IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), new string[0]);
+			NetPacket.NativeMethodInfoPtr_GetBuffSize_Public_Virtual_Final_New_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "GetBuffSize", IL2CPP.RenderTypeName<uint>(false), new string[0]);
+			NetPacket.NativeMethodInfoPtr_GetDataLen_Public_Virtual_Final_New_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "GetDataLen", IL2CPP.RenderTypeName<uint>(false), new string[0]);
+			NetPacket.NativeMethodInfoPtr_CopyData_Public_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "CopyData", IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), new string[0]);
+			NetPacket.NativeFieldInfoPtr_basebufflen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, "basebufflen");
+			NetPacket.NativeFieldInfoPtr_inst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, "inst");
+			NetPacket.NativeFieldInfoPtr_buff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, "buff");
+			NetPacket.NativeFieldInfoPtr_datalen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, "datalen");
+		}
+
 		/// <summary>
 		/// Handles to the native field and method metadata, used for every lookup and call below.
 		/// </summary>

@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XRef;
 using UnityEngine;
 
 namespace HeroMotion
@@ -53,7 +52,7 @@ namespace HeroMotion
             NativeMethodInfoPtr_Method_Public_Void_String_HeroMotionCtrl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CurNormal>.NativeClassPtr, false, ".ctor", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<System.String>(false),
-                IL2CPP.RenderTypeName<HeroMotion.HeroMotionCtrl>(false)
+                IL2CPP.RenderTypeName<HeroMotionCtrl>(false)
             });
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
@@ -51,5 +52,118 @@ namespace InControl
 				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<InControl.InputControlSource>.NativeClassPtr));
 			}
 		}
+
+		[FieldOffset(0)]
+		public global::InControl.InputControlSourceType sourceType;
+
+		[FieldOffset(4)]
+		public int index;
+
+		public global::InControl.InputControlSourceType SourceType
+		{
+			get
+			{
+				System.IntPtr exception = System.IntPtr.Zero;
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SourceType_Public_get_InputControlSourceType_0, (System.IntPtr)Unsafe.AsPointer(ref this), (void**)null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return *(global::InControl.InputControlSourceType*)IL2CPP.il2cpp_object_unbox(result);
+			}
+			set
+			{
+				System.IntPtr* args = stackalloc System.IntPtr[1];
+				args[0] = (System.IntPtr)(&value);
+				System.IntPtr exception = System.IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SourceType_Public_set_Void_InputControlSourceType_0, (System.IntPtr)Unsafe.AsPointer(ref this), (void**)args, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+			}
+		}
+
+		public int Index
+		{
+			get
+			{
+				System.IntPtr exception = System.IntPtr.Zero;
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, (System.IntPtr)Unsafe.AsPointer(ref this), (void**)null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
+			}
+			set
+			{
+				System.IntPtr* args = stackalloc System.IntPtr[1];
+				args[0] = (System.IntPtr)(&value);
+				System.IntPtr exception = System.IntPtr.Zero;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Index_Public_set_Void_Int32_0, (System.IntPtr)Unsafe.AsPointer(ref this), (void**)args, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+			}
+		}
+
+		public InputControlSource(global::InControl.InputControlSourceType sourceType, int index)
+		{
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			args[0] = (System.IntPtr)(&sourceType);
+			args[1] = (System.IntPtr)(&index);
+			System.IntPtr exception = System.IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_InputControlSourceType_Int32_0, (System.IntPtr)Unsafe.AsPointer(ref this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		public InputControlSource(global::UnityEngine.KeyCode keyCode)
+		{
+			System.IntPtr* args = stackalloc System.IntPtr[1];
+			args[0] = (System.IntPtr)(&keyCode);
+			System.IntPtr exception = System.IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_KeyCode_0, (System.IntPtr)Unsafe.AsPointer(ref this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		public float GetValue(global::InControl.InputDevice inputDevice)
+		{
+			System.IntPtr* args = stackalloc System.IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(inputDevice);
+			System.IntPtr exception = System.IntPtr.Zero;
+			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Public_Single_InputDevice_0, (System.IntPtr)Unsafe.AsPointer(ref this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
+		}
+
+		public bool GetState(global::InControl.InputDevice inputDevice)
+		{
+			System.IntPtr* args = stackalloc System.IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(inputDevice);
+			System.IntPtr exception = System.IntPtr.Zero;
+			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetState_Public_Boolean_InputDevice_0, (System.IntPtr)Unsafe.AsPointer(ref this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+
+		public string ToCode()
+		{
+			System.IntPtr exception = System.IntPtr.Zero;
+			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToCode_Public_String_0, (System.IntPtr)Unsafe.AsPointer(ref this), (void**)null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return IL2CPP.Il2CppStringToManaged(result);
+		}
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_sourceType;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_index;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_SourceType_Public_get_InputControlSourceType_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_SourceType_Public_set_Void_InputControlSourceType_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Index_Public_get_Int32_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_Index_Public_set_Void_Int32_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InputControlSourceType_Int32_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_KeyCode_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetValue_Public_Single_InputDevice_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetState_Public_Boolean_InputDevice_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_ToCode_Public_String_0;
 	}
 }

@@ -255,5 +255,13 @@ namespace JalmeNix
                 *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sendQueue)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
+
+        /// <summary>
+        /// The connection's state (_status). The native enum's values are not known here, and no
+        /// caller names one.
+        /// </summary>
+        public enum Status
+        {
+        }
     }
 }

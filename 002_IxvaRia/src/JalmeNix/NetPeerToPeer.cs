@@ -921,6 +921,14 @@ namespace JalmeNix
 		}
 
 		/// <summary>
+		/// The connection's state (_status). The native enum's values are not known here, and no
+		/// caller names one.
+		/// </summary>
+		public enum Status
+		{
+		}
+
+		/// <summary>
 		/// This is the wrapper for the native ReConnectHandler delegate, which takes no arguments
 		/// and returns nothing.
 		/// </summary>

@@ -6,6 +6,23 @@ namespace LPWAsset
 {
     public class LPWReflection : MonoBehaviour
     {
+        static LPWReflection()
+        {
+            Il2CppClassPointerStore<LPWReflection>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "LPWAsset", "LPWReflection");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LPWReflection>.NativeClassPtr);
+            LPWReflection.NativeFieldInfoPtr_cam = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LPWReflection>.NativeClassPtr, "cam");
+            LPWReflection.NativeFieldInfoPtr_p = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LPWReflection>.NativeClassPtr, "p");
+            LPWReflection.NativeFieldInfoPtr_recursiveGuard = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LPWReflection>.NativeClassPtr, "recursiveGuard");
+            LPWReflection.NativeFieldInfoPtr_hideObjects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LPWReflection>.NativeClassPtr, "hideObjects");
+            LPWReflection.NativeMethodInfoPtr_OnWillRenderObject_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LPWReflection>.NativeClassPtr, false, "OnWillRenderObject", "System.Void", new string[0]);
+            LPWReflection.NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LPWReflection>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
+            LPWReflection.NativeMethodInfoPtr_Destroy__Public_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LPWReflection>.NativeClassPtr, false, "Destroy_", "System.Void", new string[] { IL2CPP.RenderTypeName<UnityEngine.Object>(false) });
+            LPWReflection.NativeMethodInfoPtr_UpdateCameraModes_Private_Void_Camera_Camera_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LPWReflection>.NativeClassPtr, false, "UpdateCameraModes", "System.Void", new string[] { IL2CPP.RenderTypeName<UnityEngine.Camera>(false), IL2CPP.RenderTypeName<UnityEngine.Camera>(false) });
+            LPWReflection.NativeMethodInfoPtr_GetWaterMode_Private_WaterMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LPWReflection>.NativeClassPtr, false, "GetWaterMode", IL2CPP.RenderTypeName<WaterMode>(false), new string[0]);
+            LPWReflection.NativeMethodInfoPtr_FindHardwareWaterSupport_Private_WaterMode_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LPWReflection>.NativeClassPtr, false, "FindHardwareWaterSupport", IL2CPP.RenderTypeName<WaterMode>(false), new string[0]);
+            LPWReflection.NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LPWReflection>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+        }
+
         /// <summary>
         /// This wraps a native object that already exists and runs no native initialisation.
         /// </summary>

@@ -17,7 +17,7 @@ namespace LitJson
             Il2CppClassPointerStore<global::LitJson.ExporterFunc<T>>.NativeClassPtr = (IL2CPP.il2cpp_class_from_type(global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "LitJson", "ExporterFunc`1"))).MakeGenericType((global::UnhollowerBaseLib.Il2CppReferenceArray<global::Il2CppSystem.Type>)new global::Il2CppSystem.Type[]
             {
                 global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
-            })).TypeHandle.value);
+            }).TypeHandle.value));
             // Every method lookup below keys on the class pointer set above, so that assignment
             // must stay first.
             ExporterFunc<T>.NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::LitJson.ExporterFunc<T>>.NativeClassPtr, false, ".ctor", "System.Void", new string[]

@@ -17,7 +17,7 @@ namespace LitJson
             {
                 global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)),
                 global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TJson>.NativeClassPtr))
-            })).TypeHandle.value);
+            }).TypeHandle.value));
             ImporterFunc<TValue, TJson>.NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::LitJson.ImporterFunc<TValue, TJson>>.NativeClassPtr, false, ".ctor", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<global::Il2CppSystem.Object>(false),

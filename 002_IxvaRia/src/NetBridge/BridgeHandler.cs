@@ -518,6 +518,14 @@ namespace NetBridge
             }
         }
 
+        /// <summary>
+        /// The handler's state (_stat). The native enum's values are not known here, and no caller
+        /// names one.
+        /// </summary>
+        public enum Status
+        {
+        }
+
         // Nested type: IdxPacket
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
         public sealed class IdxPacket : Il2CppSystem.ValueType

@@ -64,7 +64,7 @@ namespace RemoteStorage
 			// The argument block is a stack array of pointers, one per parameter in declared
 			// order; its length must match the native signature or the runtime reads past it.
 			void** ptr = stackalloc void*[1];
-			*ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
+			*ptr = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
 			// The method is resolved through the object's own vtable with
 			// il2cpp_object_get_virtual_method, so an override in the runtime delegate type is
 			// called rather than the base slot.
@@ -170,10 +170,10 @@ namespace RemoteStorage
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
-			*ptr = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
+			*ptr = (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
 			// A null message becomes a null pointer here; the native method receives it unchanged,
 			// since nothing on this side rejects it.
-			ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(message);
+			ptr[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(message);
 			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IRemoteStorageDispatch.NativeMethodInfoPtr_Write_Public_Abstract_Virtual_New_Boolean_String_ArrayOf_Byte_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The native invoke returns a boxed Boolean; unboxing yields a pointer to its payload,
@@ -187,8 +187,8 @@ namespace RemoteStorage
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
-			*ptr = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
-			ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(message);
+			*ptr = (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
+			ptr[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(message);
 			// WriteAsync returns nothing; completion is reported later through the write callback
 			// registered with SetHandle.
 			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IRemoteStorageDispatch.NativeMethodInfoPtr_WriteAsync_Public_Abstract_Virtual_New_Void_String_ArrayOf_Byte_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
@@ -200,7 +200,7 @@ namespace RemoteStorage
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
-			*ptr = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
+			*ptr = (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
 			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IRemoteStorageDispatch.NativeMethodInfoPtr_Read_Public_Abstract_Virtual_New_ArrayOf_Byte_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 			IntPtr intPtr2 = intPtr;
@@ -223,7 +223,7 @@ namespace RemoteStorage
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
-			*ptr = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
+			*ptr = (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
 			// ReadAsync returns nothing; completion is reported later through the read callback
 			// registered with SetHandle.
 			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IRemoteStorageDispatch.NativeMethodInfoPtr_ReadAsync_Public_Abstract_Virtual_New_Void_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
@@ -235,7 +235,7 @@ namespace RemoteStorage
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
-			*ptr = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
+			*ptr = (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
 			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IRemoteStorageDispatch.NativeMethodInfoPtr_FileDelete_Public_Abstract_Virtual_New_Boolean_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -246,7 +246,7 @@ namespace RemoteStorage
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
-			*ptr = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
+			*ptr = (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
 			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IRemoteStorageDispatch.NativeMethodInfoPtr_FileExists_Public_Abstract_Virtual_New_Boolean_String_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -257,7 +257,7 @@ namespace RemoteStorage
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
-			*ptr = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
+			*ptr = (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
 			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IRemoteStorageDispatch.NativeMethodInfoPtr_GetFileTimestamp_Public_Abstract_Virtual_New_Int64_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The Int64 result is unboxed the same way as the Boolean results; reading it with a
@@ -270,7 +270,7 @@ namespace RemoteStorage
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
-			*ptr = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
+			*ptr = (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
 			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IRemoteStorageDispatch.NativeMethodInfoPtr_GetFileSize_Public_Abstract_Virtual_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 			// Size comes back as Int32, so the value can never exceed int.MaxValue.
@@ -297,8 +297,8 @@ namespace RemoteStorage
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
-			*ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(read);
-			ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(write);
+			*ptr = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(read);
+			ptr[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(write);
 			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IRemoteStorageDispatch.NativeMethodInfoPtr_SetHandle_Public_Abstract_Virtual_New_Void_ReadHandle_WriteHandle_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 		}

@@ -9,13 +9,13 @@ namespace RemoteStorage
 {
 	public partial class WeGameRemoteStorage : Il2CppSystem.Object
 	{
-		public unsafe RemoteStorage.WeGameRemoteStorage.ReadHandle onRead
+		public unsafe RemoteStorage.ReadHandle onRead
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(WeGameRemoteStorage.NativeFieldInfoPtr_onRead));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				RemoteStorage.WeGameRemoteStorage.ReadHandle result;
+				RemoteStorage.ReadHandle result;
 				// A zero pointer means no callback is set, so null is returned rather than
 				// wrapping an empty pointer, which would fail when invoked.
 				if (intPtr2 == IntPtr.Zero)
@@ -26,7 +26,7 @@ namespace RemoteStorage
 				{
 					// Each read builds a new wrapper around the same native delegate, so two reads
 					// are not reference-equal even though they point to one callback.
-					result = new RemoteStorage.WeGameRemoteStorage.ReadHandle(intPtr2);
+					result = new RemoteStorage.ReadHandle(intPtr2);
 				}
 				return result;
 			}
@@ -35,13 +35,13 @@ namespace RemoteStorage
 				// Writing the field directly replaces every handler combined by add_onRead, and
 				// assigning null clears them all; use add_onRead and remove_onRead to keep other
 				// subscribers.
-				IntPtr* field = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(WeGameRemoteStorage.NativeFieldInfoPtr_onRead));
-				*field = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr* @field = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(WeGameRemoteStorage.NativeFieldInfoPtr_onRead));
+				*@field = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
 		[SpecialName]
-		public unsafe void add_onRead(RemoteStorage.WeGameRemoteStorage.ReadHandle value)
+		public unsafe void add_onRead(RemoteStorage.ReadHandle value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
@@ -54,7 +54,7 @@ namespace RemoteStorage
 		}
 
 		[SpecialName]
-		public unsafe void remove_onRead(RemoteStorage.WeGameRemoteStorage.ReadHandle value)
+		public unsafe void remove_onRead(RemoteStorage.ReadHandle value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
@@ -66,20 +66,20 @@ namespace RemoteStorage
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		public unsafe RemoteStorage.WeGameRemoteStorage.WriteHandle onWrite
+		public unsafe RemoteStorage.WriteHandle onWrite
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(WeGameRemoteStorage.NativeFieldInfoPtr_onWrite));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				RemoteStorage.WeGameRemoteStorage.WriteHandle result;
+				RemoteStorage.WriteHandle result;
 				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new RemoteStorage.WeGameRemoteStorage.WriteHandle(intPtr2);
+					result = new RemoteStorage.WriteHandle(intPtr2);
 				}
 				return result;
 			}
@@ -87,13 +87,13 @@ namespace RemoteStorage
 			{
 				// As with onRead, this overwrites the whole combined callback, so any handler
 				// added through add_onWrite is dropped.
-				IntPtr* field = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(WeGameRemoteStorage.NativeFieldInfoPtr_onWrite));
-				*field = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr* @field = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(WeGameRemoteStorage.NativeFieldInfoPtr_onWrite));
+				*@field = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
 		[SpecialName]
-		public unsafe void add_onWrite(RemoteStorage.WeGameRemoteStorage.WriteHandle value)
+		public unsafe void add_onWrite(RemoteStorage.WriteHandle value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
@@ -104,7 +104,7 @@ namespace RemoteStorage
 		}
 
 		[SpecialName]
-		public unsafe void remove_onWrite(RemoteStorage.WeGameRemoteStorage.WriteHandle value)
+		public unsafe void remove_onWrite(RemoteStorage.WriteHandle value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
@@ -262,7 +262,7 @@ namespace RemoteStorage
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		public unsafe void SetHandle(RemoteStorage.WeGameRemoteStorage.ReadHandle read, RemoteStorage.WeGameRemoteStorage.WriteHandle write)
+		public unsafe void SetHandle(RemoteStorage.ReadHandle read, RemoteStorage.WriteHandle write)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
@@ -292,13 +292,13 @@ namespace RemoteStorage
 			}
 		}
 
-		public unsafe Dictionary<rail.RailResult, RemoteStorage.WeGameRemoteStorage.FileResult> keyMap
+		public unsafe Dictionary<rail.RailResult, RemoteStorage.FileResult> keyMap
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(WeGameRemoteStorage.NativeFieldInfoPtr_keyMap));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				Dictionary<rail.RailResult, RemoteStorage.WeGameRemoteStorage.FileResult> result;
+				Dictionary<rail.RailResult, RemoteStorage.FileResult> result;
 				// A null map means the native constructor has not filled it, so lookups from
 				// platform results to file outcomes must check for null first.
 				if (intPtr2 == IntPtr.Zero)
@@ -309,14 +309,14 @@ namespace RemoteStorage
 				{
 					// The wrapper shares the native dictionary, so entries added through it change
 					// the map that the native code reads.
-					result = new Il2CppSystem.Collections.Generic.Dictionary<rail.RailResult, RemoteStorage.WeGameRemoteStorage.FileResult>(intPtr2);
+					result = new Il2CppSystem.Collections.Generic.Dictionary<rail.RailResult, RemoteStorage.FileResult>(intPtr2);
 				}
 				return result;
 			}
 			set
 			{
-				IntPtr* field = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(WeGameRemoteStorage.NativeFieldInfoPtr_keyMap));
-				*field = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr* @field = (IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(WeGameRemoteStorage.NativeFieldInfoPtr_keyMap));
+				*@field = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 

@@ -51,7 +51,7 @@ public class LargeHeader : PropertyAttribute
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(inBase: this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		// A native exception comes back through intPtr instead of being thrown; this turns it into
 		// a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -65,7 +65,7 @@ public class LargeHeader : PropertyAttribute
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(color);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(inBase: this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -11,6 +11,74 @@ namespace Spine
     /// </summary>
     public class Skeleton : Il2CppSystem.Object
     {
+        static Skeleton()
+        {
+            Il2CppClassPointerStore<Skeleton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Spine", "Skeleton");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Skeleton>.NativeClassPtr);
+            Skeleton.NativeMethodInfoPtr_get_Data_Public_get_SkeletonData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_Data", IL2CPP.RenderTypeName<SkeletonData>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_Bones_Public_get_ExposedList_1_Bone_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_Bones", IL2CPP.RenderTypeName<ExposedList<Bone>>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_UpdateCacheList_Public_get_ExposedList_1_IUpdatable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_UpdateCacheList", IL2CPP.RenderTypeName<ExposedList<IUpdatable>>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_Slots_Public_get_ExposedList_1_Slot_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_Slots", IL2CPP.RenderTypeName<ExposedList<Slot>>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_DrawOrder_Public_get_ExposedList_1_Slot_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_DrawOrder", IL2CPP.RenderTypeName<ExposedList<Slot>>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_IkConstraints_Public_get_ExposedList_1_IkConstraint_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_IkConstraints", IL2CPP.RenderTypeName<ExposedList<IkConstraint>>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_PathConstraints_Public_get_ExposedList_1_PathConstraint_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_PathConstraints", IL2CPP.RenderTypeName<ExposedList<PathConstraint>>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_TransformConstraints_Public_get_ExposedList_1_TransformConstraint_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_TransformConstraints", IL2CPP.RenderTypeName<ExposedList<TransformConstraint>>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_Skin_Public_get_Skin_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_Skin", IL2CPP.RenderTypeName<Skin>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_set_Skin_Public_set_Void_Skin_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "set_Skin", "System.Void", new string[] { IL2CPP.RenderTypeName<Skin>(false) });
+            Skeleton.NativeMethodInfoPtr_get_R_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_R", IL2CPP.RenderTypeName<float>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_G_Public_get_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_G", IL2CPP.RenderTypeName<float>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_B_Public_get_Single_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_B", IL2CPP.RenderTypeName<float>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_A_Public_get_Single_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_A", IL2CPP.RenderTypeName<float>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_Time_Public_get_Single_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_Time", IL2CPP.RenderTypeName<float>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_X_Public_get_Single_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_X", IL2CPP.RenderTypeName<float>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_Y_Public_get_Single_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_Y", IL2CPP.RenderTypeName<float>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_FlipX_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_FlipX", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_FlipY_Public_get_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_FlipY", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_get_RootBone_Public_get_Bone_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "get_RootBone", IL2CPP.RenderTypeName<Bone>(false), new string[0]);
+            Skeleton.NativeMethodInfoPtr_Method_Public_Void_SkeletonData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { IL2CPP.RenderTypeName<SkeletonData>(false) });
+            Skeleton.NativeMethodInfoPtr_UpdateCache_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "UpdateCache", "System.Void", new string[0]);
+            Skeleton.NativeMethodInfoPtr_SortIkConstraint_Private_Void_IkConstraint_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "SortIkConstraint", "System.Void", new string[] { IL2CPP.RenderTypeName<IkConstraint>(false) });
+            Skeleton.NativeMethodInfoPtr_SortPathConstraint_Private_Void_PathConstraint_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "SortPathConstraint", "System.Void", new string[] { IL2CPP.RenderTypeName<PathConstraint>(false) });
+            Skeleton.NativeMethodInfoPtr_SortTransformConstraint_Private_Void_TransformConstraint_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "SortTransformConstraint", "System.Void", new string[] { IL2CPP.RenderTypeName<TransformConstraint>(false) });
+            Skeleton.NativeMethodInfoPtr_SortPathConstraintAttachment_Private_Void_Attachment_Bone_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "SortPathConstraintAttachment", "System.Void", new string[] { IL2CPP.RenderTypeName<Attachment>(false), IL2CPP.RenderTypeName<Bone>(false) });
+            Skeleton.NativeMethodInfoPtr_SortBone_Private_Void_Bone_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "SortBone", "System.Void", new string[] { IL2CPP.RenderTypeName<Bone>(false) });
+            Skeleton.NativeMethodInfoPtr_SortReset_Private_Static_Void_ExposedList_1_Bone_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "SortReset", "System.Void", new string[] { IL2CPP.RenderTypeName<ExposedList<Bone>>(false) });
+            Skeleton.NativeMethodInfoPtr_UpdateWorldTransform_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "UpdateWorldTransform", "System.Void", new string[0]);
+            Skeleton.NativeMethodInfoPtr_SetToSetupPose_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "SetToSetupPose", "System.Void", new string[0]);
+            Skeleton.NativeMethodInfoPtr_SetBonesToSetupPose_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "SetBonesToSetupPose", "System.Void", new string[0]);
+            Skeleton.NativeMethodInfoPtr_SetSlotsToSetupPose_Public_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "SetSlotsToSetupPose", "System.Void", new string[0]);
+            Skeleton.NativeMethodInfoPtr_FindBone_Public_Bone_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "FindBone", IL2CPP.RenderTypeName<Bone>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+            Skeleton.NativeMethodInfoPtr_FindBoneIndex_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "FindBoneIndex", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+            Skeleton.NativeMethodInfoPtr_FindSlot_Public_Slot_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "FindSlot", IL2CPP.RenderTypeName<Slot>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+            Skeleton.NativeMethodInfoPtr_FindSlotIndex_Public_Int32_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "FindSlotIndex", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+            Skeleton.NativeMethodInfoPtr_SetSkin_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "SetSkin", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false) });
+            Skeleton.NativeMethodInfoPtr_SetSkin_Public_Void_Skin_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "SetSkin", "System.Void", new string[] { IL2CPP.RenderTypeName<Skin>(false) });
+            Skeleton.NativeMethodInfoPtr_GetAttachment_Public_Attachment_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "GetAttachment", IL2CPP.RenderTypeName<Attachment>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<string>(false) });
+            Skeleton.NativeMethodInfoPtr_SetAttachment_Public_Void_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "SetAttachment", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<string>(false) });
+            Skeleton.NativeMethodInfoPtr_FindIkConstraint_Public_IkConstraint_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "FindIkConstraint", IL2CPP.RenderTypeName<IkConstraint>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+            Skeleton.NativeMethodInfoPtr_FindTransformConstraint_Public_TransformConstraint_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "FindTransformConstraint", IL2CPP.RenderTypeName<TransformConstraint>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+            Skeleton.NativeMethodInfoPtr_FindPathConstraint_Public_PathConstraint_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "FindPathConstraint", IL2CPP.RenderTypeName<PathConstraint>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+            Skeleton.NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "data");
+            Skeleton.NativeFieldInfoPtr_bones = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "bones");
+            Skeleton.NativeFieldInfoPtr_slots = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "slots");
+            Skeleton.NativeFieldInfoPtr_drawOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "drawOrder");
+            Skeleton.NativeFieldInfoPtr_ikConstraints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "ikConstraints");
+            Skeleton.NativeFieldInfoPtr_transformConstraints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "transformConstraints");
+            Skeleton.NativeFieldInfoPtr_pathConstraints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "pathConstraints");
+            Skeleton.NativeFieldInfoPtr_updateCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "updateCache");
+            Skeleton.NativeFieldInfoPtr_updateCacheReset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "updateCacheReset");
+            Skeleton.NativeFieldInfoPtr_skin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "skin");
+            Skeleton.NativeFieldInfoPtr_r = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "r");
+            Skeleton.NativeFieldInfoPtr_g = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "g");
+            Skeleton.NativeFieldInfoPtr_b = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "b");
+            Skeleton.NativeFieldInfoPtr_a = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "a");
+            Skeleton.NativeFieldInfoPtr_time = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "time");
+            Skeleton.NativeFieldInfoPtr_flipX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "flipX");
+            Skeleton.NativeFieldInfoPtr_flipY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "flipY");
+            Skeleton.NativeFieldInfoPtr_x = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "x");
+            Skeleton.NativeFieldInfoPtr_y = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "y");
+        }
+
         /// <summary>
         /// Handles to the native field descriptors. The lowercase accessors turn each one into a
         /// byte offset with il2cpp_field_get_offset on every access, so no offset is cached on the

@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.Xref;
 
 namespace Spine
 {

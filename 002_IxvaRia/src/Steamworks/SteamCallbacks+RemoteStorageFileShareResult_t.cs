@@ -6,7 +6,6 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
-using XLogStandalone;
 
 namespace Steamworks
 {

@@ -5,7 +5,6 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
-using XLogStandalone;
 
 namespace Steamworks
 {

@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace Steamworks
 {
-	public static partial class SteamCallbacks
+	public sealed partial class SteamCallbacks : Il2CppSystem.Object
 	{
 		public sealed partial class GSClientDeny_t
 		{

@@ -8,6 +8,22 @@ namespace Steamworks
 	{
 		public sealed partial class GSClientAchievementStatus_t : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr__size;
+			private static readonly IntPtr NativeFieldInfoPtr__callbackAction;
+			private static readonly IntPtr NativeFieldInfoPtr__callResultActions;
+			private static readonly IntPtr NativeFieldInfoPtr__vtablePtr;
+			private static readonly IntPtr NativeFieldInfoPtr__callbackBase;
+			private static readonly IntPtr NativeFieldInfoPtr__callbackBasePtr;
+			private static readonly IntPtr NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_GSClientAchievementStatus_t_0;
+			private static readonly IntPtr NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_GSClientAchievementStatus_t_1;
+			private static readonly IntPtr NativeMethodInfoPtr_RegisterCallResult_Public_Static_Void_Action_2_GSClientAchievementStatus_t_Boolean_SteamAPICall_t_0;
+			private static readonly IntPtr NativeMethodInfoPtr_UnregisterCallResult_Public_Static_Void_SteamAPICall_t_0;
+			private static readonly IntPtr NativeMethodInfoPtr_BuildCallbackData_Private_Static_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Private_Static_Void_IntPtr_IntPtr_0;
+			private static readonly IntPtr NativeMethodInfoPtr_OnRunCallResult_Private_Static_Void_IntPtr_IntPtr_Boolean_UInt64_0;
+			private static readonly IntPtr NativeMethodInfoPtr_OnGetCallbackSizeBytes_Private_Static_Int32_IntPtr_0;
+
 			/// <summary>
 			/// Resolves the nested native type under SteamCallbacks and caches field and method
 			/// handles once per process. Every accessor depends on these handles, so this must run

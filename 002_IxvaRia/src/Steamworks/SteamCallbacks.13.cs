@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace Steamworks
 {
-	public static partial class SteamCallbacks
+	public sealed partial class SteamCallbacks : Il2CppSystem.Object
 	{
 		public sealed partial class GSGameplayStats_t
 		{

@@ -6,6 +6,17 @@ namespace Steamworks
 	{
 		public sealed partial class AssociateWithClanResult_t : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr__callbackBase;
+			private static readonly IntPtr NativeFieldInfoPtr__callbackBasePtr;
+
+			static AssociateWithClanResult_t()
+			{
+				Il2CppClassPointerStore<AssociateWithClanResult_t>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SteamCallbacks>.NativeClassPtr, "AssociateWithClanResult_t");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AssociateWithClanResult_t>.NativeClassPtr);
+				NativeFieldInfoPtr__callbackBase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssociateWithClanResult_t>.NativeClassPtr, "_callbackBase");
+				NativeFieldInfoPtr__callbackBasePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssociateWithClanResult_t>.NativeClassPtr, "_callbackBasePtr");
+			}
+
 			/// <summary>
 			/// Static property mirroring the native static field; a zero pointer comes back as null
 			/// rather than as a wrapper around address zero.

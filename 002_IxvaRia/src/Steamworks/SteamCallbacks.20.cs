@@ -13,7 +13,7 @@ public sealed unsafe partial class SteamCallbacks : Il2CppSystem.Object
 {
     public sealed unsafe partial class HTML_URLChanged_t
     {
-        public static Il2CppSystem.Collections.Generic.Dictionary<ulong, Il2CppSystem.Action<HTML_URLChanged_t, bool>>? _callResultActions
+        public static Il2CppSystem.Collections.Generic.Dictionary<ulong, Il2CppSystem.Action<Steamworks.HTML_URLChanged_t, bool>>? _callResultActions
         {
 			get
 			{
@@ -29,7 +29,7 @@ public sealed unsafe partial class SteamCallbacks : Il2CppSystem.Object
                 }
 				// Each read builds a new wrapper around the same native dictionary, so separate
 				// reads are not reference-equal even though they share contents.
-				return new Il2CppSystem.Collections.Generic.Dictionary<ulong, Il2CppSystem.Action<HTML_URLChanged_t,bool>>(id_ptr);
+				return new Il2CppSystem.Collections.Generic.Dictionary<ulong, Il2CppSystem.Action<Steamworks.HTML_URLChanged_t,bool>>(id_ptr);
 			}
 			set
             {
@@ -103,11 +103,11 @@ public sealed unsafe partial class SteamCallbacks : Il2CppSystem.Object
 			// Lookups go by name, return type and parameter type names; if the game's signature
 			// changes, the stored pointer will not match and later invokes will fail.
 			NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.HTML_FinishedRequest_t>.NativeClassPtr, isGeneric: false, "get_CallbackCount", IL2CPP.RenderTypeName<int>(false), Array.Empty<string>());
-			NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_HTML_FinishedRequest_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.HTML_FinishedRequest_t>.NativeClassPtr, isGeneric: false, "RegisterCallback", "System.Void", new string[1] { IL2CPP.RenderTypeName<Il2CppSystem.Action<HTML_FinishedRequest_t>>(false) });
-			NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_HTML_FinishedRequest_t_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.HTML_FinishedRequest_t>.NativeClassPtr, isGeneric: false, "UnregisterCallback", "System.Void", new string[1] { IL2CPP.RenderTypeName<Il2CppSystem.Action<HTML_FinishedRequest_t>>(false) });
+			NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_HTML_FinishedRequest_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.HTML_FinishedRequest_t>.NativeClassPtr, isGeneric: false, "RegisterCallback", "System.Void", new string[1] { IL2CPP.RenderTypeName<Il2CppSystem.Action<Steamworks.HTML_FinishedRequest_t>>(false) });
+			NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_HTML_FinishedRequest_t_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.HTML_FinishedRequest_t>.NativeClassPtr, isGeneric: false, "UnregisterCallback", "System.Void", new string[1] { IL2CPP.RenderTypeName<Il2CppSystem.Action<Steamworks.HTML_FinishedRequest_t>>(false) });
 			// The call-result methods take a SteamAPICall_t handle, so results are keyed per
 			// request; the ulong dictionary keys below hold the same handle values.
-			NativeMethodInfoPtr_RegisterCallResult_Public_Static_Void_Action_2_HTML_FinishedRequest_t_Boolean_SteamAPICall_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.HTML_FinishedRequest_t>.NativeClassPtr, isGeneric: false, "RegisterCallResult", "System.Void", new string[2] { IL2CPP.RenderTypeName<Il2CppSystem.Action<HTML_FinishedRequest_t, bool>>(false), IL2CPP.RenderTypeName<SteamAPICall_t>(false) });
+			NativeMethodInfoPtr_RegisterCallResult_Public_Static_Void_Action_2_HTML_FinishedRequest_t_Boolean_SteamAPICall_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.HTML_FinishedRequest_t>.NativeClassPtr, isGeneric: false, "RegisterCallResult", "System.Void", new string[2] { IL2CPP.RenderTypeName<Il2CppSystem.Action<Steamworks.HTML_FinishedRequest_t, bool>>(false), IL2CPP.RenderTypeName<SteamAPICall_t>(false) });
 			NativeMethodInfoPtr_UnregisterCallResult_Public_Static_Void_SteamAPICall_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.HTML_FinishedRequest_t>.NativeClassPtr, isGeneric: false, "UnregisterCallResult", "System.Void", new string[1] { IL2CPP.RenderTypeName<SteamAPICall_t>(false) });
 			NativeMethodInfoPtr_BuildCallbackData_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.HTML_FinishedRequest_t>.NativeClassPtr, isGeneric: false, "BuildCallbackData", "System.Void", Array.Empty<string>());
 			// OnRunCallback, OnRunCallResult and OnGetCallbackSizeBytes are looked up for
@@ -154,7 +154,7 @@ public sealed unsafe partial class SteamCallbacks : Il2CppSystem.Object
 		/// Adds the delegate to the native callback list for finished-request events; the delegate
 		/// must stay reachable while registered.
 		/// </summary>
-		public static void RegisterCallback(Il2CppSystem.Action<HTML_FinishedRequest_t> action)
+		public static void RegisterCallback(Il2CppSystem.Action<Steamworks.HTML_FinishedRequest_t> action)
 		{
 			IntPtr exc = default;
 			// One stack slot per argument: the runtime expects an array of pointers, and for a
@@ -166,7 +166,7 @@ public sealed unsafe partial class SteamCallbacks : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
-		public static void UnregisterCallback(Il2CppSystem.Action<HTML_FinishedRequest_t> action)
+		public static void UnregisterCallback(Il2CppSystem.Action<Steamworks.HTML_FinishedRequest_t> action)
 		{
 			IntPtr exc = default;
 			IntPtr* ptr = stackalloc IntPtr[1];
@@ -238,7 +238,7 @@ public sealed unsafe partial class SteamCallbacks : Il2CppSystem.Object
 		/// <summary>
 		/// Holds the combined delegate the native side invokes; null when no callback is set.
 		/// </summary>
-		public static Il2CppSystem.Action<HTML_FinishedRequest_t>? _callbackAction
+		public static Il2CppSystem.Action<Steamworks.HTML_FinishedRequest_t>? _callbackAction
 		{
 			get
 			{
@@ -247,7 +247,7 @@ public sealed unsafe partial class SteamCallbacks : Il2CppSystem.Object
 				IntPtr intPtr2 = intPtr;
 				if (intPtr2 != IntPtr.Zero)
 				{
-					return new Il2CppSystem.Action<HTML_FinishedRequest_t>(intPtr2);
+					return new Il2CppSystem.Action<Steamworks.HTML_FinishedRequest_t>(intPtr2);
 				}
 				return null;
 			}
@@ -261,7 +261,7 @@ public sealed unsafe partial class SteamCallbacks : Il2CppSystem.Object
 		/// Maps each call handle to the action run when that call completes; the bool argument is
 		/// passed through to the action unchanged.
 		/// </summary>
-		public static Il2CppSystem.Collections.Generic.Dictionary<ulong, Il2CppSystem.Action<HTML_FinishedRequest_t, bool>>? _callResultActions
+		public static Il2CppSystem.Collections.Generic.Dictionary<ulong, Il2CppSystem.Action<Steamworks.HTML_FinishedRequest_t, bool>>? _callResultActions
 		{
 			get
 			{
@@ -270,7 +270,7 @@ public sealed unsafe partial class SteamCallbacks : Il2CppSystem.Object
 				IntPtr intPtr2 = intPtr;
 				if (intPtr2 != IntPtr.Zero)
 				{
-					return new Il2CppSystem.Collections.Generic.Dictionary<ulong, Il2CppSystem.Action<HTML_FinishedRequest_t, bool>>(intPtr2);
+					return new Il2CppSystem.Collections.Generic.Dictionary<ulong, Il2CppSystem.Action<Steamworks.HTML_FinishedRequest_t, bool>>(intPtr2);
 				}
 				return null;
 			}
@@ -375,7 +375,7 @@ public sealed unsafe partial class SteamCallbacks : Il2CppSystem.Object
 
 		// Methods
 
-		public static unsafe void RegisterCallback(Il2CppSystem.Action<HTML_OpenLinkInNewTab_t> action)
+		public static unsafe void RegisterCallback(Il2CppSystem.Action<Steamworks.HTML_OpenLinkInNewTab_t> action)
 		{
 			IntPtr exc = default;
 			IntPtr* ptr = stackalloc IntPtr[1];
@@ -384,7 +384,7 @@ public sealed unsafe partial class SteamCallbacks : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
-		public static unsafe void UnregisterCallback(Il2CppSystem.Action<HTML_OpenLinkInNewTab_t> action)
+		public static unsafe void UnregisterCallback(Il2CppSystem.Action<Steamworks.HTML_OpenLinkInNewTab_t> action)
 		{
 			IntPtr exc = default;
 			IntPtr* ptr = stackalloc IntPtr[1];

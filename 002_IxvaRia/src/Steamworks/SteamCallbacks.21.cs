@@ -12,44 +12,14 @@ namespace Steamworks;
 /// <summary>
 /// This is the outer wrapper type. Its class pointer is used to find both nested event types.
 /// </summary>
-public sealed class SteamCallbacks : Il2CppSystem.Object
+public sealed partial class SteamCallbacks : Il2CppSystem.Object
 {
 	/// <summary>
 	/// This is the managed view of the native static callback state for the open-link-in-new-tab
 	/// event. It exposes the stored size, the handlers and the callback base.
 	/// </summary>
-	public new sealed class HTML_OpenLinkInNewTab_t : Il2CppSystem.Object
+	public new sealed partial class HTML_OpenLinkInNewTab_t : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr__size;
-
-		private static readonly IntPtr NativeFieldInfoPtr__callbackAction;
-
-		private static readonly IntPtr NativeFieldInfoPtr__callResultActions;
-
-		private static readonly IntPtr NativeFieldInfoPtr__vtablePtr;
-
-		private static readonly IntPtr NativeFieldInfoPtr__callbackBase;
-
-		private static readonly IntPtr NativeFieldInfoPtr__callbackBasePtr;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_HTML_OpenLinkInNewTab_t_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_HTML_OpenLinkInNewTab_t_1;
-
-		private static readonly IntPtr NativeMethodInfoPtr_RegisterCallResult_Public_Static_Void_Action_2_HTML_OpenLinkInNewTab_t_Boolean_SteamAPICall_t_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_UnregisterCallResult_Public_Static_Void_SteamAPICall_t_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_BuildCallbackData_Private_Static_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_OnRunCallback_Private_Static_Void_IntPtr_IntPtr_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_OnRunCallResult_Private_Static_Void_IntPtr_IntPtr_Boolean_UInt64_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_OnGetCallbackSizeBytes_Private_Static_Int32_IntPtr_0;
-
 		static HTML_OpenLinkInNewTab_t()
 		{
 			// The class pointer must be stored before any field or method lookup below, because

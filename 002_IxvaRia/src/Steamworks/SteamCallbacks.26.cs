@@ -11,6 +11,21 @@ namespace Steamworks
 	{
 		public sealed partial class HTML_NewWindow_t : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr__callResultActions;
+			private static readonly IntPtr NativeFieldInfoPtr__vtablePtr;
+			private static readonly IntPtr NativeFieldInfoPtr__callbackBase;
+			private static readonly IntPtr NativeFieldInfoPtr__callbackBasePtr;
+
+			static HTML_NewWindow_t()
+			{
+				Il2CppClassPointerStore<HTML_NewWindow_t>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SteamCallbacks>.NativeClassPtr, "HTML_NewWindow_t");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HTML_NewWindow_t>.NativeClassPtr);
+				NativeFieldInfoPtr__callResultActions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HTML_NewWindow_t>.NativeClassPtr, "_callResultActions");
+				NativeFieldInfoPtr__vtablePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HTML_NewWindow_t>.NativeClassPtr, "_vtablePtr");
+				NativeFieldInfoPtr__callbackBase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HTML_NewWindow_t>.NativeClassPtr, "_callbackBase");
+				NativeFieldInfoPtr__callbackBasePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HTML_NewWindow_t>.NativeClassPtr, "_callbackBasePtr");
+			}
+
 			public unsafe static Il2CppSystem.Collections.Generic.Dictionary<ulong, Il2CppSystem.Action<Steamworks.HTML_NewWindow_t, bool>> _callResultActions
 			{
 				get

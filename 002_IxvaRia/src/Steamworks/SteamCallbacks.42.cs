@@ -119,7 +119,7 @@ public unsafe sealed partial class SteamCallbacks : Il2CppSystem.Object
             var __args = stackalloc void*[1];
             // Only the pointer is handed over. The caller has to keep the managed wrapper
             // reachable for as long as it stays registered.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_MusicPlayerWantsPlayPrevious_t_0, IntPtr.Zero, (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -133,7 +133,7 @@ public unsafe sealed partial class SteamCallbacks : Il2CppSystem.Object
         {
             IntPtr exc = default;
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_MusicPlayerWantsPlayPrevious_t_1, IntPtr.Zero, (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -294,7 +294,7 @@ public unsafe sealed partial class SteamCallbacks : Il2CppSystem.Object
         {
             IntPtr exc = default;
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_MusicPlayerWantsPlayNext_t_0, IntPtr.Zero, (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -307,7 +307,7 @@ public unsafe sealed partial class SteamCallbacks : Il2CppSystem.Object
         {
             IntPtr exc = default;
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_MusicPlayerWantsPlayNext_t_1, IntPtr.Zero, (void**)__args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -5,7 +5,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using UnityEngine.Timeline;
 
 namespace Steamworks
 {

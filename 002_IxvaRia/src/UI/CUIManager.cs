@@ -1,5 +1,4 @@
 using System;
-using DUtils;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnityEngine;

@@ -5,7 +5,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
-using IxvaRia.SELVOLIA.SELVOLIADll;
+using static IxvaRia.SELVOLIA.SELVOLIADll;
 using Bririnex;
 
 namespace ZmPeerNetworks

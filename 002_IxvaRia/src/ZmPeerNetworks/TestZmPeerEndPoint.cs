@@ -314,5 +314,13 @@ namespace ZmPeerNetworks
                 *(IntPtr*)((void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endPoint))) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
+
+        /// <summary>
+        /// The end point's state (_status). The native enum's values are not known here, and no
+        /// caller names one.
+        /// </summary>
+        public enum Status
+        {
+        }
     }
 }

@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Runtime.VersionSpecific.Class;
 using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
 using UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo;
 using UnhollowerRuntimeLib;
-using IxvaRia.SELVOLIA.SELVOLIADll;
+using static IxvaRia.SELVOLIA.SELVOLIADll;
 using IxvaRia.NetPacketInterface;
 using PeerNetworks;
 using Bririnex;

@@ -129,6 +129,18 @@ namespace Il2CppSystem
         /// <summary>The type of the class's base, as the wrapper types give it; null for a class with none.</summary>
         public Type BaseType => internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.BaseClass(IL2CPP.il2cpp_class_from_type(TypeHandleValue))));
 
+        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = TypeHandleValue };
+
+        /// <summary>The instance of this generic type over the arguments: the same arguments give the same type.</summary>
+        public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
+        {
+            var info = IL2CPP.ClassOf(IL2CPP.il2cpp_class_from_type(TypeHandleValue));
+            var names = new string[typeArguments.Length];
+            for (int i = 0; i < names.Length; i++) names[i] = typeArguments[i].FullName;
+            var klass = IL2CPP.GetIl2CppClass(info?.Assembly ?? "mscorlib.dll", info?.Namespace ?? "", (info?.Name ?? Name) + "<" + string.Join(",", names) + ">");
+            return internal_from_handle(IL2CPP.il2cpp_class_get_type(klass));
+        }
+
         public override string ToString() => FullName;
     }
 }

@@ -57,10 +57,14 @@ namespace Il2CppSystem.Runtime.InteropServices
         public IntPtr handle;
     }
 
-    public struct HandleRef
+    public class HandleRef : Il2CppSystem.ValueType
     {
-        public Il2CppSystem.Object m_wrapper;
-        public IntPtr m_handle;
+        static HandleRef()
+        {
+            Il2CppClassPointerStore<HandleRef>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Runtime.InteropServices", "HandleRef");
+        }
+
+        public HandleRef(IntPtr pointer) : base(pointer) { }
     }
 }
 

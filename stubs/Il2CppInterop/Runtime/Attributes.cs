@@ -11,7 +11,7 @@ namespace UnhollowerBaseLib.Attributes
         public ObfuscatedNameAttribute(string obfuscatedName) { ObfuscatedName = obfuscatedName; }
     }
 
-    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor, Inherited = false)]
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, Inherited = false)]
     public class CallerCountAttribute : Attribute
     {
         public readonly int Count;
@@ -24,6 +24,13 @@ namespace UnhollowerBaseLib.Attributes
         public readonly string AssemblyName, Namespace, Name;
         public OriginalNameAttribute(string assemblyName, string @namespace, string name) { AssemblyName = assemblyName; Namespace = @namespace; Name = name; }
     }
+
+    /// <summary>Keeps a member of a managed class registered with the runtime out of its runtime class.</summary>
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event, Inherited = false)]
+    public class HideFromIl2CppAttribute : Attribute { }
+
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue, Inherited = false)]
+    public class Il2CppCanBeNullAttribute : Attribute { }
 }
 
 namespace UnhollowerBaseLib.Runtime

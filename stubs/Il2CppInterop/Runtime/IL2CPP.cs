@@ -471,7 +471,11 @@ namespace UnhollowerBaseLib
 
         // ---- type names ----------------------------------------------------------------------
 
-        public static string RenderTypeName<T>(bool addRefMarker = false) => RenderTypeName(typeof(T), addRefMarker);
+        /// <summary>The generated wrappers name the flag in several ways; each asks for the by-reference marker or is false.</summary>
+        public static string RenderTypeName<T>(bool addRefMarker = false, bool isRef = false, bool isGeneric = false, bool isArray = false, bool isInput = false,
+            bool isGenericMethodArg = false, bool isGenericArgument = false, bool isGenericParameter = false, bool requireFullArrayName = false,
+            bool isOut = false, bool isParam = false, bool ptr = false, bool isVoid = false, bool fullName = false, bool isNullable = false)
+            => RenderTypeName(typeof(T), addRefMarker || isRef || isOut);
 
         public static string RenderTypeName(Type t, bool addRefMarker = false)
         {

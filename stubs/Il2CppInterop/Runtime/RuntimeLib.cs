@@ -122,7 +122,7 @@ namespace UnhollowerRuntimeLib
 
 namespace UnhollowerRuntimeLib.XrefScans
 {
-    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor, Inherited = false)]
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, Inherited = false)]
     public class CachedScanResultsAttribute : Attribute
     {
         public int RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;

@@ -45,10 +45,21 @@ namespace UnityEngine
 
     public static partial class Application
     {
-        public delegate void LogCallback(string condition, string stackTrace, LogType type);
+        /// <summary>The engine's log delegate, as the runtime hands it (a wrapper); managed handlers subscribe to the events below.</summary>
+        public sealed class LogCallback : Il2CppSystem.MulticastDelegate
+        {
+            static LogCallback()
+            {
+                UnhollowerBaseLib.Il2CppClassPointerStore<LogCallback>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Application"), "LogCallback");
+            }
 
-        public static event LogCallback logMessageReceived;
-        public static event LogCallback logMessageReceivedThreaded;
+            public LogCallback(IntPtr pointer) : base(pointer) { }
+
+            public static implicit operator LogCallback(Action<string, string, LogType> d) => UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<LogCallback>(d);
+        }
+
+        public static event Action<string, string, LogType> logMessageReceived;
+        public static event Action<string, string, LogType> logMessageReceivedThreaded;
         public static event Action quitting;
 
         internal static void Raise(object message, LogType type, string stackTrace = null)

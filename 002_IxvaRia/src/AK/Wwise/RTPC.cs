@@ -41,10 +41,10 @@ public class RTPC : BaseType
 		// the native signature.
 		NativeMethodInfoPtr_SetValue_Public_Void_GameObject_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RTPC>.NativeClassPtr, isGeneric: false, "SetValue", "System.Void", new string[2]
 		{
-			IL2CPP.RenderTypeName<GameObject>(isGeneric: false),
-			IL2CPP.RenderTypeName<float>(isGeneric: false)
+			IL2CPP.RenderTypeName<GameObject>(false),
+			IL2CPP.RenderTypeName<float>(false)
 		});
-		NativeMethodInfoPtr_SetGlobalValue_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RTPC>.NativeClassPtr, isGeneric: false, "SetGlobalValue", "System.Void", IL2CPP.RenderTypeName<float>(isGeneric: false));
+		NativeMethodInfoPtr_SetGlobalValue_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RTPC>.NativeClassPtr, isGeneric: false, "SetGlobalValue", "System.Void", IL2CPP.RenderTypeName<float>(false));
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RTPC>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
 	}
 

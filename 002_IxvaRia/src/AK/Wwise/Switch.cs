@@ -45,7 +45,7 @@ public class Switch : BaseGroupType
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Switch>.NativeClassPtr);
 		// The GameObject parameter type name must match the native signature for this overload to
 		// be found.
-		NativeMethodInfoPtr_SetValue_Public_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Switch>.NativeClassPtr, isGeneric: false, "SetValue", "System.Void", IL2CPP.RenderTypeName<GameObject>(isGeneric: false));
+		NativeMethodInfoPtr_SetValue_Public_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Switch>.NativeClassPtr, isGeneric: false, "SetValue", "System.Void", IL2CPP.RenderTypeName<GameObject>(false));
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Switch>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
 	}
 

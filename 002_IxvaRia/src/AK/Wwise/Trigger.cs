@@ -44,7 +44,7 @@ public class Trigger : BaseType
 	{
 		Il2CppClassPointerStore<Trigger>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "AK.Wwise", "Trigger");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Trigger>.NativeClassPtr);
-		NativeMethodInfoPtr_Post_Public_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Trigger>.NativeClassPtr, isGeneric: false, "Post", "System.Void", IL2CPP.RenderTypeName<GameObject>(isGeneric: false));
+		NativeMethodInfoPtr_Post_Public_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Trigger>.NativeClassPtr, isGeneric: false, "Post", "System.Void", IL2CPP.RenderTypeName<GameObject>(false));
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Trigger>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
 	}
 

@@ -26,12 +26,12 @@ namespace Eldalix.SimpleBase
             UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<Pointer>.NativeClassPtr);
             // Both native methods are named Offset, so each lookup is told apart only by its
             // return and parameter types: byte* here, char* below, each with an int.
-            Pointer.NativeMethodInfoPtr_Offset_Public_Static_ptr_Byte_ptr_Byte_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Pointer>.NativeClassPtr, false, "Offset", UnhollowerBaseLib.IL2CPP.RenderTypeName(typeof(byte*), false), new string[]
+            NativeMethodInfoPtr_Offset_Public_Static_ptr_Byte_ptr_Byte_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Pointer>.NativeClassPtr, false, "Offset", UnhollowerBaseLib.IL2CPP.RenderTypeName(typeof(byte*), false), new string[]
 			{
 				UnhollowerBaseLib.IL2CPP.RenderTypeName(typeof(byte*), false),
 				UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(false)
 			});
-            Pointer.NativeMethodInfoPtr_Offset_Public_Static_ptr_Char_ptr_Char_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Pointer>.NativeClassPtr, false, "Offset", UnhollowerBaseLib.IL2CPP.RenderTypeName(typeof(char*), false), new string[]
+            NativeMethodInfoPtr_Offset_Public_Static_ptr_Char_ptr_Char_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Pointer>.NativeClassPtr, false, "Offset", UnhollowerBaseLib.IL2CPP.RenderTypeName(typeof(char*), false), new string[]
 			{
 				UnhollowerBaseLib.IL2CPP.RenderTypeName(typeof(char*), false),
 				UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(false)

@@ -46,6 +46,10 @@ namespace IxvaRia.GamePlatform
         /// The arguments go in native parameter order, key then value, each converted to a native
         /// string first.
         /// </summary>
+        public unsafe void SetDressTempKey(int key) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr* __args = stackalloc IntPtr[1]; __args[0] = (IntPtr)(&key); IntPtr exc = IntPtr.Zero; IntPtr ret = IL2CPP.il2cpp_runtime_invoke(DressBigDataBuilder.NativeMethodInfoPtr_SetDressTempKey_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc); if (exc != IntPtr.Zero) throw new Il2CppException(exc); }
+        
+        public unsafe void AddSkillCastPairData(int skillId, string key, string value) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr key_PTR = IL2CPP.ManagedStringToIl2Cpp(key); IntPtr value_PTR = IL2CPP.ManagedStringToIl2Cpp(value); IntPtr* __args = stackalloc IntPtr[3]; __args[0] = (IntPtr)(&skillId); __args[1] = key_PTR; __args[2] = value_PTR; IntPtr exc = IntPtr.Zero; IntPtr ret = IL2CPP.il2cpp_runtime_invoke(DressBigDataBuilder.NativeMethodInfoPtr_AddSkillCastPairData_Public_Void_Int32_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc); if (exc != IntPtr.Zero) throw new Il2CppException(exc); }
+        
         public unsafe void AddDressPairData(string key, string value) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr key_PTR = IL2CPP.ManagedStringToIl2Cpp(key); IntPtr value_PTR = IL2CPP.ManagedStringToIl2Cpp(value); IntPtr* __args = stackalloc IntPtr[2]; __args[0] = key_PTR; __args[1] = value_PTR; IntPtr exc = IntPtr.Zero; IntPtr ret = IL2CPP.il2cpp_runtime_invoke(DressBigDataBuilder.NativeMethodInfoPtr_AddDressPairData_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc); if (exc != IntPtr.Zero) throw new Il2CppException(exc); }
         
         [ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -9,7 +9,6 @@ namespace IxvaRia.SolteMex
     using Il2CppSystem.Collections.Generic;
     using System.Collections.Generic;
     using Il2CppSystem.Collections;
-    using IxvaRia.Official.Common.Login;
 
     public class ZMAccountSystem : Il2CppSystem.Object
     {

@@ -110,6 +110,14 @@ public partial class SteamNetworkingComponent : MonoBehaviour
     }
 
     /// <summary>
+    /// How a queued packet is sent (SendPacket.type). The native enum's values are not known here,
+    /// and no caller names one.
+    /// </summary>
+    public enum SendPacketType
+    {
+    }
+
+    /// <summary>
     /// This wrapper stands for a native value type held in boxed form. The setters write into that
     /// boxed copy only, not into any list entry it was taken from.
     /// </summary>

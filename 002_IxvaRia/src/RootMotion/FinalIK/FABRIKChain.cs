@@ -10,6 +10,20 @@ namespace RootMotion.FinalIK
 	[Serializable]
 	public class FABRIKChain : Il2CppSystem.Object
 	{
+		static FABRIKChain()
+		{
+			Il2CppClassPointerStore<FABRIKChain>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "RootMotion.FinalIK", "FABRIKChain");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FABRIKChain>.NativeClassPtr);
+			FABRIKChain.NativeMethodInfoPtr_Initiate_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FABRIKChain>.NativeClassPtr, false, "Initiate", "System.Void", new string[0]);
+			FABRIKChain.NativeMethodInfoPtr_Stage1_Public_Void_ArrayOf_FABRIKChain_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FABRIKChain>.NativeClassPtr, false, "Stage1", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<FABRIKChain>>(false) });
+			FABRIKChain.NativeMethodInfoPtr_GetCentroid_Private_Vector3_ArrayOf_FABRIKChain_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FABRIKChain>.NativeClassPtr, false, "GetCentroid", IL2CPP.RenderTypeName<Vector3>(false), new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<FABRIKChain>>(false) });
+			FABRIKChain.NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FABRIKChain>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			FABRIKChain.NativeFieldInfoPtr_ik = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FABRIKChain>.NativeClassPtr, "ik");
+			FABRIKChain.NativeFieldInfoPtr_pull = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FABRIKChain>.NativeClassPtr, "pull");
+			FABRIKChain.NativeFieldInfoPtr_pin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FABRIKChain>.NativeClassPtr, "pin");
+			FABRIKChain.NativeFieldInfoPtr_children = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FABRIKChain>.NativeClassPtr, "children");
+		}
+
 		public unsafe void Initiate()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -41,6 +41,18 @@ namespace Sirenix.Serialization
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Serializer, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		static Vector2IntFormatter()
+		{
+			Il2CppClassPointerStore<Vector2IntFormatter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Sirenix.Serialization", "Vector2IntFormatter");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Vector2IntFormatter>.NativeClassPtr);
+			Vector2IntFormatter.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vector2IntFormatter>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			Vector2IntFormatter.NativeFieldInfoPtr_Serializer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vector2IntFormatter>.NativeClassPtr, "Serializer");
+		}
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_Serializer;
 	}
 	public partial class Vector3IntFormatter : MinimalBaseFormatter<UnityEngine.Vector3Int>
 	{
@@ -75,5 +87,17 @@ namespace Sirenix.Serialization
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Serializer, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		static Vector3IntFormatter()
+		{
+			Il2CppClassPointerStore<Vector3IntFormatter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Sirenix.Serialization", "Vector3IntFormatter");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Vector3IntFormatter>.NativeClassPtr);
+			Vector3IntFormatter.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vector3IntFormatter>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			Vector3IntFormatter.NativeFieldInfoPtr_Serializer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vector3IntFormatter>.NativeClassPtr, "Serializer");
+		}
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_Serializer;
 	}
 }

@@ -590,6 +590,14 @@ namespace Spine.Unity
             }
 
             /// <summary>
+            /// How a layer's animation is mixed (layerMixModes). The native enum's values are not
+            /// known here, and no caller names one.
+            /// </summary>
+            public enum MixMode
+            {
+            }
+
+            /// <summary>
             /// Wrapper for the native clip comparer. Equals and GetHashCode run on the native side,
             /// resolved per object.
             /// </summary>

@@ -37,7 +37,7 @@ namespace UnityEngine.UI
                 var fieldAddress = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objectsToFill));
                 // Wraps the pointer stored in the field, so later edits to the native array show
                 // through this wrapper.
-                return UnhollowerBaseLib.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(fieldAddress);
+                return UnhollowerBaseLib.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(System.IntPtr*)fieldAddress);
             }
             // Stores only the native pointer, so the managed wrapper passed in does not keep the
             // native array alive by itself.

@@ -4,10 +4,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using UnityEngine.Sprites;
 using UnityEngine.UI;
-using UnityEngine.Timeline;
-using UnityEngine.Playables;
 namespace IxvaRia.Bririnex.Example
 {
 	/// <summary>

@@ -3,7 +3,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using XLogStandalone;
 
 namespace IxvaRia.Bririnex.Example
 {

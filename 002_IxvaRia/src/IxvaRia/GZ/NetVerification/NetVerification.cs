@@ -72,7 +72,7 @@ namespace IxvaRia.GZ.NetVerification
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_GS2CVerification_Public_Void_NetInterface_0;
-        public void GS2CVerification(IxvaRia.GZ.NetInterface.NetInterface netObj)
+        public void GS2CVerification(IxvaRia.GZ.NetInterface netObj)
         {
             IntPtr *__args = stackalloc IntPtr[1];
             // If netObj is null, a null native pointer is passed through to the runtime. Only this
@@ -151,7 +151,7 @@ namespace IxvaRia.GZ.NetVerification
             });
             NativeMethodInfoPtr_GS2CVerification_Public_Void_NetInterface_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetVerification>.NativeClassPtr, false, "GS2CVerification", "System.Void", new string[]
             {
-                IL2CPP.RenderTypeName<IxvaRia.GZ.NetInterface.NetInterface>(false)
+                IL2CPP.RenderTypeName<IxvaRia.GZ.NetInterface>(false)
             });
             NativeMethodInfoPtr_C2SRequestVerificationInfo_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetVerification>.NativeClassPtr, false, "C2SRequestVerificationInfo", "System.Void", new string[]
             {

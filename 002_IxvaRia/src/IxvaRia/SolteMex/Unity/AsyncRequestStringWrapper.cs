@@ -4,7 +4,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
-using XLogStandalone;
 
 namespace IxvaRia.SolteMex.Unity
 {

@@ -4,7 +4,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
-using IxvaRia.Interface;
 using Object = Il2CppSystem.Object;
 using Type = Il2CppSystem.Type;
 

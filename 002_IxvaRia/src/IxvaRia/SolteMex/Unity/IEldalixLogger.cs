@@ -3,7 +3,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
-using XLogStandalone;
 
 namespace IxvaRia.SolteMex.Unity
 {

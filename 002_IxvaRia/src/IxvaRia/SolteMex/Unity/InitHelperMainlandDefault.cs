@@ -8,7 +8,7 @@ namespace IxvaRia.SolteMex.Unity
     /// <summary>
     /// Managed wrapper over the native InitHelperMainlandDefault subclass of InitHelper.
     /// </summary>
-    public class InitHelperMainlandDefault : global::IxvaRia.SolteMex.Unity.InitHelper
+    public class InitHelperMainlandDefault : global::IxvaRia.SolteMex.InitHelper
     {
         private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Void_0;
         

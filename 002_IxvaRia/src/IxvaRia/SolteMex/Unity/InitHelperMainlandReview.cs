@@ -7,7 +7,7 @@ namespace IxvaRia.SolteMex.Unity
     /// <summary>
     /// Managed wrapper over the native InitHelperMainlandReview subclass of InitHelper.
     /// </summary>
-    public class InitHelperMainlandReview : global::IxvaRia.SolteMex.Unity.InitHelper
+    public class InitHelperMainlandReview : global::IxvaRia.SolteMex.InitHelper
     {
         private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Void_0;
         

@@ -1,5 +1,4 @@
 using System;
-using IxvaRia.UniqueIdentifier.Core.Callbacks;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

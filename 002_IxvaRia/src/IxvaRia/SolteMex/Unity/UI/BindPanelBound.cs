@@ -1,8 +1,5 @@
 using System;
-using IxvaRia.ZmAccount;
-using IxvaRia.ZmApi;
 using IxvaRia.NordeVio;
-using IxvaRia.ZmCommonSdk;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

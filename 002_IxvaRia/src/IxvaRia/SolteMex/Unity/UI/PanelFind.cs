@@ -60,7 +60,7 @@ namespace IxvaRia.SolteMex.Unity.UI {
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
-        public unsafe void Open(IxvaRia.SolteMex.Unity.UI.FindGuestAccountAsyncDelegate findGuestAccountHandler) {
+        public unsafe void Open(IxvaRia.SolteMex.FindGuestAccountAsyncDelegate findGuestAccountHandler) {
             var ret = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A null handler is passed as a zero pointer. The native method then gets null, with
             // no check on this side.
@@ -112,7 +112,7 @@ namespace IxvaRia.SolteMex.Unity.UI {
         /// The list is passed by reference to the native side, so the native code sees the caller's
         /// list itself. A null list arrives as a zero pointer.
         /// </summary>
-        public unsafe void FindGuestAccountCallback(Il2CppSystem.Collections.Generic.List<IxvaRia.SolteMex.Unity.UI.GuestAccountData> roleslist) {
+        public unsafe void FindGuestAccountCallback(Il2CppSystem.Collections.Generic.List<IxvaRia.SolteMex.GuestAccountData> roleslist) {
             var ret = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* param = stackalloc IntPtr[] {
                 IL2CPP.Il2CppObjectBaseToPtr(roleslist)
@@ -135,7 +135,7 @@ namespace IxvaRia.SolteMex.Unity.UI {
         }
 
         // Fields
-        public unsafe IxvaRia.SolteMex.Unity.UI.FindGuestAccountAsyncDelegate findGuestAccountHandler {
+        public unsafe IxvaRia.SolteMex.FindGuestAccountAsyncDelegate findGuestAccountHandler {
             get {
                 // The field's address is the object's address plus the offset the runtime reports
                 // for this field. The arithmetic is done in 64 bits so that pointers do not wrap.
@@ -143,7 +143,7 @@ namespace IxvaRia.SolteMex.Unity.UI {
                 var handlerPtr = *(IntPtr*)(ptr);
                 // A zero slot reads as null. Otherwise a new wrapper is made on each read, so two
                 // reads can give distinct managed objects for one native delegate.
-                return handlerPtr == IntPtr.Zero ? null : new IxvaRia.SolteMex.Unity.UI.FindGuestAccountAsyncDelegate(handlerPtr);
+                return handlerPtr == IntPtr.Zero ? null : new IxvaRia.SolteMex.FindGuestAccountAsyncDelegate(handlerPtr);
             }
             set {
                 var ptr = (IntPtr) ((long) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long) IL2CPP.il2cpp_field_get_offset(PanelFind.NativeFieldInfoPtr_findGuestAccountHandler));
@@ -171,7 +171,7 @@ namespace IxvaRia.SolteMex.Unity.UI {
             // This parameter type is rendered from the managed delegate wrapper. It has to name
             // the same native delegate type, or this lookup finds nothing.
             PanelFind.NativeMethodInfoPtr_Open_Public_Void_FindGuestAccountAsyncDelegate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PanelFind>.NativeClassPtr, false, "Open", "System.Void", new string[] {
-                IL2CPP.RenderTypeName<IxvaRia.SolteMex.Unity.UI.FindGuestAccountAsyncDelegate>(),
+                IL2CPP.RenderTypeName<IxvaRia.SolteMex.FindGuestAccountAsyncDelegate>(),
             });
             PanelFind.NativeMethodInfoPtr_ResetButton_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PanelFind>.NativeClassPtr, false, "ResetButton", "System.Void", new string[] {
             });
@@ -184,7 +184,7 @@ namespace IxvaRia.SolteMex.Unity.UI {
             // The parameter is matched by the full generic list type, not by the element type
             // alone.
             PanelFind.NativeMethodInfoPtr_FindGuestAccountCallback_Private_Void_List_1_GuestAccountData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PanelFind>.NativeClassPtr, false, "FindGuestAccountCallback", "System.Void", new string[] {
-                IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<IxvaRia.SolteMex.Unity.UI.GuestAccountData>>(),
+                IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<IxvaRia.SolteMex.GuestAccountData>>(),
             });
             PanelFind.NativeMethodInfoPtr_ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PanelFind>.NativeClassPtr, false, ".ctor", "System.Void", new string[] {
             });

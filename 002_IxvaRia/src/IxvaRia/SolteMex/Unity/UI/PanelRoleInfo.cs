@@ -11,7 +11,7 @@ namespace IxvaRia.SolteMex.Unity.UI
         private static readonly nint NativeMethodInfoPtr_AddRoleButton_Private_Void_GuestAccountData_0;
         private static readonly nint NativeMethodInfoPtr_OnSelectItem_Private_Void_GuestAccountData_1;
         private static readonly nint NativeMethodInfoPtr_Ctor;
-        public unsafe void Open(global::Il2CppSystem.Collections.Generic.List<global::GuestAccountData> rolesList)
+        public unsafe void Open(global::Il2CppSystem.Collections.Generic.List<global::IxvaRia.SolteMex.GuestAccountData> rolesList)
         {
             // The NotNull conversion throws if this wrapper has no native object behind it, before
             // any native call is made.
@@ -41,7 +41,7 @@ namespace IxvaRia.SolteMex.Unity.UI
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-        public unsafe void AddRoles(global::Il2CppSystem.Collections.Generic.List<global::GuestAccountData> rolesList)
+        public unsafe void AddRoles(global::Il2CppSystem.Collections.Generic.List<global::IxvaRia.SolteMex.GuestAccountData> rolesList)
         {
             global::System.IntPtr thisPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr = default(global::System.IntPtr);
@@ -51,7 +51,7 @@ namespace IxvaRia.SolteMex.Unity.UI
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-        public unsafe void AddRoleButton(global::GuestAccountData roleInfo)
+        public unsafe void AddRoleButton(global::IxvaRia.SolteMex.GuestAccountData roleInfo)
         {
             global::System.IntPtr thisPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr = default(global::System.IntPtr);
@@ -61,7 +61,7 @@ namespace IxvaRia.SolteMex.Unity.UI
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-        public unsafe void OnSelectItem(global::GuestAccountData roleInfo)
+        public unsafe void OnSelectItem(global::IxvaRia.SolteMex.GuestAccountData roleInfo)
         {
             global::System.IntPtr thisPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr = default(global::System.IntPtr);
@@ -97,23 +97,23 @@ namespace IxvaRia.SolteMex.Unity.UI
             // list of GuestAccountData.
             PanelRoleInfo.NativeMethodInfoPtr_Open_Public_Void_List_1_GuestAccountData_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<PanelRoleInfo>.NativeClassPtr, false, "Open", "System.Void", new string[]
             {
-                global::UnhollowerBaseLib.IL2CPP.RenderTypeName<global::Il2CppSystem.Collections.Generic.List<global::GuestAccountData>>(false)
+                global::UnhollowerBaseLib.IL2CPP.RenderTypeName<global::Il2CppSystem.Collections.Generic.List<global::IxvaRia.SolteMex.GuestAccountData>>(false)
             });
             // An empty parameter array selects the overload of Close that takes no arguments.
             PanelRoleInfo.NativeMethodInfoPtr_Close_Public_Virtual_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<PanelRoleInfo>.NativeClassPtr, false, "Close", "System.Void", new string[0]);
             PanelRoleInfo.NativeMethodInfoPtr_AddRoles_Private_Void_List_1_GuestAccountData_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<PanelRoleInfo>.NativeClassPtr, false, "AddRoles", "System.Void", new string[]
             {
-                global::UnhollowerBaseLib.IL2CPP.RenderTypeName<global::Il2CppSystem.Collections.Generic.List<global::GuestAccountData>>(false)
+                global::UnhollowerBaseLib.IL2CPP.RenderTypeName<global::Il2CppSystem.Collections.Generic.List<global::IxvaRia.SolteMex.GuestAccountData>>(false)
             });
             PanelRoleInfo.NativeMethodInfoPtr_AddRoleButton_Private_Void_GuestAccountData_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<PanelRoleInfo>.NativeClassPtr, false, "AddRoleButton", "System.Void", new string[]
             {
-                global::UnhollowerBaseLib.IL2CPP.RenderTypeName<global::GuestAccountData>(false)
+                global::UnhollowerBaseLib.IL2CPP.RenderTypeName<global::IxvaRia.SolteMex.GuestAccountData>(false)
             });
             // The trailing 1 in the field name only keeps it distinct as a generated name; the
             // lookup itself uses the plain name OnSelectItem and its parameter type.
             PanelRoleInfo.NativeMethodInfoPtr_OnSelectItem_Private_Void_GuestAccountData_1 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<PanelRoleInfo>.NativeClassPtr, false, "OnSelectItem", "System.Void", new string[]
             {
-                global::UnhollowerBaseLib.IL2CPP.RenderTypeName<global::GuestAccountData>(false)
+                global::UnhollowerBaseLib.IL2CPP.RenderTypeName<global::IxvaRia.SolteMex.GuestAccountData>(false)
             });
             PanelRoleInfo.NativeMethodInfoPtr_Ctor = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<PanelRoleInfo>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
         }
@@ -280,7 +280,7 @@ namespace IxvaRia.SolteMex.Unity.UI
                 }
             }
 
-            public unsafe global::GuestAccountData roleInfo
+            public unsafe global::IxvaRia.SolteMex.GuestAccountData roleInfo
             {
                 get
                 {
@@ -289,7 +289,7 @@ namespace IxvaRia.SolteMex.Unity.UI
                     global::System.IntPtr intPtr = *(global::System.IntPtr*)((byte*)((void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roleInfo));
                     if (!(intPtr == (global::System.IntPtr)0))
                     {
-                        return new global::GuestAccountData(intPtr);
+                        return new global::IxvaRia.SolteMex.GuestAccountData(intPtr);
                     }
                     return null;
                 }

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using IxvaRia.SolteMex.Unity.Core;
 using IxvaRia.SolteMex.Unity.UI.Common;
-using IxvaRia.SolteMex.UserApi.Types;
-using PlatformSDKCore;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -3,7 +3,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Jobs;
 using UnityEngine.UI;
 
 namespace IxvaRia.SolteMex.Unity.UI;

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
-using IxvaRia.SolteMex.Unity.Res;
-using IxvaRia.SolteMex.Unity.Util;
-using IxvaRia.SolteMex.Unity.Util.UnityCallBack;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

@@ -88,7 +88,7 @@ namespace IxvaRia.SolteMex.Unity.UI
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		public unsafe void OnCheckAcctStateResponse(global::IRenraLin result)
+		public unsafe void OnCheckAcctStateResponse(global::IxvaRia.SolteMex.Unity.IRenraLin result)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
@@ -128,7 +128,7 @@ namespace IxvaRia.SolteMex.Unity.UI
 			global::IxvaRia.SolteMex.Unity.UI.UnBoundBase.NativeMethodInfoPtr_OnBtnChangeAccountClick_Private_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::IxvaRia.SolteMex.Unity.UI.UnBoundBase>.NativeClassPtr, false, "OnBtnChangeAccountClick", "System.Void", new string[0]);
 			global::IxvaRia.SolteMex.Unity.UI.UnBoundBase.NativeMethodInfoPtr_OnCheckAcctStateResponse_Protected_Abstract_Virtual_New_Void_IRenraLin_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::IxvaRia.SolteMex.Unity.UI.UnBoundBase>.NativeClassPtr, false, "OnCheckAcctStateResponse", "System.Void", new string[]
 			{
-				global::UnhollowerBaseLib.IL2CPP.RenderTypeName<global::IRenraLin>(false)
+				global::UnhollowerBaseLib.IL2CPP.RenderTypeName<global::IxvaRia.SolteMex.Unity.IRenraLin>(false)
 			});
 		}
 

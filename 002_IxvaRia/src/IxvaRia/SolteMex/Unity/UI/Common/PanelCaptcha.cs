@@ -1,9 +1,6 @@
 using UnityEngine.UI;
-using IxvaRia.SolteMex.Unity.Utils;
-using IxvaRia.SolteMex.Unity.Kits;
 using System;
 using UnityEngine;
-using IxvaRia.SolteMex.Unity.Entity;
 
 namespace IxvaRia.SolteMex.Unity.UI.Common
 {

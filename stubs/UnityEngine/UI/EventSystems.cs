@@ -1,0 +1,188 @@
+// Stand-in for the engine's UnityEngine.EventSystems (UnityEngine.UI.dll): the event system, the
+// event data and the event trigger, in the wrapper shape. What the engine keeps for an object (a
+// pointer's position, the triggers of an event trigger) is kept per runtime object; an event
+// trigger's handlers run the callbacks of its entries for that event, as the engine's do.
+using System;
+using UnhollowerBaseLib;
+using UnityEngine.Events;
+
+namespace UnityEngine.EventSystems
+{
+    public class UIBehaviour : MonoBehaviour
+    {
+        static UIBehaviour()
+        {
+            Il2CppClassPointerStore<UIBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "UIBehaviour");
+        }
+
+        public UIBehaviour(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class EventSystem : UIBehaviour
+    {
+        private sealed class State { public GameObject selected; }
+
+        static EventSystem()
+        {
+            Il2CppClassPointerStore<EventSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "EventSystem");
+        }
+
+        public EventSystem(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The event system in use; the engine sets it when one is enabled.</summary>
+        public static EventSystem current { get; set; }
+
+        public GameObject currentSelectedGameObject => UIState<State>.Of(Pointer).selected;
+
+        public void SetSelectedGameObject(GameObject selected) => UIState<State>.Of(Pointer).selected = selected;
+    }
+
+    public abstract class AbstractEventData : Il2CppSystem.Object
+    {
+        static AbstractEventData()
+        {
+            Il2CppClassPointerStore<AbstractEventData>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "AbstractEventData");
+        }
+
+        public AbstractEventData(IntPtr pointer) : base(pointer) { }
+
+        protected AbstractEventData() : base() { }
+    }
+
+    public class BaseEventData : AbstractEventData
+    {
+        private sealed class State { public GameObject selectedObject; }
+
+        static BaseEventData()
+        {
+            Il2CppClassPointerStore<BaseEventData>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "BaseEventData");
+        }
+
+        public BaseEventData(IntPtr pointer) : base(pointer) { }
+
+        public BaseEventData(EventSystem eventSystem) : base() { }
+
+        public GameObject selectedObject
+        {
+            get => UIState<State>.Of(Pointer).selectedObject;
+            set => UIState<State>.Of(Pointer).selectedObject = value;
+        }
+    }
+
+    public class PointerEventData : BaseEventData
+    {
+        public enum InputButton { Left = 0, Right = 1, Middle = 2 }
+
+        private sealed class State { public Vector2 position, delta; public float clickTime; public InputButton button; }
+
+        static PointerEventData()
+        {
+            Il2CppClassPointerStore<PointerEventData>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "PointerEventData");
+        }
+
+        public PointerEventData(IntPtr pointer) : base(pointer) { }
+
+        public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
+
+        public Vector2 position { get => UIState<State>.Of(Pointer).position; set => UIState<State>.Of(Pointer).position = value; }
+        public Vector2 delta { get => UIState<State>.Of(Pointer).delta; set => UIState<State>.Of(Pointer).delta = value; }
+        public float clickTime { get => UIState<State>.Of(Pointer).clickTime; set => UIState<State>.Of(Pointer).clickTime = value; }
+        public InputButton button { get => UIState<State>.Of(Pointer).button; set => UIState<State>.Of(Pointer).button = value; }
+    }
+
+    public class AxisEventData : BaseEventData
+    {
+        private sealed class State { public Vector2 moveVector; }
+
+        static AxisEventData()
+        {
+            Il2CppClassPointerStore<AxisEventData>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "AxisEventData");
+        }
+
+        public AxisEventData(IntPtr pointer) : base(pointer) { }
+
+        public AxisEventData(EventSystem eventSystem) : base(eventSystem) { }
+
+        public Vector2 moveVector { get => UIState<State>.Of(Pointer).moveVector; set => UIState<State>.Of(Pointer).moveVector = value; }
+    }
+
+    public enum EventTriggerType
+    {
+        PointerEnter = 0, PointerExit = 1, PointerDown = 2, PointerUp = 3, PointerClick = 4, Drag = 5, Drop = 6,
+        Scroll = 7, UpdateSelected = 8, Select = 9, Deselect = 10, Move = 11, InitializePotentialDrag = 12,
+        BeginDrag = 13, EndDrag = 14, Submit = 15, Cancel = 16
+    }
+
+    public class EventTrigger : MonoBehaviour
+    {
+        public class TriggerEvent : UnityEvent<BaseEventData>
+        {
+            static TriggerEvent()
+            {
+                Il2CppClassPointerStore<TriggerEvent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventTrigger>.NativeClassPtr, "TriggerEvent");
+            }
+
+            public TriggerEvent(IntPtr pointer) : base(pointer) { }
+
+            public TriggerEvent() : base() { }
+        }
+
+        public class Entry : Il2CppSystem.Object
+        {
+            private sealed class State { public EventTriggerType eventID; public TriggerEvent callback; }
+
+            static Entry()
+            {
+                Il2CppClassPointerStore<Entry>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventTrigger>.NativeClassPtr, "Entry");
+            }
+
+            public Entry(IntPtr pointer) : base(pointer) { }
+
+            public Entry() : base() { }
+
+            public EventTriggerType eventID { get => UIState<State>.Of(Pointer).eventID; set => UIState<State>.Of(Pointer).eventID = value; }
+            public TriggerEvent callback { get => UIState<State>.Of(Pointer).callback; set => UIState<State>.Of(Pointer).callback = value; }
+        }
+
+        private sealed class State { public Il2CppSystem.Collections.Generic.List<Entry> triggers; }
+
+        static EventTrigger()
+        {
+            Il2CppClassPointerStore<EventTrigger>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "EventTrigger");
+        }
+
+        public EventTrigger(IntPtr pointer) : base(pointer) { }
+
+        public Il2CppSystem.Collections.Generic.List<Entry> triggers
+        {
+            get
+            {
+                var s = UIState<State>.Of(Pointer);
+                return s.triggers ??= new Il2CppSystem.Collections.Generic.List<Entry>();
+            }
+            set => UIState<State>.Of(Pointer).triggers = value;
+        }
+
+        /// <summary>Runs the callback of every entry for the event, in the order they were added.</summary>
+        private void Execute(EventTriggerType id, BaseEventData eventData)
+        {
+            foreach (var entry in triggers.ToArray())
+                if (entry.eventID == id) entry.callback?.Invoke(eventData);
+        }
+
+        public virtual void OnPointerEnter(PointerEventData eventData) => Execute(EventTriggerType.PointerEnter, eventData);
+        public virtual void OnPointerExit(PointerEventData eventData) => Execute(EventTriggerType.PointerExit, eventData);
+        public virtual void OnPointerDown(PointerEventData eventData) => Execute(EventTriggerType.PointerDown, eventData);
+        public virtual void OnPointerUp(PointerEventData eventData) => Execute(EventTriggerType.PointerUp, eventData);
+        public virtual void OnPointerClick(PointerEventData eventData) => Execute(EventTriggerType.PointerClick, eventData);
+        public virtual void OnDrag(PointerEventData eventData) => Execute(EventTriggerType.Drag, eventData);
+        public virtual void OnDrop(PointerEventData eventData) => Execute(EventTriggerType.Drop, eventData);
+        public virtual void OnUpdateSelected(BaseEventData eventData) => Execute(EventTriggerType.UpdateSelected, eventData);
+        public virtual void OnSelect(BaseEventData eventData) => Execute(EventTriggerType.Select, eventData);
+        public virtual void OnDeselect(BaseEventData eventData) => Execute(EventTriggerType.Deselect, eventData);
+        public virtual void OnMove(AxisEventData eventData) => Execute(EventTriggerType.Move, eventData);
+        public virtual void OnInitializePotentialDrag(PointerEventData eventData) => Execute(EventTriggerType.InitializePotentialDrag, eventData);
+        public virtual void OnBeginDrag(PointerEventData eventData) => Execute(EventTriggerType.BeginDrag, eventData);
+        public virtual void OnEndDrag(PointerEventData eventData) => Execute(EventTriggerType.EndDrag, eventData);
+    }
+}
