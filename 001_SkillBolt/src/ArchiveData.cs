@@ -1,6 +1,7 @@
 using System;
 
 public class ArchiveData : Il2CppSystem.Object {
+    public ArchiveData(IntPtr pointer) : base(pointer) { }
     /// <summary>
     /// Arguments run in a different order from the properties, so pass them by name. No argument
     /// supplies ArchiveName.

@@ -300,13 +300,13 @@ public partial class ArchiveGameManager : Il2CppSystem.Object
         {
             // Instance fields are addressed as object base plus the runtime-reported offset. The
             // offset is queried on every access rather than cached.
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_isFirstEntranceGame);
-            return *(bool*)field;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_isFirstEntranceGame);
+            return *(bool*)@field;
         }
         set
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_isFirstEntranceGame);
-            *(bool*)field = value;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_isFirstEntranceGame);
+            *(bool*)@field = value;
         }
     }
 
@@ -314,13 +314,13 @@ public partial class ArchiveGameManager : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_isFirstEntranceArchiveBreak);
-            return *(bool*)field;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_isFirstEntranceArchiveBreak);
+            return *(bool*)@field;
         }
         set
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_isFirstEntranceArchiveBreak);
-            *(bool*)field = value;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_isFirstEntranceArchiveBreak);
+            *(bool*)@field = value;
         }
     }
 
@@ -328,13 +328,13 @@ public partial class ArchiveGameManager : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_isCreateNewArchive);
-            return *(bool*)field;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_isCreateNewArchive);
+            return *(bool*)@field;
         }
         set
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_isCreateNewArchive);
-            *(bool*)field = value;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_isCreateNewArchive);
+            *(bool*)@field = value;
         }
     }
 
@@ -346,14 +346,14 @@ public partial class ArchiveGameManager : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_ArchiveDataDict);
-            IntPtr value = *(IntPtr*)field;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_ArchiveDataDict);
+            IntPtr value = *(IntPtr*)@field;
             return value == IntPtr.Zero ? null : new Dictionary<string, ArchiveData>(value);
         }
         set
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_ArchiveDataDict);
-            *(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.NativeFieldInfoPtr_ArchiveDataDict);
+            *(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 

@@ -269,7 +269,7 @@ public enum SpectatorType
 /// <summary>
 /// Numbering starts at one, so a zero value matches no member of this enum.
 /// </summary>
-enum StateAddType
+public enum StateAddType
 {
 	STATE_ADD_REPLACE = 1,
 	STATE_ADD_WAIT = 2,

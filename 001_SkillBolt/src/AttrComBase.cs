@@ -4,7 +4,6 @@ using Il2CppSystem.Reflection;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnityEngine.Rendering.LWRP;
 using Ludiq;
 using Il2CppSystem.IO;
 using Il2CppSystem.Collections.Generic;

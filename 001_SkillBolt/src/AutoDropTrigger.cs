@@ -1,11 +1,7 @@
 using System;
 using UnityEngine;
 using System.Reflection;
-using Garvadex;
 using IxvaRia;
-using StarForce;
-using Jint;
-using GS.Entity;
 using UnhollowerBaseLib;
 /// <summary>
 /// Drop trigger whose SetOpRange overrides the abstract base method on the native side.

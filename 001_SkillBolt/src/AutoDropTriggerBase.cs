@@ -1,11 +1,7 @@
 using System;
 using UnityEngine;
 using System.Reflection;
-using Garvadex;
 using IxvaRia;
-using StarForce;
-using Jint;
-using GS.Entity;
 using UnhollowerBaseLib;
 /// <summary>
 /// MonoBehaviour base for drop triggers. SetOpRange is abstract natively, so each subclass must

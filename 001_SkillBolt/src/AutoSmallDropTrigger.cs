@@ -1,11 +1,7 @@
 using System;
 using UnityEngine;
 using System.Reflection;
-using Garvadex;
 using IxvaRia;
-using StarForce;
-using Jint;
-using GS.Entity;
 using UnhollowerBaseLib;
 /// <summary>
 /// Smaller drop-trigger variant. It differs from AutoDropTrigger only in its native SetOpRange.

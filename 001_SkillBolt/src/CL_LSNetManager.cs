@@ -6,7 +6,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using serverinfomanager;
+using static serverinfomanager;
 
 public class CL_LSNetManager : Il2CppSystem.Object
 {

@@ -261,4 +261,9 @@ public partial class CameraMoveRotate : MonoBehaviour
 			return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CameraMoveRotate>.NativeClassPtr));
 		}
 	}
+
+	/// <summary>An enum nested in the game's class; the wrappers read and pass it as a raw integer, and no caller names a value.</summary>
+	public enum RotationAxes
+	{
+	}
 }

@@ -5,7 +5,7 @@ using UnhollowerBaseLib;
 /// Managed wrapper over a native IL2CPP object; every member forwards to native code through
 /// pointers looked up by name, so renaming a native member breaks the lookup.
 /// </summary>
-public class CtrlImpulseManager : Il2CppSystem.Object
+public unsafe class CtrlImpulseManager : Il2CppSystem.Object
 {
     public static CtrlImpulseManager Instance
     {

@@ -41,6 +41,10 @@ public class DartleCom : AttrComBase
         m_Parent.PlayerCtrllerBase.AddCD(this);
     }
 
+    public DartleCom(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public DartleCom(AttackSkillBase skill, int max, float cd)
     {
         m_Parent = skill;

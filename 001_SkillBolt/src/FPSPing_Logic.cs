@@ -38,7 +38,7 @@ public class FPSPing_Logic : MonoBehaviour
         // args, and a null args passes a zero handle rather than skipping the argument.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(FPSPing_Logic.NativeMethodInfoPtr_PingEventCallBack_Private_Void_ArrayOf_Object_0, this.Pointer, (void*)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(FPSPing_Logic.NativeMethodInfoPtr_PingEventCallBack_Private_Void_ArrayOf_Object_0, this.Pointer, (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     public unsafe void SetPingState()

@@ -8,7 +8,7 @@ using UnhollowerRuntimeLib;
 /// Wraps the native enum container type. Its only member beyond construction is the nested GD
 /// holder.
 /// </summary>
-public class GO_ENUM : Il2CppSystem.Object
+public partial class GO_ENUM : Il2CppSystem.Object
 {
     /// <summary>
     /// Holds static lookup data for GO_ENUM, resolved as a nested type of it.
@@ -98,4 +98,14 @@ public class GO_ENUM : Il2CppSystem.Object
     public static Il2CppSystem.Type Il2CppType =>
         Il2CppSystem.Type.internal_from_handle(
             IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<GO_ENUM>.NativeClassPtr));
+
+    /// <summary>An enum nested in the game's class; the wrappers read and pass it as a raw integer, and no caller names a value.</summary>
+    public enum SKL_POS
+    {
+    }
+
+    /// <summary>An enum nested in the game's class; the wrappers read and pass it as a raw integer, and no caller names a value.</summary>
+    public enum GO_LIFE_STATE
+    {
+    }
 }

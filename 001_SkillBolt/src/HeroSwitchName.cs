@@ -4,8 +4,6 @@ using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
-using UnityEngine.AI;
-using UnityEngine.Audio;
 using UnityEngine.Playables;
 using UnityEngine.U2D;
 using UnityEngine.SceneManagement;

@@ -12,7 +12,7 @@ using Game;
 using UnityEngine.SceneManagement;
 using UIScript;
 using System.Collections.Generic;
-using serverinfomanager;
+using static serverinfomanager;
 
 public class LoginPanel_logic : CLogicBaseUIForm
 {

@@ -383,15 +383,15 @@ public class M1DGWManager : Il2CppSystem.Object
             // The field's address is the native object's base plus the field offset taken from its
             // field info. The stored string pointer is converted to a managed string on every
             // read.
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token);
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
         }
         set
         {
             // The setter converts the managed string into a new native string and stores its
             // pointer directly into the field.
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token);
-            *(IntPtr*)field = IL2CPP.ManagedStringToIl2Cpp(value);
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token);
+            *(IntPtr*)@field = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }
 
@@ -400,13 +400,13 @@ public class M1DGWManager : Il2CppSystem.Object
         get
         {
             // The bool is read in place at the field's offset within the native object.
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckAnswer);
-            return *(bool*)field;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckAnswer);
+            return *(bool*)@field;
         }
         set
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckAnswer);
-            *(bool*)field = value;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CheckAnswer);
+            *(bool*)@field = value;
         }
     }
 
@@ -416,13 +416,13 @@ public class M1DGWManager : Il2CppSystem.Object
         {
             // The float is read straight from native memory. Writes through the setter take effect
             // on the native object immediately.
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkTime);
-            return *(float*)field;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkTime);
+            return *(float*)@field;
         }
         set
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkTime);
-            *(float*)field = value;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkTime);
+            *(float*)@field = value;
         }
     }
 
@@ -430,13 +430,13 @@ public class M1DGWManager : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dgwMaxLoginTime);
-            return *(float*)field;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dgwMaxLoginTime);
+            return *(float*)@field;
         }
         set
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dgwMaxLoginTime);
-            *(float*)field = value;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dgwMaxLoginTime);
+            *(float*)@field = value;
         }
     }
 
@@ -447,15 +447,15 @@ public class M1DGWManager : Il2CppSystem.Object
             // A zero pointer in the field reads as null. Otherwise a new CTimerNode wrapper is
             // created on every read, so compare the nodes by their native pointer, not by managed
             // reference.
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkNode);
-            IntPtr value = *(IntPtr*)field;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkNode);
+            IntPtr value = *(IntPtr*)@field;
             return (value == IntPtr.Zero) ? null : new Game.CTimerNode(value);
         }
         set
         {
             // Assigning null clears the native field to a zero pointer.
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkNode);
-            *(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_checkNode);
+            *(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -465,15 +465,15 @@ public class M1DGWManager : Il2CppSystem.Object
         {
             // A zero pointer in the field reads as null. Each read returns a new wrapper around
             // the same native node.
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loginNode);
-            IntPtr value = *(IntPtr*)field;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loginNode);
+            IntPtr value = *(IntPtr*)@field;
             return (value == IntPtr.Zero) ? null : new Game.CTimerNode(value);
         }
         set
         {
             // Assigning null stores a zero pointer into the native field.
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loginNode);
-            *(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loginNode);
+            *(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -482,13 +482,13 @@ public class M1DGWManager : Il2CppSystem.Object
         get
         {
             // Each read converts the native string into a new managed string.
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configFilePath);
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configFilePath);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
         }
         set
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configFilePath);
-            *(IntPtr*)field = IL2CPP.ManagedStringToIl2Cpp(value);
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_configFilePath);
+            *(IntPtr*)@field = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }
 
@@ -498,13 +498,13 @@ public class M1DGWManager : Il2CppSystem.Object
         {
             // Each read converts the native string into a new managed string. A zero pointer here
             // comes back as whatever the conversion yields for a null native string.
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_netZone);
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_netZone);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
         }
         set
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_netZone);
-            *(IntPtr*)field = IL2CPP.ManagedStringToIl2Cpp(value);
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_netZone);
+            *(IntPtr*)@field = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }
 
@@ -512,13 +512,13 @@ public class M1DGWManager : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loginedDgw);
-            return *(bool*)field;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loginedDgw);
+            return *(bool*)@field;
         }
         set
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loginedDgw);
-            *(bool*)field = value;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loginedDgw);
+            *(bool*)@field = value;
         }
     }
 
@@ -526,13 +526,13 @@ public class M1DGWManager : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loginedDirect);
-            return *(bool*)field;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loginedDirect);
+            return *(bool*)@field;
         }
         set
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loginedDirect);
-            *(bool*)field = value;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loginedDirect);
+            *(bool*)@field = value;
         }
     }
 
@@ -542,13 +542,13 @@ public class M1DGWManager : Il2CppSystem.Object
         {
             // The int is read at the field's offset inside the native object. It is not cached, so
             // every read sees the current native value.
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_proid);
-            return *(int*)field;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_proid);
+            return *(int*)@field;
         }
         set
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_proid);
-            *(int*)field = value;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_proid);
+            *(int*)@field = value;
         }
     }
 
@@ -556,13 +556,13 @@ public class M1DGWManager : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bsid);
-            return *(int*)field;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bsid);
+            return *(int*)@field;
         }
         set
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bsid);
-            *(int*)field = value;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bsid);
+            *(int*)@field = value;
         }
     }
 
@@ -570,13 +570,13 @@ public class M1DGWManager : Il2CppSystem.Object
     {
         get
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_port);
-            return *(int*)field;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_port);
+            return *(int*)@field;
         }
         set
         {
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_port);
-            *(int*)field = value;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_port);
+            *(int*)@field = value;
         }
     }
 
@@ -586,15 +586,15 @@ public class M1DGWManager : Il2CppSystem.Object
         {
             // A zero pointer reads as null. Otherwise a new LServerInfo wrapper is built on every
             // read.
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curServerInfo);
-            IntPtr value = *(IntPtr*)field;
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curServerInfo);
+            IntPtr value = *(IntPtr*)@field;
             return (value == IntPtr.Zero) ? null : new serverinfomanager.LServerInfo(value);
         }
         set
         {
             // Assigning null writes a zero pointer into the field.
-            byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curServerInfo);
-            *(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+            byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curServerInfo);
+            *(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 }

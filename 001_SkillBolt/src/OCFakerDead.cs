@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Game;
-using SPLibrary;
 using StateViewNS;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -250,8 +250,8 @@ public class OCMat : LuaComBase
 		{
 			// Field offsets are asked of the runtime on every access rather than cached, so this
 			// reads the layout the game assembly actually has loaded.
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MatCtrl);
-			IntPtr value = *(IntPtr*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MatCtrl);
+			IntPtr value = *(IntPtr*)@field;
 			// A zero pointer means the game field holds no controller; returning null avoids
 			// wrapping an invalid address in a MaterialCtrl.
 			if (value == IntPtr.Zero)
@@ -264,8 +264,8 @@ public class OCMat : LuaComBase
 		{
 			// Writing null stores a zero pointer, which clears the controller reference inside the
 			// game object.
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MatCtrl);
-			*(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MatCtrl);
+			*(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -273,15 +273,15 @@ public class OCMat : LuaComBase
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDieSign);
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDieSign);
 			// The flag is read as a single byte at the field's offset; it mirrors the game's own
 			// state and writing it changes that state directly.
-			return *(bool*)field;
+			return *(bool*)@field;
 		}
 		set
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDieSign);
-			*(bool*)field = value;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDieSign);
+			*(bool*)@field = value;
 		}
 	}
 
@@ -291,13 +291,13 @@ public class OCMat : LuaComBase
 		{
 			// Read and written the same way as IsDieSign, as a single byte at the field's offset
 			// in the game object.
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPerspective);
-			return *(bool*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPerspective);
+			return *(bool*)@field;
 		}
 		set
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPerspective);
-			*(bool*)field = value;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPerspective);
+			*(bool*)@field = value;
 		}
 	}
 }

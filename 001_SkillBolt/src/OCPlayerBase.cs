@@ -86,7 +86,7 @@ public class OCPlayerBase : LuaComBase
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndfireSecondSkillLst_Public_Void_2, this.Pointer, (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
-    public unsafe void Destroy() {
+    public unsafe virtual void Destroy() {
         IntPtr exc = IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Destroy_Public_Virtual_Void_0), this.Pointer, (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -100,4 +100,9 @@ public sealed partial class ObjectDefine : Il2CppSystem.Object
             return num;
         }
     }
+
+    /// <summary>An enum nested in the game's class; the wrappers read and pass it as a raw integer, and no caller names a value.</summary>
+    public enum ItemType
+    {
+    }
 }

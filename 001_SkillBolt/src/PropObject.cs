@@ -9,6 +9,10 @@ using Il2CppSystem;
 
 public class PropObject : Il2CppSystem.Object
 {
+	public PropObject(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public int ObjectID
 	{
 		get;

@@ -5,8 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
-using UnityEngine.AI;
-using UnityEngine.Audio;
 using UnityEngine.Playables;
 using UnityEngine.U2D;
 using UnityEngine.SceneManagement;

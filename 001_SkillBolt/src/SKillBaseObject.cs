@@ -5,8 +5,12 @@ using UnityEngine;
 /// Plain data holder for a jump-arc skill; it has no methods, so every field's meaning and range
 /// are set by the code that reads and writes it.
 /// </summary>
-public class SKillBaseObject
+public class SKillBaseObject : Il2CppSystem.Object
 {
+	public SKillBaseObject(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public float m_MinDistance;
 
 	public float m_MaxDistance;

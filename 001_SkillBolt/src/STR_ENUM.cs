@@ -9,7 +9,7 @@ using ValueType = Il2CppSystem.ValueType;
 using Type = Il2CppSystem.Type;
 #pragma warning disable CA1416
 #pragma warning disable CS0109
-public class STR_ENUM : Il2CppSystem.Object
+public partial class STR_ENUM : Il2CppSystem.Object
 {
 	[ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public static new Type Il2CppType

@@ -6,7 +6,7 @@ using IL2CPP = UnhollowerBaseLib.IL2CPP;
 /// Wraps the game's ServerDefine class. It exposes no fields or methods here, only the class handle
 /// and its initialisation.
 /// </summary>
-public sealed class ServerDefine : Il2CppSystem.Object
+public sealed partial class ServerDefine : Il2CppSystem.Object
 {
 	static ServerDefine()
 	{

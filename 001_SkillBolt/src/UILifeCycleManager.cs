@@ -187,4 +187,9 @@ public partial class UILifeCycleManager : Il2CppSystem.Object
             IL2CPP.il2cpp_field_static_set_value(UILifeCycleManager.NativeFieldInfoPtr_instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    /// <summary>An enum nested in the game's class; the wrappers read and pass it as a raw integer, and no caller names a value.</summary>
+    public enum CurUILifeCycle
+    {
+    }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using MarchingBytes;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

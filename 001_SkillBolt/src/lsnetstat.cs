@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using System.Reflection;
-using Garvadex;
 using IxvaRia;
-using c2lstat;
 using UnhollowerBaseLib;
 /// <summary>
 /// Managed wrapper over the game's native lsnetstat class, whose static methods send reports to the

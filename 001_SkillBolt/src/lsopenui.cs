@@ -1,11 +1,7 @@
 using System;
 using UnityEngine;
 using System.Reflection;
-using Garvadex;
 using IxvaRia;
-using StarForce;
-using Jint;
-using GS.Entity;
 using UnhollowerBaseLib;
 /// <summary>
 /// Managed wrapper over the game's native lsopenui class, which carries login-server match-time

@@ -3,9 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 using UnityEngine.Networking;
-using RSG;
 using IxvaRia.Garvadex;
-using ObriZo;
 
 /// <summary>
 /// Managed wrapper over the native s2ctalent class. Its handles are resolved in the static

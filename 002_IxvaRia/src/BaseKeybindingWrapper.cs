@@ -18,4 +18,19 @@ public class BaseKeybinding : MonoBehaviour
 	public BaseKeybinding(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// The native key action delegate that the guide and panel scripts pass and keep.
+	/// </summary>
+	public sealed class GameLogic : Il2CppSystem.MulticastDelegate
+	{
+		static GameLogic()
+		{
+			Il2CppClassPointerStore<GameLogic>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseKeybinding>.NativeClassPtr, "GameLogic");
+		}
+
+		public GameLogic(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
 }

@@ -109,7 +109,6 @@ public class Bezier : Il2CppSystem.Object
 		NativeFieldInfoPtr_EndPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bezier>.NativeClassPtr, "EndPos");
 		NativeFieldInfoPtr_A = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bezier>.NativeClassPtr, "A");
 		NativeFieldInfoPtr_B = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bezier>.NativeClassPtr, "B");
-		// The native constructor and SetPos are resolved but no managed method here calls them.
 		NativeMethodInfoPtr_Method_Public_Void_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bezier>.NativeClassPtr, false, ".ctor", "System.Void", new string[3]
 		{
 			IL2CPP.RenderTypeName<Vector3>(false),

@@ -15,10 +15,6 @@ public class BezierLineRenderer : UnityEngine.MonoBehaviour {
     private static readonly nint NativeFieldInfoPtr_lineRender;
     private static readonly nint NativeFieldInfoPtr_bezierTrack;
     private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
-    /// <summary>
-    /// Resolved in the static constructor but no wrapper method here calls it, so InitLine can only
-    /// run from native code.
-    /// </summary>
     private static readonly nint NativeMethodInfoPtr_InitLine_Public_Void_Transform_Vector3_Transform_0;
     private static readonly nint NativeMethodInfoPtr_Play_Public_Void_Transform_Transform_0;
     private static readonly nint NativeMethodInfoPtr_Close_Public_Void_0;

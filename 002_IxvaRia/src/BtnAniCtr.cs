@@ -555,8 +555,6 @@ public class BtnAniCtr : MonoBehaviour
 		{
 			IL2CPP.RenderTypeName<BtnCB>(isGeneric: false)
 		});
-		// SetInteractable and SetBlend resolve method handles here, yet this class exposes no
-		// wrapper that calls them.
 		NativeMethodInfoPtr_SetInteractable_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnAniCtr>.NativeClassPtr, isGeneric: false, "SetInteractable", "System.Void", new string[1]
 		{
 			IL2CPP.RenderTypeName<bool>(isGeneric: false)

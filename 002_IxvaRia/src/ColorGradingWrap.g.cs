@@ -193,788 +193,7 @@ public unsafe class UnityEngine_Rendering_PostProcessing_ColorGradingWrap : Il2C
         NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEngine_Rendering_PostProcessing_ColorGradingWrap>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
     }
 
-    public static unsafe System.Int32 get_gradingMode(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gradingMode_Private_Static_Int32_IntPtr_3, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_externalLut(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_externalLut_Private_Static_Int32_IntPtr_4, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_tonemapper(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_tonemapper_Private_Static_Int32_IntPtr_5, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_toneCurveToeStrength(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toneCurveToeStrength_Private_Static_Int32_IntPtr_6, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_toneCurveToeLength(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toneCurveToeLength_Private_Static_Int32_IntPtr_7, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_toneCurveShoulderStrength(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toneCurveShoulderStrength_Private_Static_Int32_IntPtr_8, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_toneCurveShoulderLength(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toneCurveShoulderLength_Private_Static_Int32_IntPtr_9, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_toneCurveShoulderAngle(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toneCurveShoulderAngle_Private_Static_Int32_IntPtr_10, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_toneCurveGamma(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toneCurveGamma_Private_Static_Int32_IntPtr_11, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_ldrLut(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ldrLut_Private_Static_Int32_IntPtr_12, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_ldrLutContribution(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ldrLutContribution_Private_Static_Int32_IntPtr_13, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_temperature(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_temperature_Private_Static_Int32_IntPtr_14, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_tint(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_tint_Private_Static_Int32_IntPtr_15, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_colorFilter(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorFilter_Private_Static_Int32_IntPtr_16, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_hueShift(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hueShift_Private_Static_Int32_IntPtr_17, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_saturation(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_saturation_Private_Static_Int32_IntPtr_18, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_brightness(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_brightness_Private_Static_Int32_IntPtr_19, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_postExposure(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_postExposure_Private_Static_Int32_IntPtr_20, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_contrast(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_contrast_Private_Static_Int32_IntPtr_21, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_mixerRedOutRedIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerRedOutRedIn_Private_Static_Int32_IntPtr_22, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_mixerRedOutGreenIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerRedOutGreenIn_Private_Static_Int32_IntPtr_23, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_mixerRedOutBlueIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerRedOutBlueIn_Private_Static_Int32_IntPtr_24, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_mixerGreenOutRedIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerGreenOutRedIn_Private_Static_Int32_IntPtr_25, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_mixerGreenOutGreenIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerGreenOutGreenIn_Private_Static_Int32_IntPtr_26, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_mixerGreenOutBlueIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerGreenOutBlueIn_Private_Static_Int32_IntPtr_27, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_mixerBlueOutRedIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerBlueOutRedIn_Private_Static_Int32_IntPtr_28, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_mixerBlueOutGreenIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerBlueOutGreenIn_Private_Static_Int32_IntPtr_29, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_mixerBlueOutBlueIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerBlueOutBlueIn_Private_Static_Int32_IntPtr_30, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_lift(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lift_Private_Static_Int32_IntPtr_31, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_gamma(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gamma_Private_Static_Int32_IntPtr_32, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_gain(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gain_Private_Static_Int32_IntPtr_33, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_masterCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_masterCurve_Private_Static_Int32_IntPtr_34, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_redCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_redCurve_Private_Static_Int32_IntPtr_35, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_greenCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_greenCurve_Private_Static_Int32_IntPtr_36, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_blueCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_blueCurve_Private_Static_Int32_IntPtr_37, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_hueVsHueCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hueVsHueCurve_Private_Static_Int32_IntPtr_38, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_hueVsSatCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hueVsSatCurve_Private_Static_Int32_IntPtr_39, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_satVsSatCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_satVsSatCurve_Private_Static_Int32_IntPtr_40, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 get_lumVsSatCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lumVsSatCurve_Private_Static_Int32_IntPtr_41, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_gradingMode(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_gradingMode_Private_Static_Int32_IntPtr_42, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_externalLut(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_externalLut_Private_Static_Int32_IntPtr_43, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_tonemapper(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_tonemapper_Private_Static_Int32_IntPtr_44, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_toneCurveToeStrength(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_toneCurveToeStrength_Private_Static_Int32_IntPtr_45, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_toneCurveToeLength(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_toneCurveToeLength_Private_Static_Int32_IntPtr_46, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_toneCurveShoulderStrength(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_toneCurveShoulderStrength_Private_Static_Int32_IntPtr_47, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_toneCurveShoulderLength(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_toneCurveShoulderLength_Private_Static_Int32_IntPtr_48, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_toneCurveShoulderAngle(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_toneCurveShoulderAngle_Private_Static_Int32_IntPtr_49, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_toneCurveGamma(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_toneCurveGamma_Private_Static_Int32_IntPtr_50, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_ldrLut(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ldrLut_Private_Static_Int32_IntPtr_51, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_ldrLutContribution(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ldrLutContribution_Private_Static_Int32_IntPtr_52, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_temperature(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_temperature_Private_Static_Int32_IntPtr_53, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_tint(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_tint_Private_Static_Int32_IntPtr_54, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_colorFilter(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_colorFilter_Private_Static_Int32_IntPtr_55, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_hueShift(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_hueShift_Private_Static_Int32_IntPtr_56, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_saturation(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_saturation_Private_Static_Int32_IntPtr_57, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_brightness(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_brightness_Private_Static_Int32_IntPtr_58, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_postExposure(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_postExposure_Private_Static_Int32_IntPtr_59, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_contrast(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_contrast_Private_Static_Int32_IntPtr_60, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_mixerRedOutRedIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerRedOutRedIn_Private_Static_Int32_IntPtr_61, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_mixerRedOutGreenIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerRedOutGreenIn_Private_Static_Int32_IntPtr_62, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_mixerRedOutBlueIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerRedOutBlueIn_Private_Static_Int32_IntPtr_63, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_mixerGreenOutRedIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerGreenOutRedIn_Private_Static_Int32_IntPtr_64, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_mixerGreenOutGreenIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerGreenOutGreenIn_Private_Static_Int32_IntPtr_65, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_mixerGreenOutBlueIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerGreenOutBlueIn_Private_Static_Int32_IntPtr_66, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_mixerBlueOutRedIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerBlueOutRedIn_Private_Static_Int32_IntPtr_67, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_mixerBlueOutGreenIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerBlueOutGreenIn_Private_Static_Int32_IntPtr_68, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_mixerBlueOutBlueIn(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerBlueOutBlueIn_Private_Static_Int32_IntPtr_69, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_lift(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_lift_Private_Static_Int32_IntPtr_70, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_gamma(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_gamma_Private_Static_Int32_IntPtr_71, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_gain(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_gain_Private_Static_Int32_IntPtr_72, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_masterCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_masterCurve_Private_Static_Int32_IntPtr_73, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_redCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_redCurve_Private_Static_Int32_IntPtr_74, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_greenCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_greenCurve_Private_Static_Int32_IntPtr_75, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_blueCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_blueCurve_Private_Static_Int32_IntPtr_76, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_hueVsHueCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_hueVsHueCurve_Private_Static_Int32_IntPtr_77, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_hueVsSatCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_hueVsSatCurve_Private_Static_Int32_IntPtr_78, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_satVsSatCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_satVsSatCurve_Private_Static_Int32_IntPtr_79, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 set_lumVsSatCurve(System.IntPtr arg0)
-    {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_lumVsSatCurve_Private_Static_Int32_IntPtr_80, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe System.Int32 _CreateUnityEngine_Rendering_PostProcessing_ColorGrading(System.IntPtr arg0)
-    {
+    public static unsafe System.Int32 _CreateUnityEngine_Rendering_PostProcessing_ColorGrading(System.IntPtr arg0) {
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = (IntPtr)(&arg0);
         IntPtr exc = default(IntPtr);
@@ -983,8 +202,7 @@ public unsafe class UnityEngine_Rendering_PostProcessing_ColorGradingWrap : Il2C
         return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
     }
 
-    public static unsafe System.Int32 IsEnabledAndSupported(System.IntPtr arg0)
-    {
+    public static unsafe System.Int32 IsEnabledAndSupported(System.IntPtr arg0) {
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = (IntPtr)(&arg0);
         IntPtr exc = default(IntPtr);
@@ -993,12 +211,713 @@ public unsafe class UnityEngine_Rendering_PostProcessing_ColorGradingWrap : Il2C
         return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
     }
 
-    public static unsafe System.Int32 op_Equality(System.IntPtr arg0)
-    {
+    public static unsafe System.Int32 op_Equality(System.IntPtr arg0) {
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = (IntPtr)(&arg0);
         IntPtr exc = default(IntPtr);
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Private_Static_Int32_IntPtr_2, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_gradingMode(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gradingMode_Private_Static_Int32_IntPtr_3, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_externalLut(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_externalLut_Private_Static_Int32_IntPtr_4, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_tonemapper(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_tonemapper_Private_Static_Int32_IntPtr_5, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_toneCurveToeStrength(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toneCurveToeStrength_Private_Static_Int32_IntPtr_6, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_toneCurveToeLength(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toneCurveToeLength_Private_Static_Int32_IntPtr_7, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_toneCurveShoulderStrength(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toneCurveShoulderStrength_Private_Static_Int32_IntPtr_8, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_toneCurveShoulderLength(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toneCurveShoulderLength_Private_Static_Int32_IntPtr_9, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_toneCurveShoulderAngle(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toneCurveShoulderAngle_Private_Static_Int32_IntPtr_10, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_toneCurveGamma(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_toneCurveGamma_Private_Static_Int32_IntPtr_11, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_ldrLut(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ldrLut_Private_Static_Int32_IntPtr_12, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_ldrLutContribution(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ldrLutContribution_Private_Static_Int32_IntPtr_13, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_temperature(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_temperature_Private_Static_Int32_IntPtr_14, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_tint(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_tint_Private_Static_Int32_IntPtr_15, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_colorFilter(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorFilter_Private_Static_Int32_IntPtr_16, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_hueShift(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hueShift_Private_Static_Int32_IntPtr_17, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_saturation(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_saturation_Private_Static_Int32_IntPtr_18, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_brightness(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_brightness_Private_Static_Int32_IntPtr_19, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_postExposure(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_postExposure_Private_Static_Int32_IntPtr_20, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_contrast(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_contrast_Private_Static_Int32_IntPtr_21, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_mixerRedOutRedIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerRedOutRedIn_Private_Static_Int32_IntPtr_22, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_mixerRedOutGreenIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerRedOutGreenIn_Private_Static_Int32_IntPtr_23, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_mixerRedOutBlueIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerRedOutBlueIn_Private_Static_Int32_IntPtr_24, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_mixerGreenOutRedIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerGreenOutRedIn_Private_Static_Int32_IntPtr_25, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_mixerGreenOutGreenIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerGreenOutGreenIn_Private_Static_Int32_IntPtr_26, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_mixerGreenOutBlueIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerGreenOutBlueIn_Private_Static_Int32_IntPtr_27, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_mixerBlueOutRedIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerBlueOutRedIn_Private_Static_Int32_IntPtr_28, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_mixerBlueOutGreenIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerBlueOutGreenIn_Private_Static_Int32_IntPtr_29, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_mixerBlueOutBlueIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mixerBlueOutBlueIn_Private_Static_Int32_IntPtr_30, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_lift(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lift_Private_Static_Int32_IntPtr_31, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_gamma(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gamma_Private_Static_Int32_IntPtr_32, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_gain(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gain_Private_Static_Int32_IntPtr_33, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_masterCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_masterCurve_Private_Static_Int32_IntPtr_34, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_redCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_redCurve_Private_Static_Int32_IntPtr_35, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_greenCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_greenCurve_Private_Static_Int32_IntPtr_36, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_blueCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_blueCurve_Private_Static_Int32_IntPtr_37, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_hueVsHueCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hueVsHueCurve_Private_Static_Int32_IntPtr_38, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_hueVsSatCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hueVsSatCurve_Private_Static_Int32_IntPtr_39, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_satVsSatCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_satVsSatCurve_Private_Static_Int32_IntPtr_40, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 get_lumVsSatCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lumVsSatCurve_Private_Static_Int32_IntPtr_41, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_gradingMode(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_gradingMode_Private_Static_Int32_IntPtr_42, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_externalLut(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_externalLut_Private_Static_Int32_IntPtr_43, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_tonemapper(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_tonemapper_Private_Static_Int32_IntPtr_44, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_toneCurveToeStrength(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_toneCurveToeStrength_Private_Static_Int32_IntPtr_45, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_toneCurveToeLength(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_toneCurveToeLength_Private_Static_Int32_IntPtr_46, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_toneCurveShoulderStrength(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_toneCurveShoulderStrength_Private_Static_Int32_IntPtr_47, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_toneCurveShoulderLength(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_toneCurveShoulderLength_Private_Static_Int32_IntPtr_48, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_toneCurveShoulderAngle(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_toneCurveShoulderAngle_Private_Static_Int32_IntPtr_49, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_toneCurveGamma(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_toneCurveGamma_Private_Static_Int32_IntPtr_50, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_ldrLut(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ldrLut_Private_Static_Int32_IntPtr_51, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_ldrLutContribution(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ldrLutContribution_Private_Static_Int32_IntPtr_52, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_temperature(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_temperature_Private_Static_Int32_IntPtr_53, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_tint(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_tint_Private_Static_Int32_IntPtr_54, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_colorFilter(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_colorFilter_Private_Static_Int32_IntPtr_55, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_hueShift(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_hueShift_Private_Static_Int32_IntPtr_56, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_saturation(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_saturation_Private_Static_Int32_IntPtr_57, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_brightness(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_brightness_Private_Static_Int32_IntPtr_58, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_postExposure(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_postExposure_Private_Static_Int32_IntPtr_59, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_contrast(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_contrast_Private_Static_Int32_IntPtr_60, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_mixerRedOutRedIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerRedOutRedIn_Private_Static_Int32_IntPtr_61, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_mixerRedOutGreenIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerRedOutGreenIn_Private_Static_Int32_IntPtr_62, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_mixerRedOutBlueIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerRedOutBlueIn_Private_Static_Int32_IntPtr_63, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_mixerGreenOutRedIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerGreenOutRedIn_Private_Static_Int32_IntPtr_64, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_mixerGreenOutGreenIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerGreenOutGreenIn_Private_Static_Int32_IntPtr_65, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_mixerGreenOutBlueIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerGreenOutBlueIn_Private_Static_Int32_IntPtr_66, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_mixerBlueOutRedIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerBlueOutRedIn_Private_Static_Int32_IntPtr_67, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_mixerBlueOutGreenIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerBlueOutGreenIn_Private_Static_Int32_IntPtr_68, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_mixerBlueOutBlueIn(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_mixerBlueOutBlueIn_Private_Static_Int32_IntPtr_69, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_lift(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_lift_Private_Static_Int32_IntPtr_70, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_gamma(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_gamma_Private_Static_Int32_IntPtr_71, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_gain(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_gain_Private_Static_Int32_IntPtr_72, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_masterCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_masterCurve_Private_Static_Int32_IntPtr_73, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_redCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_redCurve_Private_Static_Int32_IntPtr_74, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_greenCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_greenCurve_Private_Static_Int32_IntPtr_75, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_blueCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_blueCurve_Private_Static_Int32_IntPtr_76, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_hueVsHueCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_hueVsHueCurve_Private_Static_Int32_IntPtr_77, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_hueVsSatCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_hueVsSatCurve_Private_Static_Int32_IntPtr_78, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_satVsSatCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_satVsSatCurve_Private_Static_Int32_IntPtr_79, IntPtr.Zero, (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe System.Int32 set_lumVsSatCurve(System.IntPtr arg0) {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&arg0);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_lumVsSatCurve_Private_Static_Int32_IntPtr_80, IntPtr.Zero, (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(System.Int32*)IL2CPP.il2cpp_object_unbox(result);
     }

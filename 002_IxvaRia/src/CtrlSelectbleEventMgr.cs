@@ -110,8 +110,6 @@ public class CtrlSelectbleEventMgr : global::Il2CppSystem.Object
 		{
 			IL2CPP.RenderTypeName<UIPriority>(false)
 		});
-		// SetUIFirstObj, AddUIId and DelUIId are resolved here but have no managed wrappers in
-		// this type.
 		CtrlSelectbleEventMgr.NativeMethodInfoPtr_SetUIFirstObj_Public_Void_Int32_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlSelectbleEventMgr>.NativeClassPtr, false, "SetUIFirstObj", "System.Void", new string[]
 		{
 			IL2CPP.RenderTypeName<int>(false),

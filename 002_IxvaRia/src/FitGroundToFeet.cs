@@ -361,24 +361,24 @@ public class FitGroundToFeet : UnityEngine.MonoBehaviour
 
     public unsafe void FixPosition(float arg0)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixPosition_Private_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        args[0] = (System.IntPtr)(&arg0);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixPosition_Private_Void_Single_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe void AlignRotation(bool arg0, float arg1, float arg2)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[3];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = (IntPtr)(&arg2);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AlignRotation_Private_Void_Boolean_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[3];
+        args[0] = (System.IntPtr)(&arg0);
+        args[1] = (System.IntPtr)(&arg1);
+        args[2] = (System.IntPtr)(&arg2);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AlignRotation_Private_Void_Boolean_Single_Single_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -26,8 +26,7 @@ public class GlobalShaderManager : Il2CppSystem.Object
 		Il2CppClassPointerStore<GlobalShaderManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "GlobalShaderManager");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GlobalShaderManager>.NativeClassPtr);
 		GlobalShaderManager.NativeFieldInfoPtr_AllGlobalShaderData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GlobalShaderManager>.NativeClassPtr, "AllGlobalShaderData");
-		// A method handle is resolved by name and by its (string, string, float) signature, but
-		// this wrapper exposes no managed call for it.
+		// A method handle is resolved by name and by its (string, string, float) signature.
 		GlobalShaderManager.NativeMethodInfoPtr_SetGlobalShaderSetting_Public_Static_Void_String_String_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GlobalShaderManager>.NativeClassPtr, false, "SetGlobalShaderSetting", "System.Void", new string[]
 		{
 			IL2CPP.RenderTypeName<string>(false),

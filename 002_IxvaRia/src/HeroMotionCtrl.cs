@@ -730,187 +730,171 @@ public class HeroMotionCtrl : UnityEngine.MonoBehaviour {
         NativeMethodInfoPtr_Method_Public_Void_8 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<HeroMotionCtrl>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
     }
 
-    public unsafe void IntWeapon(int arg0, int arg1, int arg2)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[3];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = (IntPtr)(&arg2);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IntWeapon_Public_Void_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+    public unsafe void IntWeapon(int arg0, int arg1, int arg2) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[3];
+        args[0] = (System.IntPtr)(&arg0);
+        args[1] = (System.IntPtr)(&arg1);
+        args[2] = (System.IntPtr)(&arg2);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IntWeapon_Public_Void_Int32_Int32_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void SwitchCurWeapon(int arg0, int arg1, int arg2)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[3];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = (IntPtr)(&arg2);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwitchCurWeapon_Public_Void_Int32_Int32_Int32_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+    public unsafe void SwitchCurWeapon(int arg0, int arg1, int arg2) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[3];
+        args[0] = (System.IntPtr)(&arg0);
+        args[1] = (System.IntPtr)(&arg1);
+        args[2] = (System.IntPtr)(&arg2);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwitchCurWeapon_Public_Void_Int32_Int32_Int32_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void SetCurWeapon(int arg0, int arg1, int arg2, float arg3, float arg4)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[5];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = (IntPtr)(&arg2);
-        args[3] = (IntPtr)(&arg3);
-        args[4] = (IntPtr)(&arg4);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCurWeapon_Public_Void_Int32_Int32_Int32_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+    public unsafe void SetCurWeapon(int arg0, int arg1, int arg2, float arg3, float arg4) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[5];
+        args[0] = (System.IntPtr)(&arg0);
+        args[1] = (System.IntPtr)(&arg1);
+        args[2] = (System.IntPtr)(&arg2);
+        args[3] = (System.IntPtr)(&arg3);
+        args[4] = (System.IntPtr)(&arg4);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCurWeapon_Public_Void_Int32_Int32_Int32_Single_Single_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void SetDeputyWeapon(int arg0, int arg1, int arg2, float arg3, float arg4)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[5];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = (IntPtr)(&arg2);
-        args[3] = (IntPtr)(&arg3);
-        args[4] = (IntPtr)(&arg4);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDeputyWeapon_Public_Void_Int32_Int32_Int32_Single_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+    public unsafe void SetDeputyWeapon(int arg0, int arg1, int arg2, float arg3, float arg4) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[5];
+        args[0] = (System.IntPtr)(&arg0);
+        args[1] = (System.IntPtr)(&arg1);
+        args[2] = (System.IntPtr)(&arg2);
+        args[3] = (System.IntPtr)(&arg3);
+        args[4] = (System.IntPtr)(&arg4);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDeputyWeapon_Public_Void_Int32_Int32_Int32_Single_Single_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void AllDownUP_MianWeapon(float arg0, float arg1, float arg2)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[3];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = (IntPtr)(&arg2);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllDownUP_MianWeapon_Public_Void_Single_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+    public unsafe void AllDownUP_MianWeapon(float arg0, float arg1, float arg2) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[3];
+        args[0] = (System.IntPtr)(&arg0);
+        args[1] = (System.IntPtr)(&arg1);
+        args[2] = (System.IntPtr)(&arg2);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllDownUP_MianWeapon_Public_Void_Single_Single_Single_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void AllDown_MianWeapon(float arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllDown_MianWeapon_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+    public unsafe void AllDown_MianWeapon(float arg0) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        args[0] = (System.IntPtr)(&arg0);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllDown_MianWeapon_Public_Void_Single_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void AllUp_MianWeapon(float arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllUp_MianWeapon_Public_Void_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+    public unsafe void AllUp_MianWeapon(float arg0) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        args[0] = (System.IntPtr)(&arg0);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllUp_MianWeapon_Public_Void_Single_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void AllDownUP_DeputyWeapon(float arg0, float arg1, float arg2)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[3];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = (IntPtr)(&arg2);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllDownUP_DeputyWeapon_Public_Void_Single_Single_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+    public unsafe void AllDownUP_DeputyWeapon(float arg0, float arg1, float arg2) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[3];
+        args[0] = (System.IntPtr)(&arg0);
+        args[1] = (System.IntPtr)(&arg1);
+        args[2] = (System.IntPtr)(&arg2);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllDownUP_DeputyWeapon_Public_Void_Single_Single_Single_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void DoubleHoldReload_MianWeapon(float arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleHoldReload_MianWeapon_Public_Void_Single_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+    public unsafe void DoubleHoldReload_MianWeapon(float arg0) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        args[0] = (System.IntPtr)(&arg0);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleHoldReload_MianWeapon_Public_Void_Single_2, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void DoubleHoldReload_DeputyWeapon(float arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleHoldReload_DeputyWeapon_Public_Void_Single_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+    public unsafe void DoubleHoldReload_DeputyWeapon(float arg0) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        args[0] = (System.IntPtr)(&arg0);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleHoldReload_DeputyWeapon_Public_Void_Single_3, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void SetSightFovProp(int arg0, int arg1, float arg2, float arg3)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[4];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = (IntPtr)(&arg2);
-        args[3] = (IntPtr)(&arg3);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSightFovProp_Public_Void_Int32_Int32_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+    public unsafe void SetSightFovProp(int arg0, int arg1, float arg2, float arg3) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[4];
+        args[0] = (System.IntPtr)(&arg0);
+        args[1] = (System.IntPtr)(&arg1);
+        args[2] = (System.IntPtr)(&arg2);
+        args[3] = (System.IntPtr)(&arg3);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSightFovProp_Public_Void_Int32_Int32_Single_Single_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void SetWeaponBullet(string arg0, int arg1, int arg2)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[3];
-        args[0] = IL2CPP.ManagedStringToIl2Cpp(arg0);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = (IntPtr)(&arg2);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWeaponBullet_Public_Void_String_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+    public unsafe void SetWeaponBullet(string arg0, int arg1, int arg2) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[3];
+        args[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(arg0);
+        args[1] = (System.IntPtr)(&arg1);
+        args[2] = (System.IntPtr)(&arg2);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWeaponBullet_Public_Void_String_Int32_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe WeaponMotionCtrl GetWeaponMotionCtrl(int arg0, int arg1)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWeaponMotionCtrl_Public_WeaponMotionCtrl_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return result == IntPtr.Zero ? null : new WeaponMotionCtrl(result);
+    public unsafe WeaponMotionCtrl GetWeaponMotionCtrl(int arg0, int arg1) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[2];
+        args[0] = (System.IntPtr)(&arg0);
+        args[1] = (System.IntPtr)(&arg1);
+        System.IntPtr exc = default(System.IntPtr);
+        System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWeaponMotionCtrl_Public_WeaponMotionCtrl_Int32_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == System.IntPtr.Zero ? null : new WeaponMotionCtrl(result);
     }
 
-    public unsafe void FallImpact(float arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FallImpact_Private_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+    public unsafe void FallImpact(float arg0) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        args[0] = (System.IntPtr)(&arg0);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FallImpact_Private_Void_Single_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void SetFPSMotionCtrlEnable(bool arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFPSMotionCtrlEnable_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+    public unsafe void SetFPSMotionCtrlEnable(bool arg0) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        args[0] = (System.IntPtr)(&arg0);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFPSMotionCtrlEnable_Public_Void_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void OnFinalMoveV(UnityEngine.Vector3 arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFinalMoveV_Public_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
+    public unsafe void OnFinalMoveV(UnityEngine.Vector3 arg0) {
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        args[0] = (System.IntPtr)(&arg0);
+        System.IntPtr exc = default(System.IntPtr);
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFinalMoveV_Public_Void_Vector3_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

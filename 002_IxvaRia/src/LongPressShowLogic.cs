@@ -186,9 +186,8 @@ public class LongPressShowLogic : MonoBehaviour
 		LongPressShowLogic.NativeFieldInfoPtr_m_Animation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LongPressShowLogic>.NativeClassPtr, "m_Animation");
 		LongPressShowLogic.NativeFieldInfoPtr_Follow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LongPressShowLogic>.NativeClassPtr, "Follow");
 		LongPressShowLogic.NativeMethodInfoPtr_Awake_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LongPressShowLogic>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
-		// SetDesc and ThroughProcess are resolved here by name and parameter types, but no wrapper
-		// method in this class calls them. If the native signature changes, the handle stays
-		// unresolved.
+		// SetDesc and ThroughProcess are resolved here by name and parameter types. If the native
+		// signature changes, the handle stays unresolved.
 		LongPressShowLogic.NativeMethodInfoPtr_SetDesc_Public_Void_String_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LongPressShowLogic>.NativeClassPtr, false, "SetDesc", "System.Void", new string[]
 		{
 			IL2CPP.RenderTypeName<string>(false),

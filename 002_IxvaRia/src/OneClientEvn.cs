@@ -114,8 +114,7 @@ public class OneClientEvn : MonoBehaviour
 		{
 			IL2CPP.RenderTypeName(typeof(Collider), false)
 		});
-		// SendMsg is resolved here but has no managed wrapper in this class; its native signature
-		// is (string, string, int).
+		// SendMsg's native signature is (string, string, int).
 		OneClientEvn.NativeMethodInfoPtr_SendMsg_Private_Void_String_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OneClientEvn>.NativeClassPtr, false, "SendMsg", "System.Void", new string[]
 		{
 			IL2CPP.RenderTypeName(typeof(string), false),

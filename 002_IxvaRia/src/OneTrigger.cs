@@ -83,7 +83,6 @@ public class OneTrigger : MonoBehaviour
 		{
 			IL2CPP.RenderTypeName(typeof(Collider), false)
 		});
-		// OPLst is resolved with a bool parameter but has no managed wrapper in this class.
 		OneTrigger.NativeMethodInfoPtr_OPLst_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OneTrigger>.NativeClassPtr, false, "OPLst", "System.Void", new string[]
 		{
 			IL2CPP.RenderTypeName(typeof(bool), false)

@@ -165,8 +165,7 @@ public sealed class PCControllerlua : Il2CppSystem.Object {
         NativeMethodInfoPtr_GetCtrlType_Public_Static_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCControllerlua>.NativeClassPtr, false, "GetCtrlType", IL2CPP.RenderTypeName<int>(false), new string[] {  });
     }
 
-    public static unsafe void SetCanChangeModeValue(bool arg0)
-    {
+    public static unsafe void SetCanChangeModeValue(bool arg0) {
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = (IntPtr)(&arg0);
         IntPtr exc = default(IntPtr);
@@ -174,8 +173,7 @@ public sealed class PCControllerlua : Il2CppSystem.Object {
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public static unsafe bool GetKeyDown(int arg0)
-    {
+    public static unsafe bool GetKeyDown(int arg0) {
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = (IntPtr)(&arg0);
         IntPtr exc = default(IntPtr);
@@ -184,8 +182,7 @@ public sealed class PCControllerlua : Il2CppSystem.Object {
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
-    public static unsafe bool GetKeyUp(int arg0)
-    {
+    public static unsafe bool GetKeyUp(int arg0) {
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = (IntPtr)(&arg0);
         IntPtr exc = default(IntPtr);
@@ -194,8 +191,7 @@ public sealed class PCControllerlua : Il2CppSystem.Object {
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
-    public static unsafe void SetCursorShowable(bool arg0)
-    {
+    public static unsafe void SetCursorShowable(bool arg0) {
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = (IntPtr)(&arg0);
         IntPtr exc = default(IntPtr);

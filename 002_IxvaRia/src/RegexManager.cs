@@ -112,8 +112,6 @@ public class RegexManager : Il2CppSystem.Object
 		{
 			IL2CPP.RenderTypeName<string>(false)
 		});
-		// GetMatchGroupValue(Match, int) is looked up here, but this class exposes no managed
-		// wrapper for it.
 		RegexManager.NativeMethodInfoPtr_GetMatchGroupValue_Public_Static_String_Match_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RegexManager>.NativeClassPtr, false, "GetMatchGroupValue", IL2CPP.RenderTypeName<string>(false), new string[]
 		{
 			IL2CPP.RenderTypeName<Match>(false),

@@ -1,4 +1,3 @@
-using IxvaRia.Translation;
 using System.Diagnostics.CodeAnalysis;
 using UnityEngine;
 

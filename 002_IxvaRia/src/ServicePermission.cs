@@ -86,7 +86,6 @@ public class ServicePermission : Il2CppSystem.Object
 		{
 			IL2CPP.RenderTypeName<string>(false)
 		});
-		// SetBool is resolved but no wrapper here calls it.
 		ServicePermission.NativeMethodInfoPtr_SetBool_Private_Static_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServicePermission>.NativeClassPtr, false, "SetBool", "System.Void", new string[]
 		{
 			IL2CPP.RenderTypeName<string>(false),

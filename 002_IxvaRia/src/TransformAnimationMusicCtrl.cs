@@ -300,8 +300,6 @@ public class TransformAnimationMusicCtrl : MonoBehaviour
 		TransformAnimationMusicCtrl.NativeMethodInfoPtr_Awake_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformAnimationMusicCtrl>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
 		TransformAnimationMusicCtrl.NativeMethodInfoPtr_Update_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformAnimationMusicCtrl>.NativeClassPtr, false, "Update", "System.Void", new string[0]);
 		TransformAnimationMusicCtrl.NativeMethodInfoPtr_SetupCalculation_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformAnimationMusicCtrl>.NativeClassPtr, false, "SetupCalculation", "System.Void", new string[0]);
-		// SetStateName and ExitStateName are resolved here but have no managed wrapper in this
-		// class; their pointers are kept so they can be called directly.
 		TransformAnimationMusicCtrl.NativeMethodInfoPtr_SetStateName_Public_Void_Int32_AnimatorStateInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformAnimationMusicCtrl>.NativeClassPtr, false, "SetStateName", "System.Void", new string[]
 		{
 			IL2CPP.RenderTypeName<int>(false),

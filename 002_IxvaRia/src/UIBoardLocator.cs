@@ -78,7 +78,6 @@ public class UIBoardLocator : MonoBehaviour
 		// The lookup matches by name and parameter type names, so the Transform parameter must
 		// match exactly.
 		NativeMethodInfoPtr_CheckMousePos_Private_Vector3_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBoardLocator>.NativeClassPtr, isGeneric: false, "CheckMousePos", IL2CPP.RenderTypeName<Vector3>(), IL2CPP.RenderTypeName<Transform>());
-		// Resolved here but never invoked by this wrapper.
 		NativeMethodInfoPtr_JudegePos_Private_Vector2_Vector2_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBoardLocator>.NativeClassPtr, isGeneric: false, "JudegePos", IL2CPP.RenderTypeName<Vector2>(), IL2CPP.RenderTypeName<Vector2>(), IL2CPP.RenderTypeName<Transform>());
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBoardLocator>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
 	}

@@ -1,8 +1,13 @@
+using System;
 using System.Collections.Generic;
 using UnityEngine;
 
 public class UIPrefabDataPath : SerializeScriptableObject 
 {
+    public UIPrefabDataPath(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public Dictionary<string, string> UIPrefabSettings;
 
     /// <summary>

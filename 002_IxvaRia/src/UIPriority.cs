@@ -124,8 +124,6 @@ public class UIPriority : global::Il2CppSystem.Object
 		{
 			IL2CPP.RenderTypeName<GameObject>(false)
 		});
-		// The native (int, bool) constructor is resolved here, but this type exposes no managed
-		// constructor that invokes it.
 		UIPriority.NativeMethodInfoPtr_Method_Public_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPriority>.NativeClassPtr, false, ".ctor", "System.Void", new string[]
 		{
 			IL2CPP.RenderTypeName<int>(false),

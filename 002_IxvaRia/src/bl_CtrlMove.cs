@@ -190,8 +190,6 @@ public class bl_CtrlMove : MonoBehaviour
         NativeMethodInfoPtr_DeleteText_Private_Void_bl_MoveArg_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DeleteText", "System.Void", new string[] { IL2CPP.RenderTypeName<bl_MoveArg>(false) });
         NativeMethodInfoPtr_CalMov_Private_Int32_bl_MoveArg_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CalMov", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<bl_MoveArg>(false) });
         NativeMethodInfoPtr_CalPostion_Private_Vector3_bl_MoveArg_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CalPostion", IL2CPP.RenderTypeName<Vector3>(false), new string[] { IL2CPP.RenderTypeName<bl_MoveArg>(false) });
-        // CalOneMove and ScreenPositionByPos are resolved, but no wrapper method in this class
-        // calls them.
         NativeMethodInfoPtr_CalOneMove_Private_Void_bl_MoveArg_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CalOneMove", "System.Void", new string[] { IL2CPP.RenderTypeName<bl_MoveArg>(false), IL2CPP.RenderTypeName<float>(false) });
         NativeMethodInfoPtr_UseThisMove_Private_Void_bl_MoveArg_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "UseThisMove", "System.Void", new string[] { IL2CPP.RenderTypeName<bl_MoveArg>(false) });
         NativeMethodInfoPtr_NewText_Public_Void_HUDNewTextInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "NewText", "System.Void", new string[] { IL2CPP.RenderTypeName<HUDNewTextInfo>(false) });

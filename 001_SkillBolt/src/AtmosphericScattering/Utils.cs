@@ -13,6 +13,13 @@ namespace AtmosphericScattering
         private static readonly nint NativeMethodInfoPtr_Dispatch_Public_Static_Void_ComputeShader_Int32_Vector2Int_0;
         private static readonly nint NativeMethodInfoPtr_HDRToColorIntendity_Public_Static_Void_Color_byref_Color_byref_Single_0;
 
+        static Utils()
+        {
+            Il2CppClassPointerStore<Utils>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AtmosphericScattering", "Utils");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Utils>.NativeClassPtr);
+            NativeMethodInfoPtr_ReadRTpixelsBackToCPU_Public_Static_Void_RenderTexture_Texture2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utils>.NativeClassPtr, false, "ReadRTpixelsBackToCPU", "System.Void", new string[] { IL2CPP.RenderTypeName<RenderTexture>(false), IL2CPP.RenderTypeName<Texture2D>(false) });
+        }
+
         public static unsafe void ReadRTpixelsBackToCPU(RenderTexture src, Texture2D dst) {
             nint __exception = default;
             // The native call takes one pointer per parameter in declared order, src in slot 0 and

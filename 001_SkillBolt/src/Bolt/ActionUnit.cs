@@ -1,10 +1,19 @@
 using System;
+using UnhollowerBaseLib;
 using UnityEngine;
 
 namespace Bolt
 {
     public abstract class ActionUnit : CustomUnit
     {
+        private static readonly IntPtr NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0;
+
+        static ActionUnit()
+        {
+            Il2CppClassPointerStore<ActionUnit>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Bolt", "ActionUnit");
+            NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionUnit>.NativeClassPtr, false, "DoAction", "System.Void", IL2CPP.RenderTypeName<Flow>());
+        }
+
         public ControlInput ciEnter { get; set; }
         public ControlOutput coExit { get; set; }
 
@@ -13,7 +22,22 @@ namespace Bolt
 
         }
 
-        protected abstract void DoAction(Flow flow);
+        public ActionUnit(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>
+        /// The unit's action runs in the runtime, resolved on the unit's own class; most units forward
+        /// their own DoAction there without overriding this one.
+        /// </summary>
+        public virtual unsafe void DoAction(Flow flow)
+        {
+            IntPtr exception = IntPtr.Zero;
+            void** ptr = stackalloc void*[1];
+            *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(flow);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
 
         private ControlOutput Action(Flow flow)
         {
@@ -23,7 +47,7 @@ namespace Bolt
             return coExit;
         }
 
-        protected override void Definition()
+        public override void Definition()
         {
             ciEnter = ControlInput("enter", Action);
             coExit = ControlOutput("exit");

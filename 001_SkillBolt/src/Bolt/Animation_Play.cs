@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using AOT;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using Bolt;

@@ -85,7 +85,7 @@ namespace Bolt
             }
         }
         
-        public unsafe void DoAction(Flow flow)
+        public unsafe virtual void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
@@ -121,7 +121,7 @@ namespace Bolt
             return result;
         }
         
-        public unsafe void Definition()
+        public unsafe override void Definition()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);

@@ -11,7 +11,6 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.Rendering;
 using UnityEngine.Playables;
-using UnityEngine.AI;
 
 namespace Bolt
 {

@@ -1,6 +1,5 @@
 using System;
 using Ludiq;
-using Ludiq.Graphs;
 using UnityEngine;
 using UnityEngine.Events;
 using UnhollowerBaseLib;

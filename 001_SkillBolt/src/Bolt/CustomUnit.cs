@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 namespace Bolt
@@ -21,12 +22,16 @@ namespace Bolt
 
         }
 
+        public CustomUnit(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public override void BeforeAdd()
         {
 
         }
 
-        protected override void Definition()
+        public override void Definition()
         {
             
         }

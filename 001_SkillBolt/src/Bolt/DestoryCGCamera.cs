@@ -1,4 +1,3 @@
-using AddedUnirxUnit;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Bolt;
 using Ludiq;
-using Ludiq.Graphs;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using UnhollowerBaseLib;

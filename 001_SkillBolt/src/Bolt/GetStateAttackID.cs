@@ -1,5 +1,4 @@
 using System;
-using Arg;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 

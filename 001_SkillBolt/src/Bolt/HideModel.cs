@@ -1,5 +1,4 @@
 using System;
-using AOT;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -1,4 +1,3 @@
-using BoltFlow.Nodes;
 using System;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
@@ -81,11 +80,11 @@ namespace BoltBehavior
             // this signature, the lookup no longer finds the method.
             CBehaviorLoad.NativeMethodInfoPtr_DoAction_Public_Static_Boolean_BehaviorNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CBehaviorLoad>.NativeClassPtr, false, "DoAction", IL2CPP.RenderTypeName<bool>(false), new string[1]
             {
-        IL2CPP.RenderTypeName<BoltFlow.Nodes.BehaviorNode>(false)
+        IL2CPP.RenderTypeName<BehaviorNode>(false)
             });
             CBehaviorLoad.NativeMethodInfoPtr_DoEnd_Public_Static_Boolean_BehaviorNode_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CBehaviorLoad>.NativeClassPtr, false, "DoEnd", IL2CPP.RenderTypeName<bool>(false), new string[1]
             {
-        IL2CPP.RenderTypeName<BoltFlow.Nodes.BehaviorNode>(false)
+        IL2CPP.RenderTypeName<BehaviorNode>(false)
             });
         }
 
@@ -173,11 +172,11 @@ namespace BoltBehavior
                 });
                 CBehaviorLoad.BehaviorAction.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_BehaviorNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CBehaviorLoad.BehaviorAction>.NativeClassPtr, false, "Invoke", "System.Void", new string[1]
                 {
-            IL2CPP.RenderTypeName<BoltFlow.Nodes.BehaviorNode>(false)
+            IL2CPP.RenderTypeName<BehaviorNode>(false)
                 });
                 CBehaviorLoad.BehaviorAction.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_BehaviorNode_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CBehaviorLoad.BehaviorAction>.NativeClassPtr, false, "BeginInvoke", IL2CPP.RenderTypeName<Il2CppSystem.IAsyncResult>(false), new string[3]
                 {
-            IL2CPP.RenderTypeName<BoltFlow.Nodes.BehaviorNode>(false),
+            IL2CPP.RenderTypeName<BehaviorNode>(false),
             IL2CPP.RenderTypeName<Il2CppSystem.AsyncCallback>(false),
             IL2CPP.RenderTypeName<Il2CppSystem.Object>(false)
                 });

@@ -194,4 +194,9 @@ public partial class BehaviorTimerCartoon : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
+
+	/// <summary>The timer's kind; read and passed only, no caller names a value.</summary>
+	public enum BehaviorTimerType
+	{
+	}
 }

@@ -1,7 +1,4 @@
-using BoltScript;
-using Definition;
 using System;
-using BoltGraph;
 using UnityEngine;
 using DG.Tweening;
 using UnhollowerBaseLib;

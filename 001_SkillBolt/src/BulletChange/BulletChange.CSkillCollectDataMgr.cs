@@ -295,5 +295,23 @@ namespace BulletChange
         private static readonly nint NativeMethodInfoPtr_PacketBulletChange_Public_Void_basenet_Int32_Int32_0;
 
         private static readonly nint NativeMethodInfoPtr_PacketItem_Public_Void_basenet_List_1_CPacketData_0;
+
+        static CSkillCollectDataMgr()
+        {
+            Il2CppClassPointerStore<CSkillCollectDataMgr>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "BulletChange", "CSkillCollectDataMgr");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCollectDataMgr>.NativeClassPtr);
+            NativeFieldInfoPtr_m_EncodeGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CSkillCollectDataMgr>.NativeClassPtr, "m_EncodeGroup");
+            NativeFieldInfoPtr_m_EncodeMethod = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CSkillCollectDataMgr>.NativeClassPtr, "m_EncodeMethod");
+            NativeFieldInfoPtr_m_InitPoolSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CSkillCollectDataMgr>.NativeClassPtr, "m_InitPoolSize");
+            NativeFieldInfoPtr_m_IncreaseSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CSkillCollectDataMgr>.NativeClassPtr, "m_IncreaseSize");
+            NativeFieldInfoPtr_m_PacketDataPool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CSkillCollectDataMgr>.NativeClassPtr, "m_PacketDataPool");
+            NativeFieldInfoPtr_m_PacketDataCollect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CSkillCollectDataMgr>.NativeClassPtr, "m_PacketDataCollect");
+            NativeFieldInfoPtr_m_PacketDataBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CSkillCollectDataMgr>.NativeClassPtr, "m_PacketDataBuffer");
+            NativeFieldInfoPtr__instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CSkillCollectDataMgr>.NativeClassPtr, "_instance");
+            NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCollectDataMgr>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            NativeMethodInfoPtr_get_instance_Public_Static_get_CSkillCollectDataMgr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCollectDataMgr>.NativeClassPtr, false, "get_instance", IL2CPP.RenderTypeName<CSkillCollectDataMgr>(false), new string[0]);
+            NativeMethodInfoPtr_Destory_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCollectDataMgr>.NativeClassPtr, false, "Destory", "System.Void", new string[0]);
+            NativeMethodInfoPtr_PacketItem_Public_Void_basenet_List_1_CPacketData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCollectDataMgr>.NativeClassPtr, false, "PacketItem", "System.Void", new string[] { IL2CPP.RenderTypeName<NetFunc.basenet>(false), IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<CPacketData>>(false) });
+        }
     }
 }

@@ -74,5 +74,14 @@ namespace BulletChange
 		private static readonly IntPtr NativeMethodInfoPtr_SplitMsgAndSub_Public_Void_Int32_byref_MSGDEFINES_byref_Int32_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		static CMsgDefines()
+		{
+			Il2CppClassPointerStore<CMsgDefines>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "BulletChange", "CMsgDefines");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CMsgDefines>.NativeClassPtr);
+			NativeFieldInfoPtr_MSGSUBOFFSET = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CMsgDefines>.NativeClassPtr, "MSGSUBOFFSET");
+			NativeFieldInfoPtr_m_SubMsg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CMsgDefines>.NativeClassPtr, "m_SubMsg");
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CMsgDefines>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		}
 	}
 }

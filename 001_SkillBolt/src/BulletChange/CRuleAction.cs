@@ -447,8 +447,8 @@ namespace BulletChange
           // write costs one native call; the offset stays fixed once the class is initialised. A
           // zero pointer in the field comes back as null rather than as a wrapper around address
           // zero.
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oHandler);
-          IntPtr value = *(IntPtr*)field;
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oHandler);
+          IntPtr value = *(IntPtr*)@field;
           // A new CRuleHandler wrapper is built on every read. Two reads of the same field give
           // two managed objects that point at one native object, so reference equality between
           // them does not hold.
@@ -456,8 +456,8 @@ namespace BulletChange
         }
         set
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oHandler);
-          *(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oHandler);
+          *(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
       }
 
@@ -467,13 +467,13 @@ namespace BulletChange
         {
           // The value is read as a 32-bit int from the field's offset. It must match the native
           // int field width.
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iGroup);
-          return *(int*)field;
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iGroup);
+          return *(int*)@field;
         }
         set
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iGroup);
-          *(int*)field = value;
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iGroup);
+          *(int*)@field = value;
         }
       }
 
@@ -481,16 +481,16 @@ namespace BulletChange
       {
         get
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oEvtMgr);
-          IntPtr value = *(IntPtr*)field;
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oEvtMgr);
+          IntPtr value = *(IntPtr*)@field;
           // Like oHandler, each read wraps the stored pointer in a new SkillPerformEventManager,
           // and a zero pointer becomes null.
           return value == IntPtr.Zero ? null : new SkillPerformEventManager(value);
         }
         set
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oEvtMgr);
-          *(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oEvtMgr);
+          *(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
       }
 
@@ -498,18 +498,18 @@ namespace BulletChange
       {
         get
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iMsg);
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iMsg);
           // MSGDEFINES is read in place from the field. This works only while the managed enum has
           // the same size and underlying type as the native one; if the widths differ,
           // neighbouring bytes would be read.
-          return *(MSGDEFINES*)field;
+          return *(MSGDEFINES*)@field;
         }
         set
         {
           // The write is as wide as MSGDEFINES, so the same size match as in the getter is
           // required here.
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iMsg);
-          *(MSGDEFINES*)field = value;
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iMsg);
+          *(MSGDEFINES*)@field = value;
         }
       }
 
@@ -517,13 +517,13 @@ namespace BulletChange
       {
         get
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iSub);
-          return *(int*)field;
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iSub);
+          return *(int*)@field;
         }
         set
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iSub);
-          *(int*)field = value;
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iSub);
+          *(int*)@field = value;
         }
       }
     }
@@ -611,14 +611,14 @@ namespace BulletChange
       {
         get
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oHandler);
-          IntPtr value = *(IntPtr*)field;
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oHandler);
+          IntPtr value = *(IntPtr*)@field;
           return value == IntPtr.Zero ? null : new CRuleHandler(value);
         }
         set
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oHandler);
-          *(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oHandler);
+          *(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
       }
 
@@ -626,13 +626,13 @@ namespace BulletChange
       {
         get
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iGroup);
-          return *(int*)field;
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iGroup);
+          return *(int*)@field;
         }
         set
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iGroup);
-          *(int*)field = value;
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iGroup);
+          *(int*)@field = value;
         }
       }
 
@@ -640,14 +640,14 @@ namespace BulletChange
       {
         get
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oEvtMgr);
-          IntPtr value = *(IntPtr*)field;
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oEvtMgr);
+          IntPtr value = *(IntPtr*)@field;
           return value == IntPtr.Zero ? null : new SkillPerformEventManager(value);
         }
         set
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oEvtMgr);
-          *(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oEvtMgr);
+          *(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
       }
 
@@ -655,13 +655,13 @@ namespace BulletChange
       {
         get
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iMsg);
-          return *(MSGDEFINES*)field;
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iMsg);
+          return *(MSGDEFINES*)@field;
         }
         set
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iMsg);
-          *(MSGDEFINES*)field = value;
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iMsg);
+          *(MSGDEFINES*)@field = value;
         }
       }
 
@@ -669,13 +669,13 @@ namespace BulletChange
       {
         get
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iSub);
-          return *(int*)field;
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iSub);
+          return *(int*)@field;
         }
         set
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iSub);
-          *(int*)field = value;
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iSub);
+          *(int*)@field = value;
         }
       }
     }
@@ -747,19 +747,19 @@ namespace BulletChange
       {
         get
         {
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sTrigger);
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sTrigger);
           // The native string pointer is converted into a new managed string on every read.
           // Changing the returned string does not change the field; only the setter writes it
           // back.
-          return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+          return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
         }
         set
         {
           // The managed string is converted to a new native string object before its pointer is
           // stored in the field. Assigning the same text twice produces two separate native
           // strings.
-          byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sTrigger);
-          *(IntPtr*)field = IL2CPP.ManagedStringToIl2Cpp(value);
+          byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sTrigger);
+          *(IntPtr*)@field = IL2CPP.ManagedStringToIl2Cpp(value);
         }
       }
     }

@@ -7,57 +7,434 @@ namespace DataHelper
 {
     public partial class DataBase : Il2CppSystem.Object
     {
-        public unsafe int MonsterMusicEffectID { get; set; }
-        public unsafe int MonsterID { get; set; }
+        public unsafe int MonsterMusicEffectID
+        {
+            get
+            {
+                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MonsterMusicEffectID));
+            }
+            set
+            {
+                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MonsterMusicEffectID)) = value;
+            }
+        }
+
+        public unsafe int MonsterID
+        {
+            get
+            {
+                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MonsterID));
+            }
+            set
+            {
+                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MonsterID)) = value;
+            }
+        }
+
         /// <summary>
         /// The list properties use Il2Cpp collection types rather than System.Collections.Generic,
         /// so code expecting System lists needs a conversion. Each one starts as null until
         /// assigned.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.List<int> PreGraphIDLst { get; set; }
-        public unsafe string IconPath { get; set; }
-        public unsafe float Height { get; set; }
-        public unsafe int MarkRecord { get; set; }
-        public unsafe string HeroBrief { get; set; }
-        public unsafe string BigIconPath { get; set; }
-        public unsafe string ShopIconPath { get; set; }
-        public unsafe string GalleryModelFile { get; set; }
-        public unsafe string RelicType { get; set; }
-        public unsafe Il2CppSystem.Collections.Generic.List<int> DetailLabel { get; set; }
+        public unsafe Il2CppSystem.Collections.Generic.List<int> PreGraphIDLst
+        {
+            get
+            {
+                IntPtr intPtr = *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreGraphIDLst));
+                return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.List<int>(intPtr) : null;
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreGraphIDLst)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            }
+        }
+
+        public unsafe string IconPath
+        {
+            get
+            {
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IconPath)));
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IconPath)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            }
+        }
+
+        public unsafe float Height
+        {
+            get
+            {
+                return *(float*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Height));
+            }
+            set
+            {
+                *(float*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Height)) = value;
+            }
+        }
+
+        public unsafe int MarkRecord
+        {
+            get
+            {
+                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MarkRecord));
+            }
+            set
+            {
+                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MarkRecord)) = value;
+            }
+        }
+
+        public unsafe string HeroBrief
+        {
+            get
+            {
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeroBrief)));
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeroBrief)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            }
+        }
+
+        public unsafe string BigIconPath
+        {
+            get
+            {
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BigIconPath)));
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BigIconPath)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            }
+        }
+
+        public unsafe string ShopIconPath
+        {
+            get
+            {
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShopIconPath)));
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShopIconPath)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            }
+        }
+
+        public unsafe string GalleryModelFile
+        {
+            get
+            {
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GalleryModelFile)));
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GalleryModelFile)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            }
+        }
+
+        public unsafe string RelicType
+        {
+            get
+            {
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RelicType)));
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RelicType)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            }
+        }
+
+        public unsafe Il2CppSystem.Collections.Generic.List<int> DetailLabel
+        {
+            get
+            {
+                IntPtr intPtr = *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DetailLabel));
+                return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.List<int>(intPtr) : null;
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DetailLabel)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            }
+        }
+
         /// <summary>
         /// Grade and skill entries are looked up by string key. A missing key throws on indexer
         /// access, so use TryGetValue when the key may be absent.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, HeroGrade> HeroGradeInfo { get; set; }
-        public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, int> Skill { get; set; }
-        public unsafe Il2CppSystem.Collections.Generic.List<int> AttachType { get; set; }
-        public unsafe int SceneID { get; set; }
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, HeroGrade> HeroGradeInfo
+        {
+            get
+            {
+                IntPtr intPtr = *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeroGradeInfo));
+                return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.Dictionary<string, HeroGrade>(intPtr) : null;
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeroGradeInfo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            }
+        }
+
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, int> Skill
+        {
+            get
+            {
+                IntPtr intPtr = *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Skill));
+                return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.Dictionary<string, int>(intPtr) : null;
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Skill)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            }
+        }
+
+        public unsafe Il2CppSystem.Collections.Generic.List<int> AttachType
+        {
+            get
+            {
+                IntPtr intPtr = *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttachType));
+                return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.List<int>(intPtr) : null;
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttachType)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            }
+        }
+
+        public unsafe int SceneID
+        {
+            get
+            {
+                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SceneID));
+            }
+            set
+            {
+                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SceneID)) = value;
+            }
+        }
+
         /// <summary>
         /// Scene position is stored as whole numbers. Any fractional coordinate is lost before it
         /// reaches this record.
         /// </summary>
-        public unsafe int X { get; set; }
-        public unsafe int Y { get; set; }
-        public unsafe int Z { get; set; }
-        public unsafe string ModelFile { get; set; }
-        public unsafe string TeamModelFile { get; set; }
-        public unsafe string HandModelFile { get; set; }
-        public unsafe string HandSkinModelFile { get; set; }
-        public unsafe int BornEffectID { get; set; }
-        public unsafe int WalkEffectID { get; set; }
-        public unsafe int DisappearEffectID { get; set; }
-        public unsafe string DisappearSound { get; set; }
-        public unsafe int RagdollTime { get; set; }
-        public unsafe string DeadModelFile { get; set; }
+        public unsafe int X
+        {
+            get
+            {
+                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_X));
+            }
+            set
+            {
+                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_X)) = value;
+            }
+        }
 
-        public unsafe int AttID { get; set; }
-        public unsafe string AttName { get; set; }
+        public unsafe int Y
+        {
+            get
+            {
+                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Y));
+            }
+            set
+            {
+                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Y)) = value;
+            }
+        }
+
+        public unsafe int Z
+        {
+            get
+            {
+                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Z));
+            }
+            set
+            {
+                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Z)) = value;
+            }
+        }
+
+        public unsafe string ModelFile
+        {
+            get
+            {
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ModelFile)));
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ModelFile)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            }
+        }
+
+        public unsafe string TeamModelFile
+        {
+            get
+            {
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TeamModelFile)));
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TeamModelFile)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            }
+        }
+
+        public unsafe string HandModelFile
+        {
+            get
+            {
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HandModelFile)));
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HandModelFile)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            }
+        }
+
+        public unsafe string HandSkinModelFile
+        {
+            get
+            {
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HandSkinModelFile)));
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HandSkinModelFile)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            }
+        }
+
+        public unsafe int BornEffectID
+        {
+            get
+            {
+                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BornEffectID));
+            }
+            set
+            {
+                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BornEffectID)) = value;
+            }
+        }
+
+        public unsafe int WalkEffectID
+        {
+            get
+            {
+                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WalkEffectID));
+            }
+            set
+            {
+                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WalkEffectID)) = value;
+            }
+        }
+
+        public unsafe int DisappearEffectID
+        {
+            get
+            {
+                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisappearEffectID));
+            }
+            set
+            {
+                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisappearEffectID)) = value;
+            }
+        }
+
+        public unsafe string DisappearSound
+        {
+            get
+            {
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisappearSound)));
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisappearSound)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            }
+        }
+
+        public unsafe int RagdollTime
+        {
+            get
+            {
+                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RagdollTime));
+            }
+            set
+            {
+                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RagdollTime)) = value;
+            }
+        }
+
+        public unsafe string DeadModelFile
+        {
+            get
+            {
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeadModelFile)));
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeadModelFile)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            }
+        }
+
+        public unsafe int AttID
+        {
+            get
+            {
+                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttID));
+            }
+            set
+            {
+                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttID)) = value;
+            }
+        }
+
+        public unsafe string AttName
+        {
+            get
+            {
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttName)));
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttName)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            }
+        }
+
         /// <summary>
         /// ElementID is typed as ServerDefine.DamageElement rather than int, so assigned values
         /// should come from that enum.
         /// </summary>
-        public unsafe ServerDefine.DamageElement ElementID { get; set; }
-        public unsafe int MuzzleEffectID { get; set; }
-        public unsafe string MuzzleSound { get; set; }
+        public unsafe ServerDefine.DamageElement ElementID
+        {
+            get
+            {
+                return *(ServerDefine.DamageElement*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementID));
+            }
+            set
+            {
+                *(ServerDefine.DamageElement*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementID)) = value;
+            }
+        }
+
+        public unsafe int MuzzleEffectID
+        {
+            get
+            {
+                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MuzzleEffectID));
+            }
+            set
+            {
+                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MuzzleEffectID)) = value;
+            }
+        }
+
+        public unsafe string MuzzleSound
+        {
+            get
+            {
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MuzzleSound)));
+            }
+            set
+            {
+                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MuzzleSound)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            }
+        }
     }
 }

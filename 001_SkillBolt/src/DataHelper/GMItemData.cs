@@ -20,7 +20,7 @@ namespace DataHelper
 		private static readonly IntPtr NativeMethodInfoPtr_GetAllData_Public_Dictionary_2_String_DataBase_0;
 		private static readonly IntPtr NativeMethodInfoPtr_GetIconData_Public_DataBase_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
-		public void CheckInit()
+		public unsafe void CheckInit()
 		{
 			IntPtr exception = default(IntPtr);
 			// A native exception is written into the out pointer rather than thrown, so it must be
@@ -28,7 +28,7 @@ namespace DataHelper
 			IL2CPP.il2cpp_runtime_invoke(GMItemData.NativeMethodInfoPtr_CheckInit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
-		public Il2CppSystem.Collections.Generic.Dictionary<string, DataBase> GetAllData()
+		public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, DataBase> GetAllData()
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(GMItemData.NativeMethodInfoPtr_GetAllData_Public_Dictionary_2_String_DataBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);

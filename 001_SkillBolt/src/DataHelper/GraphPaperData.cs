@@ -19,7 +19,7 @@ namespace DataHelper
 		private static readonly IntPtr NativeMethodInfoPtr_GetGraphPaperData_Public_DataBase_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr_GetAllGraphPaper_Public_List_1_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
-		public void CheckInit()
+		public unsafe void CheckInit()
 		{
 			IntPtr exception = default(IntPtr);
 			// The exception slot starts as zero and is only non-zero if native code threw, which
@@ -27,7 +27,7 @@ namespace DataHelper
 			IL2CPP.il2cpp_runtime_invoke(GraphPaperData.NativeMethodInfoPtr_CheckInit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
-		public Il2CppSystem.Collections.Generic.List<int> GetAllGraphPaper()
+		public unsafe Il2CppSystem.Collections.Generic.List<int> GetAllGraphPaper()
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(GraphPaperData.NativeMethodInfoPtr_GetAllGraphPaper_Public_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);

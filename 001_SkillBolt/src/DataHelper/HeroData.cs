@@ -38,7 +38,7 @@ namespace DataHelper
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr_GetAvailableHeroDataDict_Public_Dictionary_2_String_DataBase_1;
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
-		public void CheckInit()
+		public unsafe void CheckInit()
 		{
 			IntPtr exception = default(IntPtr);
 			IL2CPP.il2cpp_runtime_invoke(HeroData.NativeMethodInfoPtr_CheckInit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
@@ -56,7 +56,7 @@ namespace DataHelper
 			IL2CPP.il2cpp_runtime_invoke(HeroData.NativeMethodInfoPtr_SetLanguageVersion_Public_Void_MultilanguageData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
-		public Il2CppSystem.Collections.Generic.Dictionary<string, DataBase> GetHeroDataDict()
+		public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, DataBase> GetHeroDataDict()
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HeroData.NativeMethodInfoPtr_GetHeroDataDict_Public_Dictionary_2_String_DataBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
@@ -67,7 +67,7 @@ namespace DataHelper
 		/// Returns the native available-heroes dictionary; a null native result becomes a managed
 		/// null.
 		/// </summary>
-		public Il2CppSystem.Collections.Generic.Dictionary<string, DataBase> GetAvailableHeroDataDict()
+		public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, DataBase> GetAvailableHeroDataDict()
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HeroData.NativeMethodInfoPtr_GetAvailableHeroDataDict_Public_Dictionary_2_String_DataBase_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);

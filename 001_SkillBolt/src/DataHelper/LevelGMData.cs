@@ -2,15 +2,8 @@ using System;
 using UnhollowerBaseLib;
 using UnityEngine;
 using System.Collections.Generic;
-using MapData;
-using CombatLogic;
-using CRIWARE;
 using DataHelper;
-using DataTable;
-using UINamespace;
 using static DataHelper.LevelInfoData;
-using static DataHelper.StageInfoData;
-using static DataHelper.LoginPageData;
 
 namespace DataHelper
 {

@@ -5,7 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
-using UnityEngine.Serialization;
 
 namespace DataHelper
 {

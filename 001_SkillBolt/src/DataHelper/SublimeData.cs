@@ -26,6 +26,16 @@ namespace DataHelper
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
+		static SublimeData()
+		{
+			Il2CppClassPointerStore<SublimeData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DataHelper", "SublimeData");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SublimeData>.NativeClassPtr);
+			NativeFieldInfoPtr_m_SublimeData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SublimeData>.NativeClassPtr, "m_SublimeData");
+			NativeMethodInfoPtr_CheckInit_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SublimeData>.NativeClassPtr, false, "CheckInit", "System.Void", new string[0]);
+			NativeMethodInfoPtr_SetLanguageVersion_Public_Void_MultilanguageData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SublimeData>.NativeClassPtr, false, "SetLanguageVersion", "System.Void", new string[] { IL2CPP.RenderTypeName<MultilanguageData>(false) });
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SublimeData>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		}
+
 		[ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType
 		{

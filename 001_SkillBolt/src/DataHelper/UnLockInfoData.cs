@@ -7,8 +7,12 @@ namespace DataHelper
 	/// Both tables are keyed by the id's decimal string, so lookups convert the int id with
 	/// ToString before searching.
 	/// </summary>
-	public class UnLockInfoData
+	public class UnLockInfoData : Il2CppSystem.Object
 	{
+		public UnLockInfoData(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public void CheckInit()
 		{
 			// Both dictionaries are created together, so checking one guards both; they start

@@ -228,7 +228,7 @@ namespace GM
             // One slot for the single string argument; the runtime reads arguments through this
             // pointer array.
             void** param = stackalloc void*[1];
-            *param = IL2CPP.ManagedStringToIl2Cpp(cmdText);
+            *param = (void*)IL2CPP.ManagedStringToIl2Cpp(cmdText);
             // Static method, so the instance pointer is zero.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GMClientCmd.NativeMethodInfoPtr_CheckClientCmd_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)param, ref zero);
             // Must run before unboxing: if the native side threw, intPtr is not a valid boxed
@@ -248,8 +248,8 @@ namespace GM
             void** param = stackalloc void*[2];
             // A null managed string becomes a zero pointer, which the native method receives as
             // null.
-            param[0] = IL2CPP.ManagedStringToIl2Cpp(Workstate);
-            param[1] = IL2CPP.ManagedStringToIl2Cpp(arg0);
+            param[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(Workstate);
+            param[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(arg0);
             IL2CPP.il2cpp_runtime_invoke(GMClientCmd.NativeMethodInfoPtr_OnWeGameStateChange_Private_Static_Void_String_String_0, IntPtr.Zero, (void**)param, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }

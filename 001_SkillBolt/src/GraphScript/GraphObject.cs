@@ -5,7 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
-using UnityEngine.AI;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityEngine.Rendering;

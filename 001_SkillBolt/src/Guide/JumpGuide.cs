@@ -142,7 +142,7 @@ namespace Guide
             // from the native signature.
             NativeMethodInfoPtr_Method_Public_Void_Int32_String_GuideType_MissionObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JumpGuide>.NativeClassPtr, false, ".ctor", "System.Void", new string[]
             {
-                IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<Guide.GuideType>(false), IL2CPP.RenderTypeName<Game.MissionObject>(false)
+                IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<Guide.GuideType>(false), IL2CPP.RenderTypeName<Guide.MissionObject>(false)
             });
             NativeMethodInfoPtr_RegPre_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JumpGuide>.NativeClassPtr, false, "RegPre", "System.Void", new string[]
             {

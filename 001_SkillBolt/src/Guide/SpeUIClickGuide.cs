@@ -187,7 +187,7 @@ namespace Guide
             // type list, or its order, makes the lookup miss.
             NativeMethodInfoPtr_Method_Public_Void_Int32_String_GuideType_MissionObject_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpeUIClickGuide>.NativeClassPtr, false, ".ctor", "System.Void", new string[]
             {
-                IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<Guide.GuideType>(false), IL2CPP.RenderTypeName<Game.MissionObject>(false), IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<string>(false)
+                IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<Guide.GuideType>(false), IL2CPP.RenderTypeName<Guide.MissionObject>(false), IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<string>(false)
             });
             NativeMethodInfoPtr_RegPre_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpeUIClickGuide>.NativeClassPtr, false, "RegPre", "System.Void", new string[]
             {

@@ -3,7 +3,7 @@ namespace HandStateName;
 /// <summary>
 /// All three hooks are empty here, so subclasses override only what they need.
 /// </summary>
-public class HandStateBase : object
+public class HandStateBase : Il2CppSystem.Object
 {
 	// Fields
 	public string StateName;
@@ -11,6 +11,8 @@ public class HandStateBase : object
 	// Methods
 
 	public HandStateBase() { }
+
+	public HandStateBase(System.IntPtr pointer) : base(pointer) { }
 
 	public virtual void Enter() { }
 

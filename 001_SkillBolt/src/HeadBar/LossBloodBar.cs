@@ -713,6 +713,11 @@ namespace HeadBar
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_3;
 
+        /// <summary>The bar's kind; read and written only, no caller names a value.</summary>
+        public enum BloodBarType
+        {
+        }
+
         [ObfuscatedName("HeadBar.LossBloodBar/<>c__DisplayClass35_0")]
         public sealed class ObjectCompilerGeneratedNPrivateSealedSishtiSiImlodeLoCTSiUnique : Il2CppSystem.Object
         {

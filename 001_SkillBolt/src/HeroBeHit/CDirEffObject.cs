@@ -111,6 +111,24 @@ namespace HeroBeHit
 
         private static readonly IntPtr NativeMethodInfoPtr_ClearObj_Public_Void_2;
 
+        static CDirEffObject()
+        {
+            Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "HeroBeHit", "CDirEffObject");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr);
+            NativeFieldInfoPtr_AttTran = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, "AttTran");
+            NativeFieldInfoPtr_MaxTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, "MaxTime");
+            NativeFieldInfoPtr_MaxNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, "MaxNum");
+            NativeFieldInfoPtr_effectRadius = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, "effectRadius");
+            NativeFieldInfoPtr_CurHit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, "CurHit");
+            NativeFieldInfoPtr_HitList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, "HitList");
+            NativeMethodInfoPtr_AddHit_Public_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, false, "AddHit", "System.Void", new string[] { IL2CPP.RenderTypeName<Transform>(false) });
+            NativeMethodInfoPtr_NeedAdd_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, false, "NeedAdd", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            NativeMethodInfoPtr_RefreshTime_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, false, "RefreshTime", "System.Void", new string[0]);
+            NativeMethodInfoPtr_UpdateEHDir_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, false, "UpdateEHDir", "System.Void", new string[0]);
+            NativeMethodInfoPtr_NeedUpdate_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, false, "NeedUpdate", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            NativeMethodInfoPtr_ClearObj_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, false, "ClearObj", "System.Void", new string[0]);
+        }
+
         /// <summary>
         /// Argument-less native call, like RefreshTime.
         /// </summary>

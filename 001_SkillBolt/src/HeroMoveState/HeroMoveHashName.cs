@@ -1,15 +1,15 @@
-global using System;
-global using UnhollowerBaseLib;
-global using UnityEngine;
-global using System.Linq;
-global using System.Text;
-global using System.Collections.Generic;
-global using System.Collections;
-global using System.IO;
-global using System.Reflection;
-global using System.Threading.Tasks;
-global using UnityEngine.UI;
-global using UnityEngine.EventSystems;
+using System;
+using UnhollowerBaseLib;
+using UnityEngine;
+using System.Linq;
+using System.Text;
+using System.Collections.Generic;
+using System.Collections;
+using System.IO;
+using System.Reflection;
+using System.Threading.Tasks;
+using UnityEngine.UI;
+using UnityEngine.EventSystems;
 
 namespace HeroMoveState;
 

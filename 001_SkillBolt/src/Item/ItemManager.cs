@@ -95,5 +95,24 @@ namespace Item
         /// Wraps an existing native object pointer. It does not create a new game-side instance.
         /// </summary>
         public ItemManager(IntPtr pointer) : base(pointer) { }
+
+        static ItemManager()
+        {
+            Il2CppClassPointerStore<ItemManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Item", "ItemManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ItemManager>.NativeClassPtr);
+            NativeFieldInfoPtr_ItemDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemManager>.NativeClassPtr, "ItemDict");
+            NativeFieldInfoPtr_HeroItemInfoDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemManager>.NativeClassPtr, "HeroItemInfoDict");
+            NativeFieldInfoPtr_DrugStoreMgr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemManager>.NativeClassPtr, "DrugStoreMgr");
+            NativeFieldInfoPtr_AttrScrollStoreMgr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemManager>.NativeClassPtr, "AttrScrollStoreMgr");
+            NativeFieldInfoPtr_packageItemNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemManager>.NativeClassPtr, "packageItemNum");
+            NativeFieldInfoPtr_CurrentKeyItemID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemManager>.NativeClassPtr, "CurrentKeyItemID");
+            NativeFieldInfoPtr_IsAutoOp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemManager>.NativeClassPtr, "IsAutoOp");
+            NativeMethodInfoPtr_SwitchCurweaponSkill_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemManager>.NativeClassPtr, false, "SwitchCurweaponSkill", "System.Void", new string[0]);
+            NativeMethodInfoPtr_GetStoreManager_Private_Static_ItemStoreManager_ItemObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemManager>.NativeClassPtr, false, "GetStoreManager", IL2CPP.RenderTypeName<ItemStoreManager>(false), new string[] { IL2CPP.RenderTypeName<ItemObject>(false) });
+            NativeMethodInfoPtr_IsPackageFull_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemManager>.NativeClassPtr, false, "IsPackageFull", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            NativeMethodInfoPtr_IsEquipFull_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemManager>.NativeClassPtr, false, "IsEquipFull", IL2CPP.RenderTypeName<int>(false), new string[0]);
+            NativeMethodInfoPtr_SetAutoOp_Public_Static_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemManager>.NativeClassPtr, false, "SetAutoOp", "System.Void", new string[0]);
+            NativeMethodInfoPtr_ClearAll_Public_Static_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemManager>.NativeClassPtr, false, "ClearAll", "System.Void", new string[0]);
+        }
     }
 }

@@ -24,21 +24,21 @@ namespace Item
         /// Each get returns a new wrapper around the current native dictionary, or null when the
         /// native field is null. Reference equality between two reads does not hold.
         /// </summary>
-        public static unsafe Il2CppSystem.Collections.Generic.Dictionary<int, Item.ItemObject> ItemDict
+        public static unsafe Il2CppSystem.Collections.Generic.Dictionary<int, ItemObject> ItemDict
         {
             get
             {
                 IntPtr value;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ItemDict, (void*)(&value));
                 var intPtr = value;
-                Il2CppSystem.Collections.Generic.Dictionary<int, Item.ItemObject> result;
+                Il2CppSystem.Collections.Generic.Dictionary<int, ItemObject> result;
                 if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Il2CppSystem.Collections.Generic.Dictionary<int, Item.ItemObject>(intPtr);
+                    result = new Il2CppSystem.Collections.Generic.Dictionary<int, ItemObject>(intPtr);
                 }
                 return result;
             }

@@ -688,18 +688,18 @@ namespace Item
 			PackageDefine.NativeFieldInfoPtr_dBulletObjPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, "dBulletObjPath");
 			PackageDefine.NativeFieldInfoPtr_BulletTypeEnumList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, "BulletTypeEnumList");
 			PackageDefine.NativeFieldInfoPtr_m_MaxBulletNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, "m_MaxBulletNum");
-			// Methods are matched by name together with the full signature text, so a change of
-			// parameter or return type on the native side leaves the handle unresolved.
-			PackageDefine.NativeMethodInfoPtr_get_maxPackageNum_Public_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, "get_maxPackageNum", "Int32 get_maxPackageNum()");
-			PackageDefine.NativeMethodInfoPtr_get_maxBulletNum_Public_Static_get_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, "get_maxBulletNum", "Int32 get_maxBulletNum()");
-			PackageDefine.NativeMethodInfoPtr_ToTagPos_Public_Static_Int32_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, "ToTagPos", "Int32 ToTagPos(String tag, Int32 serverPos)");
-			PackageDefine.NativeMethodInfoPtr_ToServerPos_Public_Static_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, "ToServerPos", "Int32 ToServerPos(Int32 clientPos)");
-			PackageDefine.NativeMethodInfoPtr_ToServerPack_Public_Static_Int32_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, "ToServerPack", "Int32 ToServerPack(Int32 clientPos)");
-			PackageDefine.NativeMethodInfoPtr_GetTagByClientPos_Public_Static_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, "GetTagByClientPos", "String GetTagByClientPos(Int32 nPos)");
-			PackageDefine.NativeMethodInfoPtr_ToItemDropID_Public_Static_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, "ToItemDropID", "Int32 ToItemDropID(Int32 DropId, Int32 PackType, Int32 Pos)");
+			// Methods are matched by name together with the return and parameter types, so a change
+			// of parameter or return type on the native side leaves the handle unresolved.
+			PackageDefine.NativeMethodInfoPtr_get_maxPackageNum_Public_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, false, "get_maxPackageNum", "System.Int32", new string[0]);
+			PackageDefine.NativeMethodInfoPtr_get_maxBulletNum_Public_Static_get_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, false, "get_maxBulletNum", "System.Int32", new string[0]);
+			PackageDefine.NativeMethodInfoPtr_ToTagPos_Public_Static_Int32_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, false, "ToTagPos", "System.Int32", new string[]{IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<int>(false)});
+			PackageDefine.NativeMethodInfoPtr_ToServerPos_Public_Static_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, false, "ToServerPos", "System.Int32", new string[]{IL2CPP.RenderTypeName<int>(false)});
+			PackageDefine.NativeMethodInfoPtr_ToServerPack_Public_Static_Int32_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, false, "ToServerPack", "System.Int32", new string[]{IL2CPP.RenderTypeName<int>(false)});
+			PackageDefine.NativeMethodInfoPtr_GetTagByClientPos_Public_Static_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, false, "GetTagByClientPos", "System.String", new string[]{IL2CPP.RenderTypeName<int>(false)});
+			PackageDefine.NativeMethodInfoPtr_ToItemDropID_Public_Static_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, false, "ToItemDropID", "System.Int32", new string[]{IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false)});
 			// This resolves a handle for the native method whose signature has three ref Int32
 			// outputs.
-			PackageDefine.NativeMethodInfoPtr_ToDropIDAndPos_Public_Static_Void_Int32_byref_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, "ToDropIDAndPos", "Void ToDropIDAndPos(Int32 ItemDropID, ref Int32 DropId, ref Int32 PackType, ref Int32 Pos)");
+			PackageDefine.NativeMethodInfoPtr_ToDropIDAndPos_Public_Static_Void_Int32_byref_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, false, "ToDropIDAndPos", "System.Void", new string[]{IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(true)});
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr_PACK_TYPE_ITEM;

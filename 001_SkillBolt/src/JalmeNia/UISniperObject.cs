@@ -1,6 +1,3 @@
-using HeroWarClient;
-using HeroWarCommon;
-using HeroWarLogic;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;

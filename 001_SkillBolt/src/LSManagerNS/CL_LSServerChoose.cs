@@ -1,6 +1,6 @@
 using System;
 using Il2CppSystem.Collections.Generic;
-using serverinfomanager;
+using static serverinfomanager;
 using UnhollowerBaseLib;
 namespace LSManagerNS
 {

@@ -33,6 +33,21 @@ namespace MelveVex
 
         private static readonly IntPtr NativeMethodInfoPtr_ShowAchieved_Private_Void_String_0;
 
+        static ZMAchievementSDKManager()
+        {
+            Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "MelveVex", "ZMAchievementSDKManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr);
+            NativeFieldInfoPtr_m_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr, "m_instance");
+            NativeFieldInfoPtr_m_Operator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr, "m_Operator");
+            NativeFieldInfoPtr_m_OnAchievingCB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr, "m_OnAchievingCB");
+            NativeFieldInfoPtr_IsDesaltBGM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr, "IsDesaltBGM");
+            NativeMethodInfoPtr_get_Instance_Public_Static_get_ZMAchievementSDKManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr, false, "get_Instance", IL2CPP.RenderTypeName<ZMAchievementSDKManager>(false), new string[0]);
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Init_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr, false, "Init", "System.Void", new string[0]);
+            NativeMethodInfoPtr_OnAchievedCallback_Private_Void_Achieving_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr, false, "OnAchievedCallback", "System.Void", new string[] { IL2CPP.RenderTypeName<Achieving_t>(false) });
+            NativeMethodInfoPtr_ShowAchieved_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr, false, "ShowAchieved", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false) });
+        }
+
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr));
 

@@ -69,6 +69,26 @@ public class ZMMatchTeamOperator : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr_Ctor;
 
+	static ZMMatchTeamOperator()
+	{
+		Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "MelveVex", "ZMMatchTeamOperator");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr);
+		NativeFieldInfoPtr_m_Operator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr, "m_Operator");
+		NativeFieldInfoPtr_IsAutoCreatLobby = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr, "IsAutoCreatLobby");
+		NativeFieldInfoPtr_AbnormalPingTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr, "AbnormalPingTime");
+		NativeMethodInfoPtr_InitOper_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr, false, "InitOper", "System.Void", new string[0]);
+		NativeMethodInfoPtr_CreateLobby_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr, false, "CreateLobby", "System.Void", new string[0]);
+		NativeMethodInfoPtr_LeaveLobby_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr, false, "LeaveLobby", "System.Void", new string[0]);
+		NativeMethodInfoPtr_QuitLobby_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr, false, "QuitLobby", "System.Void", new string[0]);
+		NativeMethodInfoPtr_SetUserJsonData_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr, false, "SetUserJsonData", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false) });
+		NativeMethodInfoPtr_StartMatch_Public_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr, false, "StartMatch", "System.Void", new string[0]);
+		NativeMethodInfoPtr_CancelMatch_Public_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr, false, "CancelMatch", "System.Void", new string[0]);
+		NativeMethodInfoPtr_SendLobbyChatMsg_Public_Void_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr, false, "SendLobbyChatMsg", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false) });
+		NativeMethodInfoPtr_GetUserLobbyID_Public_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr, false, "GetUserLobbyID", IL2CPP.RenderTypeName<ulong>(false), new string[0]);
+		NativeMethodInfoPtr_GetCurMatchRule_Private_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr, false, "GetCurMatchRule", IL2CPP.RenderTypeName<int>(false), new string[0]);
+		NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+	}
+
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public unsafe new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ZMMatchTeamOperator>.NativeClassPtr));
 

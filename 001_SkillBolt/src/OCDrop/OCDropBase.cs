@@ -1,9 +1,8 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using GameDefine;
 using Game;
-using ServerDefine;
+using static ServerDefine;
 using UnityEngine;
 
 namespace OCDrop

@@ -381,5 +381,10 @@ namespace OCNpc
 		private static readonly IntPtr NativeMethodInfoPtr_clearDownTimer_Private_Void_4;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Destroy_Public_Virtual_Void_3;
+
+		/// <summary>The elevator's state; read, written and passed only, no caller names a value.</summary>
+		public enum ElevatorState
+		{
+		}
 	}
 }

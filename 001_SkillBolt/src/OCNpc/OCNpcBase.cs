@@ -1,7 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;
-using ServerDefine;
+using static ServerDefine;
 using DataHelper;
 
 namespace OCNpc

@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using UnityEngine.AI;
 using UnityEngine.U2D;
 
 namespace OCNpc

@@ -1,7 +1,6 @@
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;
-using UnityEngine.AI;
 using UnityEngine.U2D;
 
 namespace OCNpc

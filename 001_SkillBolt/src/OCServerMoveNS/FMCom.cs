@@ -9,9 +9,7 @@ using UnityEngine.Rendering;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.Events;
-using UnityEngine.Timeline;
 using UnityEngine.Playables;
-using UnityEngine.Video;
 using UnityEngine.SceneManagement;
 using Il2CppSystem.Reflection;
 namespace OCServerMoveNS

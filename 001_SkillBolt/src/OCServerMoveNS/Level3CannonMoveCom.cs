@@ -1,10 +1,4 @@
-using CodeStage.AntiCheat.ObscuredTypes;
-using Deform;
-using GameCommonGame;
-using GameCommonNet;
-using Godlike;
 using Il2CppSystem.Collections.Generic;
-using JKFrame;
 using LuaInterface;
 using Steamworks;
 using System;

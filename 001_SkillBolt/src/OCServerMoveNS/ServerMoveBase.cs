@@ -89,7 +89,7 @@ namespace OCServerMoveNS
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
-        public unsafe void SetServerProp(OCServerMoveNS.PlayerProp sp) 
+        public unsafe void SetServerProp(PlayerProp sp) 
         {
             // System.Void OCServerMoveNS.ServerMoveBase::SetServerProp(OCServerMoveNS.PlayerProp sp)
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -338,12 +338,12 @@ namespace OCServerMoveNS
             }
         }
 
-        public unsafe OCServerMoveNS.AnimCtrl Ani
+        public unsafe AnimCtrl Ani
         {
             get
             {
                 var ret = *(System.IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Ani));
-                return ret == System.IntPtr.Zero ? default : new OCServerMoveNS.AnimCtrl(ret);
+                return ret == System.IntPtr.Zero ? default : new AnimCtrl(ret);
             }
             set
             {
@@ -556,7 +556,7 @@ namespace OCServerMoveNS
             // Changing one parameter type in a signature here makes the lookup miss that overload.
             NativeMethodInfoPtr_Method_Public_Void_Int32_Int32_Int32_Transform_LuaObjectBase_0 = IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ServerMoveBase>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<UnityEngine.Transform>(false), IL2CPP.RenderTypeName<LuaObjectBase>(false) });
             NativeMethodInfoPtr_InitTransCom_Public_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ServerMoveBase>.NativeClassPtr, false, "InitTransCom", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false) });
-            NativeMethodInfoPtr_SetServerProp_Public_Virtual_Void_PlayerProp_0 = IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ServerMoveBase>.NativeClassPtr, false, "SetServerProp", "System.Void", new string[] { IL2CPP.RenderTypeName<OCServerMoveNS.PlayerProp>(false) });
+            NativeMethodInfoPtr_SetServerProp_Public_Virtual_Void_PlayerProp_0 = IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ServerMoveBase>.NativeClassPtr, false, "SetServerProp", "System.Void", new string[] { IL2CPP.RenderTypeName<PlayerProp>(false) });
             NativeMethodInfoPtr_UpdateFightStatus_Private_Void_0 = IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ServerMoveBase>.NativeClassPtr, false, "UpdateFightStatus", "System.Void", new string[0]);
             NativeMethodInfoPtr_Destroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ServerMoveBase>.NativeClassPtr, false, "Destroy", "System.Void", new string[0]);
             NativeMethodInfoPtr_DestroyClear_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ServerMoveBase>.NativeClassPtr, false, "DestroyClear", "System.Void", new string[0]);

@@ -5,9 +5,7 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.Collections.Generic;
-using ServerDefine;
-using VALLARIA.SkillSystem;
-using ProtocolDefine;
+using static ServerDefine;
 
 namespace SkillBolt
 {
@@ -43,7 +41,7 @@ namespace SkillBolt
             // changed native signature is not silently bound.
             CAction1410.NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<CAction1410>.NativeClassPtr, false, "Action", "System.Void", new string[]
             {
-                UnhollowerBaseLib.IL2CPP.RenderTypeName<ServerDefine.CSkillBase>(false)
+                UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(false)
             });
         }
 

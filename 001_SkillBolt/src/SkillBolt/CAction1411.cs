@@ -5,9 +5,7 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.Collections.Generic;
-using ServerDefine;
-using VALLARIA.SkillSystem;
-using ProtocolDefine;
+using static ServerDefine;
 
 namespace SkillBolt
 {
@@ -43,7 +41,7 @@ namespace SkillBolt
             // only that exact native overload is bound.
             CAction1411.NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<CAction1411>.NativeClassPtr, false, "Action", "System.Void", new string[]
             {
-                UnhollowerBaseLib.IL2CPP.RenderTypeName<ServerDefine.CSkillBase>(false)
+                UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(false)
             });
         }
 

@@ -1,5 +1,5 @@
 using System;
-using ServerDefine;
+using static ServerDefine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 namespace SkillBolt
@@ -16,7 +16,7 @@ namespace SkillBolt
         /// Static native method, so the instance pointer passed is zero; a null skill is forwarded
         /// as null.
         /// </summary>
-        public unsafe static void Action(ServerDefine.CSkillBase skill)
+        public unsafe static void Action(CSkillBase skill)
         {
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
@@ -36,7 +36,7 @@ namespace SkillBolt
         {
             Il2CppClassPointerStore<CAction1803>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction1803");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction1803>.NativeClassPtr);
-            NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction1803>.NativeClassPtr, false, "Action", "System.Void", new string[] { IL2CPP.RenderTypeName<global::ServerDefine.CSkillBase>() });
+            NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction1803>.NativeClassPtr, false, "Action", "System.Void", new string[] { IL2CPP.RenderTypeName<CSkillBase>() });
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -20,7 +20,7 @@ public sealed class CAction20211 : Il2CppSystem.Object
 		void** intPtr2 = stackalloc void*[1];
 		// A null skill becomes a zero pointer here rather than throwing, so the native method
 		// receives null.
-		intPtr2[(nint)0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
+		intPtr2[(nint)0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
 		// Static method, so the instance argument is IntPtr.Zero; a native exception lands in
 		// intPtr and is rethrown on the next line.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);

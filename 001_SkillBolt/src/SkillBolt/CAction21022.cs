@@ -15,7 +15,7 @@ namespace SkillBolt
         {
             IntPtr exc = default;
             var ptr = stackalloc void*[1];
-            *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(skill);
+            *ptr = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(skill);
             // A static call, so no instance is passed and a zero pointer stands in for it.
             var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, IntPtr.Zero, (void**) ptr, ref exc);
             // Native exceptions are rethrown as managed ones.

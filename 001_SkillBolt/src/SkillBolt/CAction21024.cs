@@ -4,7 +4,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib.XrefScans;
 using CAction21024 = SkillBolt.CAction21024;
 using CSkillBase = SkillBolt.CSkillBase;
-using CSkillMgr = SkillBolt.CSkillMgr;
 
 namespace SkillBolt
 {

@@ -18,10 +18,10 @@ namespace SkillBolt
         /// </summary>
         public unsafe static void Action(CSkillBase skill)
         {
-            IntPtr exc;
+            IntPtr exc = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1 * (sizeof(IntPtr) / sizeof(IntPtr))];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(skill);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAction21211.NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, IntPtr.Zero, (void**)ptr, out exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAction21211.NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, IntPtr.Zero, (void**)ptr, ref exc);
             // Rethrows any exception raised by the native method as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -4,7 +4,6 @@ using UnhollowerRuntimeLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Serialization;
 using UnityEngine.UI;
 
 

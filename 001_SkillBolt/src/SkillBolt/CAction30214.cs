@@ -1,15 +1,9 @@
 using System;
-using ServerService;
-using GameDefine;
-using ApolloCommonDef;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using ServerConfig;
-using ServerDefine;
-using SafetyGameData;
-using RelationSkill = ServerDefine.RelationSkill;
+using static ServerDefine;
 using UnhollowerBaseLib;
 
 namespace SkillBolt

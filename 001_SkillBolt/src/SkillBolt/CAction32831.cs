@@ -19,7 +19,7 @@ namespace SkillBolt
         /// <summary>
         /// Static native call, so no instance is needed or created.
         /// </summary>
-        public static unsafe void Action(global::CSkillBase skill)
+        public static unsafe void Action(CSkillBase skill)
         {
             IntPtr* __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
@@ -37,7 +37,7 @@ namespace SkillBolt
         {
             UnhollowerBaseLib.Il2CppClassPointerStore<global::SkillBolt.CAction32831>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction32831");
             UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<global::SkillBolt.CAction32831>.NativeClassPtr);
-            NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<global::SkillBolt.CAction32831>.NativeClassPtr, false, "Action", "System.Void", new string[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<global::CSkillBase>(false) });
+            NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<global::SkillBolt.CAction32831>.NativeClassPtr, false, "Action", "System.Void", new string[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(false) });
         }
 
         [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

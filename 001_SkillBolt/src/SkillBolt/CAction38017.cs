@@ -5,16 +5,11 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerBaseLib.Runtime.VersionSpecific.Class;
 using UnhollowerBaseLib.Runtime.VersionSpecific.Assembly;
 using IL2CPP = UnhollowerBaseLib.IL2CPP;
-using ServerPacket;
-using ServerCommon;
-using ServerDefine;
+using static ServerDefine;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Ludiq;
-using ProGen;
 using Bolt;
-using TNetSdk;
-using DebugTools;
 namespace SkillBolt{
     /// <summary>
     /// Runs this skill's effect in native code; the class is static-only in use.

@@ -26,7 +26,7 @@ namespace SkillBolt
 
             var args = stackalloc void*[1];
             // A null skill is forwarded as a zero pointer without a managed check.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
 
             _ = IL2CPP.il2cpp_runtime_invoke(CAction39034.NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, IntPtr.Zero, args, ref exc);
 

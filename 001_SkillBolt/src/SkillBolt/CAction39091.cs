@@ -26,7 +26,7 @@ namespace SkillBolt
             // Class pointer must be set and initialised before the method lookup below.
             UnhollowerBaseLib.Il2CppClassPointerStore<CAction39091>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction39091");
             UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<CAction39091>.NativeClassPtr);
-            NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<CAction39091>.NativeClassPtr, false, "Action", "System.Void", new string[]{ UnhollowerBaseLib.IL2CPP.RenderTypeName<global::CSkillBase>(false) });
+            NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<CAction39091>.NativeClassPtr, false, "Action", "System.Void", new string[]{ UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(false) });
         }
 
         public CAction39091(System.IntPtr pointer) : base(pointer) { }

@@ -1,6 +1,6 @@
 using System;
 using UnhollowerBaseLib;
-using ServerDefine;
+using static ServerDefine;
 
 namespace SkillBolt
 {

@@ -11,7 +11,7 @@ namespace SkillBolt
 	{
 		private static readonly global::System.IntPtr NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0;
 
-		public static unsafe void Action(global::CSkillBase skill)
+		public static unsafe void Action(CSkillBase skill)
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = stackalloc IntPtr[1];
@@ -31,7 +31,7 @@ namespace SkillBolt
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::SkillBolt.CAction39135>.NativeClassPtr);
 			CAction39135.NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::SkillBolt.CAction39135>.NativeClassPtr, false, "Action", "System.Void", new string[]
 			{
-				IL2CPP.RenderTypeName<global::CSkillBase>(false)
+				IL2CPP.RenderTypeName<CSkillBase>(false)
 			});
 		}
 

@@ -1,15 +1,7 @@
 using System;
 using UnityEngine;
-using Fenratro;
 using Bolt;
 using Ludiq;
-using SkillCListenerCharacter;
-using SkillCListenerMonster;
-using ObjectClientMgr;
-using SkillListener;
-using ObjectClient;
-using SkillSystem;
-using Effect;
 using UnhollowerBaseLib;
 
 namespace SkillBolt

@@ -1,5 +1,4 @@
 using System;
-using SBSkillConfig;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using UnityEngine;

@@ -20,7 +20,7 @@ public sealed class CAction7158 : Il2CppSystem.Object
         {
             IntPtr exc = default;
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
             // Static native method, so the instance pointer is zero.
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, default,
                 __args, ref exc);

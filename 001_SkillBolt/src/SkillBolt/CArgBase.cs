@@ -1,7 +1,7 @@
 using System;
 using Il2CppSystem.Collections.Generic;
-using ServerDefine;
-using STR_ENUM;
+using static ServerDefine;
+using static STR_ENUM;
 using UnhollowerBaseLib;
 using UnityEngine;
 

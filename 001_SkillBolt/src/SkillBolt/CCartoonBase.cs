@@ -457,7 +457,7 @@ namespace SkillBolt
 			}
 		}
 
-		public unsafe void Hit(CSkillBase skill)
+		public unsafe virtual void Hit(CSkillBase skill)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Hit is resolved from the object's runtime class, so the concrete projectile's hit
@@ -470,7 +470,7 @@ namespace SkillBolt
 			Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 		}
 
-		public unsafe void HitStatic(CSkillBase skill)
+		public unsafe virtual void HitStatic(CSkillBase skill)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// HitStatic is resolved virtually, so the concrete type's static-hit handling runs.
@@ -482,7 +482,7 @@ namespace SkillBolt
 			Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 		}
 
-		public unsafe void Active(CSkillBase skill)
+		public unsafe virtual void Active(CSkillBase skill)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Active is resolved virtually from the object's runtime class.
@@ -494,7 +494,7 @@ namespace SkillBolt
 			Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 		}
 
-		public unsafe void End(CSkillBase skill)
+		public unsafe virtual void End(CSkillBase skill)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// End is resolved virtually, so a subclass's end handling runs.
@@ -506,7 +506,7 @@ namespace SkillBolt
 			Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 		}
 
-		public unsafe void Trigger(CSkillBase skill)
+		public unsafe virtual void Trigger(CSkillBase skill)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Trigger is resolved virtually, so the concrete type's trigger logic runs.
@@ -514,6 +514,19 @@ namespace SkillBolt
 			IntPtr intPtr3 = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
+			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr2, intPtr, ptr, ref intPtr3);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr3);
+		}
+
+		public unsafe virtual void InitSuccess(CSkillBase skill, int pid)
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			// InitSuccess is resolved virtually, so the concrete type's set-up runs.
+			IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CCartoonBase.NativeMethodInfoPtr_InitSuccess_Public_Virtual_New_Void_CSkillBase_Int32_0);
+			IntPtr intPtr3 = default(IntPtr);
+			void** ptr = stackalloc void*[2];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
+			ptr[1] = &pid;
 			IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr2, intPtr, ptr, ref intPtr3);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr3);
 		}

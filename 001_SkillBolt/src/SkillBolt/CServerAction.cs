@@ -1,9 +1,9 @@
 using System;
 using System.Reflection;
 using Bolt;
-using GO_ENUM;
+using static GO_ENUM;
 using Il2CppSystem.Collections.Generic;
-using ServerDefine;
+using static ServerDefine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -5,9 +5,7 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.Collections.Generic;
-using VALLARIA.SkillSystem;
-using ServerDefine;
-using ProtocolDefine;
+using static ServerDefine;
 
 namespace SkillBolt
 {
@@ -52,7 +50,7 @@ namespace SkillBolt
             // of SkillCacheIndex.
             CSkillCache1410.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<CSkillCache1410>.NativeClassPtr, false, "Action", UnhollowerBaseLib.IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(false), new string[]
             {
-                UnhollowerBaseLib.IL2CPP.RenderTypeName<ServerDefine.CSkillBase>(false)
+                UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(false)
             });
         }
 

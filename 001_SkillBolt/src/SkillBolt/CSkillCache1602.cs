@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using ServerDefine;
+using static ServerDefine;
 
 namespace SkillBolt;
 

@@ -10,25 +10,8 @@ using Ludiq;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.UI;
-using ES2Internal;
-using UMA.PoseTools;
-using RootMotion.Dynamics;
-using Engine.Net.Core;
-using XP;
-using GameEngine;
-using InGameCtrl;
-using CRawSettings;
-using Core;
-using NetMessages;
-using ApplicaionCilent;
-using ServerDefine;
-using UnityEngine.Rendering.LWRP;
-using RingEffect;
-using Pathfinding.RVO;
-using Utils;
-using GameData;
+using static ServerDefine;
 using RootMotion;
-using Bolt.Addons.savygames;
 using Game;
 
 

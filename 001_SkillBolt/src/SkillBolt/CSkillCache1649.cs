@@ -1,5 +1,5 @@
 using System;
-using ServerDefine;
+using static ServerDefine;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
@@ -21,7 +21,7 @@ namespace SkillBolt
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache1649>.NativeClassPtr);
             // The lookup matches on name, return type and parameter types, so a changed native
             // signature leaves this handle unresolved.
-            NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache1649>.NativeClassPtr, false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<global::ServerDefine.SkillCacheIndex>>(), new string[] { IL2CPP.RenderTypeName<global::ServerDefine.CSkillBase>() });
+            NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache1649>.NativeClassPtr, false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<global::ServerDefine.SkillCacheIndex>>(), new string[] { IL2CPP.RenderTypeName<CSkillBase>() });
         }
 
         public CSkillCache1649(IntPtr ptr) : base(ptr) { }
@@ -30,7 +30,7 @@ namespace SkillBolt
         /// Returns null when the native method returns null, otherwise a managed view over the same
         /// native list.
         /// </summary>
-        public unsafe static Il2CppSystem.Collections.Generic.List<global::ServerDefine.SkillCacheIndex> Action(global::ServerDefine.CSkillBase skill)
+        public unsafe static Il2CppSystem.Collections.Generic.List<global::ServerDefine.SkillCacheIndex> Action(CSkillBase skill)
         {
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);

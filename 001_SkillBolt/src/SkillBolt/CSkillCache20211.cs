@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using Il2CppSystem.Collections.Generic;
-using ServerDefine;
+using static ServerDefine;
 
 namespace SkillBolt; 
 
@@ -20,7 +20,7 @@ public sealed class CSkillCache20211 : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[1];
-		intPtr2[(nint)0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
+		intPtr2[(nint)0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero result from native code maps to null, so callers must handle null as well as an

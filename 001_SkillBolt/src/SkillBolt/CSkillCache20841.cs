@@ -7,7 +7,6 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
-using UnityEngine.Assertions;
 using SkillBolt;
 
 namespace SkillBolt

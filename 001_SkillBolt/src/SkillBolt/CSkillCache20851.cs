@@ -8,7 +8,6 @@ using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.Rendering;
-using UnityEngine.Rendering.LWRP;
 
 namespace SkillBolt
 {

@@ -16,7 +16,7 @@ namespace SkillBolt
         {
             IntPtr exc = default;
             var ptr = stackalloc void*[1];
-            *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(skill);
+            *ptr = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(skill);
             // A static invoke, so a zero pointer is passed where an instance would go.
             var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, IntPtr.Zero, (void**) ptr, ref exc);
             // The exception check runs before the result is read, so a failed call never yields a

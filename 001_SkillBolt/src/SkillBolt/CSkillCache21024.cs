@@ -5,7 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib.XrefScans;
 using CSkillBase = SkillBolt.CSkillBase;
 using CSkillCache21024 = SkillBolt.CSkillCache21024;
-using CSkillMgr = SkillBolt.CSkillMgr;
 
 namespace SkillBolt
 {

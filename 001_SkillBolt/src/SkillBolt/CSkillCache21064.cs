@@ -1,6 +1,6 @@
 using System;
 using Il2CppSystem;
-using ServerDefine;
+using static ServerDefine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;

@@ -18,10 +18,10 @@ namespace SkillBolt
         /// </summary>
         public unsafe static Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex> Action(CSkillBase skill)
         {
-            IntPtr intPtr;
+            IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1 * (sizeof(IntPtr) / sizeof(IntPtr))];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(skill);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(CSkillCache21211.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, IntPtr.Zero, (void**)ptr, out intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(CSkillCache21211.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, IntPtr.Zero, (void**)ptr, ref intPtr);
             // The exception check comes before the result is used, so a failed call never yields a
             // list.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

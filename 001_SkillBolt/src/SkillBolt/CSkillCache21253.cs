@@ -5,7 +5,6 @@ using UnhollowerRuntimeLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Serialization;
 using UnityEngine.UI;
 
 

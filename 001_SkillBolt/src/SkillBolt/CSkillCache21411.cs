@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using LiveSystem.Utility;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

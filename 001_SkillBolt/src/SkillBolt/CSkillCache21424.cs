@@ -1,5 +1,4 @@
-using Battle;
-using ServerDefine;
+using static ServerDefine;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.Collections.Generic;
-using ServerDefine;
+using static ServerDefine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;

@@ -1,6 +1,6 @@
 using System;
 using Il2CppSystem.Collections.Generic;
-using ServerDefine;
+using static ServerDefine;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 

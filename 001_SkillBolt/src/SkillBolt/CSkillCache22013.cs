@@ -10,12 +10,7 @@ using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using Il2CppSystem.Collections.Generic;
 using TMPro;
-using ServerDefine;
-using ClientStruct;
-using GameTable;
-using ProtocolGS;
-using Client;
-using ServerDefine.GS;
+using static ServerDefine;
 
 namespace SkillBolt
 {

@@ -1,5 +1,5 @@
 using System;
-using ServerDefine;
+using static ServerDefine;
 using System.Reflection;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerRuntimeLib;

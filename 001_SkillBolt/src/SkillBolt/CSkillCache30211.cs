@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
-using ServerDefine;
+using static ServerDefine;
 
 namespace SkillBolt
 {

@@ -1,24 +1,13 @@
 using System;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using ServerService;
-using GameDefine;
-using ServerConfig;
-using ServerDefine;
-using ApolloCommonDef;
+using static ServerDefine;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
-using ClientGameDLL;
-using UIExtension;
-using SkillAction;
 using Ludiq;
 using UnhollowerBaseLib;
 using UnityEngine;
-using SafetyGameData;
 using UnityEngine.UI;
-using ServerDataInterface;
-using Chunk = ServerService.Chunk;
-using RelationSkill = ServerDefine.RelationSkill;
 
 namespace SkillBolt
 {

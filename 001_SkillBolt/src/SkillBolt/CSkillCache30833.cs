@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
-using ServerDefine;
+using static ServerDefine;
 
 namespace SkillBolt
 {

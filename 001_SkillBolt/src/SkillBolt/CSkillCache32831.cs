@@ -20,7 +20,7 @@ namespace SkillBolt
         /// Returns a wrapper over the game's own list, so changes made through it reach the native
         /// list.
         /// </summary>
-        public static unsafe global::Il2CppSystem.Collections.Generic.List<global::ServerDefine.SkillCacheIndex> Action(global::CSkillBase skill)
+        public static unsafe global::Il2CppSystem.Collections.Generic.List<global::ServerDefine.SkillCacheIndex> Action(CSkillBase skill)
         {
             IntPtr* __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
@@ -42,7 +42,7 @@ namespace SkillBolt
         {
             UnhollowerBaseLib.Il2CppClassPointerStore<global::SkillBolt.CSkillCache32831>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CSkillCache32831");
             UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<global::SkillBolt.CSkillCache32831>.NativeClassPtr);
-            NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<global::SkillBolt.CSkillCache32831>.NativeClassPtr, false, "Action", UnhollowerBaseLib.IL2CPP.RenderTypeName<global::Il2CppSystem.Collections.Generic.List<global::ServerDefine.SkillCacheIndex>>(false), new string[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<global::CSkillBase>(false) });
+            NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<global::SkillBolt.CSkillCache32831>.NativeClassPtr, false, "Action", UnhollowerBaseLib.IL2CPP.RenderTypeName<global::Il2CppSystem.Collections.Generic.List<global::ServerDefine.SkillCacheIndex>>(false), new string[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(false) });
         }
 
         [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

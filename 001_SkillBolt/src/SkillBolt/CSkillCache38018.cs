@@ -6,16 +6,11 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerBaseLib.Runtime.VersionSpecific.Class;
 using UnhollowerBaseLib.Runtime.VersionSpecific.Assembly;
 using IL2CPP = UnhollowerBaseLib.IL2CPP;
-using ServerPacket;
-using ServerCommon;
-using ServerDefine;
+using static ServerDefine;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Ludiq;
-using ProGen;
 using Bolt;
-using TNetSdk;
-using DebugTools;
 namespace SkillBolt{
     /// <summary>
     /// Managed wrapper over a native skill cache class; it holds no state of its own and every call

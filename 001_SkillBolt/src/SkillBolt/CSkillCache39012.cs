@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
-using ServerDefine;
+using static ServerDefine;
 
 namespace SkillBolt
 {

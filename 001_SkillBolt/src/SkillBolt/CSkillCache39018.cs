@@ -1,5 +1,5 @@
 using Il2CppSystem.Collections.Generic;
-using ServerDefine;
+using static ServerDefine;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;

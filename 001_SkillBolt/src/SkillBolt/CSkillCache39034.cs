@@ -25,7 +25,7 @@ namespace SkillBolt
             IntPtr exc = IntPtr.Zero;
 
             var args = stackalloc void*[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
 
             var ret = IL2CPP.il2cpp_runtime_invoke(CSkillCache39034.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, IntPtr.Zero, args, ref exc);
 

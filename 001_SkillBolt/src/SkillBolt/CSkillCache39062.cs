@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using ServerDefine;
+using static ServerDefine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Ludiq;
-using ServerDefine;
+using static ServerDefine;
 using SkillBolt;
 using UnhollowerBaseLib;
 using UnityEngine;

@@ -6,9 +6,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using Object = UnityEngine.Object;
-using ServerDefine;
-using ClientDefine;
-using UnityEngine.AI;
+using static ServerDefine;
 
 
 namespace SkillBolt

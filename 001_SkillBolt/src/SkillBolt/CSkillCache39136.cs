@@ -10,7 +10,7 @@ namespace SkillBolt
 	{
 		private static readonly global::System.IntPtr NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0;
 
-		public static unsafe global::Il2CppSystem.Collections.Generic.List<global::ServerDefine.SkillCacheIndex> Action(global::CSkillBase skill)
+		public static unsafe global::Il2CppSystem.Collections.Generic.List<global::ServerDefine.SkillCacheIndex> Action(CSkillBase skill)
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = stackalloc IntPtr[1];
@@ -40,7 +40,7 @@ namespace SkillBolt
 			// must stay in line with the native signature.
 			CSkillCache39136.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::SkillBolt.CSkillCache39136>.NativeClassPtr, false, "Action", IL2CPP.RenderTypeName<global::Il2CppSystem.Collections.Generic.List<global::ServerDefine.SkillCacheIndex>>(false), new string[]
 			{
-				IL2CPP.RenderTypeName<global::CSkillBase>(false)
+				IL2CPP.RenderTypeName<CSkillBase>(false)
 			});
 		}
 

@@ -1,4 +1,4 @@
-using ServerDefine;
+using static ServerDefine;
 using System;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;

@@ -1,5 +1,5 @@
 using System;
-using ServerDefine;
+using static ServerDefine;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using UnityEngine;

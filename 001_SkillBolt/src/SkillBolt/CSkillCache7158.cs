@@ -22,7 +22,7 @@ public sealed class CSkillCache7158 : Il2CppSystem.Object
             IntPtr exc = default;
             var __args = stackalloc void*[1];
             // A null skill becomes a zero pointer.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, default, __args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero native result maps to null rather than an empty list, so callers must check

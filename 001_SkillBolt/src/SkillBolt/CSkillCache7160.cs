@@ -2,7 +2,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using ServerDefine;
+using static ServerDefine;
 using System;
 using UnityEngine;
 using UnityEngine.Events;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Bolt;
 using Il2CppSystem;
-using ServerDefine;
+using static ServerDefine;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using IntPtr = System.IntPtr;

@@ -5,7 +5,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using Il2CppSystem.Collections.Generic;
-using ServerDefine;
+using static ServerDefine;
 using SkillBolt;
 
 namespace SkillBolt {

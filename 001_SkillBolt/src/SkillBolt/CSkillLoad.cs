@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using ServerDefine;
+using static ServerDefine;
 using Il2CppSystem.Collections.Generic;
 
 namespace SkillBolt

@@ -3,8 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using Server;
-using ServerDefine;
+using static ServerDefine;
 
 namespace SkillBolt
 {

@@ -4,10 +4,8 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using ServerDefine;
+using static ServerDefine;
 using Il2CppSystem.Collections.Generic;
-using VALLARIA.SkillSystem;
-using ProtocolDefine;
 
 namespace SkillBolt
 {
@@ -59,12 +57,12 @@ namespace SkillBolt
             // class has no wrapper that calls it.
             Cartoon141004.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon141004>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[]
             {
-                UnhollowerBaseLib.IL2CPP.RenderTypeName<ServerDefine.CSkillBase>(false),
+                UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(false),
                 UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(false)
             });
             Cartoon141004.NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon141004>.NativeClassPtr, false, "Active", "System.Void", new string[]
             {
-                UnhollowerBaseLib.IL2CPP.RenderTypeName<ServerDefine.CSkillBase>(false)
+                UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(false)
             });
         }
         

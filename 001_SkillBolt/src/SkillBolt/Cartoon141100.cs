@@ -4,10 +4,8 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using ServerDefine;
+using static ServerDefine;
 using Il2CppSystem.Collections.Generic;
-using VALLARIA.SkillSystem;
-using ProtocolDefine;
 
 namespace SkillBolt
 {
@@ -71,18 +69,18 @@ namespace SkillBolt
             // InitSuccess is resolved here but not wrapped by this class.
             Cartoon141100.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon141100>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[]
             {
-                UnhollowerBaseLib.IL2CPP.RenderTypeName<ServerDefine.CSkillBase>(false),
+                UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(false),
                 UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(false)
             });
             Cartoon141100.NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon141100>.NativeClassPtr, false, "Active", "System.Void", new string[]
             {
-                UnhollowerBaseLib.IL2CPP.RenderTypeName<ServerDefine.CSkillBase>(false)
+                UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(false)
             });
             // Hit gets its own pointer. The suffix 1 in the field name only keeps it distinct from
             // the Active field.
             Cartoon141100.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon141100>.NativeClassPtr, false, "Hit", "System.Void", new string[]
             {
-                UnhollowerBaseLib.IL2CPP.RenderTypeName<ServerDefine.CSkillBase>(false)
+                UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(false)
             });
         }
 

@@ -4,10 +4,8 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using ServerDefine;
+using static ServerDefine;
 using Il2CppSystem.Collections.Generic;
-using VALLARIA.SkillSystem;
-using ProtocolDefine;
 
 namespace SkillBolt
 {
@@ -72,18 +70,18 @@ namespace SkillBolt
             // InitSuccess is resolved but has no wrapper in this class.
             Cartoon141101.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon141101>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[]
             {
-                UnhollowerBaseLib.IL2CPP.RenderTypeName<ServerDefine.CSkillBase>(false),
+                UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(false),
                 UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(false)
             });
             Cartoon141101.NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon141101>.NativeClassPtr, false, "Active", "System.Void", new string[]
             {
-                UnhollowerBaseLib.IL2CPP.RenderTypeName<ServerDefine.CSkillBase>(false)
+                UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(false)
             });
             // Trigger is looked up by name, by its void return type and by its single CSkillBase
             // parameter.
             Cartoon141101.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon141101>.NativeClassPtr, false, "Trigger", "System.Void", new string[]
             {
-                UnhollowerBaseLib.IL2CPP.RenderTypeName<ServerDefine.CSkillBase>(false)
+                UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(false)
             });
         }
         

@@ -4,7 +4,7 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.Runtime.Serialization;
-using ServerDefine;
+using static ServerDefine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.Runtime.Serialization;
-using ServerDefine;
+using static ServerDefine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -1,5 +1,5 @@
 using System;
-using ServerDefine;
+using static ServerDefine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 namespace SkillBolt
@@ -22,7 +22,7 @@ namespace SkillBolt
         /// Resolves the override on the object's actual native class before invoking, so a
         /// subclass's Active runs rather than this class's.
         /// </summary>
-        public unsafe void Active(global::ServerDefine.CSkillBase skill)
+        public unsafe void Active(CSkillBase skill)
         {
             // Throws up front if this wrapper holds no native object, before any argument is
             // marshalled.
@@ -60,9 +60,9 @@ namespace SkillBolt
             Il2CppClassPointerStore<Cartoon164900>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "Cartoon164900");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cartoon164900>.NativeClassPtr);
             NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon164900>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
-            NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon164900>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[] { IL2CPP.RenderTypeName<global::ServerDefine.CSkillBase>(), IL2CPP.RenderTypeName<Int32>() });
-            NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon164900>.NativeClassPtr, false, "Active", "System.Void", new string[] { IL2CPP.RenderTypeName<global::ServerDefine.CSkillBase>() });
-            NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon164900>.NativeClassPtr, false, "Trigger", "System.Void", new string[] { IL2CPP.RenderTypeName<global::ServerDefine.CSkillBase>() });
+            NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon164900>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[] { IL2CPP.RenderTypeName<CSkillBase>(), IL2CPP.RenderTypeName<Int32>() });
+            NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon164900>.NativeClassPtr, false, "Active", "System.Void", new string[] { IL2CPP.RenderTypeName<CSkillBase>() });
+            NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon164900>.NativeClassPtr, false, "Trigger", "System.Void", new string[] { IL2CPP.RenderTypeName<CSkillBase>() });
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace SkillBolt
         /// Same dispatch as Active: the virtual lookup picks the override for the object's real
         /// class.
         /// </summary>
-        public unsafe void Trigger(global::ServerDefine.CSkillBase skill)
+        public unsafe void Trigger(CSkillBase skill)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];

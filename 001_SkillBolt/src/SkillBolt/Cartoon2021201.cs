@@ -37,7 +37,7 @@ public class Cartoon2021201 : DirectPosCartoon
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[1];
-		intPtr2[(nint)0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
+		intPtr2[(nint)0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
 		// The override is resolved on the object's runtime class, so a native subclass's Active
 		// runs instead of this class's.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
@@ -49,7 +49,7 @@ public class Cartoon2021201 : DirectPosCartoon
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[1];
-		intPtr2[(nint)0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
+		intPtr2[(nint)0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
 		// Resolved virtually, like Active, so subclass overrides of End are honoured.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_End_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -60,7 +60,7 @@ public class Cartoon2021201 : DirectPosCartoon
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[1];
-		intPtr2[(nint)0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
+		intPtr2[(nint)0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
 		// Resolved virtually, like Active, so subclass overrides of Hit are honoured.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

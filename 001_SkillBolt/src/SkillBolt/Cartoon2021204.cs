@@ -33,7 +33,7 @@ public class Cartoon2021204 : TimerCartoon
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[1];
-		intPtr2[(nint)0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
+		intPtr2[(nint)0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
 		// Dispatch goes through the runtime class's vtable, so overrides in native subclasses take
 		// effect.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
@@ -47,7 +47,7 @@ public class Cartoon2021204 : TimerCartoon
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[1];
-		intPtr2[(nint)0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
+		intPtr2[(nint)0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
 		// Virtual dispatch as in Active; any native exception is rethrown as a managed one after
 		// the call.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);

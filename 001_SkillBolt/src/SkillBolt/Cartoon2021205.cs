@@ -33,7 +33,7 @@ public class Cartoon2021205 : TimerCartoon
 		void** intPtr2 = stackalloc void*[1];
 		// The one-slot stack buffer holds the argument pointers in parameter order; here only the
 		// skill.
-		intPtr2[(nint)0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
+		intPtr2[(nint)0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
 		// Dispatched through the runtime class so native overrides of Trigger are used.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -32,7 +32,7 @@ public class Cartoon2021206 : MonsterDashCartoon
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = stackalloc void*[1];
 		// A null skill is passed on as a zero pointer; handling it is left to native code.
-		intPtr2[(nint)0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
+		intPtr2[(nint)0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skill);
 		// End is found on the runtime class, so a subclass override runs instead of this class's
 		// version.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_End_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnhollowerBaseLib;
-using CSkillEditor;
-using ZYNet;
-using CLib;
-using SGameConfig;
 namespace SkillBolt
 {
     public class Cartoon2021400 : CastingPosCartoon

@@ -6,7 +6,6 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
-using UnityEngine.Assertions;
 using Il2CppSystem.Collections.Generic;
 using SkillBolt;
 

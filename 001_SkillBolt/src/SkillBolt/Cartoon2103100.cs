@@ -3,11 +3,8 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib.XrefScans;
-using Cartoon = SkillBolt.Cartoon;
 using Cartoon2103100 = SkillBolt.Cartoon2103100;
 using CSkillBase = SkillBolt.CSkillBase;
-using CSkillDataAsset = SkillBolt.CSkillDataAsset;
-using CSkillMgr = SkillBolt.CSkillMgr;
 using TimerCartoon = SkillBolt.TimerCartoon;
 
 namespace SkillBolt

@@ -3,11 +3,8 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib.XrefScans;
-using Cartoon = SkillBolt.Cartoon;
 using Cartoon2103104 = SkillBolt.Cartoon2103104;
 using CSkillBase = SkillBolt.CSkillBase;
-using CSkillDataAsset = SkillBolt.CSkillDataAsset;
-using CSkillMgr = SkillBolt.CSkillMgr;
 using TimerCartoon = SkillBolt.TimerCartoon;
 namespace SkillBolt
 {

@@ -18,11 +18,11 @@ namespace SkillBolt
         /// </summary>
         public unsafe Cartoon2121101() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon2121101>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr intPtr = IntPtr.Zero;
             IntPtr* exc = (IntPtr*)((void*)null);
             // The constructor takes no arguments, so a null argument array is passed; any native
             // exception comes back through the out pointer.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(Cartoon2121101.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((char*)exc), out intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(Cartoon2121101.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((char*)exc), ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -35,12 +35,12 @@ namespace SkillBolt
             // Throws early when this proxy wraps no native object, before any argument is
             // marshalled.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc;
+            IntPtr exc = IntPtr.Zero;
             // One slot holds the single skill argument; a null skill is passed on as a zero
             // pointer.
             IntPtr* ptr = stackalloc IntPtr[1 * (sizeof(IntPtr) / sizeof(IntPtr))];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(skill);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon2121101.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon2121101.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -18,11 +18,11 @@ namespace SkillBolt
         /// </summary>
         public unsafe Cartoon2121203() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon2121203>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr intPtr = IntPtr.Zero;
             IntPtr* exc = (IntPtr*)((void*)null);
             // The constructor takes no arguments, so the argument array is null; native exceptions
             // return through the out pointer.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(Cartoon2121203.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((char*)exc), out intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(Cartoon2121203.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((char*)exc), ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -34,11 +34,11 @@ namespace SkillBolt
         {
             // Throws when no native object is wrapped, before the argument is marshalled.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc;
+            IntPtr exc = IntPtr.Zero;
             // One slot for the skill pointer; a null skill is sent as a zero pointer.
             IntPtr* ptr = stackalloc IntPtr[1 * (sizeof(IntPtr) / sizeof(IntPtr))];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(skill);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon2121203.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon2121203.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -18,11 +18,11 @@ namespace SkillBolt
         /// </summary>
         public unsafe Cartoon2122103() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon2122103>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr intPtr = IntPtr.Zero;
             IntPtr* exc = (IntPtr*)((void*)null);
             // No arguments are passed, so the argument array is null; exceptions return through
             // the out pointer.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(Cartoon2122103.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((char*)exc), out intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(Cartoon2122103.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((char*)exc), ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -1,10 +1,5 @@
 using System;
 using Il2CppSystem.Collections.Generic;
-using Le;
-using Le.Battle;
-using Le.Debug;
-using Le.Extend;
-using Servers;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.Playables;

@@ -1,8 +1,4 @@
-using A2142401;
-using Action;
-using BaseData;
-using Battle;
-using ServerDefine;
+using static ServerDefine;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -1,11 +1,6 @@
-using A2142401;
-using Action;
-using BaseData;
-using Battle;
-using ServerDefine;
+using static ServerDefine;
 using System;
 using UnhollowerBaseLib;
-using Units;
 
 namespace SkillBolt {
     /// <summary>

@@ -1,19 +1,11 @@
 using System;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using ServerService;
-using GameDefine;
-using ServerConfig;
-using ServerDefine;
-using ApolloCommonDef;
+using static ServerDefine;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
-using ClientGameDLL;
-using UIExtension;
-using SkillAction;
 using UnhollowerBaseLib;
 using UnityEngine;
-using RelationSkill = ServerDefine.RelationSkill;
 
 namespace SkillBolt
 {

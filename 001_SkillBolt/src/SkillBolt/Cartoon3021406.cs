@@ -1,17 +1,11 @@
 using System;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using ServerService;
-using GameDefine;
-using ServerConfig;
-using ServerDefine;
-using ApolloCommonDef;
+using static ServerDefine;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
-using SafetyGameData;
 using UnhollowerBaseLib;
 using UnityEngine;
-using RelationSkill = ServerDefine.RelationSkill;
 using System.Reflection;
 
 namespace SkillBolt

@@ -1,26 +1,13 @@
 using System;
-using ServerService;
-using GameDefine;
-using ApolloCommonDef;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using ServerConfig;
-using ServerDefine;
-using SafetyGameData;
-using RelationSkill = ServerDefine.RelationSkill;
+using static ServerDefine;
 using UnhollowerBaseLib;
 using UnityEngine;
-using ClientGameDLL;
-using UIExtension;
-using SkillAction;
 using Ludiq;
 using UnityEngine.UI;
-using ServerDataInterface;
-using Chunk = ServerService.Chunk;
-using Marker = ServerService.Marker;
-using ChunkSubData = ServerConfig.ChunkSubData;
 
 namespace SkillBolt
 {

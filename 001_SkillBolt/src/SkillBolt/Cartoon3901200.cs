@@ -6,8 +6,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
-using ServerDefine;
-using Bolt.Flow;
+using static ServerDefine;
 using UnityEngine;
 
 namespace SkillBolt

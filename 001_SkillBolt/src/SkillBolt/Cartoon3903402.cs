@@ -51,7 +51,7 @@ namespace SkillBolt
 
             var args = stackalloc void*[1];
             // A null skill is forwarded as a zero pointer.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
 
             _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon3903402.NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 
@@ -69,7 +69,7 @@ namespace SkillBolt
             IntPtr exc = IntPtr.Zero;
 
             var args = stackalloc void*[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
 
             _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon3903402.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 

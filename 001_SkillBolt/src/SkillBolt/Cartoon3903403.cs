@@ -52,7 +52,7 @@ namespace SkillBolt
 
             var args = stackalloc void*[1];
             // A null skill becomes a zero pointer and is passed on, not rejected here.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
 
             _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon3903403.NativeMethodInfoPtr_End_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 
@@ -71,7 +71,7 @@ namespace SkillBolt
             IntPtr exc = IntPtr.Zero;
 
             var args = stackalloc void*[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
 
             _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon3903403.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 

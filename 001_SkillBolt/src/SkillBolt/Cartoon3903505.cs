@@ -50,7 +50,7 @@ namespace SkillBolt
 
             var args = stackalloc void*[1];
             // A null skill is passed on as a zero pointer; this method does not reject it.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
 
             _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon3903505.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 

@@ -6,7 +6,7 @@ namespace SkillBolt
 	/// <summary>
 	/// Timer-driven skill effect proxy that can be triggered and ended.
 	/// </summary>
-	public class Cartoon3913600 : global::TimerCartoon
+	public class Cartoon3913600 : TimerCartoon
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
@@ -26,7 +26,7 @@ namespace SkillBolt
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		public unsafe void End(global::CSkillBase skill)
+		public unsafe void End(CSkillBase skill)
 		{
 			// Throws early when this wrapper has no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -41,7 +41,7 @@ namespace SkillBolt
 		/// <summary>
 		/// Same call pattern as End, bound to the Trigger method info.
 		/// </summary>
-		public unsafe void Trigger(global::CSkillBase skill)
+		public unsafe void Trigger(CSkillBase skill)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
@@ -59,17 +59,17 @@ namespace SkillBolt
 			Cartoon3913600.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::SkillBolt.Cartoon3913600>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 			Cartoon3913600.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::SkillBolt.Cartoon3913600>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[]
 			{
-				IL2CPP.RenderTypeName<global::CSkillBase>(false),
+				IL2CPP.RenderTypeName<CSkillBase>(false),
 				IL2CPP.RenderTypeName<int>(false)
 			});
 			// End and Trigger share one signature; only the method name separates the two lookups.
 			Cartoon3913600.NativeMethodInfoPtr_End_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::SkillBolt.Cartoon3913600>.NativeClassPtr, false, "End", "System.Void", new string[]
 			{
-				IL2CPP.RenderTypeName<global::CSkillBase>(false)
+				IL2CPP.RenderTypeName<CSkillBase>(false)
 			});
 			Cartoon3913600.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::SkillBolt.Cartoon3913600>.NativeClassPtr, false, "Trigger", "System.Void", new string[]
 			{
-				IL2CPP.RenderTypeName<global::CSkillBase>(false)
+				IL2CPP.RenderTypeName<CSkillBase>(false)
 			});
 		}
 

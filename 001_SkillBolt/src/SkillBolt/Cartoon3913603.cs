@@ -7,7 +7,7 @@ namespace SkillBolt
 	/// Timer-driven skill effect proxy; the InitSuccess method info is looked up here but no
 	/// wrapper method for it is exposed.
 	/// </summary>
-	public class Cartoon3913603 : global::TimerCartoon
+	public class Cartoon3913603 : TimerCartoon
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
@@ -33,7 +33,7 @@ namespace SkillBolt
 			Cartoon3913603.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::SkillBolt.Cartoon3913603>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 			Cartoon3913603.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::SkillBolt.Cartoon3913603>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[]
 			{
-				IL2CPP.RenderTypeName<global::CSkillBase>(false),
+				IL2CPP.RenderTypeName<CSkillBase>(false),
 				IL2CPP.RenderTypeName<int>(false)
 			});
 		}

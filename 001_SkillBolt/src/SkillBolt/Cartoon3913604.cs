@@ -6,7 +6,7 @@ namespace SkillBolt
 	/// <summary>
 	/// Timer-driven skill effect proxy exposing only Trigger among its virtual methods.
 	/// </summary>
-	public class Cartoon3913604 : global::TimerCartoon
+	public class Cartoon3913604 : TimerCartoon
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
@@ -24,7 +24,7 @@ namespace SkillBolt
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		public unsafe void Trigger(global::CSkillBase skill)
+		public unsafe void Trigger(CSkillBase skill)
 		{
 			// Throws early when this wrapper has no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -43,14 +43,14 @@ namespace SkillBolt
 			Cartoon3913604.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::SkillBolt.Cartoon3913604>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 			Cartoon3913604.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::SkillBolt.Cartoon3913604>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[]
 			{
-				IL2CPP.RenderTypeName<global::CSkillBase>(false),
+				IL2CPP.RenderTypeName<CSkillBase>(false),
 				IL2CPP.RenderTypeName<int>(false)
 			});
 			// Lookup must match the native name and single skill parameter exactly, or the stored
 			// pointer will not refer to Trigger.
 			Cartoon3913604.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::SkillBolt.Cartoon3913604>.NativeClassPtr, false, "Trigger", "System.Void", new string[]
 			{
-				IL2CPP.RenderTypeName<global::CSkillBase>(false)
+				IL2CPP.RenderTypeName<CSkillBase>(false)
 			});
 		}
 

@@ -6,7 +6,7 @@ namespace SkillBolt
 	/// <summary>
 	/// Ray-cast skill effect proxy with separate hit paths for moving and static targets.
 	/// </summary>
-	public class Cartoon3913605 : global::RayCastCartoon
+	public class Cartoon3913605 : RayCastCartoon
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
@@ -26,7 +26,7 @@ namespace SkillBolt
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		public unsafe void Hit(global::CSkillBase skill)
+		public unsafe void Hit(CSkillBase skill)
 		{
 			// Throws early when this wrapper has no native object, before any arguments are built.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -42,7 +42,7 @@ namespace SkillBolt
 		/// <summary>
 		/// Same dispatch as Hit, but bound to the HitStatic method info.
 		/// </summary>
-		public unsafe void HitStatic(global::CSkillBase skill)
+		public unsafe void HitStatic(CSkillBase skill)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
@@ -60,18 +60,18 @@ namespace SkillBolt
 			Cartoon3913605.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::SkillBolt.Cartoon3913605>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 			Cartoon3913605.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::SkillBolt.Cartoon3913605>.NativeClassPtr, false, "InitSuccess", "System.Void", new string[]
 			{
-				IL2CPP.RenderTypeName<global::CSkillBase>(false),
+				IL2CPP.RenderTypeName<CSkillBase>(false),
 				IL2CPP.RenderTypeName<int>(false)
 			});
 			// Hit and HitStatic have the same signature, so each lookup is told apart only by its
 			// method name.
 			Cartoon3913605.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::SkillBolt.Cartoon3913605>.NativeClassPtr, false, "Hit", "System.Void", new string[]
 			{
-				IL2CPP.RenderTypeName<global::CSkillBase>(false)
+				IL2CPP.RenderTypeName<CSkillBase>(false)
 			});
 			Cartoon3913605.NativeMethodInfoPtr_HitStatic_Public_Virtual_Void_CSkillBase_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<global::SkillBolt.Cartoon3913605>.NativeClassPtr, false, "HitStatic", "System.Void", new string[]
 			{
-				IL2CPP.RenderTypeName<global::CSkillBase>(false)
+				IL2CPP.RenderTypeName<CSkillBase>(false)
 			});
 		}
 

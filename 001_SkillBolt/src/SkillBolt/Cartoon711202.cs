@@ -1,15 +1,7 @@
 using System;
 using Bolt;
 using Ludiq;
-using SkillCListenerCharacter;
-using SkillCListenerMonster;
-using ObjectClientMgr;
 using UnityEngine;
-using SkillListener;
-using ObjectClient;
-using SkillSystem;
-using Effect;
-using Fenratro;
 using UnhollowerBaseLib;
 
 namespace SkillBolt

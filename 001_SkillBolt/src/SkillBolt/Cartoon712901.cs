@@ -1,5 +1,5 @@
 using Bolt;
-using ServerDefine;
+using static ServerDefine;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using System;

@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
-using ServerDefine;
-using battle;
+using static ServerDefine;
 using UnityEngine;
-using dataconf;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using ServerDefine;
-using battle;
-using dataconf;
+using static ServerDefine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;

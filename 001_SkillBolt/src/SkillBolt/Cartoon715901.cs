@@ -52,7 +52,7 @@ public class Cartoon715901 : DirectPosCartoon
             IntPtr exc = default;
             var __args = stackalloc void*[1];
             // A null skill is sent as a zero pointer.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
             var ret = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this),
                     NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0),
@@ -74,7 +74,7 @@ public class Cartoon715901 : DirectPosCartoon
         {
             IntPtr exc = default;
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
             var ret = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this),
                     NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0),

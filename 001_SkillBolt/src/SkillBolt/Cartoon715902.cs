@@ -48,7 +48,7 @@ public class Cartoon715902 : TimerCartoon
         {
             IntPtr exc = default;
             var __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
             var ret = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this),
                     NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0),

@@ -4,7 +4,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
-using UnityEngine.Rendering.LWRP;
 using UnityEngine.UI;
 
 namespace SkillBolt

@@ -3,7 +3,7 @@ using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
-using ServerDefine;
+using static ServerDefine;
 namespace SkillBolt
 {
     /// <summary>

@@ -5,6 +5,10 @@ namespace SkillBolt
 {
     public class DirectPosCartoon : CCartoonBase
     {
+        public DirectPosCartoon(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         protected bool CheckAllTarget(CSkillBase skill)
         {
             return true;

@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using GO_ENUM;
+using static GO_ENUM;
 using SkillBolt;
 namespace SkillBolt
 {

@@ -4,7 +4,7 @@ using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnityEngine;
-using ServerDefine;
+using static ServerDefine;
 namespace SkillBolt
 {
 	/// <summary>

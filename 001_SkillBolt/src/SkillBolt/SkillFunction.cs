@@ -104,6 +104,20 @@ namespace SkillBolt
         {
         }
 
+        static SkillFunction()
+        {
+            Il2CppClassPointerStore<SkillFunction>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "SkillFunction");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SkillFunction>.NativeClassPtr);
+            SkillFunction.NativeFieldInfoPtr_MonsterBoomLst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillFunction>.NativeClassPtr, "MonsterBoomLst");
+            SkillFunction.NativeFieldInfoPtr_alljudgelst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillFunction>.NativeClassPtr, "alljudgelst");
+            SkillFunction.NativeFieldInfoPtr_SkillGameObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillFunction>.NativeClassPtr, "SkillGameObject");
+            SkillFunction.NativeMethodInfoPtr_GetRaycastID_Public_Static_Int32_Transform_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkillFunction>.NativeClassPtr, false, "GetRaycastID", "System.Int32", new string[] { IL2CPP.RenderTypeName<Transform>(false), IL2CPP.RenderTypeName<Transform>(false) });
+            SkillFunction.NativeMethodInfoPtr_GetGameObjectByCollider_Public_Static_Transform_Collider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkillFunction>.NativeClassPtr, false, "GetGameObjectByCollider", IL2CPP.RenderTypeName<Transform>(false), new string[] { IL2CPP.RenderTypeName<Collider>(false) });
+            SkillFunction.NativeMethodInfoPtr_GetCameraCenterRay_Public_Static_Ray_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkillFunction>.NativeClassPtr, false, "GetCameraCenterRay", IL2CPP.RenderTypeName<Ray>(false), new string[0]);
+            SkillFunction.NativeMethodInfoPtr_GetSkillGO_Public_Static_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkillFunction>.NativeClassPtr, false, "GetSkillGO", IL2CPP.RenderTypeName<GameObject>(false), new string[0]);
+            SkillFunction.NativeMethodInfoPtr_ClearAll_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SkillFunction>.NativeClassPtr, false, "ClearAll", "System.Void", new string[0]);
+        }
+
         /// <summary>
         /// Calls the native static method with the instance pointer set to zero. root is optional
         /// and is passed as a zero pointer when omitted.

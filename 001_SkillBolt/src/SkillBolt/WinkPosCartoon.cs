@@ -1,4 +1,4 @@
-using GO_ENUM;
+using static GO_ENUM;
 using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;

@@ -3,23 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
-using Ninjutsu;
-using Ninjutsu.Fashion;
-using Ninjutsu.Town.Npc;
-using Ninjutsu.Town;
-using Ninjutsu.Town.Things;
 using MatchTogether;
-using Ninjutsu.FarmAndFun;
-using Ninjutsu.Stage;
-using DragonBoat;
-using FunFriendSpace;
-using GuildWar;
-using GuildDungeon;
-using GuildMonster;
-using Celebration;
-using Ninjutsu.Vote;
-using GuessSummer;
-using DriftPloyDuel;
 
 namespace SteamHome
 {

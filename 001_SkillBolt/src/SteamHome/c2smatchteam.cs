@@ -48,6 +48,36 @@ namespace SteamHome
 		private static readonly IntPtr NativeMethodInfoPtr_GetCurMember_Private_List_1_MatchMemberData_0;
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
+		static c2smatchteam()
+		{
+			Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SteamHome", "c2smatchteam");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr);
+			NativeFieldInfoPtr_m_selfdata = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, "m_selfdata");
+			NativeFieldInfoPtr_m_Wardata = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, "m_Wardata");
+			NativeFieldInfoPtr_test1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, "test1");
+			NativeFieldInfoPtr_test2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, "test2");
+			NativeFieldInfoPtr_test3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, "test3");
+			NativeFieldInfoPtr_randid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, "randid");
+			NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "Update", "System.Void", new string[0]);
+			NativeMethodInfoPtr_UpdateUserData_Public_Virtual_Final_New_Boolean_MatchUserData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "UpdateUserData", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<MatchUserData>(false) });
+			NativeMethodInfoPtr_DirectWar_Public_Virtual_Final_New_Boolean_MatchWarData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "DirectWar", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<MatchWarData>(false) });
+			NativeMethodInfoPtr_LeaveLobby_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "LeaveLobby", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+			NativeMethodInfoPtr_QuitLobby_Public_Virtual_Final_New_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "QuitLobby", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+			NativeMethodInfoPtr_StartMatch_Public_Virtual_Final_New_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "StartMatch", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+			NativeMethodInfoPtr_CancelMatch_Public_Virtual_Final_New_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "CancelMatch", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+			NativeMethodInfoPtr_StartWar_Public_Virtual_Final_New_Boolean_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "StartWar", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+			NativeMethodInfoPtr_WarAgain_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "WarAgain", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+			NativeMethodInfoPtr_OpenFriendListDialog_Public_Virtual_Final_New_Boolean_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "OpenFriendListDialog", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+			NativeMethodInfoPtr_OpenFriendInviteDialog_Public_Virtual_Final_New_Boolean_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "OpenFriendInviteDialog", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+			NativeMethodInfoPtr_TestMatch1_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "TestMatch1", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+			NativeMethodInfoPtr_TestMatch2_Private_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "TestMatch2", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+			NativeMethodInfoPtr_TestMatch3_Private_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "TestMatch3", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+			NativeMethodInfoPtr_AddTeamer_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "AddTeamer", "System.Void", new string[0]);
+			NativeMethodInfoPtr_SendTextMsg_Public_Virtual_Final_New_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "SendTextMsg", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+			NativeMethodInfoPtr_GetCurMember_Private_List_1_MatchMemberData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, "GetCurMember", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<MatchMemberData>>(false), new string[0]);
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<c2smatchteam>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		}
+
 		/// <summary>
 		/// Resolved through il2cpp_object_get_virtual_method, so a native subclass override runs
 		/// instead of the base implementation.

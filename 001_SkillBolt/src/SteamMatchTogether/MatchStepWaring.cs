@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using Steamworks;
 using MatchTogether;
-using MatchingSystem;
 
 namespace SteamMatchTogether
 {

@@ -417,32 +417,32 @@ namespace SteamMatchTogether
 		/// <summary>
 		/// The enum is stored inline, and its size must match the native field.
 		/// </summary>
-		public unsafe SteamMatchTogether.SteamMatchLobby.LobbyStatus lobbyStat
+		public unsafe SteamMatchTogether.LobbyStatus lobbyStat
 		{
 			get
 			{
 				IntPtr value = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(SteamMatchLobby.NativeFieldInfoPtr_lobbyStat));
-				return *(SteamMatchTogether.SteamMatchLobby.LobbyStatus*)((void*)value);
+				return *(SteamMatchTogether.LobbyStatus*)((void*)value);
 			}
 			set
 			{
-				*(SteamMatchTogether.SteamMatchLobby.LobbyStatus*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(SteamMatchLobby.NativeFieldInfoPtr_lobbyStat)) = value;
+				*(SteamMatchTogether.LobbyStatus*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(SteamMatchLobby.NativeFieldInfoPtr_lobbyStat)) = value;
 			}
 		}
 
 		/// <summary>
 		/// The enum is stored inline, like lobbyStat.
 		/// </summary>
-		public unsafe SteamMatchTogether.SteamMatchLobby.LobbyMasterStatus masterStat
+		public unsafe SteamMatchTogether.LobbyMasterStatus masterStat
 		{
 			get
 			{
 				IntPtr value = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(SteamMatchLobby.NativeFieldInfoPtr_masterStat));
-				return *(SteamMatchTogether.SteamMatchLobby.LobbyMasterStatus*)((void*)value);
+				return *(SteamMatchTogether.LobbyMasterStatus*)((void*)value);
 			}
 			set
 			{
-				*(SteamMatchTogether.SteamMatchLobby.LobbyMasterStatus*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(SteamMatchLobby.NativeFieldInfoPtr_masterStat)) = value;
+				*(SteamMatchTogether.LobbyMasterStatus*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(SteamMatchLobby.NativeFieldInfoPtr_masterStat)) = value;
 			}
 		}
 

@@ -342,6 +342,34 @@ namespace SteamMatchTogether
 
         public sealed partial class LobbyMemberEnterd : Il2CppSystem.MulticastDelegate
         {
+            static LobbyMemberEnterd()
+            {
+                Il2CppClassPointerStore<LobbyMemberEnterd>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SteamMatchLobby>.NativeClassPtr, "LobbyMemberEnterd");
+                NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LobbyMemberEnterd>.NativeClassPtr, false, ".ctor", "System.Void", new string[]
+                {
+                    IL2CPP.RenderTypeName<Il2CppSystem.Object>(false),
+                    IL2CPP.RenderTypeName<IntPtr>(false)
+                });
+                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_SteamMatchMemberData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LobbyMemberEnterd>.NativeClassPtr, false, "Invoke", "System.Void", new string[]
+                {
+                    IL2CPP.RenderTypeName<SteamMatchMemberData>(false)
+                });
+                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_SteamMatchMemberData_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LobbyMemberEnterd>.NativeClassPtr, false, "BeginInvoke", IL2CPP.RenderTypeName<Il2CppSystem.IAsyncResult>(false), new string[]
+                {
+                    IL2CPP.RenderTypeName<SteamMatchMemberData>(false),
+                    IL2CPP.RenderTypeName<Il2CppSystem.AsyncCallback>(false),
+                    IL2CPP.RenderTypeName<Il2CppSystem.Object>(false)
+                });
+                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LobbyMemberEnterd>.NativeClassPtr, false, "EndInvoke", "System.Void", new string[]
+                {
+                    IL2CPP.RenderTypeName<Il2CppSystem.IAsyncResult>(false)
+                });
+            }
+
+            public LobbyMemberEnterd(IntPtr a) : base(a)
+            {
+            }
+
             /// <summary>
             /// Identical in shape to LobbyMemberDataUpdated.Invoke, but dispatched through this
             /// type's own method pointer.
@@ -409,6 +437,56 @@ namespace SteamMatchTogether
             private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_SteamMatchMemberData_AsyncCallback_Object_0;
 
             private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+        }
+
+        /// <summary>
+        /// The native delegate LobbyMemberRefreshed(List&lt;SteamMatchMemberData&gt; members). The
+        /// lobby only holds and passes it (its onLobbyMemberRefreshedEvent field), so it binds its
+        /// class and no members.
+        /// </summary>
+        public sealed class LobbyMemberRefreshed : Il2CppSystem.MulticastDelegate
+        {
+            static LobbyMemberRefreshed()
+            {
+                Il2CppClassPointerStore<LobbyMemberRefreshed>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SteamMatchLobby>.NativeClassPtr, "LobbyMemberRefreshed");
+            }
+
+            public LobbyMemberRefreshed(IntPtr a) : base(a)
+            {
+            }
+        }
+
+        /// <summary>
+        /// The native delegate LobbyMemberReadyJoined(). The lobby only holds and passes it (its
+        /// onLobbyMemberReadyJoinedEvent field), so it binds its class and no members.
+        /// </summary>
+        public sealed class LobbyMemberReadyJoined : Il2CppSystem.MulticastDelegate
+        {
+            static LobbyMemberReadyJoined()
+            {
+                Il2CppClassPointerStore<LobbyMemberReadyJoined>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SteamMatchLobby>.NativeClassPtr, "LobbyMemberReadyJoined");
+            }
+
+            public LobbyMemberReadyJoined(IntPtr a) : base(a)
+            {
+            }
+        }
+
+        /// <summary>
+        /// The native delegate LobbyMemberShouldKicked(CSteamID clientID). The lobby only holds and
+        /// passes it (its onLobbyMemberShouldKickedEvent field), so it binds its class and no
+        /// members.
+        /// </summary>
+        public sealed class LobbyMemberShouldKicked : Il2CppSystem.MulticastDelegate
+        {
+            static LobbyMemberShouldKicked()
+            {
+                Il2CppClassPointerStore<LobbyMemberShouldKicked>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SteamMatchLobby>.NativeClassPtr, "LobbyMemberShouldKicked");
+            }
+
+            public LobbyMemberShouldKicked(IntPtr a) : base(a)
+            {
+            }
         }
     }
 

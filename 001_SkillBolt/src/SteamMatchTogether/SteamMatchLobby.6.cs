@@ -43,6 +43,14 @@ namespace SteamMatchTogether
             {
                 return UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<SteamMatchTogether.SteamMatchLobby.LobbyMemberChatMsg>(d);
             }
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_CSteamID_String_0;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_CSteamID_String_AsyncCallback_Object_0;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
         }
     
         [UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("SteamMatchTogether.SteamMatchLobby/<>c__DisplayClass79_0")]
@@ -232,6 +240,22 @@ namespace SteamMatchTogether
             private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_Static_Comparison_1_SteamMatchMemberData_1;
 
             private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+            static ObjectCompilerGeneratedNPrivateSealedObCo1StCo1StUnique()
+            {
+                // The compiler's "<>c" class of SteamMatchLobby: its shared instance, the two cached
+                // member comparisons and their bodies.
+                UnhollowerBaseLib.Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1StCo1StUnique>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<SteamMatchTogether.SteamMatchLobby>.NativeClassPtr, "<>c");
+                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1StCo1StUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObCo1StCo1StUnique_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1StCo1StUnique>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr_field_Public_Static_Comparison_1_SteamMatchMemberData_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1StCo1StUnique>.NativeClassPtr, "<>9__86_0");
+                NativeFieldInfoPtr_field_Public_Static_Comparison_1_SteamMatchMemberData_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1StCo1StUnique>.NativeClassPtr, "<>9__86_1");
+                NativeMethodInfoPtr_Method_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1StCo1StUnique>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Int32_SteamMatchMemberData_SteamMatchMemberData_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1StCo1StUnique>.NativeClassPtr, false, "<GetMembersList>b__86_0", "System.Int32", new string[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<SteamMatchTogether.SteamMatchMemberData>(false), UnhollowerBaseLib.IL2CPP.RenderTypeName<SteamMatchTogether.SteamMatchMemberData>(false) });
+                NativeMethodInfoPtr_Method_Internal_Int32_SteamMatchMemberData_SteamMatchMemberData_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1StCo1StUnique>.NativeClassPtr, false, "<GetMembersList>b__86_1", "System.Int32", new string[] { UnhollowerBaseLib.IL2CPP.RenderTypeName<SteamMatchTogether.SteamMatchMemberData>(false), UnhollowerBaseLib.IL2CPP.RenderTypeName<SteamMatchTogether.SteamMatchMemberData>(false) });
+            }
+
+            public ObjectCompilerGeneratedNPrivateSealedObCo1StCo1StUnique(System.IntPtr a) : base(a) {}
 
             /// <summary>
             /// Allocates the native object and runs its parameterless native constructor. Errors

@@ -234,11 +234,11 @@ namespace SteamMatchTogether
             IL2CPP.RenderTypeName<IntPtr>()
                 });
                 // The ServerStat type name must match the native Invoke parameter.
-                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ServerStat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamMatchTogetherDrive.ServerStatsUpdatedEvent>.NativeClassPtr, false, "Invoke", "System.Void", new string[1] { IL2CPP.RenderTypeName<global::ServerStat>() });
+                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ServerStat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamMatchTogetherDrive.ServerStatsUpdatedEvent>.NativeClassPtr, false, "Invoke", "System.Void", new string[1] { IL2CPP.RenderTypeName<ServerStat>() });
                 NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_ServerStat_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamMatchTogetherDrive.ServerStatsUpdatedEvent>.NativeClassPtr, false, "BeginInvoke", IL2CPP.RenderTypeName<Il2CppSystem.IAsyncResult>(),
                     new string[3]
                     {
-                IL2CPP.RenderTypeName<global::ServerStat>(),
+                IL2CPP.RenderTypeName<ServerStat>(),
                 IL2CPP.RenderTypeName<Il2CppSystem.AsyncCallback>(),
                 IL2CPP.RenderTypeName<Il2CppSystem.Object>()
                     });

@@ -10,254 +10,236 @@ namespace SteamMatchTogether
 		/// the handler straight to the native runtime and keep no managed copy, so the native side
 		/// decides how duplicates and unknown handlers are treated.
 		/// </summary>
-		public unsafe event SteamMatchTogetherDrive.UserDataUpdatedEvent onUserDataUpdatedEvent
+		public unsafe void add_onUserDataUpdatedEvent(SteamMatchTogetherDrive.UserDataUpdatedEvent value)
 		{
-			add
-			{
-				// This call's result is discarded; it runs first so that an accessor on a wrapper
-				// with no native object throws before any argument is built or the runtime is
-				// called.
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				// The native accessor takes exactly one argument, so a single stack slot holding
-				// the delegate's native pointer is the whole argument array; it lives only for
-				// this call.
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				// The add goes to the game's own compiled accessor, so the subscriber list lives
-				// in the native object, not in this wrapper. A handler added here is visible to
-				// native code that raises the event.
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onUserDataUpdatedEvent_Public_add_Void_UserDataUpdatedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				// Any exception thrown inside the native accessor comes back in intPtr instead of
-				// unwinding. This line turns it into a managed exception, so it must follow the
-				// invoke directly. Without it a failed subscription would go unnoticed.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
-			remove
-			{
-				// This throws early if the wrapper has no native object, as in add; the result is
-				// not kept.
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				// Removal is done by the native accessor against its own list. A handler that was
-				// never added is passed through like any other.
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onUserDataUpdatedEvent_Public_rem_Void_UserDataUpdatedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				// This reports a native exception from removal the same way as for add.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
+			// This call's result is discarded; it runs first so that an accessor on a wrapper
+			// with no native object throws before any argument is built or the runtime is
+			// called.
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			// The native accessor takes exactly one argument, so a single stack slot holding
+			// the delegate's native pointer is the whole argument array; it lives only for
+			// this call.
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			// The add goes to the game's own compiled accessor, so the subscriber list lives
+			// in the native object, not in this wrapper. A handler added here is visible to
+			// native code that raises the event.
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onUserDataUpdatedEvent_Public_add_Void_UserDataUpdatedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			// Any exception thrown inside the native accessor comes back in intPtr instead of
+			// unwinding. This line turns it into a managed exception, so it must follow the
+			// invoke directly. Without it a failed subscription would go unnoticed.
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public unsafe void remove_onUserDataUpdatedEvent(SteamMatchTogetherDrive.UserDataUpdatedEvent value)
+		{
+			// This throws early if the wrapper has no native object, as in add; the result is
+			// not kept.
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			// Removal is done by the native accessor against its own list. A handler that was
+			// never added is passed through like any other.
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onUserDataUpdatedEvent_Public_rem_Void_UserDataUpdatedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			// This reports a native exception from removal the same way as for add.
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		/// <summary>
 		/// This event reports updated server statistics. Its accessors follow the same sequence as
 		/// onUserDataUpdatedEvent: check the wrapper, pack one pointer, invoke, then rethrow.
 		/// </summary>
-		public unsafe event SteamMatchTogetherDrive.ServerStatsUpdatedEvent onServerStatsUpdatedEvent
+		public unsafe void add_onServerStatsUpdatedEvent(SteamMatchTogetherDrive.ServerStatsUpdatedEvent value)
 		{
-			add
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				// Each event has its own method handle. Pairing an accessor with another event's
-				// handle would subscribe the delegate to the wrong native event or fail on the
-				// delegate type.
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onServerStatsUpdatedEvent_Public_add_Void_ServerStatsUpdatedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
-			remove
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onServerStatsUpdatedEvent_Public_rem_Void_ServerStatsUpdatedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			// Each event has its own method handle. Pairing an accessor with another event's
+			// handle would subscribe the delegate to the wrong native event or fail on the
+			// delegate type.
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onServerStatsUpdatedEvent_Public_add_Void_ServerStatsUpdatedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public unsafe void remove_onServerStatsUpdatedEvent(SteamMatchTogetherDrive.ServerStatsUpdatedEvent value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onServerStatsUpdatedEvent_Public_rem_Void_ServerStatsUpdatedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		/// <summary>
 		/// This event is for direct match requests and uses the same forwarding sequence. The
 		/// handler type is DirectWarEvent, as the native accessor expects.
 		/// </summary>
-		public unsafe event SteamMatchTogetherDrive.DirectWarEvent onDirectWarEvent
+		public unsafe void add_onDirectWarEvent(SteamMatchTogetherDrive.DirectWarEvent value)
 		{
-			add
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onDirectWarEvent_Public_add_Void_DirectWarEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
-			remove
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onDirectWarEvent_Public_rem_Void_DirectWarEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onDirectWarEvent_Public_add_Void_DirectWarEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public unsafe void remove_onDirectWarEvent(SteamMatchTogetherDrive.DirectWarEvent value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onDirectWarEvent_Public_rem_Void_DirectWarEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		/// <summary>
 		/// This event is raised around joining a lobby. Subscription state is held natively, like
 		/// the other events here.
 		/// </summary>
-		public unsafe event SteamMatchTogetherDrive.JoinLobbyEvent onJoinLobbyEvent
+		public unsafe void add_onJoinLobbyEvent(SteamMatchTogetherDrive.JoinLobbyEvent value)
 		{
-			add
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onJoinLobbyEvent_Public_add_Void_JoinLobbyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
-			remove
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onJoinLobbyEvent_Public_rem_Void_JoinLobbyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onJoinLobbyEvent_Public_add_Void_JoinLobbyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public unsafe void remove_onJoinLobbyEvent(SteamMatchTogetherDrive.JoinLobbyEvent value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onJoinLobbyEvent_Public_rem_Void_JoinLobbyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		/// <summary>
 		/// This event covers leaving a lobby and is kept separate from onQuitLobbyEvent, because
 		/// each has its own native accessor and handle.
 		/// </summary>
-		public unsafe event SteamMatchTogetherDrive.LeaveLobbyEvent onLeaveLobbyEvent
+		public unsafe void add_onLeaveLobbyEvent(SteamMatchTogetherDrive.LeaveLobbyEvent value)
 		{
-			add
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onLeaveLobbyEvent_Public_add_Void_LeaveLobbyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
-			remove
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onLeaveLobbyEvent_Public_rem_Void_LeaveLobbyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onLeaveLobbyEvent_Public_add_Void_LeaveLobbyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public unsafe void remove_onLeaveLobbyEvent(SteamMatchTogetherDrive.LeaveLobbyEvent value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onLeaveLobbyEvent_Public_rem_Void_LeaveLobbyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		/// <summary>
 		/// This event covers quitting a lobby and is forwarded to its own native add and remove
 		/// accessors.
 		/// </summary>
-		public unsafe event SteamMatchTogetherDrive.QuitLobbyEvent onQuitLobbyEvent
+		public unsafe void add_onQuitLobbyEvent(SteamMatchTogetherDrive.QuitLobbyEvent value)
 		{
-			add
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onQuitLobbyEvent_Public_add_Void_QuitLobbyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
-			remove
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onQuitLobbyEvent_Public_rem_Void_QuitLobbyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onQuitLobbyEvent_Public_add_Void_QuitLobbyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public unsafe void remove_onQuitLobbyEvent(SteamMatchTogetherDrive.QuitLobbyEvent value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onQuitLobbyEvent_Public_rem_Void_QuitLobbyEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		/// <summary>
 		/// This event reports changes to the match settings. Handlers are forwarded unchanged to
 		/// native code.
 		/// </summary>
-		public unsafe event SteamMatchTogetherDrive.ChangeWarDataEvent onChangeWarDataEvent
+		public unsafe void add_onChangeWarDataEvent(SteamMatchTogetherDrive.ChangeWarDataEvent value)
 		{
-			add
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onChangeWarDataEvent_Public_add_Void_ChangeWarDataEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
-			remove
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onChangeWarDataEvent_Public_rem_Void_ChangeWarDataEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onChangeWarDataEvent_Public_add_Void_ChangeWarDataEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public unsafe void remove_onChangeWarDataEvent(SteamMatchTogetherDrive.ChangeWarDataEvent value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onChangeWarDataEvent_Public_rem_Void_ChangeWarDataEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		/// <summary>
 		/// This event is raised when a member is kicked out. It uses the same check, pack, invoke
 		/// and rethrow order as the other accessors.
 		/// </summary>
-		public unsafe event SteamMatchTogetherDrive.KickoutMemberEvent onKickoutMemberEvent
+		public unsafe void add_onKickoutMemberEvent(SteamMatchTogetherDrive.KickoutMemberEvent value)
 		{
-			add
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onKickoutMemberEvent_Public_add_Void_KickoutMemberEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
-			remove
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onKickoutMemberEvent_Public_rem_Void_KickoutMemberEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onKickoutMemberEvent_Public_add_Void_KickoutMemberEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public unsafe void remove_onKickoutMemberEvent(SteamMatchTogetherDrive.KickoutMemberEvent value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onKickoutMemberEvent_Public_rem_Void_KickoutMemberEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		/// <summary>
 		/// This event reports changes to the ready state. It is forwarded to the native accessor
 		/// pair like the others.
 		/// </summary>
-		public unsafe event SteamMatchTogetherDrive.SetPrepareEvent onSetPrepareEvent
+		public unsafe void add_onSetPrepareEvent(SteamMatchTogetherDrive.SetPrepareEvent value)
 		{
-			add
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onSetPrepareEvent_Public_add_Void_SetPrepareEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
-			remove
-			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onSetPrepareEvent_Public_rem_Void_SetPrepareEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_add_onSetPrepareEvent_Public_add_Void_SetPrepareEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		public unsafe void remove_onSetPrepareEvent(SteamMatchTogetherDrive.SetPrepareEvent value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(SteamMatchTogetherDrive.NativeMethodInfoPtr_remove_onSetPrepareEvent_Public_rem_Void_SetPrepareEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		/// <summary>

@@ -47,5 +47,13 @@ namespace SteamVoiceTogether
         private static readonly System.IntPtr NativeMethodInfoPtr_Decompress_Public_Virtual_Final_New_Boolean_ArrayOf_Byte_UInt32_ArrayOf_Byte_UInt32_byref_UInt32_1;
         
         private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        static SteamVoiceDataCompressor()
+        {
+            Il2CppClassPointerStore<SteamVoiceDataCompressor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SteamVoiceTogether", "SteamVoiceDataCompressor");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamVoiceDataCompressor>.NativeClassPtr);
+            NativeMethodInfoPtr_Release_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamVoiceDataCompressor>.NativeClassPtr, false, "Release", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamVoiceDataCompressor>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+        }
     }
 }

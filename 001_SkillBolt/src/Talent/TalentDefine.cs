@@ -1,5 +1,6 @@
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib.XrefScans;
 using System;
 
 namespace Talent

@@ -5,7 +5,6 @@ using UnhollowerRuntimeLib;
 using UnhollowerBaseLib.Attributes;
 using TMPro;
 using Reactor;
-using AmongUsMod;
 using Object = Il2CppSystem.Object;
 
 namespace UIScript
@@ -36,14 +35,9 @@ namespace UIScript
         }
         public void Awake()
         {
-                // Keeps the base form's Awake setup.
-                base.Awake();
-
         }
         public void OnEnable()
         {
-                base.OnEnable();
-
         }
         public void OnDisable()
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using TMPro;
-using UIFramework;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;

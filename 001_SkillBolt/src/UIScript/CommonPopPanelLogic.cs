@@ -129,8 +129,8 @@ namespace UIScript
             {
                 // The field offset is queried on every access rather than cached; the address is
                 // the object base plus that byte offset.
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Showtitle);
-                System.IntPtr pointer = *(System.IntPtr*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Showtitle);
+                System.IntPtr pointer = *(System.IntPtr*)@field;
                 // A zero pointer maps to null, and each non-null read builds a new wrapper, so two
                 // reads of the same field give distinct managed objects.
                 return pointer == System.IntPtr.Zero ? null : new Transform(pointer);
@@ -140,8 +140,8 @@ namespace UIScript
             {
                 // Stores the raw pointer directly into the object; a null value writes zero and
                 // clears the reference.
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Showtitle);
-                *(System.IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Showtitle);
+                *(System.IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -150,15 +150,15 @@ namespace UIScript
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Showmessage);
-                System.IntPtr pointer = *(System.IntPtr*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Showmessage);
+                System.IntPtr pointer = *(System.IntPtr*)@field;
                 return pointer == System.IntPtr.Zero ? null : new Transform(pointer);
             }
 
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Showmessage);
-                *(System.IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Showmessage);
+                *(System.IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -167,15 +167,15 @@ namespace UIScript
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Accept);
-                System.IntPtr pointer = *(System.IntPtr*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Accept);
+                System.IntPtr pointer = *(System.IntPtr*)@field;
                 return pointer == System.IntPtr.Zero ? null : new Transform(pointer);
             }
 
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Accept);
-                *(System.IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Accept);
+                *(System.IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -184,15 +184,15 @@ namespace UIScript
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Refuse);
-                System.IntPtr pointer = *(System.IntPtr*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Refuse);
+                System.IntPtr pointer = *(System.IntPtr*)@field;
                 return pointer == System.IntPtr.Zero ? null : new Transform(pointer);
             }
 
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Refuse);
-                *(System.IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Refuse);
+                *(System.IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -203,14 +203,14 @@ namespace UIScript
             {
                 // Value fields are read and written in place as a 32-bit int, with no conversion
                 // or range check.
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iType);
-                return *(int*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iType);
+                return *(int*)@field;
             }
 
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iType);
-                *(int*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iType);
+                *(int*)@field = value;
             }
         }
 
@@ -219,14 +219,14 @@ namespace UIScript
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iSep);
-                return *(int*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iSep);
+                return *(int*)@field;
             }
 
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iSep);
-                *(int*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iSep);
+                *(int*)@field = value;
             }
         }
 
@@ -237,16 +237,16 @@ namespace UIScript
             {
                 // The native string is converted to a new managed string on each read; a zero
                 // pointer yields null.
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sTitle);
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)field);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sTitle);
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)@field);
             }
 
             set
             {
                 // Each write allocates a fresh native string and stores its pointer, replacing the
                 // previous reference.
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sTitle);
-                *(System.IntPtr*)field = IL2CPP.ManagedStringToIl2Cpp(value);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sTitle);
+                *(System.IntPtr*)@field = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -255,14 +255,14 @@ namespace UIScript
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sDescription);
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)field);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sDescription);
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)@field);
             }
 
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sDescription);
-                *(System.IntPtr*)field = IL2CPP.ManagedStringToIl2Cpp(value);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sDescription);
+                *(System.IntPtr*)@field = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 

@@ -1,6 +1,5 @@
 using System;
 using Game;
-using UIStlye;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using UIFramework;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

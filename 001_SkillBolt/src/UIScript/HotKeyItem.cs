@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UA;
-using CProtocol;
-using TableTool;
 
 namespace UIScript
 {

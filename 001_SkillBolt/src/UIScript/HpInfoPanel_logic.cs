@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using GameCSharp;
 using Game;
 using UnityEngine;
 using UnityEngine.Scripting;
@@ -8,7 +7,6 @@ using UnityEngine.UI;
 using UnhollowerRuntimeLib;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UIFramework;
 
 namespace UIScript
 {

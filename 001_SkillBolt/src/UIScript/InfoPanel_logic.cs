@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ProjectPhoenix;
 using UnityEngine;
 using System.Reflection;
 using UnityEngine.UI;

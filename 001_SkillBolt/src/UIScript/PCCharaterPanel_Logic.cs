@@ -1,4 +1,4 @@
-using CharaterData;
+using static CharaterData;
 using Il2CppSystem.Collections.Generic;
 using System;
 using TMPro;

@@ -1,7 +1,6 @@
 using System;
 using Game;
 using TMPro;
-using UnityEngine.Rendering.LWRP;
 using Bolt;
 using Ludiq;
 using UnhollowerBaseLib;

@@ -47,7 +47,7 @@ namespace UIScript
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
-        public unsafe override void AddEventCall()
+        public unsafe void AddEventCall()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr;
@@ -58,7 +58,7 @@ namespace UIScript
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
-        public unsafe override void RemoveEventCall()
+        public unsafe void RemoveEventCall()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr;

@@ -21,8 +21,8 @@ namespace UIScript
                 // The field's byte offset is looked up in the native class each time, so the read
                 // follows the native layout rather than any managed field order; the object
                 // pointer must be non-null or the call throws first.
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SID);
-                return *(Int32*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SID);
+                return *(Int32*)(void*)@field;
             }
             set {
                 *(Int32*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SID)) = value;
@@ -30,8 +30,8 @@ namespace UIScript
         }
         public unsafe Boolean isPureStateMent {
             get {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isPureStateMent);
-                return *(Boolean*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isPureStateMent);
+                return *(Boolean*)(void*)@field;
             }
             set {
                 *(Boolean*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isPureStateMent)) = value;
@@ -39,10 +39,10 @@ namespace UIScript
         }
         public unsafe Single StartAngle {
             get {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartAngle);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartAngle);
                 // Angles are raw single-precision values read as stored; no wrapping or range
                 // check happens here, so values outside 0 to 360 pass through unchanged.
-                return *(Single*)(void*)field;
+                return *(Single*)(void*)@field;
             }
             set {
                 *(Single*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartAngle)) = value;
@@ -51,8 +51,8 @@ namespace UIScript
         
         public unsafe Single FinalAngle {
             get {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FinalAngle);
-                return *(Single*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FinalAngle);
+                return *(Single*)(void*)@field;
             }
             set {
                 *(Single*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FinalAngle)) = value;
@@ -61,8 +61,8 @@ namespace UIScript
         
         public unsafe Int32 curIndex {
             get {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curIndex);
-                return *(Int32*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curIndex);
+                return *(Int32*)(void*)@field;
             }
             set {
                 *(Int32*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curIndex)) = value;

@@ -193,7 +193,7 @@ namespace UIScript
 			// One-slot argument array on the stack, matching the single object parameter in the
 			// native signature resolved in the static constructor.
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(infoobj);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(infoobj);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCMonsterSpecificType.NativeMethodInfoPtr_ScrollSelectContent_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
 			// The native return value is ignored because the method returns void; only the
 			// exception slot matters.
@@ -205,7 +205,7 @@ namespace UIScript
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(infoobj);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(infoobj);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCMonsterSpecificType.NativeMethodInfoPtr_ScrollCellContent_Public_Void_Object_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
@@ -215,7 +215,7 @@ namespace UIScript
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(infoobj);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(infoobj);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCMonsterSpecificType.NativeMethodInfoPtr_ScrollLeftDownContent_Public_Void_Object_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
@@ -225,7 +225,7 @@ namespace UIScript
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(infoobj);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(infoobj);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCMonsterSpecificType.NativeMethodInfoPtr_ScrollLeftUpContent_Public_Void_Object_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
@@ -235,7 +235,7 @@ namespace UIScript
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(infoobj);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(infoobj);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCMonsterSpecificType.NativeMethodInfoPtr_ScrollLongPressSelectContent_Public_Void_Object_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
@@ -245,7 +245,7 @@ namespace UIScript
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(infoobj);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(infoobj);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCMonsterSpecificType.NativeMethodInfoPtr_CursorUpData_Public_Void_Object_5, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}

@@ -233,13 +233,13 @@ namespace UIScript
 			{
 				// Each access recomputes the field's address from the live object pointer plus its
 				// offset, so the value always reflects current native state and nothing is cached.
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_NpcID);
-				return *(int*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_NpcID);
+				return *(int*)@field;
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_NpcID);
-				*(int*)field = value;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_NpcID);
+				*(int*)@field = value;
 			}
 		}
 
@@ -247,13 +247,13 @@ namespace UIScript
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_MenuID);
-				return *(int*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_MenuID);
+				return *(int*)@field;
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_MenuID);
-				*(int*)field = value;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_MenuID);
+				*(int*)@field = value;
 			}
 		}
 
@@ -261,16 +261,16 @@ namespace UIScript
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Title);
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Title);
 				// Each read converts the native string into a new managed string, and each write
 				// allocates a new native string. Edits to the returned value never reach the panel
 				// until it is assigned back.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Title);
-				*(IntPtr*)field = IL2CPP.ManagedStringToIl2Cpp(value);
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Title);
+				*(IntPtr*)@field = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -278,16 +278,16 @@ namespace UIScript
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NewLst);
-				IntPtr valuePtr = *(IntPtr*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NewLst);
+				IntPtr valuePtr = *(IntPtr*)@field;
 				// A zero pointer maps to null. Otherwise a new wrapper is created on every read,
 				// so two reads give different managed objects over the same native list.
 				return valuePtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<NpcEventObject>(valuePtr);
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NewLst);
-				*(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NewLst);
+				*(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -295,14 +295,14 @@ namespace UIScript
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Content);
-				IntPtr valuePtr = *(IntPtr*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Content);
+				IntPtr valuePtr = *(IntPtr*)@field;
 				return valuePtr == IntPtr.Zero ? null : new UnityEngine.Transform(valuePtr);
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Content);
-				*(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Content);
+				*(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -310,14 +310,14 @@ namespace UIScript
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Desc);
-				IntPtr valuePtr = *(IntPtr*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Desc);
+				IntPtr valuePtr = *(IntPtr*)@field;
 				return valuePtr == IntPtr.Zero ? null : new TMPro.TextMeshProUGUI(valuePtr);
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Desc);
-				*(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Desc);
+				*(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -325,14 +325,14 @@ namespace UIScript
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ExitBtn);
-				IntPtr valuePtr = *(IntPtr*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ExitBtn);
+				IntPtr valuePtr = *(IntPtr*)@field;
 				return valuePtr == IntPtr.Zero ? null : new StableKeybinding(valuePtr);
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ExitBtn);
-				*(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ExitBtn);
+				*(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -340,14 +340,14 @@ namespace UIScript
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isRefreshNPC);
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isRefreshNPC);
 				// Reads a single byte as bool. Any nonzero byte written natively reads as true.
-				return *(bool*)field;
+				return *(bool*)@field;
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isRefreshNPC);
-				*(bool*)field = value;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isRefreshNPC);
+				*(bool*)@field = value;
 			}
 		}
 
@@ -359,13 +359,13 @@ namespace UIScript
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canCanclPause);
-				return *(bool*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canCanclPause);
+				return *(bool*)@field;
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canCanclPause);
-				*(bool*)field = value;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canCanclPause);
+				*(bool*)@field = value;
 			}
 		}
 
@@ -373,14 +373,14 @@ namespace UIScript
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_WeaponPage);
-				IntPtr valuePtr = *(IntPtr*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_WeaponPage);
+				IntPtr valuePtr = *(IntPtr*)@field;
 				return valuePtr == IntPtr.Zero ? null : new UnityEngine.Transform(valuePtr);
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_WeaponPage);
-				*(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_WeaponPage);
+				*(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -388,14 +388,14 @@ namespace UIScript
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ItemPage);
-				IntPtr valuePtr = *(IntPtr*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ItemPage);
+				IntPtr valuePtr = *(IntPtr*)@field;
 				return valuePtr == IntPtr.Zero ? null : new UnityEngine.Transform(valuePtr);
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ItemPage);
-				*(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ItemPage);
+				*(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -408,14 +408,14 @@ namespace UIScript
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_U3DLoopScrollComp);
-				IntPtr valuePtr = *(IntPtr*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_U3DLoopScrollComp);
+				IntPtr valuePtr = *(IntPtr*)@field;
 				return valuePtr == IntPtr.Zero ? null : new UnityEngine.UI.LoopVerticalScrollRect(valuePtr);
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_U3DLoopScrollComp);
-				*(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_U3DLoopScrollComp);
+				*(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 

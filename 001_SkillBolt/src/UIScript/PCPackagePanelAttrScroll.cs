@@ -1,22 +1,15 @@
 using System;
 using System.Collections.Generic;
 using UIScript;
-using Crypto;
-using FormNetData;
 using UnityEngine;
 using UnityEngine.UI;
-using XMLSkin;
-using DbData;
-using NetWorkModule;
 using LitJson;
-using NetData;
 
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.Playables;
-using Hummingbird.Extension;
 using UnityEngine.SceneManagement;
 
 namespace UIScript

@@ -1,4 +1,4 @@
-using IxvaRia.Garvadex.netopenui_GS2CRecentWarInfoClass;
+using static IxvaRia.Garvadex.netopenui_GS2CRecentWarInfoClass;
 using System;
 using UnhollowerBaseLib;
 

@@ -5,7 +5,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.Xref;
 using UnityEngine;
 
 namespace UIScript

@@ -1,12 +1,6 @@
 using System;
 using System.Collections.Generic;
-using HutongGames.PlayMaker;
 using Game;
-using App;
-using DynamicArt3D;
-using Framework;
-using Logic;
-using MecanimAnimSystem;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

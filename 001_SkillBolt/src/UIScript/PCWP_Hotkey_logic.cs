@@ -2,16 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using DG.Tweening;
-using EL;
-using Operation;
-using Role;
-using SRFramework;
-using SRFramework.AudioManager;
-using SRInput;
-using UMP;
 using UnhollowerBaseLib;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
@@ -546,7 +538,7 @@ namespace UIScript
         /// Allocates a bare native object of this class first; its fields are zeroed until the
         /// native constructor body below runs.
         /// </summary>
-        public unsafe PCWP_Hotkey_logic() : this(IL2CPP.il2cpp_object_new(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr))
+        public unsafe PCWP_Hotkey_logic() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr))
         {
             IntPtr exception = default;
             IntPtr* intPtr = null;
@@ -561,224 +553,224 @@ namespace UIScript
             // The class pointer has to be stored before anything else here, because every field
             // and method lookup below reads it back from the pointer store; moving a lookup above
             // this line would query a zero class.
-            UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIScript", "PCWP_Hotkey_logic");
+            Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIScript", "PCWP_Hotkey_logic");
             // This runs the native static initialiser of the class once, so that native static
             // state exists before any wrapper member is used.
-            IL2CPP.il2cpp_runtime_class_init(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr);
             // Field lookups go by name only; a name that does not match a field of the native
             // class leaves the stored handle at zero, and the accessors below would then read at
             // offset zero of the object.
-            PCWP_Hotkey_logic.NativeFieldInfoPtr_m_HotKeyMap = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "m_HotKeyMap");
-            PCWP_Hotkey_logic.NativeFieldInfoPtr_m_Weaponlst = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "m_Weaponlst");
-            PCWP_Hotkey_logic.NativeFieldInfoPtr_PerfromStateEventStr = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "PerfromStateEventStr");
-            PCWP_Hotkey_logic.NativeFieldInfoPtr_EventStr = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "EventStr");
-            PCWP_Hotkey_logic.NativeFieldInfoPtr_Scrollable = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "Scrollable");
-            PCWP_Hotkey_logic.NativeFieldInfoPtr_fireModeStr = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "fireModeStr");
-            PCWP_Hotkey_logic.NativeFieldInfoPtr_fireModeEventID = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "fireModeEventID");
-            PCWP_Hotkey_logic.NativeFieldInfoPtr_fireMode = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "fireMode");
-            PCWP_Hotkey_logic.NativeFieldInfoPtr_m_fireKeyState = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "m_fireKeyState");
-            PCWP_Hotkey_logic.NativeFieldInfoPtr_m_sskillKeyState = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "m_sskillKeyState");
+            PCWP_Hotkey_logic.NativeFieldInfoPtr_m_HotKeyMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "m_HotKeyMap");
+            PCWP_Hotkey_logic.NativeFieldInfoPtr_m_Weaponlst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "m_Weaponlst");
+            PCWP_Hotkey_logic.NativeFieldInfoPtr_PerfromStateEventStr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "PerfromStateEventStr");
+            PCWP_Hotkey_logic.NativeFieldInfoPtr_EventStr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "EventStr");
+            PCWP_Hotkey_logic.NativeFieldInfoPtr_Scrollable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "Scrollable");
+            PCWP_Hotkey_logic.NativeFieldInfoPtr_fireModeStr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "fireModeStr");
+            PCWP_Hotkey_logic.NativeFieldInfoPtr_fireModeEventID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "fireModeEventID");
+            PCWP_Hotkey_logic.NativeFieldInfoPtr_fireMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "fireMode");
+            PCWP_Hotkey_logic.NativeFieldInfoPtr_m_fireKeyState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "m_fireKeyState");
+            PCWP_Hotkey_logic.NativeFieldInfoPtr_m_sskillKeyState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "m_sskillKeyState");
             // Method lookups match name, return type name and parameter type names, so the type
             // strings in each call must agree with the native signature exactly; an empty string
             // array means the method takes no parameters.
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnEnable_Public_Void_0 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnDisable_Public_Void_1 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnDestroy_Public_Void_2 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_GetDoubleHoldState_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "GetDoubleHoldState", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnEnable_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnDisable_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnDestroy_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_GetDoubleHoldState_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "GetDoubleHoldState", IL2CPP.RenderTypeName<bool>(false), new string[0]);
             // The parameter type is rendered from the wrapper type, so an object array here
             // matches the native object[] parameter, not a managed array.
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_RegisterGMHotKey_Private_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "RegisterGMHotKey", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_RegisterGMHotKey_Private_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "RegisterGMHotKey", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_RegisterHotKey_Public_Void_3 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "RegisterHotKey", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnSwitchPause_Private_Void_0 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnSwitchPause", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_UnregisterHotKey_Public_Void_4 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "UnregisterHotKey", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_TempScreenHotKey_Public_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "TempScreenHotKey", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_RegisterHotKey_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "RegisterHotKey", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnSwitchPause_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnSwitchPause", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_UnregisterHotKey_Public_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "UnregisterHotKey", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_TempScreenHotKey_Public_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "TempScreenHotKey", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_canOp_Private_Boolean_1 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "canOp", IL2CPP.RenderTypeName<bool>(false), new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnSwitchWeapon_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnSwitchWeapon", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_canOp_Private_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "canOp", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnSwitchWeapon_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnSwitchWeapon", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnSwitchLastWeapon_Private_Void_1 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnSwitchLastWeapon", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_StartActiveSkills_Private_Void_2 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "StartActiveSkills", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_StartUnitSkills_Private_Void_3 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "StartUnitSkills", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_StartActiveSkillsOnUp_Private_Void_4 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "StartActiveSkillsOnUp", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_ThrowGrenadeDown_Private_Void_5 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "ThrowGrenadeDown", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_ThrowGrenadeUP_Private_Void_6 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "ThrowGrenadeUP", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnUseDrug_Private_Void_7 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnUseDrug", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_FillBulletSkill_Private_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "FillBulletSkill", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnSwitchLastWeapon_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnSwitchLastWeapon", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_StartActiveSkills_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "StartActiveSkills", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_StartUnitSkills_Private_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "StartUnitSkills", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_StartActiveSkillsOnUp_Private_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "StartActiveSkillsOnUp", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_ThrowGrenadeDown_Private_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "ThrowGrenadeDown", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_ThrowGrenadeUP_Private_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "ThrowGrenadeUP", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnUseDrug_Private_Void_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnUseDrug", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_FillBulletSkill_Private_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "FillBulletSkill", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false),
                 IL2CPP.RenderTypeName<bool>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnSecondarySkillDown_Private_Void_8 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnSecondarySkillDown", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnSecondarySkillUp_Private_Void_9 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnSecondarySkillUp", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnAllBullet_Private_Void_10 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnAllBullet", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnPassLevel_Private_Void_11 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnPassLevel", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnKillAll_Private_Void_12 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnKillAll", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnMaxAttr_Private_Void_13 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnMaxAttr", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnEsc_Private_Void_14 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnEsc", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnPackage_Private_Void_15 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnPackage", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnOP_Private_Void_16 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnOP", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnClickMiddle_Private_Void_17 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnClickMiddle", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnCurWeaponSkill_Private_Void_18 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnCurWeaponSkill", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_SwitchWeaponWithScroll_Public_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "SwitchWeaponWithScroll", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnSecondarySkillDown_Private_Void_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnSecondarySkillDown", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnSecondarySkillUp_Private_Void_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnSecondarySkillUp", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnAllBullet_Private_Void_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnAllBullet", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnPassLevel_Private_Void_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnPassLevel", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnKillAll_Private_Void_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnKillAll", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnMaxAttr_Private_Void_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnMaxAttr", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnEsc_Private_Void_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnEsc", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnPackage_Private_Void_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnPackage", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnOP_Private_Void_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnOP", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnClickMiddle_Private_Void_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnClickMiddle", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_OnCurWeaponSkill_Private_Void_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "OnCurWeaponSkill", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_SwitchWeaponWithScroll_Public_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "SwitchWeaponWithScroll", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<bool>(false),
                 IL2CPP.RenderTypeName<bool>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_GetRealIndex_Public_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "GetRealIndex", IL2CPP.RenderTypeName<int>(false), new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_GetRealIndex_Public_Int32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "GetRealIndex", IL2CPP.RenderTypeName<int>(false), new string[]
             {
                 IL2CPP.RenderTypeName<int>(false),
                 IL2CPP.RenderTypeName<bool>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_GetRealBackIndex_Public_Int32_Int32_Boolean_1 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "GetRealBackIndex", IL2CPP.RenderTypeName<int>(false), new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_GetRealBackIndex_Public_Int32_Int32_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "GetRealBackIndex", IL2CPP.RenderTypeName<int>(false), new string[]
             {
                 IL2CPP.RenderTypeName<int>(false),
                 IL2CPP.RenderTypeName<bool>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_GatherWeaponInfo_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "GatherWeaponInfo", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_GatherWeaponInfo_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "GatherWeaponInfo", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<bool>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_CGCB_Private_Void_ArrayOf_Object_1 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "CGCB", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_CGCB_Private_Void_ArrayOf_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "CGCB", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_StateChange_Public_Void_ArrayOf_Object_1 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "StateChange", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_StateChange_Public_Void_ArrayOf_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "StateChange", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_FireModeChange_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "FireModeChange", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_FireModeChange_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "FireModeChange", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<Il2CppSystem.Object>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_PCRepeatingFire_Protected_Void_0 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "PCRepeatingFire", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_PCEndFire_Protected_Void_1 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "PCEndFire", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_DiscardKeyItem_Private_Void_19 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "DiscardKeyItem", "System.Void", new string[0]);
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_HeroPropChange_Public_Void_ArrayOf_Object_2 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "HeroPropChange", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_PCRepeatingFire_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "PCRepeatingFire", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_PCEndFire_Protected_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "PCEndFire", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_DiscardKeyItem_Private_Void_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "DiscardKeyItem", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_HeroPropChange_Public_Void_ArrayOf_Object_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "HeroPropChange", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false)
             });
             // The native instance constructor is looked up under its runtime name; the
             // parameterless wrapper constructor invokes it after allocating the object.
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Public_Void_5 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Public_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
             // The entries from here on bind to the native bodies of lambdas declared inside
             // RegisterGMHotKey and RegisterHotKey; each takes one int, matching the Action<int>
             // callbacks the hotkey registration hands out. Their native names carry an ordinal, so
             // adding or reordering lambdas in those methods changes which body each handle
             // reaches.
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_1 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterGMHotKey>b__14_2", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterGMHotKey>b__14_2", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_2 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterGMHotKey>b__14_3", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterGMHotKey>b__14_3", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_3 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterGMHotKey>b__14_4", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterGMHotKey>b__14_4", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_4 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterGMHotKey>b__14_5", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterGMHotKey>b__14_5", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
             // From this entry on, the suffixes 15_0 through 15_22 belong to RegisterHotKey, one
             // per registered callback, in declaration order.
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_5 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_0", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_0", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_6 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_1", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_1", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_7 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_2", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_2", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_8 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_3", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_3", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_9 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_4", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_4", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_10 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_5", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_5", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_11 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_6", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_6", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_12 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_7", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_7", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_13 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_8", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_8", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_14 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_9", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_9", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_15 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_10", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_10", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_16 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_11", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_11", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_17 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_12", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_12", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_18 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_13", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_13", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_19 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_14", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_14", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_20 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_15", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_15", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_21 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_16", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_16", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_22 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_17", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_17", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_23 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_18", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_18", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_24 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_19", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_19", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_25 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_20", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_25 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_20", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_26 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_21", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_26 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_21", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_27 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_22", "System.Void", new string[]
+            PCWP_Hotkey_logic.NativeMethodInfoPtr_Method_Private_Void_Int32_27 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, false, "<RegisterHotKey>b__15_22", "System.Void", new string[]
             {
                 IL2CPP.RenderTypeName<int>(false)
             });
@@ -799,7 +791,7 @@ namespace UIScript
             {
                 // Resolves the runtime type object from the stored class pointer, so it only works
                 // once the static constructor has run.
-                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr));
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr));
             }
         }
 
@@ -999,7 +991,7 @@ namespace UIScript
             /// Allocates the nested native object and then runs its native constructor, in that
             /// order.
             /// </summary>
-            public unsafe ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique() : this(IL2CPP.il2cpp_object_new(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr))
+            public unsafe ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr))
             {
                 IntPtr exception = default;
                 IntPtr* intPtr = null;
@@ -1013,7 +1005,7 @@ namespace UIScript
                 get
                 {
                     // Valid only after the nested static constructor has stored the class pointer.
-                    return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr));
+                    return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr));
                 }
             }
 
@@ -1116,25 +1108,25 @@ namespace UIScript
                 // The nested type is found by its native name under the outer class, so the outer
                 // static constructor must have stored the outer class pointer first; touching this
                 // type triggers that outer constructor through the pointer store.
-                UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "<>c");
-                IL2CPP.il2cpp_runtime_class_init(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr);
+                Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PCWP_Hotkey_logic>.NativeClassPtr, "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr);
                 // This static field holds the single shared instance of the nested type that its
                 // instance-free callbacks are bound to.
-                PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique.NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique_0 = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr, "<>9");
+                PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique.NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr, "<>9");
                 // These two static fields cache the Action<int> delegates for the first two
                 // RegisterGMHotKey callbacks, which capture nothing from the outer instance; the
                 // cache is null until the native code first builds them.
-                PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique.NativeFieldInfoPtr_field_Public_Static_Action_1_Int32_0 = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr, "<>9__14_0");
-                PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique.NativeFieldInfoPtr_field_Public_Static_Action_1_Int32_1 = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr, "<>9__14_1");
-                PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+                PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique.NativeFieldInfoPtr_field_Public_Static_Action_1_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr, "<>9__14_0");
+                PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique.NativeFieldInfoPtr_field_Public_Static_Action_1_Int32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr, "<>9__14_1");
+                PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
                 // The two callbacks bound here live on the nested type rather than on the outer
                 // class, which is why RegisterGMHotKey's lambdas 14_0 and 14_1 are missing from
                 // the outer list.
-                PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique.NativeMethodInfoPtr_Method_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr, false, "<RegisterGMHotKey>b__14_0", "System.Void", new string[]
+                PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique.NativeMethodInfoPtr_Method_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr, false, "<RegisterGMHotKey>b__14_0", "System.Void", new string[]
                 {
                     IL2CPP.RenderTypeName<int>(false)
                 });
-                PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique.NativeMethodInfoPtr_Method_Internal_Void_Int32_1 = IL2CPP.GetIl2CppMethod(UnhollowerRuntimeLib.Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr, false, "<RegisterGMHotKey>b__14_1", "System.Void", new string[]
+                PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique.NativeMethodInfoPtr_Method_Internal_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWP_Hotkey_logic.ObjectCompilerGeneratedNPrivateSealedObAc1InAc1InUnique>.NativeClassPtr, false, "<RegisterGMHotKey>b__14_1", "System.Void", new string[]
                 {
                     IL2CPP.RenderTypeName<int>(false)
                 });

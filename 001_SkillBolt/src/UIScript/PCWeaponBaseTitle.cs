@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Game;
-using LobbySystem;
-using ServerDefine;
+using static ServerDefine;
 using TMPro;
-using UIModule;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using GameClient;
 using UIScript;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;
@@ -8,7 +7,6 @@ using UnhollowerRuntimeLib;
 using System.Reflection;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.Events;

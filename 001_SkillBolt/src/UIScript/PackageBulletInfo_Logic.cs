@@ -7,7 +7,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine.Playables;
-using UnityEngine.AI;
 using Il2CppSystem.Linq;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;

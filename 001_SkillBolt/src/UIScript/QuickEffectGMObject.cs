@@ -4,7 +4,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Networking;
 using UnityEngine.Rendering;
-using UnityEngine.Rendering.LWRP;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Object = Il2CppSystem.Object;

@@ -23,8 +23,8 @@ namespace UIScript
         // Fields
         public unsafe Animator ani {
             get {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ani);
-                IntPtr pointer = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ani);
+                IntPtr pointer = *(IntPtr*)(void*)@field;
                 // A zero native pointer yields null; otherwise a new wrapper is built on every
                 // read, so two reads give distinct managed objects over the same native animator.
                 return pointer == IntPtr.Zero ? null : new Animator(pointer);
@@ -36,8 +36,8 @@ namespace UIScript
         
         public unsafe Single StartAngle {
             get {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartAngle);
-                return *(Single*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartAngle);
+                return *(Single*)(void*)@field;
             }
             set {
                 *(Single*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartAngle)) = value;
@@ -46,8 +46,8 @@ namespace UIScript
         
         public unsafe Single FinalAngle {
             get {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FinalAngle);
-                return *(Single*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FinalAngle);
+                return *(Single*)(void*)@field;
             }
             set {
                 *(Single*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FinalAngle)) = value;
@@ -56,8 +56,8 @@ namespace UIScript
         
         public unsafe GameObject Desc {
             get {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Desc);
-                IntPtr pointer = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Desc);
+                IntPtr pointer = *(IntPtr*)(void*)@field;
                 // Same rule as the animator: zero means null, and each read wraps the pointer in a
                 // new GameObject instance.
                 return pointer == IntPtr.Zero ? null : new GameObject(pointer);
@@ -69,8 +69,8 @@ namespace UIScript
         
         public unsafe GameObject Image {
             get {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Image);
-                IntPtr pointer = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Image);
+                IntPtr pointer = *(IntPtr*)(void*)@field;
                 // Same rule as Desc: zero gives null and each read returns a fresh wrapper around
                 // the native GameObject.
                 return pointer == IntPtr.Zero ? null : new GameObject(pointer);
@@ -82,8 +82,8 @@ namespace UIScript
         
         public unsafe Int32 SID {
             get {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SID);
-                return *(Int32*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SID);
+                return *(Int32*)(void*)@field;
             }
             set {
                 *(Int32*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SID)) = value;
@@ -96,8 +96,8 @@ namespace UIScript
         /// </summary>
         public unsafe Boolean IsPureStateMent {
             get {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPureStateMent);
-                return *(Boolean*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPureStateMent);
+                return *(Boolean*)(void*)@field;
             }
             set {
                 *(Boolean*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPureStateMent)) = value;

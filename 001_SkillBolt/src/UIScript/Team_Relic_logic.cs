@@ -199,19 +199,19 @@ public class Team_Relic_logic : CLogicBaseUIForm
 		NativeMethodInfoPtr_InitPanel_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "InitPanel", "System.Void");
 		NativeMethodInfoPtr_OnDestroy_Public_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "OnDestroy", "System.Void");
 		NativeMethodInfoPtr_OnAccept_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "OnAccept", "System.Void");
-		NativeMethodInfoPtr_RefreshPanelOnce_Public_Void_List_1_CollectionObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "RefreshPanelOnce", "System.Void", new string[1] { IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<CollectionObject>>(isKeyWord: false) });
-		NativeMethodInfoPtr_PropertyChange_Public_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "PropertyChange", "System.Void", new string[1] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(isKeyWord: false) });
+		NativeMethodInfoPtr_RefreshPanelOnce_Public_Void_List_1_CollectionObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "RefreshPanelOnce", "System.Void", new string[1] { IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<CollectionObject>>(false) });
+		NativeMethodInfoPtr_PropertyChange_Public_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "PropertyChange", "System.Void", new string[1] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
 		// These two methods and ShowTips are resolved here, but no member in this class invokes
 		// them.
-		NativeMethodInfoPtr_OnSelectItem_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "OnSelectItem", "System.Void", new string[1] { IL2CPP.RenderTypeName<int>(isKeyWord: false) });
-		NativeMethodInfoPtr_CurRelic_Public_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "CurRelic", "System.Void", new string[1] { IL2CPP.RenderTypeName<int>(isKeyWord: false) });
+		NativeMethodInfoPtr_OnSelectItem_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "OnSelectItem", "System.Void", new string[1] { IL2CPP.RenderTypeName<int>(false) });
+		NativeMethodInfoPtr_CurRelic_Public_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "CurRelic", "System.Void", new string[1] { IL2CPP.RenderTypeName<int>(false) });
 		NativeMethodInfoPtr_CheckAllOrEquip_Public_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "CheckAllOrEquip", "System.Void");
 		NativeMethodInfoPtr_ShowAllRelic_Public_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "ShowAllRelic", "System.Void");
 		NativeMethodInfoPtr_ShowLockedRelic_Public_Void_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "ShowLockedRelic", "System.Void");
-		NativeMethodInfoPtr_ShowTips_Public_Void_Int32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "ShowTips", "System.Void", new string[1] { IL2CPP.RenderTypeName<int>(isKeyWord: false) });
+		NativeMethodInfoPtr_ShowTips_Public_Void_Int32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "ShowTips", "System.Void", new string[1] { IL2CPP.RenderTypeName<int>(false) });
 		// This is the only lookup whose return type is not void, so its signature is matched with
 		// the runtime name of bool, not the literal "System.Void".
-		NativeMethodInfoPtr_RelicTimerPass_Public_Static_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "RelicTimerPass", IL2CPP.RenderTypeName<bool>(isKeyWord: false), new string[1] { IL2CPP.RenderTypeName<int>(isKeyWord: false) });
+		NativeMethodInfoPtr_RelicTimerPass_Public_Static_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "RelicTimerPass", IL2CPP.RenderTypeName<bool>(false), new string[1] { IL2CPP.RenderTypeName<int>(false) });
 		NativeMethodInfoPtr_ClearTimer_Public_Void_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Team_Relic_logic>.NativeClassPtr, isGeneric: false, "ClearTimer", "System.Void");
 		// The runtime constructor is looked up under ".ctor"; the parameterless managed
 		// constructor below invokes it after allocating the object.

@@ -1,7 +1,5 @@
 using Game;
-using LOM;
 using System;
-using TableTool;
 using TMPro;
 using UnhollowerBaseLib;
 using UnityEngine;

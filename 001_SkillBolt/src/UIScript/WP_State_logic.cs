@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NewPlayer;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;
@@ -68,8 +67,8 @@ namespace UIScript
                 // match the native layout. A zero pointer maps to null. Any other value gets a
                 // fresh wrapper on each read, so two reads never give the same managed reference
                 // even when they point at the same dictionary. Compare the Pointer values instead.
-                var field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateShowDict);
-                var nativeFieldReadValue = *(IntPtr*) (void*) field;
+                var @field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateShowDict);
+                var nativeFieldReadValue = *(IntPtr*) (void*) @field;
                 return nativeFieldReadValue == IntPtr.Zero
                     ? null
                     : new Il2CppSystem.Collections.Generic.Dictionary<int, UnityEngine.Transform>(
@@ -89,8 +88,8 @@ namespace UIScript
         {
             get
             {
-                var field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateTimeIconDict);
-                var nativeFieldReadValue = *(IntPtr*) (void*) field;
+                var @field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateTimeIconDict);
+                var nativeFieldReadValue = *(IntPtr*) (void*) @field;
                 return nativeFieldReadValue == IntPtr.Zero
                     ? null
                     : new Il2CppSystem.Collections.Generic.Dictionary<int, UnityEngine.UI.Image>(
@@ -112,8 +111,8 @@ namespace UIScript
         {
             get
             {
-                var field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateGO);
-                var nativeFieldReadValue = *(IntPtr*) (void*) field;
+                var @field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StateGO);
+                var nativeFieldReadValue = *(IntPtr*) (void*) @field;
                 return nativeFieldReadValue == IntPtr.Zero
                     ? null
                     : new UnityEngine.Transform(nativeFieldReadValue);
@@ -130,8 +129,8 @@ namespace UIScript
         {
             get
             {
-                var field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OneStateGO);
-                var nativeFieldReadValue = *(IntPtr*) (void*) field;
+                var @field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OneStateGO);
+                var nativeFieldReadValue = *(IntPtr*) (void*) @field;
                 return nativeFieldReadValue == IntPtr.Zero
                     ? null
                     : new UnityEngine.Transform(nativeFieldReadValue);
@@ -148,8 +147,8 @@ namespace UIScript
         {
             get
             {
-                var field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FullTipsGO);
-                var nativeFieldReadValue = *(IntPtr*) (void*) field;
+                var @field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FullTipsGO);
+                var nativeFieldReadValue = *(IntPtr*) (void*) @field;
                 return nativeFieldReadValue == IntPtr.Zero
                     ? null
                     : new UnityEngine.Transform(nativeFieldReadValue);
@@ -166,8 +165,8 @@ namespace UIScript
         {
             get
             {
-                var field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SightEffectObj);
-                var nativeFieldReadValue = *(IntPtr*) (void*) field;
+                var @field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SightEffectObj);
+                var nativeFieldReadValue = *(IntPtr*) (void*) @field;
                 return nativeFieldReadValue == IntPtr.Zero
                     ? null
                     : new UnityEngine.Transform(nativeFieldReadValue);
@@ -184,8 +183,8 @@ namespace UIScript
         {
             get
             {
-                var field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SkillUsingObj);
-                var nativeFieldReadValue = *(IntPtr*) (void*) field;
+                var @field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SkillUsingObj);
+                var nativeFieldReadValue = *(IntPtr*) (void*) @field;
                 return nativeFieldReadValue == IntPtr.Zero
                     ? null
                     : new UnityEngine.Transform(nativeFieldReadValue);
@@ -205,8 +204,8 @@ namespace UIScript
         {
             get
             {
-                var field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeroStateCache);
-                var nativeFieldReadValue = *(IntPtr*) (void*) field;
+                var @field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeroStateCache);
+                var nativeFieldReadValue = *(IntPtr*) (void*) @field;
                 return nativeFieldReadValue == IntPtr.Zero
                     ? null
                     : new GOStateCache(nativeFieldReadValue);
@@ -223,10 +222,10 @@ namespace UIScript
         {
             get
             {
-                var field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateeventkey);
+                var @field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateeventkey);
                 // The native string is converted to a managed string on every read. Each access
                 // allocates, so cache the value in loops.
-                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(IntPtr*) (void*) field);
+                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(IntPtr*) (void*) @field);
             }
             // Converts the managed string to a new native string on every write. The setter stores
             // the pointer to that new string.
@@ -242,10 +241,10 @@ namespace UIScript
         {
             get
             {
-                var field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bHasHero);
+                var @field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bHasHero);
                 // Reads the native bool in place with no conversion. The field must stay a
                 // one-byte bool natively.
-                return *(bool*) (void*) field;
+                return *(bool*) (void*) @field;
             }
             set
             {
@@ -258,10 +257,10 @@ namespace UIScript
         {
             get
             {
-                var field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeroID);
+                var @field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeroID);
                 // Reads a 32-bit int at the field offset, with the same layout dependence as the
                 // other fields.
-                return *(int*) (void*) field;
+                return *(int*) (void*) @field;
             }
             set
             {
@@ -277,8 +276,8 @@ namespace UIScript
         {
             get
             {
-                var field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeroObj);
-                var nativeFieldReadValue = *(IntPtr*) (void*) field;
+                var @field = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeroObj);
+                var nativeFieldReadValue = *(IntPtr*) (void*) @field;
                 return nativeFieldReadValue == IntPtr.Zero
                     ? null
                     : new NewPlayerObject(nativeFieldReadValue);

@@ -69,13 +69,13 @@ namespace VoiceChat
 			{
 				// The field is read in place at the object's base address plus the native field
 				// offset. Nothing is cached, so every get and set touches live native memory.
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDesaltBGM);
-				return *(bool*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDesaltBGM);
+				return *(bool*)@field;
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDesaltBGM);
-				*(bool*)field = value;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDesaltBGM);
+				*(bool*)@field = value;
 			}
 		}
 	}

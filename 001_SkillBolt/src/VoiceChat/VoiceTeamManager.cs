@@ -184,14 +184,14 @@ namespace VoiceChat
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_VoiceTeam);
-				IntPtr value = *(IntPtr*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_VoiceTeam);
+				IntPtr value = *(IntPtr*)@field;
 				return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<ulong, VoiceUserObject>(value);
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_VoiceTeam);
-				*(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_VoiceTeam);
+				*(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 	}

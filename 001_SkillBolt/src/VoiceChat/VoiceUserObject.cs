@@ -3,9 +3,7 @@ using UnityEngine;
 using System.Reflection;
 using UnityEngine.UI;
 using UnhollowerBaseLib;
-using ilclass = UnhollowerBaseLib.Il2CppClassPointerStore;
 using Type = System.Type;
-using Array = Il2CppSystem.Array;
 
 namespace VoiceChat
 {

@@ -1,5 +1,7 @@
 namespace WeaponAniState {
-	public class WeaponAniHashName {
+	public class WeaponAniHashName : Il2CppSystem.Object {
+		public WeaponAniHashName(System.IntPtr pointer) : base(pointer) {}
+
 		/// <summary>
 		/// Setters are private, so these values are fixed from inside this class only.
 		/// </summary>

@@ -1,4 +1,5 @@
 using System;
+using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.Networking;
 
@@ -18,7 +19,20 @@ namespace IxvaRia
             public string view;
         }
 
-        public delegate void NetZoneCallBack();
+        /// <summary>
+        /// The native zone callback delegate, wrapped by pointer where the runtime hands one out.
+        /// </summary>
+        public sealed class NetZoneCallBack : Il2CppSystem.MulticastDelegate
+        {
+            static NetZoneCallBack()
+            {
+                Il2CppClassPointerStore<NetZoneCallBack>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia", "DalmeBex"), "NetZoneCallBack");
+            }
+
+            public NetZoneCallBack(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
 
         public static string wduri = "/api/v2/info/?token=YOUR_API_TOKEN";
 

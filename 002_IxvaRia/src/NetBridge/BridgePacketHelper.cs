@@ -1,7 +1,5 @@
 using System;
-using SyroTec;
 using IxvaRia.JaldaVan;
-using IxvaRia.Extend;
 using UnhollowerBaseLib;
 using UnityEngine;
 

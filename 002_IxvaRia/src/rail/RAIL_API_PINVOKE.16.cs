@@ -10,7 +10,10 @@ public partial class RAIL_API_PINVOKE {
     static int numExceptionsPending;
   }
 
-  public class SWIGStringHelper {
+  public class SWIGStringHelper : Il2CppSystem.Object {
+
+    public SWIGStringHelper(IntPtr pointer) : base(pointer) {
+    }
 
     public delegate string SWIGStringDelegate(string message);
     /// <summary>

@@ -1322,22 +1322,5 @@ namespace rail
 		private static readonly IntPtr NativeMethodInfoPtr_NewInt_Public_Static_IntPtr_501;
 		private static readonly IntPtr NativeMethodInfoPtr_NewInt64_Public_Static_IntPtr_502;
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
-
-		/// <summary>
-		/// Wrapper over the native string helper that swigStringHelper holds. Only what its callers
-		/// use: the class binding and the pointer constructor.
-		/// </summary>
-		public class SWIGStringHelper : Il2CppSystem.Object
-		{
-			static SWIGStringHelper()
-			{
-				Il2CppClassPointerStore<SWIGStringHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RAIL_API_PINVOKE>.NativeClassPtr, "SWIGStringHelper");
-				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SWIGStringHelper>.NativeClassPtr);
-			}
-
-			public SWIGStringHelper(IntPtr a) : base(a)
-			{
-			}
-		}
 	}
 }

@@ -107,6 +107,8 @@ namespace Steamworks
 
     public struct HTML_CloseBrowser_t { }
 
+    public struct HTML_FinishedRequest_t { }
+
     public struct HTML_HideToolTip_t { }
 
     public struct HTML_HorizontalScroll_t { }

@@ -273,5 +273,10 @@ namespace IxvaRia.CyviVo
 		private static readonly IntPtr NativeFieldInfoPtr_WlanDisEnableAudioServerIP;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		/// <summary>A chat channel's kind; passed only, no caller names a value.</summary>
+		public enum ChatChannelType
+		{
+		}
 	}
 }

@@ -53,6 +53,23 @@ namespace IxvaRia.CyviVo
         private static readonly IntPtr NativeMethodInfoPtr_GetAudioPlayPosWrap;
         private static readonly IntPtr NativeMethodInfoPtr_Ctor;
 
+        static VoiceEngineApiWrap()
+        {
+            Il2CppClassPointerStore<VoiceEngineApiWrap>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "IxvaRia.CyviVo", "VoiceEngineApiWrap");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VoiceEngineApiWrap>.NativeClassPtr);
+            NativeMethodInfoPtr_AsynSetupVoiceEngine = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VoiceEngineApiWrap>.NativeClassPtr, false, "AsynSetupVoiceEngine", IL2CPP.RenderTypeName<Il2CppSystem.Collections.IEnumerator>(false), new string[] { IL2CPP.RenderTypeName<Il2CppSystem.Action>(false) });
+            NativeMethodInfoPtr_InstallWrap = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VoiceEngineApiWrap>.NativeClassPtr, false, "InstallWrap", IL2CPP.RenderTypeName<int>(false), new string[0]);
+            NativeMethodInfoPtr_UninstallWrap = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VoiceEngineApiWrap>.NativeClassPtr, false, "UninstallWrap", IL2CPP.RenderTypeName<int>(false), new string[0]);
+            NativeMethodInfoPtr_UnInitWrap = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VoiceEngineApiWrap>.NativeClassPtr, false, "UnInitWrap", IL2CPP.RenderTypeName<int>(false), new string[0]);
+            NativeMethodInfoPtr_SetCallBackSpeakingLevelStatusWrap = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VoiceEngineApiWrap>.NativeClassPtr, false, "SetCallBackSpeakingLevelStatusWrap", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<VoiceEngineApiWrap.SpeakingLevelStatus>(false), IL2CPP.RenderTypeName<VoiceEngineApiWrap.AuthResult>(false), IL2CPP.RenderTypeName<VoiceEngineApiWrap.ReconnectResult>(false), IL2CPP.RenderTypeName<VoiceEngineApiWrap.RecordData>(false), IL2CPP.RenderTypeName<VoiceEngineApiWrap.RecordCall>(false) });
+            NativeMethodInfoPtr_Reconnect = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VoiceEngineApiWrap>.NativeClassPtr, false, "Reconnect", "System.Void", new string[0]);
+            NativeMethodInfoPtr_StopRecordDataWrap = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VoiceEngineApiWrap>.NativeClassPtr, false, "StopRecordDataWrap", IL2CPP.RenderTypeName<int>(false), new string[0]);
+            NativeMethodInfoPtr_IsAudioRecording = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VoiceEngineApiWrap>.NativeClassPtr, false, "IsAudioRecording", IL2CPP.RenderTypeName<int>(false), new string[0]);
+            NativeMethodInfoPtr_StopPlayAudioWrap = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VoiceEngineApiWrap>.NativeClassPtr, false, "StopPlayAudioWrap", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+            NativeMethodInfoPtr_IsAudioPlaying = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VoiceEngineApiWrap>.NativeClassPtr, false, "IsAudioPlaying", IL2CPP.RenderTypeName<int>(false), new string[0]);
+            NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VoiceEngineApiWrap>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+        }
+
         /// <summary>
         /// Returns the native coroutine unstarted. Nothing runs until a caller drives it, for
         /// example by handing it to a Unity StartCoroutine or calling MoveNext on the iterator. A

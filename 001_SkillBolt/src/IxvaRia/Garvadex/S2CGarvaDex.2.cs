@@ -2,7 +2,6 @@ using NetFunc;
 using System;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
-using Il2CppDDEL;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;
@@ -10,7 +9,6 @@ using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using UnityEngine.Rendering;
 using UnityEngine.EventSystems;
-using NetProto;
 
 namespace IxvaRia.Garvadex
 {

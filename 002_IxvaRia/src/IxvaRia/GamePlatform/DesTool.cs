@@ -14,7 +14,8 @@ namespace IxvaRia.GamePlatform
 	{
 		public static void InitDesPrd(string strkey)
 		{
-			if (strkey != DesTool.lastKey)
+			// The transforms are rebuilt after ClearKeyRlate as well, which drops them but keeps the key.
+			if (strkey != DesTool.lastKey || DesTool.cTransformEnc == null)
 			{
 				DesTool.lastKey = strkey;
 				byte[] array = Encoding.Default.GetBytes(strkey);

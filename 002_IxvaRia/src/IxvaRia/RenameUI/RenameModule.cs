@@ -85,10 +85,10 @@ namespace IxvaRia.RenameUI
         /// </summary>
         public System.Action actSendAskCloseRename;
         /// <summary>
-        /// Overrides the Singleton teardown with an empty body, so the action hooks assigned by the
+        /// Hides the Singleton teardown with an empty body, so the action hooks assigned by the
         /// game and the rename state stay as they are after it runs.
         /// </summary>
-        public override void UnInit() { }
+        public new void UnInit() { }
         /// <summary>
         /// 发送请求询问改名
         /// </summary>

@@ -16,6 +16,10 @@ namespace IxvaRia.UI
 		{
 		}
 
+		public TipsManager()
+		{
+		}
+
 		public int TipsLimit;
 
 		public string packageName;

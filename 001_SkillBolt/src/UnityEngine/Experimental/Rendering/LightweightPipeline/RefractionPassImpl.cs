@@ -88,5 +88,17 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         private static readonly IntPtr NativeMethodInfoPtr_Setup_Public_Void_RenderTargetHandle_RenderTargetHandle_0;
         
         private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_ScriptableRenderer_ScriptableRenderContext_byref_RenderingData_0;
+
+        static RefractionPassImpl()
+        {
+            Il2CppClassPointerStore<RefractionPassImpl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UnityEngine.Experimental.Rendering.LightweightPipeline", "RefractionPassImpl");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RefractionPassImpl>.NativeClassPtr);
+            NativeFieldInfoPtr_k_RenderRefractionTag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RefractionPassImpl>.NativeClassPtr, "k_RenderRefractionTag");
+            NativeFieldInfoPtr_m_RefractionFilterSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RefractionPassImpl>.NativeClassPtr, "m_RefractionFilterSettings");
+            NativeMethodInfoPtr_get_colorAttachmentHandle_Private_get_RenderTargetHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RefractionPassImpl>.NativeClassPtr, false, "get_colorAttachmentHandle", IL2CPP.RenderTypeName<RenderTargetHandle>(false), new string[0]);
+            NativeMethodInfoPtr_get_depthAttachmentHandle_Private_get_RenderTargetHandle_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RefractionPassImpl>.NativeClassPtr, false, "get_depthAttachmentHandle", IL2CPP.RenderTypeName<RenderTargetHandle>(false), new string[0]);
+            NativeMethodInfoPtr_get_descriptor_Private_get_RenderTextureDescriptor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RefractionPassImpl>.NativeClassPtr, false, "get_descriptor", IL2CPP.RenderTypeName<RenderTextureDescriptor>(false), new string[0]);
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RefractionPassImpl>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+        }
     }
 }

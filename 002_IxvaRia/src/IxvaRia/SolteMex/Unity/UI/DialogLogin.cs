@@ -1,14 +1,8 @@
 using Newtonsoft.Json.Linq;
 using UnityEngine.SceneManagement;
-using IxvaRia.SolteMex.Scripts.Common;
-using IxvaRia.SolteMex.Scripts.Common.Log;
-using IxvaRia.SolteMex.Unity.Manager;
-using IxvaRia.SolteMex.Unity.Scripts;
-using IxvaRia.SolteMex.Unity.Scripts.Constant;
 using UnityEngine;
 using UnityEngine.UI;
 using Button = UnityEngine.UI.Button;
-using IxvaRia.SolteMex.Unity.Utils;
 
 namespace IxvaRia.SolteMex.Unity.UI
 {

@@ -1,0 +1,21 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace IxvaRia.Garvadex;
+
+/// <summary>
+/// The GS2CWeaponItemInfo message the server sends (homecontainer). A value type natively; its
+/// handler takes it unboxed, so it binds its class and no members.
+/// </summary>
+public sealed class homecontainer_GS2CWeaponItemInfoClass : Il2CppSystem.ValueType
+{
+	static homecontainer_GS2CWeaponItemInfoClass()
+	{
+		Il2CppClassPointerStore<homecontainer_GS2CWeaponItemInfoClass>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "IxvaRia.Garvadex", "homecontainer_GS2CWeaponItemInfoClass");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<homecontainer_GS2CWeaponItemInfoClass>.NativeClassPtr);
+	}
+
+	public homecontainer_GS2CWeaponItemInfoClass(IntPtr ptr) : base(ptr)
+	{
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace IxvaRia.Garvadex;
+
+/// <summary>
+/// The MakeDropAddPacket message the server sends (s2cnetaddobject). A value type natively; its
+/// handler takes it unboxed, so it binds its class and no members.
+/// </summary>
+public sealed class s2cnetaddobject_MakeDropAddPacketClass : Il2CppSystem.ValueType
+{
+	static s2cnetaddobject_MakeDropAddPacketClass()
+	{
+		Il2CppClassPointerStore<s2cnetaddobject_MakeDropAddPacketClass>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "IxvaRia.Garvadex", "s2cnetaddobject_MakeDropAddPacketClass");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<s2cnetaddobject_MakeDropAddPacketClass>.NativeClassPtr);
+	}
+
+	public s2cnetaddobject_MakeDropAddPacketClass(IntPtr ptr) : base(ptr)
+	{
+	}
+}

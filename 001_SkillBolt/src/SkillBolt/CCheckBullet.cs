@@ -1,0 +1,31 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace SkillBolt
+{
+    /// <summary>
+    /// Managed wrapper over the runtime CCheckBullet class, held by a cartoon as
+    /// CCartoonBase.m_checkbullet. Only the class handle is bound; no member of it is called.
+    /// </summary>
+    public class CCheckBullet : Il2CppSystem.Object
+    {
+        public CCheckBullet(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        static CCheckBullet()
+        {
+            Il2CppClassPointerStore<CCheckBullet>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CCheckBullet");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CCheckBullet>.NativeClassPtr);
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public new static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CCheckBullet>.NativeClassPtr));
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace IxvaRia.Garvadex;
+
+/// <summary>
+/// The GS2CUnlockAchievement message the server sends (StandaloneAchievement). A value type natively; its handler takes it
+/// unboxed, so it binds its class and no members.
+/// </summary>
+public sealed class StandaloneAchievement_GS2CUnlockAchievementClass : Il2CppSystem.ValueType
+{
+	static StandaloneAchievement_GS2CUnlockAchievementClass()
+	{
+		Il2CppClassPointerStore<StandaloneAchievement_GS2CUnlockAchievementClass>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "IxvaRia.Garvadex", "StandaloneAchievement_GS2CUnlockAchievementClass");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StandaloneAchievement_GS2CUnlockAchievementClass>.NativeClassPtr);
+	}
+
+	public StandaloneAchievement_GS2CUnlockAchievementClass(IntPtr ptr) : base(ptr)
+	{
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace IxvaRia.Garvadex;
+
+/// <summary>
+/// The GS2CFriendChatNum message the server sends (netfriend). A value type natively; its handler takes it
+/// unboxed, so it binds its class and no members.
+/// </summary>
+public sealed class netfriend_GS2CFriendChatNumClass : Il2CppSystem.ValueType
+{
+	static netfriend_GS2CFriendChatNumClass()
+	{
+		Il2CppClassPointerStore<netfriend_GS2CFriendChatNumClass>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "IxvaRia.Garvadex", "netfriend_GS2CFriendChatNumClass");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<netfriend_GS2CFriendChatNumClass>.NativeClassPtr);
+	}
+
+	public netfriend_GS2CFriendChatNumClass(IntPtr ptr) : base(ptr)
+	{
+	}
+}

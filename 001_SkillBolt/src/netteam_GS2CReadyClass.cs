@@ -1,0 +1,21 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace IxvaRia.Garvadex;
+
+/// <summary>
+/// The GS2CReady message the server sends (netteam). A value type natively; its handler takes it
+/// unboxed, so it binds its class and no members.
+/// </summary>
+public sealed class netteam_GS2CReadyClass : Il2CppSystem.ValueType
+{
+	static netteam_GS2CReadyClass()
+	{
+		Il2CppClassPointerStore<netteam_GS2CReadyClass>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "IxvaRia.Garvadex", "netteam_GS2CReadyClass");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<netteam_GS2CReadyClass>.NativeClassPtr);
+	}
+
+	public netteam_GS2CReadyClass(IntPtr ptr) : base(ptr)
+	{
+	}
+}

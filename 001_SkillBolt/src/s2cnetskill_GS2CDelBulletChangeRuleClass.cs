@@ -1,0 +1,21 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace IxvaRia.Garvadex;
+
+/// <summary>
+/// The GS2CDelBulletChangeRule message the server sends (s2cnetskill). A value type natively; its handler takes it
+/// unboxed, so it binds its class and no members.
+/// </summary>
+public sealed class s2cnetskill_GS2CDelBulletChangeRuleClass : Il2CppSystem.ValueType
+{
+	static s2cnetskill_GS2CDelBulletChangeRuleClass()
+	{
+		Il2CppClassPointerStore<s2cnetskill_GS2CDelBulletChangeRuleClass>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "IxvaRia.Garvadex", "s2cnetskill_GS2CDelBulletChangeRuleClass");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<s2cnetskill_GS2CDelBulletChangeRuleClass>.NativeClassPtr);
+	}
+
+	public s2cnetskill_GS2CDelBulletChangeRuleClass(IntPtr ptr) : base(ptr)
+	{
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Linq;
+using UnhollowerBaseLib;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>002's top-level wrappers (the top-level slice) on the runtime stand-in.</summary>
+    public class FirstpassTopLevelTests
+    {
+        [Fact]
+        public void SingletonReadsBackThroughTheRuntimesStaticField()
+        {
+            var manager = new TimeLineManager(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimeLineManager>.NativeClassPtr));
+            int mark = CallLog.Count;
+            TimeLineManager.m_instance = manager;
+            Assert.Equal(manager.Pointer, TimeLineManager.m_instance.Pointer);
+            TimeLineManager.m_instance = null;
+            Assert.Null(TimeLineManager.m_instance);
+            Assert.Empty(CallLog.Since(mark));
+        }
+
+        [Fact]
+        public void ReadHandsTheRuntimeTheBufferWithItsElements()
+        {
+            var stream = new BundleAesStream(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BundleAesStream>.NativeClassPtr));
+            var buffer = new Il2CppStructArray<byte>(new byte[] { 4, 8, 15, 16 });
+            int mark = CallLog.Count;
+            Assert.Equal(0, stream.Read(buffer, 1, 2));
+            var call = Assert.Single(CallLog.Since(mark));
+            Assert.Equal("BundleAesStream", call.ClassName);
+            Assert.Equal("Read", call.Method);
+            Assert.Equal(stream.Pointer, call.Target);
+            Assert.Equal(new object[] { buffer.Pointer, 1, 2 }, call.Args);
+            Assert.Equal(new byte[] { 4, 8, 15, 16 }, new Il2CppStructArray<byte>((IntPtr)call.Args[0]).ToArray());
+        }
+
+        [Fact]
+        public void StaticPropertySetterGoesToTheNativeSetterWithNoTarget()
+        {
+            int mark = CallLog.Count;
+            FPSInputInstance.LockCursor = true;
+            var call = Assert.Single(CallLog.Since(mark));
+            Assert.Equal("FPSInputInstance", call.ClassName);
+            Assert.Equal("set_LockCursor", call.Method);
+            Assert.Equal(IntPtr.Zero, call.Target);
+            Assert.Equal(new object[] { true }, call.Args);
+        }
+    }
+}
