@@ -1,9 +1,14 @@
+using System;
 using System.Collections.Generic;
 using Sirenix.OdinInspector;
 using UnityEngine;
 
 public class HitEffectCtrl : SerializedMonoBehaviour
 {
+	public HitEffectCtrl(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public void Start()
 	{
 	}

@@ -1,10 +1,13 @@
+using System;
 using Sirenix.OdinInspector;
 using UnityEngine;
 using UnityEngine.Animations;
-using UnityEngine.Assertions;
-using UnityEngine.Audio;
 public class UserDefineData : SerializedMonoBehaviour
 {
+    public UserDefineData(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Every getter currently ignores its name argument and returns the type's default: zero, a
     /// zero vector, or null for the curve.

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>The start: GameInit created and woken as the engine does, then a few frames.</summary>
+    /// <summary>The start: GameInit created and woken as the engine does, then a few frames with the managers' updates.</summary>
     public class LauncherTests
     {
         [Fact]
@@ -14,6 +14,7 @@ namespace Game.Tests
             Assert.Equal("GameInit", awake.ClassName);
             Assert.Equal("GameInit", awake.TargetClass);
             Assert.NotNull(UnityEngine.Object.FindObjectsOfType<GameInit>().SingleOrDefault(g => g.Pointer == awake.Target));
+            Assert.Equal(3, calls.Count(c => c.ClassName == "GameManagerManager" && c.Method == "GlobalUpdate"));
         }
     }
 }

@@ -245,14 +245,14 @@ namespace Bolt
 				byte* instance = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The offset is queried on every access; the field is read as a single
 				// pointer-sized string reference.
-				nint* field = (nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
-				return IL2CPP.Il2CppStringToManaged(*field);
+				nint* @field = (nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
+				return IL2CPP.Il2CppStringToManaged(*@field);
 			}
 			set
 			{
 				byte* instance = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint* field = (nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
-				*field = IL2CPP.ManagedStringToIl2Cpp(value);
+				nint* @field = (nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
+				*@field = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 	}

@@ -190,8 +190,8 @@ namespace Bolt
 			{
 				// Raw offset access to the backing field, skipping get_summary and any override of
 				// it.
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
 			}
 			set
 			{

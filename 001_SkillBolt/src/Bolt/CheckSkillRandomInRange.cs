@@ -25,13 +25,13 @@ namespace Bolt
             {
                 // The field lives at a fixed offset inside the native object; this throws on a
                 // wrapper with no native pointer rather than reading from address zero.
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
             }
             set
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
-                *(IntPtr*)field = IL2CPP.ManagedStringToIl2Cpp(value);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
+                *(IntPtr*)@field = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 

@@ -241,13 +241,13 @@ public class CreateBeaconSummon : ActionUnit
 		{
 			// Reads the backing field directly at its native offset, bypassing the summary getter
 			// and any override of it.
-			IntPtr field = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(CreateBeaconSummon.NativeFieldInfoPtr__summary));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field.ToPointer());
+			IntPtr @field = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(CreateBeaconSummon.NativeFieldInfoPtr__summary));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field.ToPointer());
 		}
 		set
 		{
-			IntPtr field = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(CreateBeaconSummon.NativeFieldInfoPtr__summary));
-			*(IntPtr*)field.ToPointer() = IL2CPP.ManagedStringToIl2Cpp(value);
+			IntPtr @field = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(CreateBeaconSummon.NativeFieldInfoPtr__summary));
+			*(IntPtr*)@field.ToPointer() = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 }

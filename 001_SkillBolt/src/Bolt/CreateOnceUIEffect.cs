@@ -114,14 +114,14 @@ public class CreateOnceUIEffect : Bolt.BehaviorActionUnit
 		{
 			// Reads the backing field straight from the object's memory at the runtime-reported
 			// offset, so the summary getter and setter are not run.
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_summaryField);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_summaryField);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
 		}
 		set
 		{
 			// The write goes to the field directly, bypassing set_summary and any logic it holds.
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_summaryField);
-			*(IntPtr*)field = IL2CPP.ManagedStringToIl2Cpp(value);
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_summaryField);
+			*(IntPtr*)@field = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 

@@ -117,14 +117,14 @@ namespace Bolt
                 // This reads the raw backing field at its native offset and goes around the
                 // summary getter and any logic in it.
                 byte* self = (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr* field = (System.IntPtr*)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
-                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*field);
+                System.IntPtr* @field = (System.IntPtr*)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
+                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*@field);
             }
             set
             {
                 byte* self = (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr* field = (System.IntPtr*)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
-                *field = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
+                System.IntPtr* @field = (System.IntPtr*)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
+                *@field = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
     }

@@ -56,6 +56,7 @@ namespace Bolt
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0;
         public unsafe string summary
         {
             get

@@ -54,7 +54,7 @@ namespace Bolt
 				// native string, and a null value passes a zero pointer.
 				void** ptr = stackalloc void*[1]
 				{
-					IL2CPP.ManagedStringToIl2Cpp(value)
+					(void*)IL2CPP.ManagedStringToIl2Cpp(value)
 				};
 				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -82,7 +82,7 @@ namespace Bolt
 				IntPtr exc = default(IntPtr);
 				void** ptr = stackalloc void*[1]
 				{
-					IL2CPP.Il2CppObjectBaseToPtr(value)
+					(void*)IL2CPP.Il2CppObjectBaseToPtr(value)
 				};
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_voresult_Public_set_Void_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -106,7 +106,7 @@ namespace Bolt
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1]
 			{
-				IL2CPP.Il2CppObjectBaseToPtr(flow)
+				(void*)IL2CPP.Il2CppObjectBaseToPtr(flow)
 			};
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);

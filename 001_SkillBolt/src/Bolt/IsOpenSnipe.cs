@@ -170,8 +170,8 @@ namespace Bolt
 			{
 				// Reads the backing field by raw offset from the object start, bypassing the
 				// summary accessors and any override.
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
 			}
 			set
 			{

@@ -71,7 +71,7 @@ namespace Bolt
 				// The single argument slot lives on the stack and is valid only for the length of
 				// this call.
 				void** ptr = stackalloc void*[1];
-				ptr[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+				ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
@@ -109,7 +109,7 @@ namespace Bolt
 				// The value is converted with the variant that allows null, so assigning null
 				// clears the native input rather than throwing.
 				void** ptr = stackalloc void*[1] {
-					IL2CPP.Il2CppObjectBaseToPtr(value)
+					(void*)IL2CPP.Il2CppObjectBaseToPtr(value)
 				};
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vidam_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -142,7 +142,7 @@ namespace Bolt
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				void** ptr = stackalloc void*[1] {
-					IL2CPP.Il2CppObjectBaseToPtr(value)
+					(void*)IL2CPP.Il2CppObjectBaseToPtr(value)
 				};
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vidamSrc_Public_set_Void_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -175,7 +175,7 @@ namespace Bolt
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				void** ptr = stackalloc void*[1] {
-					IL2CPP.Il2CppObjectBaseToPtr(value)
+					(void*)IL2CPP.Il2CppObjectBaseToPtr(value)
 				};
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vidamUse_Public_set_Void_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -208,7 +208,7 @@ namespace Bolt
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				void** ptr = stackalloc void*[1] {
-					IL2CPP.Il2CppObjectBaseToPtr(value)
+					(void*)IL2CPP.Il2CppObjectBaseToPtr(value)
 				};
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vidamElement_Public_set_Void_ValueInput_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -241,7 +241,7 @@ namespace Bolt
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				void** ptr = stackalloc void*[1] {
-					IL2CPP.Il2CppObjectBaseToPtr(value)
+					(void*)IL2CPP.Il2CppObjectBaseToPtr(value)
 				};
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_visendMsg_Public_set_Void_ValueInput_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -288,7 +288,7 @@ namespace Bolt
 			void** ptr = stackalloc void*[1];
 			// The nullable conversion is used, so a null flow is passed through as a zero pointer
 			// instead of failing on the managed side.
-			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(flow);
+			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(flow);
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

@@ -235,14 +235,14 @@ namespace Bolt
                 // The field offset is read from the native field info each time and added to the
                 // object's base address; the slot holds a native string pointer, not a managed
                 // string.
-                System.IntPtr* field = (System.IntPtr*)(instance + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
-                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*field);
+                System.IntPtr* @field = (System.IntPtr*)(instance + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
+                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*@field);
             }
             set
             {
                 byte* instance = (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr* field = (System.IntPtr*)(instance + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
-                *field = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
+                System.IntPtr* @field = (System.IntPtr*)(instance + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary));
+                *@field = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
     }

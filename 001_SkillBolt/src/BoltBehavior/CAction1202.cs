@@ -34,7 +34,7 @@ namespace BoltBehavior {
             // One slot because the native method takes exactly one argument; a null node is passed
             // as a zero pointer.
             void** ptr = stackalloc void*[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(node);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
             // Static method, so the instance is IntPtr.Zero; a native exception comes back in zero
             // and is rethrown next.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_Public_Static_Void_BehaviorNode_0, IntPtr.Zero, ptr, ref zero);

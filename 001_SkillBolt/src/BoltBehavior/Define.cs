@@ -89,6 +89,42 @@ namespace BoltBehavior
 			private static readonly IntPtr NativeFieldInfoPtr_WarZoneBehavior;
 		}
 
+		public enum TARGET_TYPE
+		{
+		}
+
+		public enum POSITION_TYPE
+		{
+		}
+
+		public enum POINT_POS
+		{
+		}
+
+		public enum SHADER_STATE
+		{
+		}
+
+		public enum UIPANEL_TYPE
+		{
+		}
+
+		public enum OP_TYPE
+		{
+		}
+
+		public enum STAGE
+		{
+		}
+
+		public enum STICKER
+		{
+		}
+
+		public enum HitMetal
+		{
+		}
+
 		/// <summary>
 		/// The integer settings below are read-only here. Each read copies four bytes straight from
 		/// the native static field into a local, so a value the game changes at run time shows up

@@ -8,8 +8,6 @@ using System.Runtime.CompilerServices;
 using UnityEngine.UI;
 using Il2CppSystem.Collections.Generic;
 using Object = UnityEngine.Object;
-using LifUI.Components;
-using MBUIEffect;
 using TMPro;
 
 namespace UIScript
@@ -36,7 +34,7 @@ namespace UIScript
 
 		public void Awake()
         {
-            button = transform.GetOrAddComponent<M1Button>();
+            button = transform.GetComponent<M1Button>() ?? gameObject.AddComponent<M1Button>();
 			// titleText must be set before SetLanguage runs below, because that call writes its
 			// color.
 			titleText = transform.Find("Text1").GetComponent<TextMeshProUGUI>();

@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 namespace Cinemachine
@@ -11,10 +12,16 @@ namespace Cinemachine
     /// <summary>
     /// This property attribute is for tagging CameraLens fields in a CinemachineVirtualCameraBase.
     /// </summary>
-    public sealed class LensSettingsPropertyAttribute : PropertyAttribute {}
+    public sealed class LensSettingsPropertyAttribute : PropertyAttribute
+    {
+        public LensSettingsPropertyAttribute(IntPtr pointer) : base(pointer) {}
+    }
 
     /// <summary>
     /// This property attribute is for tagging CinemachineBlendDefinition in the CinemachineCore.
     /// </summary>
-    public sealed class CinemachineBlendDefinitionPropertyAttribute : PropertyAttribute {}
+    public sealed class CinemachineBlendDefinitionPropertyAttribute : PropertyAttribute
+    {
+        public CinemachineBlendDefinitionPropertyAttribute(IntPtr pointer) : base(pointer) {}
+    }
 }

@@ -63,18 +63,6 @@ namespace Steamworks
 
 		public sealed partial class GSClientAchievementStatus_t
 		{
-			public static int _size;
-
-			public static Action<GSClientAchievementStatus_t> _callbackAction;
-
-			public static Dictionary<ulong, Action<GSClientAchievementStatus_t, bool>> _callResultActions;
-
-			public static IntPtr _vtablePtr;
-			
-			public static CCallbackBase _callbackBase;
-			
-			public static System.Runtime.InteropServices.GCHandle _callbackBasePtr;
-
 			public static int CallbackCount { get; }
             
 			public static void RegisterCallback( Action<GSClientAchievementStatus_t> action ) { }

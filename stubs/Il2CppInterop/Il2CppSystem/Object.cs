@@ -48,6 +48,8 @@ namespace Il2CppSystem
         }
 
         public Attribute(IntPtr pointer) : base(pointer) { }
+
+        public Attribute() : base() { }
     }
 
     public class Exception : Object

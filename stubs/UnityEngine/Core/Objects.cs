@@ -192,7 +192,17 @@ namespace UnityEngine
         public static void print(object message) => Debug.Log(message);
     }
 
-    public class Coroutine { }
+    public class Coroutine : Il2CppSystem.Object
+    {
+        static Coroutine()
+        {
+            Il2CppClassPointerStore<Coroutine>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Coroutine");
+        }
+
+        public Coroutine(IntPtr pointer) : base(pointer) { }
+
+        public Coroutine() : base() { }
+    }
 
     public class YieldInstruction { }
 

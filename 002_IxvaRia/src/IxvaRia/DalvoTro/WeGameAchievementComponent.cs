@@ -34,16 +34,16 @@ namespace IxvaRia.DalvoTro
                 // The field address is the native object's base plus the field offset that the
                 // runtime reports, so the layout is never hard-coded here. Throws if this wrapper
                 // holds no native object.
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_AchieveHelper);
-                IntPtr intPtr = *(IntPtr*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_AchieveHelper);
+                IntPtr intPtr = *(IntPtr*)@field;
                 // A zero pointer in the field yields null; otherwise a fresh wrapper is returned
                 // on every read.
                 return intPtr == (IntPtr)0 ? null : new rail.IRailAchievementHelper(intPtr);
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_AchieveHelper);
-                *(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_AchieveHelper);
+                *(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -51,14 +51,14 @@ namespace IxvaRia.DalvoTro
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_PlayerAchievement);
-                IntPtr intPtr = *(IntPtr*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_PlayerAchievement);
+                IntPtr intPtr = *(IntPtr*)@field;
                 return intPtr == (IntPtr)0 ? null : new rail.IRailPlayerAchievement(intPtr);
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_PlayerAchievement);
-                *(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_PlayerAchievement);
+                *(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -66,16 +66,16 @@ namespace IxvaRia.DalvoTro
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_initOver);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_initOver);
                 // Reads the field in place; no native getter runs, so any logic in the InitOver
                 // property is bypassed.
-                return *(bool*)field;
+                return *(bool*)@field;
             }
             set
             {
                 // Writes the raw field directly. Setting it does not raise the init-over callback.
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_initOver);
-                *(bool*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_initOver);
+                *(bool*)@field = value;
             }
         }
 
@@ -83,16 +83,16 @@ namespace IxvaRia.DalvoTro
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_initOverHandle);
-                IntPtr intPtr = *(IntPtr*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_initOverHandle);
+                IntPtr intPtr = *(IntPtr*)@field;
                 // This is the raw delegate field behind the event. Replacing it through the setter
                 // discards every handler added with add_m_initOverHandle.
                 return intPtr == (IntPtr)0 ? null : new WeGameAchievementComponent.PlayerAchievementInitOver(intPtr);
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_initOverHandle);
-                *(IntPtr*)field = IL2CPP.Il2CppObjectBaseToPtr(value);
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(WeGameAchievementComponent.NativeFieldInfoPtr_m_initOverHandle);
+                *(IntPtr*)@field = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 

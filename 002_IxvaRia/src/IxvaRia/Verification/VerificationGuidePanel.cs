@@ -8,17 +8,17 @@ namespace IxvaRia.Verification
     /// </summary>
     public class VerificationGuidePanel : IxvaRia.UI.PanelController
     {
-        protected override void OnOpen()
+        protected new void OnOpen()
         {
           
         }
 
-        protected override void OnClose()
+        protected new void OnClose()
         {
 
         }
 
-        protected override void OnInitComponent()
+        protected new void OnInitComponent()
         {
 
         }

@@ -246,7 +246,7 @@ namespace IxvaRia.SolteMex.Unity
 		/// A native exception from the constructor surfaces only after allocation, so a failed
 		/// construction still leaves an allocated native object behind.
 		/// </summary>
-		public ZM() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZM>.NativeClassPtr))
+		public unsafe ZM() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZM>.NativeClassPtr))
 		{
 			IntPtr ptr = default(IntPtr);
 			IL2CPP.il2cpp_runtime_invoke(ZM.NativeMethodInfoPtr_Ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
@@ -445,7 +445,7 @@ namespace IxvaRia.SolteMex.Unity
 
 		public sealed class OnDLLLoaded : Il2CppSystem.MulticastDelegate
 		{
-			public void Invoke()
+			public unsafe void Invoke()
 			{
 				// Throws early if the wrapper has no native object behind it. The result is
 				// discarded on purpose.
@@ -525,7 +525,7 @@ namespace IxvaRia.SolteMex.Unity
 
 		public class CompiledEldalixLoader : MonoBehaviour
 		{
-			public EldalixGameObject ZMGameObject
+			public unsafe EldalixGameObject ZMGameObject
 			{
 				get
 				{
@@ -541,7 +541,7 @@ namespace IxvaRia.SolteMex.Unity
 				}
 			}
 
-			public void Awake()
+			public unsafe void Awake()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);
@@ -555,7 +555,7 @@ namespace IxvaRia.SolteMex.Unity
 			/// Allocates the native object first, then runs the native constructor on it. Skipping
 			/// the second step would leave native fields in their default state.
 			/// </summary>
-			public CompiledEldalixLoader() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZM.CompiledEldalixLoader>.NativeClassPtr))
+			public unsafe CompiledEldalixLoader() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZM.CompiledEldalixLoader>.NativeClassPtr))
 			{
 				IntPtr ptr = default(IntPtr);
 				IL2CPP.il2cpp_runtime_invoke(ZM.CompiledEldalixLoader.NativeMethodInfoPtr_Ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
@@ -596,14 +596,14 @@ namespace IxvaRia.SolteMex.Unity
 		[ObfuscatedName("IxvaRia.ZmSdk.Unity.ZM/<>c__DisplayClass20_0`1")]
 		public sealed class InitClosure<TLoader> : Il2CppSystem.Object where TLoader : ZM.CompiledEldalixLoader
 		{
-			public InitClosure() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZM.InitClosure<TLoader>>.NativeClassPtr))
+			public unsafe InitClosure() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ZM.InitClosure<TLoader>>.NativeClassPtr))
 			{
 				IntPtr ptr = default(IntPtr);
 				IL2CPP.il2cpp_runtime_invoke(ZM.InitClosure<TLoader>.NativeMethodInfoPtr_Ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
-			public void InitCallback()
+			public unsafe void InitCallback()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = default(IntPtr);

@@ -12,6 +12,16 @@ namespace IxvaRia.SolteMex.Unity
     {
         public sealed partial class ObjectCompilerGeneratedNPrivateSealedAc2StloStmomoStStUnique : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_loginAction;
+
+            private static readonly IntPtr NativeFieldInfoPtr_mobileUser;
+
+            private static readonly IntPtr NativeFieldInfoPtr_mobilePwd;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Boolean_0;
+
             public unsafe Il2CppSystem.Action<string, string> loginAction
             {
                 get
@@ -415,6 +425,10 @@ namespace IxvaRia.SolteMex.Unity
                 IntPtr intPtr = default(IntPtr);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+
+            public ObjectCompilerGeneratedNPrivateSealedAc1BobiUnique(IntPtr A_0) : base(A_0)
+            {
             }
         }
     }

@@ -7,6 +7,8 @@ namespace IxvaRia.SolteMex.Unity
     {
         public sealed partial class ObjectCompilerGeneratedNPrivateSealedZh1IZhaVoreVoIZ3 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_handler;
+
             /// <summary>
             /// Kept for callers that still read the type through this property; it resolves the
             /// same native class pointer that Il2CppType.Of gives.
@@ -427,6 +429,10 @@ namespace IxvaRia.SolteMex.Unity
                 // Any exception raised by the native constructor surfaces here as a managed
                 // exception.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
+
+            public ObjectCompilerGeneratedNPrivateSealedZh1IZhaVoreVoIZ8(System.IntPtr A_0) : base(A_0)
+            {
             }
         }
     }

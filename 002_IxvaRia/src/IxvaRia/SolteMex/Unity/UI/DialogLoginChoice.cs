@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using IxvaRia.SolteMex.Unity.Util;
 using Newtonsoft.Json;
 
 namespace IxvaRia.SolteMex.Unity.UI
@@ -37,10 +36,10 @@ namespace IxvaRia.SolteMex.Unity.UI
         /// <summary>
         /// Open and Close do nothing themselves; they do not forward to loginChoice.
         /// </summary>
-        public override void Open()
+        public new void Open()
         {
         }
-        public override void Close()
+        public new void Close()
         {
         }
         public LoginChoiceBase loginChoice;

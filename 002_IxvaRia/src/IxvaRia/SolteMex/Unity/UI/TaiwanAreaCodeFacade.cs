@@ -41,7 +41,7 @@ public class TaiwanAreaCodeFacade : Il2CppSystem.Object
 				long num2 = 0L;
 				// num2 is zero, so the mask is all ones and the address is the object pointer plus
 				// the field offset, unchanged.
-				nint num3 = *(nint*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) & checked((nuint)((long)(-1) ^ num2)));
+				nint num3 = *(nint*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) & ((long)(-1) ^ num2));
 				Dropdown result;
 				// A null native field maps to null rather than to a wrapper around a zero pointer.
 				if (num3 == 0)
@@ -62,7 +62,7 @@ public class TaiwanAreaCodeFacade : Il2CppSystem.Object
 				long num2 = 0L;
 				// A null value stores a zero pointer, which clears the captured dropdown.
 				nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				*(nint*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) & checked((nuint)((long)(-1) ^ num2))) = value2;
+				*(nint*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) & ((long)(-1) ^ num2)) = value2;
 			}
 		}
 
@@ -115,7 +115,7 @@ public class TaiwanAreaCodeFacade : Il2CppSystem.Object
 			{
 				long num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_code);
 				long num2 = 0L;
-				nint intPtr = *(nint*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) & checked((nuint)((long)(-1) ^ num2)));
+				nint intPtr = *(nint*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) & ((long)(-1) ^ num2));
 				// The native string is copied into a new managed string, so later writes to the
 				// field do not change a value already read.
 				return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -127,7 +127,7 @@ public class TaiwanAreaCodeFacade : Il2CppSystem.Object
 				// A fresh native string is made on every set; the field then refers to that copy,
 				// not to the managed string.
 				nint value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-				*(nint*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) & checked((nuint)((long)(-1) ^ num2))) = value2;
+				*(nint*)(void*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) & ((long)(-1) ^ num2)) = value2;
 			}
 		}
 

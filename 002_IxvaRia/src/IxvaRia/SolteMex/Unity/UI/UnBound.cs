@@ -1,14 +1,10 @@
 using IxvaRia.SolteMex.Unity.UI.Common;
 using UnityEngine.UI;
-using IxvaRia.SolteMex.Unity.UI.AreaCode;
-using IxvaRia.SolteMex.ResultType;
-using IxvaRia.SolteMex.ResultType.Unity.Authenticating;
-using IxvaRia.SolteMex.Unity.Authenticating;
 
 namespace IxvaRia.SolteMex.Unity.UI
 {
     /// <summary>
-    /// Mainland screen. Every override here only calls the UnBoundBase version, so the behaviour
+    /// Mainland screen. Every method here only calls the UnBoundBase version, so the behaviour
     /// lives in the base; mainland-specific steps belong around those calls.
     /// </summary>
     public class UnBoundCn : UnBoundBase
@@ -24,32 +20,32 @@ namespace IxvaRia.SolteMex.Unity.UI
         {
         }
 
-        public override void Init()
+        public new void Init()
         {
             base.Init();
         }
-        public override void UnInit()
+        public new void UnInit()
         {
             base.UnInit();
         }
 
-        protected override void OnBtnNextClick()
+        protected new void OnBtnNextClick()
         {
             base.OnBtnNextClick();
         }
-        protected override void OnBtnRegisterClick()
+        protected new void OnBtnRegisterClick()
         {
             base.OnBtnRegisterClick();
         }
 
-        protected override void OnCheckAcctStateResponse(IRenraLin result)
+        protected new void OnCheckAcctStateResponse(IRenraLin result)
         {
             base.OnCheckAcctStateResponse(result);
         }
     }
 
     /// <summary>
-    /// Region screen. It has no UnInit override, so teardown is the base UnInit alone.
+    /// Region screen. It has no UnInit of its own, so teardown is the base UnInit alone.
     /// </summary>
     public class UnBoundTw : UnBoundBase
     {
@@ -65,22 +61,22 @@ namespace IxvaRia.SolteMex.Unity.UI
         {
         }
 
-        public override void Init()
+        public new void Init()
         {
             base.Init();
         }
 
-        protected override void OnBtnNextClick()
+        protected new void OnBtnNextClick()
         {
             base.OnBtnNextClick();
         }
 
-        protected override void OnBtnRegisterClick()
+        protected new void OnBtnRegisterClick()
         {
             base.OnBtnRegisterClick();
         }
 
-        protected override void OnCheckAcctStateResponse(IRenraLin result)
+        protected new void OnCheckAcctStateResponse(IRenraLin result)
         {
             base.OnCheckAcctStateResponse(result);
         }

@@ -176,7 +176,7 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
 				NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OnBtnRequestSmsCodeClickClosure>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
 				// The callback body is the generated lambda method; OnRequestResult is only a
 				// readable alias for it.
-				NativeMethodInfoPtr_OnRequestResult = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OnBtnRequestSmsCodeClickClosure>.NativeClassPtr, isGeneric: false, "<OnBtnRequestSmsCodeClick>b__0", "System.Void", IL2CPP.RenderTypeName<IxvaRia.SolteMex.Unity.UI.Common.IRenraLin>(isGeneric: false));
+				NativeMethodInfoPtr_OnRequestResult = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OnBtnRequestSmsCodeClickClosure>.NativeClassPtr, isGeneric: false, "<OnBtnRequestSmsCodeClick>b__0", "System.Void", IL2CPP.RenderTypeName<IRenraLin>(isGeneric: false));
 			}
 
 			public OnBtnRequestSmsCodeClickClosure(IntPtr intPtr) : base(intPtr)
