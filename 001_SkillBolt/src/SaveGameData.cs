@@ -1,7 +1,3 @@
-using Assets.src.Data;
-using Assets.Src.Main.Script.GameClient;
-using Assets.Src.Main.Script.GameClient.Common;
-using Assets.Src.Main.Script.GameLogic;
 using UnityEngine;
 
 public class SaveGameData

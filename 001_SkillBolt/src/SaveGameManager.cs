@@ -1,13 +1,7 @@
 using System.Collections.Generic;
-using Assets.Plugins.URP.LWRP.Runtime.LWRenderer;
-using Assets.src.Data;
-using Assets.Src.Main.Script.GameClient;
-using Assets.Src.Main.Script.GameClient.Common;
-using Assets.Src.Main.Script.GameLogic;
 using Bolt;
 using UnityEngine;
 using Ludiq;
-using UIFramework;
 
 public class SaveGameManager
 {

@@ -12,6 +12,10 @@ using UnityEngine.UI;
 /// </summary>
 public class ResetPasswordInputPhone : PanelBase
 {
+    public ResetPasswordInputPhone(System.IntPtr pointer) : base(pointer) { }
+
+    public ResetPasswordInputPhone() { }
+
     public Text Tip { get; protected set; }
     public InputField IFAreaCode { get; protected set; }
     public Dropdown DDAreaCode { get; protected set; }

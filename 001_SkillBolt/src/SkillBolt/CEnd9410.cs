@@ -1,5 +1,4 @@
 using System;
-using ET;
 using UnityEngine;
 using Bolt;
 using Ludiq;

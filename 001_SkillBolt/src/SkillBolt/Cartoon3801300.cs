@@ -1,12 +1,7 @@
-using CortanaVoice;
-using HelpUtil;
-using ServerDefine;
-using SkillBoltSystem;
 using System;
 using System.Runtime.CompilerServices;
 using Ludiq;
 using Bolt;
-using Bolt.Flow;
 
 namespace SkillBolt
 {

@@ -1,4 +1,3 @@
-using ServerDefine;
 
 using UnityEngine;
 

@@ -1,4 +1,3 @@
-using ServerDefine;
 using UnityEngine;
 
 namespace SkillBolt
@@ -9,6 +8,10 @@ namespace SkillBolt
 	/// </summary>
 	public class Cartoon940700 : DirectPosCartoon
 	{
+		public Cartoon940700(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public void Active(CSkillBase skill)
 		{
 			base.Active(skill);

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using UIFramework;
 using UnityEngine;
 using UnityEngine.UI;
 

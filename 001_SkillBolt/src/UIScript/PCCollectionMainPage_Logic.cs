@@ -1,13 +1,7 @@
-using Action;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using UIManager;
-using Hero;
-using Sound;
-using Monster;
 using Item;
-using Data;
 
 namespace UIScript
 {

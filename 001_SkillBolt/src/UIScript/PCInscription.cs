@@ -4,9 +4,6 @@ using UnityEngine.UI;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using DataHelper;
-using Framework;
-using Framework.LogicProp;
-using LogicItems;
 
 namespace UIScript
 {

@@ -1,11 +1,6 @@
 using System.Collections.Generic;
-using UILib;
 using UnityEngine;
-using UnityEngine.Serialization;
 using UnityEngine.UI;
-using GameSys;
-using CustomLib;
-using Proto;
 using UnityEngine.EventSystems;
 using Newtonsoft.Json;
 

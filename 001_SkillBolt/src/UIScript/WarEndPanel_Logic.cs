@@ -1,11 +1,8 @@
 using System;
-using Game.Replay;
-using Data;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
 using UnhollowerBaseLib;
-using Debugger = Game.Log.Debugger;
 using Game;
 namespace UIScript
 {

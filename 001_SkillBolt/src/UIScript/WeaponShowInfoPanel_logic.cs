@@ -2,8 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using PlayerShellClient.UI;
-using Random = UnityEngine.Random;
 
 namespace UIScript
 {

@@ -1,14 +1,10 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Game;
-using HUIScript.Static;
-using HUIScript.UIController;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using BravetraScript;
-using UnityEngine.UI.Extensions;
 using MelveVex;
 
 namespace UIScript

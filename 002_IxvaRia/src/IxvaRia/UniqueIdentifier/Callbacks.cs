@@ -4,5 +4,15 @@ namespace IxvaRia.UniqueIdentifier
     /// Callback receiving the lookup result; success tells whether identifier holds a received
     /// value.
     /// </summary>
-    public delegate void IdentifierReceivedHandler(bool success, string identifier);
+    public sealed class IdentifierReceivedHandler : Il2CppSystem.MulticastDelegate
+    {
+        static IdentifierReceivedHandler()
+        {
+            UnhollowerBaseLib.Il2CppClassPointerStore<IdentifierReceivedHandler>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.UniqueIdentifier", "IdentifierReceivedHandler");
+        }
+
+        public IdentifierReceivedHandler(System.IntPtr pointer) : base(pointer) { }
+
+        public static implicit operator IdentifierReceivedHandler(System.Action<bool, string> handler) => UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<IdentifierReceivedHandler>(handler);
+    }
 }
