@@ -1,7 +1,9 @@
 /// <summary>
 /// Both fields default to zero until a caller assigns them.
 /// </summary>
-public class EntryString {
+public class EntryString : Il2CppSystem.Object {
+    public EntryString(System.IntPtr pointer) : base(pointer) { }
+    public EntryString() { }
     public int SID;
     public int LuckyHit;
 }

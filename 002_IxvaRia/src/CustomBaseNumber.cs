@@ -1,5 +1,6 @@
-public class CustomBaseNumber
+public class CustomBaseNumber : Il2CppSystem.Object
 {
+    public CustomBaseNumber(System.IntPtr pointer) : base(pointer) { }
     public CustomBaseNumber(string _chars) { }
     /// <summary>
     /// Like the other members, this returns a default value, zero here and null strings below,
