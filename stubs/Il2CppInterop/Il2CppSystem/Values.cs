@@ -33,8 +33,6 @@ namespace Il2CppSystem
         public T GetValueOrDefault() { lock (values) return values.TryGetValue(Pointer, out var v) ? v : default; }
     }
 
-    public struct IntPtrValue { public IntPtr m_value; }
-
     public class String : Object
     {
         static String()

@@ -59,18 +59,6 @@ namespace Il2CppDummyDll
     {
         public string Name, RVA, Offset;
     }
-
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public class FieldOffsetAttribute : Attribute
-    {
-        public string Offset;
-    }
-
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public class TokenAttribute : Attribute
-    {
-        public string Token;
-    }
 }
 
 namespace Il2CppDumper
@@ -79,18 +67,6 @@ namespace Il2CppDumper
     public class AddressAttribute : Attribute
     {
         public string RVA, Offset, VA, Slot;
-    }
-
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public class AttributeAttribute : Attribute
-    {
-        public string Name, RVA, Offset;
-    }
-
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public class FieldOffsetAttribute : Attribute
-    {
-        public string Offset;
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]

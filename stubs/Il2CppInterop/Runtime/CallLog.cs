@@ -43,11 +43,6 @@ namespace UnhollowerBaseLib
             Add(new Call(signature.Substring(0, Math.Max(sep, 0)), signature.Substring(sep + 2), IntPtr.Zero, IntPtr.Zero, Array.Empty<object>()));
         }
 
-        public static IReadOnlyList<Call> Calls
-        {
-            get { lock (calls) return calls.ToList(); }
-        }
-
         public static int Count
         {
             get { lock (calls) return calls.Count; }
@@ -57,11 +52,6 @@ namespace UnhollowerBaseLib
         public static IReadOnlyList<Call> Since(int mark)
         {
             lock (calls) return calls.Skip(mark).ToList();
-        }
-
-        public static void Clear()
-        {
-            lock (calls) calls.Clear();
         }
     }
 }

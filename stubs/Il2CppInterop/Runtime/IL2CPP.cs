@@ -148,8 +148,6 @@ namespace UnhollowerBaseLib
                 return ClassesByType.TryGetValue(type, out var info) ? info.Handle : IntPtr.Zero;
         }
 
-        public static IntPtr il2cpp_class_from_il2cpp_type(IntPtr type) => il2cpp_class_from_type(type);
-
         public static void il2cpp_runtime_class_init(IntPtr klass) { }
 
         public static IntPtr il2cpp_object_get_class(IntPtr obj)
@@ -343,8 +341,6 @@ namespace UnhollowerBaseLib
             return new string((char*)(il2CppString + ObjectHeaderSize + 4), 0, length);
         }
 
-        public static IntPtr il2cpp_string_new(string str) => ManagedStringToIl2Cpp(str);
-
         public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
         {
             int size = InstanceSize(klass) - ObjectHeaderSize;
@@ -397,15 +393,11 @@ namespace UnhollowerBaseLib
             }
         }
 
-        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => GetIl2CppMethod(clazz, false, "token:" + token, "System.Void");
-
         internal static MethodInfo MethodOf(IntPtr method)
         {
             lock (Gate)
                 return Methods.TryGetValue(method, out var info) ? info : null;
         }
-
-        public static string MethodName(IntPtr method) => MethodOf(method)?.Name;
 
         /// <summary>The method itself: there is no game code whose override could answer.</summary>
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
@@ -505,10 +497,6 @@ namespace UnhollowerBaseLib
             if (p == IntPtr.Zero) throw new ObjectCollectedException("Object was garbage collected in IL2CPP domain");
             return p;
         }
-
-        public static IntPtr il2cpp_array_new(IntPtr elementTypeInfo, ulong length) => Il2CppArrayBase.NewArray(elementTypeInfo, (long)length, IntPtr.Size);
-        public static uint il2cpp_array_length(IntPtr array) => array == IntPtr.Zero ? 0 : (uint)*(long*)(array + 24);
-        public static IntPtr il2cpp_gchandle_get_target(uint gchandle) => IntPtr.Zero;
     }
 
     public class ObjectCollectedException : Exception

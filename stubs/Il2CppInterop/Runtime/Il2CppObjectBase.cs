@@ -28,9 +28,6 @@ namespace UnhollowerBaseLib
 
         public bool WasCollected => pointer == IntPtr.Zero;
 
-        /// <summary>Lets a derived managed constructor set the object it created (ClassInjector).</summary>
-        internal void SetPointer(IntPtr value) => pointer = value;
-
         public T Cast<T>() where T : Il2CppObjectBase => TryCast<T>() ?? throw new InvalidCastException($"Can't cast object of type {IL2CPP.ClassName(ObjectClass)} to type {typeof(T)}");
 
         public T TryCast<T>() where T : Il2CppObjectBase
@@ -83,8 +80,6 @@ namespace UnhollowerBaseLib
                 IL2CPP.BindManagedType(typeof(T), value);
             }
         }
-
-        public static Type CreatedTypeRedirect;
     }
 
     public class Il2CppException : Exception
