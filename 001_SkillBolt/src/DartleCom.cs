@@ -41,10 +41,6 @@ public class DartleCom : AttrComBase
         m_Parent.PlayerCtrllerBase.AddCD(this);
     }
 
-    public DartleCom(System.IntPtr pointer) : base(pointer)
-    {
-    }
-
     public DartleCom(AttackSkillBase skill, int max, float cd)
     {
         m_Parent = skill;
