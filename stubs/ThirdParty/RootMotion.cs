@@ -1,6 +1,7 @@
 // Stand-in for the parts of Final IK (RootMotion, compiled into the game's Assembly-CSharp-firstpass)
-// that 002 names without holding: the IK components, the body chain and effector enums and the
-// demo characters its demo scripts derive from. Wrapper shapes only; no IK is solved here.
+// that 001 and 002 name without holding: the IK components, the hit reaction, the body chain and
+// effector enums and the demo characters its demo scripts derive from. Wrapper shapes only; no IK
+// is solved here.
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;
@@ -59,6 +60,16 @@ namespace RootMotion.FinalIK
         }
 
         public VRIK(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class HitReaction : MonoBehaviour
+    {
+        static HitReaction()
+        {
+            Il2CppClassPointerStore<HitReaction>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "RootMotion.FinalIK", "HitReaction");
+        }
+
+        public HitReaction(IntPtr pointer) : base(pointer) { }
     }
 }
 

@@ -1,7 +1,7 @@
 // Stand-in for the parts of the Wwise Unity integration (compiled into the game's
-// Assembly-CSharp-firstpass) that 002 names without holding: the result codes, the trigger base,
-// the settings and geometry objects and the callback delegates. Wrapper shapes only; the sound
-// engine itself is native and does nothing here.
+// Assembly-CSharp-firstpass) that 001 and 002 name without holding: the result codes, the trigger
+// base, the game object component, the settings and geometry objects and the callback delegates.
+// Wrapper shapes only; the sound engine itself is native and does nothing here.
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;
@@ -21,6 +21,16 @@ public class AkTriggerBase : MonoBehaviour
     }
 
     public AkTriggerBase(IntPtr pointer) : base(pointer) { }
+}
+
+public class AkGameObj : MonoBehaviour
+{
+    static AkGameObj()
+    {
+        Il2CppClassPointerStore<AkGameObj>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "AkGameObj");
+    }
+
+    public AkGameObj(IntPtr pointer) : base(pointer) { }
 }
 
 public class AkVector : Il2CppSystem.Object

@@ -47,6 +47,16 @@ namespace Il2CppSystem.Text.RegularExpressions
 
         public Match(IntPtr pointer) : base(pointer) { }
     }
+
+    public class MatchCollection : Il2CppSystem.Object
+    {
+        static MatchCollection()
+        {
+            Il2CppClassPointerStore<MatchCollection>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Text.RegularExpressions", "MatchCollection");
+        }
+
+        public MatchCollection(IntPtr pointer) : base(pointer) { }
+    }
 }
 
 namespace Il2CppSystem.IO
@@ -280,6 +290,16 @@ namespace Il2CppSystem.Threading.Tasks
 
         public Task(IntPtr pointer) : base(pointer) { }
     }
+
+    public class Task<TResult> : Task
+    {
+        static Task()
+        {
+            Il2CppClassPointerStore<Task<TResult>>.NativeClassPtr = Interop.GenericClass("System.Threading.Tasks", "Task", typeof(TResult));
+        }
+
+        public Task(IntPtr pointer) : base(pointer) { }
+    }
 }
 
 namespace Il2CppSystem.Net
@@ -418,6 +438,19 @@ namespace Il2CppSystem.Net.Security
         }
 
         public SslStream(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Net.Mail
+{
+    public class SmtpClient : Il2CppSystem.Object
+    {
+        static SmtpClient()
+        {
+            Il2CppClassPointerStore<SmtpClient>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Net.Mail", "SmtpClient");
+        }
+
+        public SmtpClient(IntPtr pointer) : base(pointer) { }
     }
 }
 
@@ -560,11 +593,6 @@ namespace Il2CppSystem.ObjectModel
     internal static class NamespaceMarker { }
 }
 
-namespace Il2CppSystem.Collections.ObjectModel
-{
-    internal static class NamespaceMarker { }
-}
-
 namespace Il2CppSystem.Linq
 {
     internal static class NamespaceMarker { }
@@ -577,7 +605,28 @@ namespace Il2CppSystem.Linq.Expressions
 
 namespace Il2CppSystem.Runtime.CompilerServices
 {
-    internal static class NamespaceMarker { }
+    public class IAsyncStateMachine : Il2CppSystem.Object
+    {
+        static IAsyncStateMachine()
+        {
+            Il2CppClassPointerStore<IAsyncStateMachine>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Runtime.CompilerServices", "IAsyncStateMachine");
+        }
+
+        public IAsyncStateMachine(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Runtime.InteropServices
+{
+    public class ICustomMarshaler : Il2CppSystem.Object
+    {
+        static ICustomMarshaler()
+        {
+            Il2CppClassPointerStore<ICustomMarshaler>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Runtime.InteropServices", "ICustomMarshaler");
+        }
+
+        public ICustomMarshaler(IntPtr pointer) : base(pointer) { }
+    }
 }
 
 namespace Il2CppSystem.Runtime.Serialization

@@ -1,6 +1,8 @@
 // Part of the mscorlib stand-in (Il2CppSystem): the collections as wrappers. Each collection is a
 // runtime object; the items it holds are kept for that object here, so every wrapper of the same
-// object sees the same items. Wrapper items are equal when they wrap the same object.
+// object sees the same items. Wrapper items are equal when they wrap the same object. The sorted
+// dictionary (001's CL_LSServerChoose.circle) and the read-only collection (001's CastedDictionary
+// ports) are only held and handed on: wrapper shapes alone.
 using System;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
@@ -283,6 +285,15 @@ namespace Il2CppSystem.Collections.Generic
         public SysGeneric.IEnumerator<T> GetEnumerator() => new SysGeneric.List<T>(Items).GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
+    public class SortedDictionary<TKey, TValue> : Il2CppSystem.Object
+    {
+        static SortedDictionary()
+        {
+            Il2CppClassPointerStore<SortedDictionary<TKey, TValue>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("System.Collections.Generic", "SortedDictionary", typeof(TKey), typeof(TValue));
+        }
+
+        public SortedDictionary(IntPtr pointer) : base(pointer) { }
+    }
 }
 
 namespace Il2CppSystem.Collections
@@ -319,5 +330,18 @@ namespace Il2CppSystem.Collections
     public class IDictionary : Il2CppSystem.Object
     {
         public IDictionary(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace Il2CppSystem.Collections.ObjectModel
+{
+    public class ReadOnlyCollection<T> : Il2CppSystem.Object
+    {
+        static ReadOnlyCollection()
+        {
+            Il2CppClassPointerStore<ReadOnlyCollection<T>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("System.Collections.ObjectModel", "ReadOnlyCollection", typeof(T));
+        }
+
+        public ReadOnlyCollection(IntPtr pointer) : base(pointer) { }
     }
 }

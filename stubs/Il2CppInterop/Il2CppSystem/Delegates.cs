@@ -1,5 +1,6 @@
 // Part of the mscorlib stand-in (Il2CppSystem): delegate wrappers. Invoke forwards to the runtime;
-// a delegate converted from managed code (DelegateSupport) calls the managed one there.
+// a delegate converted from managed code (DelegateSupport) calls the managed one there. The generic
+// event handler (002's ZMImplGS keeps one in a static field) is read back and handed on: wrapper shape.
 using System;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
@@ -260,6 +261,16 @@ namespace Il2CppSystem
 
         public static EventHandler operator +(EventHandler a, EventHandler b) => (EventHandler)Combine(a, b);
         public static EventHandler operator -(EventHandler a, EventHandler b) => (EventHandler)Remove(a, b);
+    }
+
+    public sealed class EventHandler<TEventArgs> : MulticastDelegate
+    {
+        static EventHandler()
+        {
+            Il2CppClassPointerStore<EventHandler<TEventArgs>>.NativeClassPtr = Interop.GenericClass("System", "EventHandler", typeof(TEventArgs));
+        }
+
+        public EventHandler(IntPtr pointer) : base(pointer) { }
     }
 
     public class IAsyncResult : Il2CppObjectBase

@@ -1,5 +1,5 @@
 // Part of the mscorlib stand-in (Il2CppSystem): value types the wrappers name, in the shape the
-// wrappers use them (blittable structs read in place, or boxed value wrappers).
+// wrappers use them (blittable structs and enums read in place, or boxed value wrappers).
 using System;
 using UnhollowerBaseLib;
 
@@ -81,5 +81,63 @@ namespace Il2CppSystem
     public struct Decimal
     {
         public int flags, hi, lo, mid;
+    }
+
+    public struct RuntimeTypeHandle
+    {
+        public IntPtr value;
+    }
+}
+
+namespace Il2CppSystem.IO
+{
+    public enum SeekOrigin
+    {
+        Begin = 0,
+        Current = 1,
+        End = 2
+    }
+}
+
+namespace Il2CppSystem.Runtime.CompilerServices
+{
+    public sealed class AsyncTaskMethodBuilder : Il2CppSystem.ValueType
+    {
+        static AsyncTaskMethodBuilder()
+        {
+            Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Runtime.CompilerServices", "AsyncTaskMethodBuilder");
+        }
+
+        public AsyncTaskMethodBuilder(IntPtr pointer) : base(pointer) { }
+    }
+
+    public sealed class AsyncTaskMethodBuilder<TResult> : Il2CppSystem.ValueType
+    {
+        static AsyncTaskMethodBuilder()
+        {
+            Il2CppClassPointerStore<AsyncTaskMethodBuilder<TResult>>.NativeClassPtr = Interop.GenericClass("System.Runtime.CompilerServices", "AsyncTaskMethodBuilder", typeof(TResult));
+        }
+
+        public AsyncTaskMethodBuilder(IntPtr pointer) : base(pointer) { }
+    }
+
+    public sealed class TaskAwaiter : Il2CppSystem.ValueType
+    {
+        static TaskAwaiter()
+        {
+            Il2CppClassPointerStore<TaskAwaiter>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Runtime.CompilerServices", "TaskAwaiter");
+        }
+
+        public TaskAwaiter(IntPtr pointer) : base(pointer) { }
+    }
+
+    public sealed class TaskAwaiter<TResult> : Il2CppSystem.ValueType
+    {
+        static TaskAwaiter()
+        {
+            Il2CppClassPointerStore<TaskAwaiter<TResult>>.NativeClassPtr = Interop.GenericClass("System.Runtime.CompilerServices", "TaskAwaiter", typeof(TResult));
+        }
+
+        public TaskAwaiter(IntPtr pointer) : base(pointer) { }
     }
 }

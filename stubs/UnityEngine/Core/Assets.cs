@@ -1,5 +1,6 @@
-// Stand-in for the engine's asset objects (textures and the like): wrapper shapes only, the
-// pixels live in the real engine.
+// Stand-in for the engine's asset objects (textures and the like: render textures, sprites and
+// sprite atlases, fonts, asset bundles): wrapper shapes only, the pixels live in the real engine,
+// and loading needs it.
 using System;
 using UnhollowerBaseLib;
 
@@ -43,5 +44,58 @@ namespace UnityEngine
         public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain) : this(width, height) { }
 
         public void Apply() { }
+    }
+
+    public class RenderTexture : Texture
+    {
+        static RenderTexture()
+        {
+            Il2CppClassPointerStore<RenderTexture>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "RenderTexture");
+        }
+
+        public RenderTexture(IntPtr pointer) : base(pointer) { }
+    }
+
+    public sealed class Sprite : Object
+    {
+        static Sprite()
+        {
+            Il2CppClassPointerStore<Sprite>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Sprite");
+        }
+
+        public Sprite(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Font : Object
+    {
+        static Font()
+        {
+            Il2CppClassPointerStore<Font>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.TextRenderingModule.dll", "UnityEngine", "Font");
+        }
+
+        public Font(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class AssetBundle : Object
+    {
+        static AssetBundle()
+        {
+            Il2CppClassPointerStore<AssetBundle>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.AssetBundleModule.dll", "UnityEngine", "AssetBundle");
+        }
+
+        public AssetBundle(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace UnityEngine.U2D
+{
+    public class SpriteAtlas : Object
+    {
+        static SpriteAtlas()
+        {
+            Il2CppClassPointerStore<SpriteAtlas>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.U2D", "SpriteAtlas");
+        }
+
+        public SpriteAtlas(IntPtr pointer) : base(pointer) { }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the physics module's types that the physics part (008) names and does not hold:
-// colliders, joints' settings, enums and query results. Simulation needs the real engine.
+// colliders, joints' settings, enums and query results, and the collision and controller hit that
+// 002's wrappers are handed. Simulation needs the real engine.
 using System;
 using System.Linq;
 using UnhollowerBaseLib;
@@ -27,6 +28,26 @@ namespace UnityEngine
         }
 
         public Joint(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Collision : Il2CppSystem.Object
+    {
+        static Collision()
+        {
+            Il2CppClassPointerStore<Collision>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.PhysicsModule.dll", "UnityEngine", "Collision");
+        }
+
+        public Collision(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ControllerColliderHit : Il2CppSystem.Object
+    {
+        static ControllerColliderHit()
+        {
+            Il2CppClassPointerStore<ControllerColliderHit>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.PhysicsModule.dll", "UnityEngine", "ControllerColliderHit");
+        }
+
+        public ControllerColliderHit(IntPtr pointer) : base(pointer) { }
     }
 
     public struct JointSpring { public float spring, damper, targetPosition; }

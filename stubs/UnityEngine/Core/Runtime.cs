@@ -1,8 +1,11 @@
 // Stand-in for the engine's runtime services: Debug (raising Application.logMessageReceived as
 // the engine does), Application (a persistent data folder this machine can write), Time, Screen
-// and the scripting attributes.
+// (with the resolution, with the engine's fields, and the full-screen modes), the key codes and the
+// scripting attributes (with the base of inspector property attributes, a wrapper shape).
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
 
 namespace UnityEngine
 {
@@ -143,6 +146,27 @@ namespace UnityEngine
         public static void SetResolution(int w, int h, bool fullscreen) { width = w; height = h; fullScreen = fullscreen; }
     }
 
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Resolution
+    {
+        private int m_Width;
+        private int m_Height;
+        private int m_RefreshRate;
+    }
+
+    public enum FullScreenMode
+    {
+        ExclusiveFullScreen = 0,
+        FullScreenWindow = 1,
+        MaximizedWindow = 2,
+        Windowed = 3
+    }
+
+    public enum KeyCode
+    {
+        None = 0
+    }
+
     [AttributeUsage(AttributeTargets.Field)]
     public sealed class SerializeField : Attribute { }
 
@@ -192,6 +216,16 @@ namespace UnityEngine
 
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ExecuteAlways : Attribute { }
+
+    public class PropertyAttribute : Il2CppSystem.Attribute
+    {
+        static PropertyAttribute()
+        {
+            Il2CppClassPointerStore<PropertyAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "PropertyAttribute");
+        }
+
+        public PropertyAttribute(IntPtr pointer) : base(pointer) { }
+    }
 }
 
 namespace UnityEngine.Scripting

@@ -1,5 +1,5 @@
 // Stand-in for the engine's audio module (UnityEngine.AudioModule): clips and their stream
-// callback types; playing sound needs the real engine and does nothing here.
+// callback types, and audio sources; playing sound needs the real engine and does nothing here.
 using System;
 using UnhollowerBaseLib;
 
@@ -33,5 +33,15 @@ namespace UnityEngine
 
             public PCMSetPositionCallback(IntPtr pointer) : base(pointer) { }
         }
+    }
+
+    public sealed class AudioSource : Behaviour
+    {
+        static AudioSource()
+        {
+            Il2CppClassPointerStore<AudioSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.AudioModule.dll", "UnityEngine", "AudioSource");
+        }
+
+        public AudioSource(IntPtr pointer) : base(pointer) { }
     }
 }

@@ -1,5 +1,7 @@
-// Stand-in for the engine's timeline player (UnityEngine.DirectorModule: UnityEngine.Playables).
+// Stand-in for the engine's timeline player (UnityEngine.DirectorModule: UnityEngine.Playables),
+// and the playable handle (UnityEngine.CoreModule) with the engine's fields.
 using System;
+using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 
 namespace UnityEngine.Playables
@@ -12,5 +14,12 @@ namespace UnityEngine.Playables
         }
 
         public PlayableDirector(IntPtr pointer) : base(pointer) { }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    public struct PlayableHandle
+    {
+        public IntPtr m_Handle;
+        public uint m_Version;
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the engine's UnityEngine.EventSystems (UnityEngine.UI.dll): the event system, the
-// event data and the event trigger, in the wrapper shape. What the engine keeps for an object (a
+// event data, the event trigger and the event functions, in the wrapper shape. What the engine keeps for an object (a
 // pointer's position, the triggers of an event trigger) is kept per runtime object; an event
 // trigger's handlers run the callbacks of its entries for that event, as the engine's do.
 using System;
@@ -184,5 +184,25 @@ namespace UnityEngine.EventSystems
         public virtual void OnInitializePotentialDrag(PointerEventData eventData) => Execute(EventTriggerType.InitializePotentialDrag, eventData);
         public virtual void OnBeginDrag(PointerEventData eventData) => Execute(EventTriggerType.BeginDrag, eventData);
         public virtual void OnEndDrag(PointerEventData eventData) => Execute(EventTriggerType.EndDrag, eventData);
+    }
+
+    public class ExecuteEvents : Il2CppSystem.Object
+    {
+        static ExecuteEvents()
+        {
+            Il2CppClassPointerStore<ExecuteEvents>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "ExecuteEvents");
+        }
+
+        public ExecuteEvents(IntPtr pointer) : base(pointer) { }
+
+        public sealed class EventFunction<T1> : Il2CppSystem.MulticastDelegate
+        {
+            static EventFunction()
+            {
+                Il2CppClassPointerStore<EventFunction<T1>>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "ExecuteEvents/EventFunction`1<" + IL2CPP.RenderTypeName(typeof(T1)) + ">");
+            }
+
+            public EventFunction(IntPtr pointer) : base(pointer) { }
+        }
     }
 }

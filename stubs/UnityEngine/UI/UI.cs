@@ -1,5 +1,5 @@
 // Stand-in for the engine's UnityEngine.UI (UnityEngine.UI.dll): the controls and graphics the parts
-// name, in the wrapper shape. What a control holds (a text, a value, its events) is kept per
+// name, and the vertex helper, in the wrapper shape. What a control holds (a text, a value, its events) is kept per
 // runtime object, so it reads back through any wrapper of the same object; a control's event holds
 // the listeners added to it and its Invoke calls them. Drawing needs the real engine.
 using System;
@@ -360,5 +360,15 @@ namespace UnityEngine.UI
         }
 
         public CanvasScaler(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class VertexHelper : Il2CppSystem.Object
+    {
+        static VertexHelper()
+        {
+            Il2CppClassPointerStore<VertexHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "VertexHelper");
+        }
+
+        public VertexHelper(IntPtr pointer) : base(pointer) { }
     }
 }
