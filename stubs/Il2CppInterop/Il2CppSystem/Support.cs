@@ -6,14 +6,17 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
-    internal static unsafe class Interop
+    public static unsafe class Interop
     {
+        /// <summary>The class handle of a generic instance of mscorlib, named with its type arguments.</summary>
+        public static IntPtr GenericClass(string ns, string name, params System.Type[] args) => GenericClass("mscorlib.dll", ns, name, args);
+
         /// <summary>The class handle of a generic instance, named with its type arguments.</summary>
-        public static IntPtr GenericClass(string ns, string name, params System.Type[] args)
+        public static IntPtr GenericClass(string assembly, string ns, string name, params System.Type[] args)
         {
             var names = new string[args.Length];
             for (int i = 0; i < args.Length; i++) names[i] = IL2CPP.RenderTypeName(args[i]);
-            return IL2CPP.GetIl2CppClass("mscorlib.dll", ns, name + "`" + args.Length + "<" + string.Join(",", names) + ">");
+            return IL2CPP.GetIl2CppClass(assembly, ns, name + "`" + args.Length + "<" + string.Join(",", names) + ">");
         }
 
         /// <summary>The argument slot for a value: object and string pointers as they are, value types by address.</summary>
@@ -28,6 +31,7 @@ namespace Il2CppSystem
             return p;
         }
 
+        /// <summary>Calls the method of the object's own class through the runtime.</summary>
         public static IntPtr Invoke(Il2CppObjectBase target, string method, string returnType, string[] parameterTypes, params IntPtr[] args)
         {
             var klass = IL2CPP.il2cpp_object_get_class(IL2CPP.Il2CppObjectBaseToPtrNotNull(target));

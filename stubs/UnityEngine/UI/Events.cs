@@ -18,7 +18,7 @@ namespace UnityEngine.Events
 
         public UnityAction(IntPtr pointer) : base(pointer) { }
 
-        public void Invoke() => UIRuntime.Invoke(this, "Invoke", "System.Void", new string[0]);
+        public void Invoke() => Il2CppSystem.Interop.Invoke(this, "Invoke", "System.Void", new string[0]);
 
         public static implicit operator UnityAction(System.Action d) => DelegateSupport.ConvertDelegate<UnityAction>(d);
     }
@@ -27,12 +27,12 @@ namespace UnityEngine.Events
     {
         static UnityAction()
         {
-            Il2CppClassPointerStore<UnityAction<T0>>.NativeClassPtr = UIRuntime.GenericClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityAction", typeof(T0));
+            Il2CppClassPointerStore<UnityAction<T0>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityAction", typeof(T0));
         }
 
         public UnityAction(IntPtr pointer) : base(pointer) { }
 
-        public void Invoke(T0 arg0) => UIRuntime.Invoke(this, "Invoke", "System.Void", new[] { IL2CPP.RenderTypeName<T0>() }, UIRuntime.Arg(arg0));
+        public void Invoke(T0 arg0) => Il2CppSystem.Interop.Invoke(this, "Invoke", "System.Void", new[] { IL2CPP.RenderTypeName<T0>() }, Il2CppSystem.Interop.Arg(arg0));
 
         public static implicit operator UnityAction<T0>(System.Action<T0> d) => DelegateSupport.ConvertDelegate<UnityAction<T0>>(d);
     }
@@ -41,12 +41,12 @@ namespace UnityEngine.Events
     {
         static UnityAction()
         {
-            Il2CppClassPointerStore<UnityAction<T0, T1>>.NativeClassPtr = UIRuntime.GenericClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityAction", typeof(T0), typeof(T1));
+            Il2CppClassPointerStore<UnityAction<T0, T1>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityAction", typeof(T0), typeof(T1));
         }
 
         public UnityAction(IntPtr pointer) : base(pointer) { }
 
-        public void Invoke(T0 arg0, T1 arg1) => UIRuntime.Invoke(this, "Invoke", "System.Void", new[] { IL2CPP.RenderTypeName<T0>(), IL2CPP.RenderTypeName<T1>() }, UIRuntime.Arg(arg0), UIRuntime.Arg(arg1));
+        public void Invoke(T0 arg0, T1 arg1) => Il2CppSystem.Interop.Invoke(this, "Invoke", "System.Void", new[] { IL2CPP.RenderTypeName<T0>(), IL2CPP.RenderTypeName<T1>() }, Il2CppSystem.Interop.Arg(arg0), Il2CppSystem.Interop.Arg(arg1));
 
         public static implicit operator UnityAction<T0, T1>(System.Action<T0, T1> d) => DelegateSupport.ConvertDelegate<UnityAction<T0, T1>>(d);
     }
@@ -123,7 +123,7 @@ namespace UnityEngine.Events
     {
         static UnityEvent()
         {
-            Il2CppClassPointerStore<UnityEvent<T0>>.NativeClassPtr = UIRuntime.GenericClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent", typeof(T0));
+            Il2CppClassPointerStore<UnityEvent<T0>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent", typeof(T0));
         }
 
         public UnityEvent(IntPtr pointer) : base(pointer) { }
@@ -143,7 +143,7 @@ namespace UnityEngine.Events
     {
         static UnityEvent()
         {
-            Il2CppClassPointerStore<UnityEvent<T0, T1>>.NativeClassPtr = UIRuntime.GenericClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent", typeof(T0), typeof(T1));
+            Il2CppClassPointerStore<UnityEvent<T0, T1>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent", typeof(T0), typeof(T1));
         }
 
         public UnityEvent(IntPtr pointer) : base(pointer) { }
