@@ -221,18 +221,6 @@ public class AccountMgr : Il2CppSystem.Object
         NativeMethodInfoPtr_SaveHistoryAccount_Public_Void_String_String_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<AccountMgr>.NativeClassPtr, isGeneric: false, "SaveHistoryAccount", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<string>(), UnhollowerBaseLib.IL2CPP.RenderTypeName<string>(), UnhollowerBaseLib.IL2CPP.RenderTypeName<int>());
     }
 
-    public unsafe void SaveHistoryAccount(string arg0, string arg1, int arg2)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[3];
-        args[0] = IL2CPP.ManagedStringToIl2Cpp(arg0);
-        args[1] = IL2CPP.ManagedStringToIl2Cpp(arg1);
-        args[2] = (IntPtr)(&arg2);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveHistoryAccount_Public_Void_String_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     /// <summary>
     /// Wraps an existing native object without running any constructor; used by every accessor that
     /// returns an AccountMgr.

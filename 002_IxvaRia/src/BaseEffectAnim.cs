@@ -72,16 +72,6 @@ public class BaseEffectAnim : Il2CppSystem.Object
 		BaseEffectAnim.NativeMethodInfoPtr_Update_Public_Virtual_New_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseEffectAnim>.NativeClassPtr, false, "Update", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
 	}
 
-	public unsafe void Update(float arg0)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	private static readonly IntPtr NativeFieldInfoPtr_matCtrl;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_MaterialCtrl_0;

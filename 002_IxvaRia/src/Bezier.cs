@@ -109,6 +109,7 @@ public class Bezier : Il2CppSystem.Object
 		NativeFieldInfoPtr_EndPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bezier>.NativeClassPtr, "EndPos");
 		NativeFieldInfoPtr_A = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bezier>.NativeClassPtr, "A");
 		NativeFieldInfoPtr_B = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Bezier>.NativeClassPtr, "B");
+		// The native constructor and SetPos are resolved but no managed method here calls them.
 		NativeMethodInfoPtr_Method_Public_Void_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bezier>.NativeClassPtr, false, ".ctor", "System.Void", new string[3]
 		{
 			IL2CPP.RenderTypeName<Vector3>(false),
@@ -124,41 +125,6 @@ public class Bezier : Il2CppSystem.Object
 		NativeMethodInfoPtr_InitConstant_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bezier>.NativeClassPtr, false, "InitConstant", "System.Void", new string[0]);
 		// GetPos is matched on a Vector3 return type and one float argument.
 		NativeMethodInfoPtr_GetPos_Public_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Bezier>.NativeClassPtr, false, "GetPos", IL2CPP.RenderTypeName<Vector3>(false), IL2CPP.RenderTypeName<float>(false));
-	}
-
-	public unsafe Bezier(Vector3 arg0, Vector3 arg1, Vector3 arg2)
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bezier>.NativeClassPtr))
-	{
-		IntPtr* args = stackalloc IntPtr[3];
-		args[0] = (IntPtr)(&arg0);
-		args[1] = (IntPtr)(&arg1);
-		args[2] = (IntPtr)(&arg2);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Vector3_Vector3_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public unsafe void SetPos(Vector3 arg0, Vector3 arg1, Vector3 arg2)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[3];
-		args[0] = (IntPtr)(&arg0);
-		args[1] = (IntPtr)(&arg1);
-		args[2] = (IntPtr)(&arg2);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPos_Public_Void_Vector3_Vector3_Vector3_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public unsafe Vector3 GetPos(float arg0)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPos_Public_Vector3_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	public Bezier(IntPtr pointer)

@@ -15,6 +15,10 @@ public class BezierLineRenderer : UnityEngine.MonoBehaviour {
     private static readonly nint NativeFieldInfoPtr_lineRender;
     private static readonly nint NativeFieldInfoPtr_bezierTrack;
     private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+    /// <summary>
+    /// Resolved in the static constructor but no wrapper method here calls it, so InitLine can only
+    /// run from native code.
+    /// </summary>
     private static readonly nint NativeMethodInfoPtr_InitLine_Public_Void_Transform_Vector3_Transform_0;
     private static readonly nint NativeMethodInfoPtr_Play_Public_Void_Transform_Transform_0;
     private static readonly nint NativeMethodInfoPtr_Close_Public_Void_0;
@@ -95,18 +99,6 @@ public class BezierLineRenderer : UnityEngine.MonoBehaviour {
         NativeMethodInfoPtr_Close_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BezierLineRenderer>.NativeClassPtr, false, "Close", "System.Void", new string[0]);
         NativeMethodInfoPtr_Update_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BezierLineRenderer>.NativeClassPtr, false, "Update", "System.Void", new string[0]);
         NativeMethodInfoPtr_Method_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BezierLineRenderer>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
-    }
-
-    public unsafe void InitLine(Transform arg0, Vector3 arg1, Transform arg2)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[3];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = IL2CPP.Il2CppObjectBaseToPtr(arg2);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitLine_Public_Void_Transform_Vector3_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

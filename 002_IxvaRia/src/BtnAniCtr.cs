@@ -86,17 +86,6 @@ public class BtnAniCtr : MonoBehaviour
 			});
 		}
 
-		public unsafe BtnCB(Il2CppSystem.Object arg0, IntPtr arg1)
-			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BtnCB>.NativeClassPtr))
-		{
-			IntPtr* args = stackalloc IntPtr[2];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-			args[1] = (IntPtr)(&arg1);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-
 		public BtnCB(IntPtr a)
 			: base(a)
 		{
@@ -555,6 +544,8 @@ public class BtnAniCtr : MonoBehaviour
 		{
 			IL2CPP.RenderTypeName<BtnCB>(isGeneric: false)
 		});
+		// SetInteractable and SetBlend resolve method handles here, yet this class exposes no
+		// wrapper that calls them.
 		NativeMethodInfoPtr_SetInteractable_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnAniCtr>.NativeClassPtr, isGeneric: false, "SetInteractable", "System.Void", new string[1]
 		{
 			IL2CPP.RenderTypeName<bool>(isGeneric: false)
@@ -578,26 +569,6 @@ public class BtnAniCtr : MonoBehaviour
 		// The parameterless constructor handle is the one the public constructor below invokes to
 		// run native field initializers.
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnAniCtr>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
-	}
-
-	public unsafe void SetInteractable(bool arg0)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInteractable_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public unsafe void SetBlend(bool arg0)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBlend_Private_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -97,15 +97,6 @@ public class BundleAesStream : Il2CppSystem.IO.Stream
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(long*)IL2CPP.il2cpp_object_unbox(ret);
         }
-        set
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&value);
-            IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Position_Public_Virtual_set_Void_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
     }
     public unsafe void Flush()
     {
@@ -163,19 +154,6 @@ public class BundleAesStream : Il2CppSystem.IO.Stream
         BundleAesStream.NativeMethodInfoPtr_Close_Public_Virtual_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BundleAesStream>.NativeClassPtr, false, "Close", "System.Void", new string[0]);
     }
 
-    public unsafe void DcryptMore(Il2CppStructArray<byte> arg0, int arg1, int arg2, long arg3)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[4];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = (IntPtr)(&arg2);
-        args[3] = (IntPtr)(&arg3);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DcryptMore_Private_Void_ArrayOf_Byte_Int32_Int32_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     public unsafe int Read(Il2CppStructArray<byte> arg0, int arg1, int arg2)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -189,49 +167,6 @@ public class BundleAesStream : Il2CppSystem.IO.Stream
         return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
 
-    public unsafe long Seek(long arg0, Il2CppSystem.IO.SeekOrigin arg1)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Seek_Public_Virtual_Int64_Int64_SeekOrigin_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(long*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public unsafe void SeekSrcStreamTo(long arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SeekSrcStreamTo_Private_Void_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    public unsafe void SetLength(long arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetLength_Public_Virtual_Void_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    public unsafe void Write(Il2CppStructArray<byte> arg0, int arg1, int arg2)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[3];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = (IntPtr)(&arg2);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Write_Public_Virtual_Void_ArrayOf_Byte_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
     /// <summary>
     /// This wraps a native object that already exists and runs no native constructor. The caller
     /// owns the pointer's validity.

@@ -29,20 +29,6 @@ public sealed class ComponentExtensions : Object
 		});
 	}
 
-	public static unsafe float Remap(float arg0, float arg1, float arg2, float arg3, float arg4)
-	{
-		IntPtr* args = stackalloc IntPtr[5];
-		args[0] = (IntPtr)(&arg0);
-		args[1] = (IntPtr)(&arg1);
-		args[2] = (IntPtr)(&arg2);
-		args[3] = (IntPtr)(&arg3);
-		args[4] = (IntPtr)(&arg4);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remap_Public_Static_Single_Single_Single_Single_Single_Single_0, IntPtr.Zero, (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(float*)IL2CPP.il2cpp_object_unbox(result);
-	}
-
 	/// <summary>
 	/// Wraps an existing native object; nothing is allocated or constructed.
 	/// </summary>

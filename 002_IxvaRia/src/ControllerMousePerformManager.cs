@@ -125,27 +125,6 @@ public class ControllerMousePerformManager : Il2CppSystem.Object
         });
     }
 
-    public unsafe void StartPressTime(ControllerDirection arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartPressTime_Private_Void_ControllerDirection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    public unsafe GameObject GetNextObj(ControllerDirection arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNextObj_Private_GameObject_ControllerDirection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return result == IntPtr.Zero ? null : new GameObject(result);
-    }
-
     /// <summary>
     /// Wraps an existing native object without running any native constructor. The pointer must
     /// refer to a live object of this class.

@@ -226,17 +226,6 @@ public unsafe class CountDownComponent : MonoBehaviour
             NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VoidCallBack>.NativeClassPtr, false, "EndInvoke", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppSystem.IAsyncResult>() });
         }
 
-        public unsafe VoidCallBack(Il2CppSystem.Object arg0, IntPtr arg1)
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VoidCallBack>.NativeClassPtr))
-        {
-            IntPtr* args = stackalloc IntPtr[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-            args[1] = (IntPtr)(&arg1);
-            IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
         public VoidCallBack(IntPtr a) : base(a)
         {
         }
@@ -326,19 +315,6 @@ public unsafe class CountDownComponent : MonoBehaviour
         // Handle for the parameterless native constructor that the public constructor above
         // invokes.
         NativeMethodInfoPtr_Method_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CountDownComponent>.NativeClassPtr, false, ".ctor", "System.Void", new string[] {  });
-    }
-
-    public unsafe void SetTime(System.Single arg0, System.Single arg1, VoidCallBack arg2, System.String arg3)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[4];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = IL2CPP.Il2CppObjectBaseToPtr(arg2);
-        args[3] = IL2CPP.ManagedStringToIl2Cpp(arg3);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTime_Public_Void_Single_Single_VoidCallBack_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
 }

@@ -110,6 +110,8 @@ public class CtrlSelectbleEventMgr : global::Il2CppSystem.Object
 		{
 			IL2CPP.RenderTypeName<UIPriority>(false)
 		});
+		// SetUIFirstObj, AddUIId and DelUIId are resolved here but have no managed wrappers in
+		// this type.
 		CtrlSelectbleEventMgr.NativeMethodInfoPtr_SetUIFirstObj_Public_Void_Int32_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlSelectbleEventMgr>.NativeClassPtr, false, "SetUIFirstObj", "System.Void", new string[]
 		{
 			IL2CPP.RenderTypeName<int>(false),
@@ -125,38 +127,6 @@ public class CtrlSelectbleEventMgr : global::Il2CppSystem.Object
 			IL2CPP.RenderTypeName<int>(false)
 		});
 		CtrlSelectbleEventMgr.NativeMethodInfoPtr_ExcuteSelect_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlSelectbleEventMgr>.NativeClassPtr, false, "ExcuteSelect", "System.Void", new string[0]);
-	}
-
-	public unsafe void SetUIFirstObj(int arg0, GameObject arg1)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[2];
-		args[0] = (IntPtr)(&arg0);
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr(arg1);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUIFirstObj_Public_Void_Int32_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public unsafe void AddUIId(int arg0, bool arg1)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[2];
-		args[0] = (IntPtr)(&arg0);
-		args[1] = (IntPtr)(&arg1);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddUIId_Public_Void_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public unsafe void DelUIId(int arg0)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelUIId_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public CtrlSelectbleEventMgr(IntPtr A_0) : base(A_0)

@@ -178,64 +178,6 @@ public partial class DebugDrawLine : MonoBehaviour
 		DebugDrawLine.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDrawLine>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 	}
 
-	public unsafe void AddLine(float arg0, float arg1, float arg2, float arg3, float arg4, float arg5)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[6];
-		args[0] = (IntPtr)(&arg0);
-		args[1] = (IntPtr)(&arg1);
-		args[2] = (IntPtr)(&arg2);
-		args[3] = (IntPtr)(&arg3);
-		args[4] = (IntPtr)(&arg4);
-		args[5] = (IntPtr)(&arg5);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLine_Public_Void_Single_Single_Single_Single_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public unsafe void AddLine(float arg0, float arg1, float arg2, float arg3, float arg4, float arg5, Color arg6, int arg7)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[8];
-		args[0] = (IntPtr)(&arg0);
-		args[1] = (IntPtr)(&arg1);
-		args[2] = (IntPtr)(&arg2);
-		args[3] = (IntPtr)(&arg3);
-		args[4] = (IntPtr)(&arg4);
-		args[5] = (IntPtr)(&arg5);
-		args[6] = (IntPtr)(&arg6);
-		args[7] = (IntPtr)(&arg7);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLine_Public_Void_Single_Single_Single_Single_Single_Single_Color_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public unsafe void RemoveLine(float arg0, float arg1, float arg2, float arg3, float arg4, float arg5, int arg6)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[7];
-		args[0] = (IntPtr)(&arg0);
-		args[1] = (IntPtr)(&arg1);
-		args[2] = (IntPtr)(&arg2);
-		args[3] = (IntPtr)(&arg3);
-		args[4] = (IntPtr)(&arg4);
-		args[5] = (IntPtr)(&arg5);
-		args[6] = (IntPtr)(&arg6);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveLine_Public_Void_Single_Single_Single_Single_Single_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public unsafe void ClearLine(int arg0)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLine_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	private static readonly IntPtr NativeFieldInfoPtr_allDebugLine;
 
 	private static readonly IntPtr NativeFieldInfoPtr_defaultType;

@@ -141,26 +141,6 @@ public partial class DelegateFactory : Il2CppSystem.Object
             return obj == System.IntPtr.Zero ? (Il2CppSystem.Delegate) null : new Il2CppSystem.Delegate(num);
         }
 
-        public unsafe Il2CppSystem.IAsyncResult BeginInvoke(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            System.IntPtr zero = System.IntPtr.Zero;
-            void** voidPtr = stackalloc void*[5];
-            *voidPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) func);
-            voidPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) self);
-            voidPtr[2] = &flag;
-            voidPtr[3] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) callback);
-            voidPtr[4] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) @object);
-            System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(
-                IL2CPP.il2cpp_object_get_virtual_method(
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this),
-                    DelegateFactory.DelegateCreate.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_LuaFunction_LuaTable_Boolean_AsyncCallback_Object_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), voidPtr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
-            System.IntPtr num = obj;
-            return obj == System.IntPtr.Zero ? (Il2CppSystem.IAsyncResult) null : new Il2CppSystem.IAsyncResult(num);
-        }
-
         public unsafe Il2CppSystem.Delegate EndInvoke(Il2CppSystem.IAsyncResult result)
         {
             // Converting this first throws on a wrapper whose native object is gone, before any

@@ -38,16 +38,6 @@ public class DropDownToggle : UnityEngine.UI.Toggle
         NativeMethodInfoPtr_RegisterkeyCallback = IL2CPP.GetIl2CppMethod(classPtr, false, "<Registerkey>b__3_0", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
     }
 
-    public unsafe void RegisterkeyCallback(int arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterkeyCallback, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     /// <summary>
     /// This wraps an existing native object and does not run the native constructor.
     /// </summary>

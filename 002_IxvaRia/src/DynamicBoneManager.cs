@@ -340,28 +340,6 @@ public class DynamicBoneManager : MonoSingleton<DynamicBoneManager>
             });
         }
 
-        public unsafe DynamicBoneGroup(DynamicBone arg0, int arg1)
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DynamicBoneGroup>.NativeClassPtr))
-        {
-            IntPtr* args = stackalloc IntPtr[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-            args[1] = (IntPtr)(&arg1);
-            IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_DynamicBone_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        public unsafe void LateUpdate(int arg0, bool arg1)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* args = stackalloc IntPtr[2];
-            args[0] = (IntPtr)(&arg0);
-            args[1] = (IntPtr)(&arg1);
-            IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Public_Void_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
         public DynamicBoneGroup(IntPtr pointer) : base(pointer)
         {
         }

@@ -29,15 +29,6 @@ public class ED_HUDNewTextInfo : MonoBehaviour
 			// example, a stored 0.5 comes back as 0.5f.
 			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
-		set
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = (IntPtr)(&value);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OneMoveTime_Public_set_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
 	}
 
 	public unsafe float Angle
@@ -51,15 +42,6 @@ public class ED_HUDNewTextInfo : MonoBehaviour
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ED_HUDNewTextInfo.NativeMethodInfoPtr_get_Angle_Public_get_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
-		}
-		set
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = (IntPtr)(&value);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Angle_Public_set_Void_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 

@@ -22,16 +22,6 @@ public partial class ETCArea : MonoBehaviour
 		});
 	}
 
-	public unsafe void ApplyPreset(ETCArea.AreaPreset arg0)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyPreset_Public_Void_AreaPreset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	/// <summary>
 	/// il2cpp_object_new only allocates, so the native .ctor is invoked separately. Skipping it
 	/// would leave the native fields at their defaults.

@@ -103,17 +103,6 @@ public class EventDelegate : Il2CppSystem.Object
 			});
         }
 
-        public unsafe Callback(Object arg0, IntPtr arg1)
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Callback>.NativeClassPtr))
-        {
-            IntPtr* args = stackalloc IntPtr[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-            args[1] = (IntPtr)(&arg1);
-            IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
         /// <summary>
         /// Lets a managed Action be passed wherever a Callback is expected; the conversion builds a
         /// native delegate that calls back into it.
@@ -421,43 +410,6 @@ public class EventDelegate : Il2CppSystem.Object
 			IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<EventDelegate>>(),
 			IL2CPP.RenderTypeName<Callback>()
 		});
-	}
-
-	public static unsafe EventDelegate Set(Il2CppSystem.Collections.Generic.List<EventDelegate> arg0, Callback arg1, float arg2, Selectable arg3)
-	{
-		IntPtr* args = stackalloc IntPtr[4];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr(arg1);
-		args[2] = (IntPtr)(&arg2);
-		args[3] = IL2CPP.Il2CppObjectBaseToPtr(arg3);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Set_Public_Static_EventDelegate_List_1_EventDelegate_Callback_Single_Selectable_0, IntPtr.Zero, (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : new EventDelegate(result);
-	}
-
-	public static unsafe EventDelegate Add(Il2CppSystem.Collections.Generic.List<EventDelegate> arg0, Callback arg1, float arg2)
-	{
-		IntPtr* args = stackalloc IntPtr[3];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr(arg1);
-		args[2] = (IntPtr)(&arg2);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Static_EventDelegate_List_1_EventDelegate_Callback_Single_0, IntPtr.Zero, (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : new EventDelegate(result);
-	}
-
-	public static unsafe EventDelegate Add(Il2CppSystem.Collections.Generic.List<EventDelegate> arg0, EventDelegate arg1, float arg2)
-	{
-		IntPtr* args = stackalloc IntPtr[3];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr(arg1);
-		args[2] = (IntPtr)(&arg2);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Static_EventDelegate_List_1_EventDelegate_EventDelegate_Single_0, IntPtr.Zero, (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : new EventDelegate(result);
 	}
 
 	/// <summary>

@@ -24,14 +24,6 @@ public class FPSInputInstance : Il2CppSystem.Object
 			// unboxed payload.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
-		set
-		{
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = (IntPtr)(&value);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MouseCursorForced_Public_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)args, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
 	}
 
 	public unsafe static bool LockCursor
@@ -108,15 +100,6 @@ public class FPSInputInstance : Il2CppSystem.Object
 		});
 		// Native ".ctor" handle used by the parameterless constructor.
 		FPSInputInstance.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInputInstance>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
-	}
-
-	public static unsafe void UpdateOPMode(bool arg0)
-	{
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateOPMode_Public_Static_Void_Boolean_0, IntPtr.Zero, (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

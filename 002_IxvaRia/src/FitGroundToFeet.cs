@@ -359,28 +359,6 @@ public class FitGroundToFeet : UnityEngine.MonoBehaviour
         FitGroundToFeet.NativeMethodInfoPtr_Method_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<FitGroundToFeet>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
     }
 
-    public unsafe void FixPosition(float arg0)
-    {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr* args = stackalloc System.IntPtr[1];
-        args[0] = (System.IntPtr)(&arg0);
-        System.IntPtr exc = default(System.IntPtr);
-        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixPosition_Private_Void_Single_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    public unsafe void AlignRotation(bool arg0, float arg1, float arg2)
-    {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr* args = stackalloc System.IntPtr[3];
-        args[0] = (System.IntPtr)(&arg0);
-        args[1] = (System.IntPtr)(&arg1);
-        args[2] = (System.IntPtr)(&arg2);
-        System.IntPtr exc = default(System.IntPtr);
-        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AlignRotation_Private_Void_Boolean_Single_Single_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     /// <summary>
     /// Wraps a native object that already exists. No native constructor runs, so the object keeps
     /// whatever state it already has.

@@ -462,16 +462,6 @@ public class GGPubInterface : Singleton<GGPubInterface>
         NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GGPubInterface>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
     }
 
-    public unsafe void ChangeGSID(int arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeGSID_Public_Virtual_Final_New_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     /// <summary>
     /// Allocates a new native object of this class first and wraps it. Only after that does it run
     /// the native constructor, so the object exists before it is initialised.

@@ -105,27 +105,6 @@ public class GZPublicProtocol : Singleton<GZPublicProtocol>
         NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GZPublicProtocol>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
     }
 
-    public unsafe void RegisterMsgHandler(GZPublicMsgType arg0, NetMsgDelegate arg1)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = IL2CPP.Il2CppObjectBaseToPtr(arg1);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterMsgHandler_Public_Void_GZPublicMsgType_NetMsgDelegate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    public unsafe void UnRegisterMsgHandler(GZPublicMsgType arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnRegisterMsgHandler_Public_Void_GZPublicMsgType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     /// <summary>
     /// Wraps an existing native object without running any native constructor. Used whenever a
     /// native pointer is handed back to managed code.
@@ -256,17 +235,6 @@ public class GZPublicProtocol : Singleton<GZPublicProtocol>
             {
                 IL2CPP.RenderTypeName<Il2CppSystem.IAsyncResult>()
             });
-        }
-
-        public unsafe NetMsgDelegate(Il2CppSystem.Object arg0, IntPtr arg1)
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NetMsgDelegate>.NativeClassPtr))
-        {
-            IntPtr* args = stackalloc IntPtr[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-            args[1] = (IntPtr)(&arg1);
-            IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public NetMsgDelegate(IntPtr a) : base(a)

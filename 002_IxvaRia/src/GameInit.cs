@@ -29,15 +29,6 @@ public partial class GameInit : MonoBehaviour
 		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
-	public unsafe void ShowPackageTesting(GameInit.ErrorCode code)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = (IntPtr)(&code);
-		IntPtr intPtr = (IntPtr)0;
-		IL2CPP.il2cpp_runtime_invoke((IntPtr)(void*)GameInit.NativeMethodInfoPtr_ShowPackageTesting_Private_Void_ErrorCode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-	}
-
 	/// <summary>
 	/// Private on the native side, and invoked here through its method handle with no arguments.
 	/// </summary>

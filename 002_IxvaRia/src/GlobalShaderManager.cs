@@ -36,17 +36,6 @@ public class GlobalShaderManager : Il2CppSystem.Object
 		GlobalShaderManager.NativeMethodInfoPtr_Ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GlobalShaderManager>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 	}
 
-	public static unsafe void SetGlobalShaderSetting(string arg0, string arg1, float arg2)
-	{
-		IntPtr* args = stackalloc IntPtr[3];
-		args[0] = IL2CPP.ManagedStringToIl2Cpp(arg0);
-		args[1] = IL2CPP.ManagedStringToIl2Cpp(arg1);
-		args[2] = (IntPtr)(&arg2);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGlobalShaderSetting_Public_Static_Void_String_String_Single_0, IntPtr.Zero, (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	public unsafe GlobalShaderManager() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GlobalShaderManager>.NativeClassPtr))
 	{
 		IntPtr intPtr = IntPtr.Zero;

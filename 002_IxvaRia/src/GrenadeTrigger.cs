@@ -194,15 +194,6 @@ public class GrenadeTrigger : MonoBehaviour
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Velocity_Public_get_Vector3_1, Pointer, null, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc); return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(ret);
         }
-        set
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&value);
-            IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Velocity_Public_set_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
     }
     /// <summary>
     /// Calls the native getter. How it relates to m_collosionNormal is decided in native code, not
@@ -238,15 +229,6 @@ public class GrenadeTrigger : MonoBehaviour
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Force_Public_get_Vector3_3, Pointer, null, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc); return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(ret);
         }
-        set
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&value);
-            IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Force_Public_set_Void_Vector3_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
     }
     /// <summary>
     /// Same sharing as m_HitInfo: the returned wrapper points at the native list, and a zero result
@@ -271,15 +253,6 @@ public class GrenadeTrigger : MonoBehaviour
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TiggerID_Public_get_Int32_0, Pointer, null, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc); return *(Int32*)IL2CPP.il2cpp_object_unbox(ret);
         }
-        set
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&value);
-            IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TiggerID_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
     }
     public unsafe UnityEngine.Vector3 TriggerPos
     {
@@ -289,15 +262,6 @@ public class GrenadeTrigger : MonoBehaviour
             IntPtr exc = default;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TriggerPos_Public_get_Vector3_4, Pointer, null, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc); return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(ret);
-        }
-        set
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&value);
-            IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TriggerPos_Public_set_Void_Vector3_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
     /// <summary>

@@ -88,25 +88,6 @@ public class HotKeyViewManager : Il2CppSystem.Object
 		// types.
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HotKeyViewManager>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 	}
-
-	public static unsafe void ShowHotKeyView(bool arg0)
-	{
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowHotKeyView_Public_Static_Void_Boolean_0, IntPtr.Zero, (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void showHotKeyView(BaseKeybinding arg0, bool arg1)
-	{
-		IntPtr* args = stackalloc IntPtr[2];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-		args[1] = (IntPtr)(&arg1);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_showHotKeyView_Private_Static_Void_BaseKeybinding_Boolean_0, IntPtr.Zero, (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
 	
 	/// <summary>
 	/// Wraps an existing native object without running its native constructor.

@@ -182,17 +182,6 @@ public class LoadingNoticePanel_Logic : UnityEngine.MonoBehaviour
 		LoadingNoticePanel_Logic.NativeMethodInfoPtr_Ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LoadingNoticePanel_Logic>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 	}
 
-	public unsafe NoticeData GetNotice(int arg0)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNotice_Private_NoticeData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : new NoticeData(result);
-	}
-
 	/// <summary>
 	/// Wraps an existing native object without allocating or constructing anything. All getters use
 	/// this path to return child objects.

@@ -123,32 +123,6 @@ public class LayerAnimationChecker : StateMachineBehaviour
 		LayerAnimationChecker.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LayerAnimationChecker>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 	}
 
-	public unsafe void OnStateEnter(Animator arg0, AnimatorStateInfo arg1, int arg2, AnimatorControllerPlayable arg3)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[4];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-		args[1] = (IntPtr)(&arg1);
-		args[2] = (IntPtr)(&arg2);
-		args[3] = (IntPtr)(&arg3);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_AnimatorControllerPlayable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public unsafe void OnStateExit(Animator arg0, AnimatorStateInfo arg1, int arg2, AnimatorControllerPlayable arg3)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[4];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-		args[1] = (IntPtr)(&arg1);
-		args[2] = (IntPtr)(&arg2);
-		args[3] = (IntPtr)(&arg3);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_AnimatorControllerPlayable_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	private readonly static IntPtr NativeFieldInfoPtr_m_Controller;
 
 	private readonly static IntPtr NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_AnimatorControllerPlayable_0;

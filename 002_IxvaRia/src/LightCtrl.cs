@@ -123,19 +123,6 @@ public class LightCtrl : MonoBehaviour
 		LightCtrl.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightCtrl>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 	}
 
-	public unsafe void ShowLight(float arg0, Color arg1, float arg2, float arg3)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[4];
-		args[0] = (IntPtr)(&arg0);
-		args[1] = (IntPtr)(&arg1);
-		args[2] = (IntPtr)(&arg2);
-		args[3] = (IntPtr)(&arg3);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowLight_Public_Void_Single_Color_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	private static readonly IntPtr NativeFieldInfoPtr_m_light;
 
 	private static readonly IntPtr NativeFieldInfoPtr_m_time;

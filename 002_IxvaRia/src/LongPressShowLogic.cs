@@ -205,28 +205,6 @@ public class LongPressShowLogic : MonoBehaviour
 		LongPressShowLogic.NativeMethodInfoPtr_Method_Public_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LongPressShowLogic>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 	}
 
-	public unsafe void SetDesc(string arg0, string arg1, bool arg2)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[3];
-		args[0] = IL2CPP.ManagedStringToIl2Cpp(arg0);
-		args[1] = IL2CPP.ManagedStringToIl2Cpp(arg1);
-		args[2] = (IntPtr)(&arg2);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDesc_Public_Void_String_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public unsafe void ThroughProcess(float arg0)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThroughProcess_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	/// <summary>
 	/// Wraps an existing native object without allocating one. The property getters use this path.
 	/// </summary>

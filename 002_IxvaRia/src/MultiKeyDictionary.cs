@@ -46,44 +46,6 @@ public class MultiKeyDictionary<T1, T2, T3> : Il2CppSystem.Collections.Generic.D
 	}
 
 	/// <summary>
-	/// The inner dictionary for a first key, from the native indexer.
-	/// </summary>
-	public unsafe new Il2CppSystem.Collections.Generic.Dictionary<T2, T3> this[T1 key1]
-	{
-		get
-		{
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = ArgumentOf(ref key1);
-			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(MultiKeyDictionary<T1, T2, T3>.NativeMethodInfoPtr_get_Item_Public_get_Dictionary_2_T2_T3_T1_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<T2, T3>(result);
-		}
-	}
-
-	public unsafe bool ContainsKey(T1 key1, T2 key2)
-	{
-		IntPtr* args = stackalloc IntPtr[2];
-		args[0] = ArgumentOf(ref key1);
-		args[1] = ArgumentOf(ref key2);
-		IntPtr exc = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MultiKeyDictionary<T1, T2, T3>.NativeMethodInfoPtr_ContainsKey_Public_Boolean_T1_T2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-	}
-
-	/// <summary>
-	/// A generic argument goes to the runtime as a value type's address, a string converted, or
-	/// an object's pointer.
-	/// </summary>
-	private static unsafe IntPtr ArgumentOf<T>(ref T value)
-	{
-		if (typeof(T).IsValueType) return (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value);
-		if (value is string text) return IL2CPP.ManagedStringToIl2Cpp(text);
-		return IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
-	}
-
-	/// <summary>
 	/// Wraps an existing native instance without running any constructor.
 	/// </summary>
 	public MultiKeyDictionary(IntPtr pointer) : base(pointer)

@@ -147,6 +147,7 @@ public class MultiPointLightManager : MonoBehaviour
 		// match the native signatures exactly.
 		NativeMethodInfoPtr_get_Instance_Public_Static_get_MultiPointLightManager_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Instance", IL2CPP.RenderTypeName<MultiPointLightManager>(false), new string[0]);
 		NativeMethodInfoPtr_Init_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Init", "System.Void", new string[0]);
+		// OnChange is looked up here, but no wrapper in this class invokes it.
 		NativeMethodInfoPtr_OnChange_Private_Void_CullingGroupEvent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnChange", "System.Void", new string[] { IL2CPP.RenderTypeName<CullingGroupEvent>(false) });
 		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Update", "System.Void", new string[0]);
 		NativeMethodInfoPtr_LateUpdate_Private_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "LateUpdate", "System.Void", new string[0]);
@@ -157,16 +158,6 @@ public class MultiPointLightManager : MonoBehaviour
 		// Handle for the native parameterless constructor, invoked by the public constructor after
 		// the object is allocated.
 		NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", new string[0]);
-	}
-
-	public unsafe void OnChange(CullingGroupEvent arg0)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnChange_Private_Void_CullingGroupEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -42,14 +42,6 @@ public class NativeKeyboard : Il2CppSystem.Object
 			// The result comes back as a boxed bool and is unboxed the same way.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
-		set
-		{
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = (IntPtr)(&value);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_KeyboardVisible_Public_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)args, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
 	}
 
 

@@ -126,18 +126,6 @@ public class OneClientEvn : MonoBehaviour
 		OneClientEvn.NativeMethodInfoPtr_Method_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OneClientEvn>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 	}
 
-	public unsafe void SendMsg(string arg0, string arg1, int arg2)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[3];
-		args[0] = IL2CPP.ManagedStringToIl2Cpp(arg0);
-		args[1] = IL2CPP.ManagedStringToIl2Cpp(arg1);
-		args[2] = (IntPtr)(&arg2);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendMsg_Private_Void_String_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	/// <summary>
 	/// Wraps an existing native object without running its constructor; used whenever the runtime
 	/// hands back a pointer.

@@ -83,6 +83,7 @@ public class OneTrigger : MonoBehaviour
 		{
 			IL2CPP.RenderTypeName(typeof(Collider), false)
 		});
+		// OPLst is resolved with a bool parameter but has no managed wrapper in this class.
 		OneTrigger.NativeMethodInfoPtr_OPLst_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OneTrigger>.NativeClassPtr, false, "OPLst", "System.Void", new string[]
 		{
 			IL2CPP.RenderTypeName(typeof(bool), false)
@@ -93,16 +94,6 @@ public class OneTrigger : MonoBehaviour
 			IL2CPP.RenderTypeName(typeof(string), false)
 		});
 		OneTrigger.NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OneTrigger>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
-	}
-
-	public unsafe void OPLst(bool arg0)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OPLst_Private_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public OneTrigger(IntPtr a) : base(a)

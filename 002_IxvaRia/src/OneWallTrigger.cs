@@ -158,16 +158,6 @@ public class OneWallTrigger : MonoBehaviour
         OneWallTrigger.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OneWallTrigger>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
     }
 
-    public unsafe void OnTrigger(Vector3 arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTrigger_Public_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     /// <summary>
     /// Allocates a fresh native object, then runs its native parameterless constructor, so field
     /// defaults come from the native side.

@@ -43,19 +43,6 @@ public class OutLinePassMgr : MonoBehaviour
         });
     }
 
-    public unsafe ScriptableRenderPass GetPassToEnqueue(RenderTextureDescriptor arg0, RenderTargetHandle arg1, RenderTargetHandle arg2)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[3];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        args[2] = (IntPtr)(&arg2);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPassToEnqueue_Public_Virtual_Final_New_ScriptableRenderPass_RenderTextureDescriptor_RenderTargetHandle_RenderTargetHandle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return result == IntPtr.Zero ? null : new ScriptableRenderPass(result);
-    }
-
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
     public static Il2CppSystem.Type Il2CppType
     {

@@ -164,39 +164,5 @@ public sealed class PCControllerlua : Il2CppSystem.Object {
         NativeMethodInfoPtr_SetCursorShowable_Public_Static_Void_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCControllerlua>.NativeClassPtr, false, "SetCursorShowable", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
         NativeMethodInfoPtr_GetCtrlType_Public_Static_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCControllerlua>.NativeClassPtr, false, "GetCtrlType", IL2CPP.RenderTypeName<int>(false), new string[] {  });
     }
-
-    public static unsafe void SetCanChangeModeValue(bool arg0) {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCanChangeModeValue_Public_Static_Void_Boolean_0, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    public static unsafe bool GetKeyDown(int arg0) {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKeyDown_Public_Static_Boolean_Int32_0, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe bool GetKeyUp(int arg0) {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKeyUp_Public_Static_Boolean_Int32_1, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
-    public static unsafe void SetCursorShowable(bool arg0) {
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCursorShowable_Public_Static_Void_Boolean_1, IntPtr.Zero, (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
     
 }

@@ -33,29 +33,10 @@ public class ParticleCtrlMgr : Singleton<ParticleCtrlMgr>
         NativeMethodInfoPtr_DelParticleObject_Public_Void_ParticleCtrl_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleCtrlMgr>.NativeClassPtr, false, "DelParticleObject", "System.Void", new string[]{ IL2CPP.RenderTypeName<ParticleCtrl>(false)});
         NativeMethodInfoPtr_SetParticleLevel_Public_Void_ParticleLevel_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleCtrlMgr>.NativeClassPtr, false, "SetParticleLevel", "System.Void", new string[]{ IL2CPP.RenderTypeName<ParticleCtrl.ParticleLevel>(false)});
         NativeMethodInfoPtr_SwitchParticleLevel_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleCtrlMgr>.NativeClassPtr, false, "SwitchParticleLevel", "System.Void", new string[0]);
+        // Private native method with no managed wrapper here; its handle is looked up only
+        // alongside the others.
         NativeMethodInfoPtr_SetParticleObjectsActive_Private_Void_List_1_GameObject_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleCtrlMgr>.NativeClassPtr, false, "SetParticleObjectsActive", "System.Void", new string[]{ IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject>>(false), IL2CPP.RenderTypeName<bool>(false)});
         NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleCtrlMgr>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
-    }
-
-    public unsafe void SetParticleLevel(ParticleCtrl.ParticleLevel arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParticleLevel_Public_Void_ParticleLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    public unsafe void SetParticleObjectsActive(Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject> arg0, bool arg1)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-        args[1] = (IntPtr)(&arg1);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParticleObjectsActive_Private_Void_List_1_GameObject_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     private static readonly IntPtr NativeFieldInfoPtr_gameObjects_low;

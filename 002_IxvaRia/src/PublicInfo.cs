@@ -62,15 +62,6 @@ public class PublicInfo : Il2CppSystem.Object
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PublicInfo>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
 	}
 
-	public static unsafe void UpdateResVersion(int arg0)
-	{
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateResVersion_Public_Static_Void_Int32_0, IntPtr.Zero, (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	public PublicInfo(IntPtr pointer)
 		: base(pointer)
 	{

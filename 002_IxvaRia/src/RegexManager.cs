@@ -112,6 +112,8 @@ public class RegexManager : Il2CppSystem.Object
 		{
 			IL2CPP.RenderTypeName<string>(false)
 		});
+		// GetMatchGroupValue(Match, int) is looked up here, but this class exposes no managed
+		// wrapper for it.
 		RegexManager.NativeMethodInfoPtr_GetMatchGroupValue_Public_Static_String_Match_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RegexManager>.NativeClassPtr, false, "GetMatchGroupValue", IL2CPP.RenderTypeName<string>(false), new string[]
 		{
 			IL2CPP.RenderTypeName<Match>(false),
@@ -131,17 +133,6 @@ public class RegexManager : Il2CppSystem.Object
 		});
 		// Native constructor, called by the parameterless managed constructor.
 		RegexManager.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RegexManager>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
-	}
-
-	public static unsafe string GetMatchGroupValue(Match arg0, int arg1)
-	{
-		System.IntPtr* args = stackalloc System.IntPtr[2];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-		args[1] = (System.IntPtr)(&arg1);
-		System.IntPtr exc = default(System.IntPtr);
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMatchGroupValue_Public_Static_String_Match_Int32_0, System.IntPtr.Zero, (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	/// <summary>

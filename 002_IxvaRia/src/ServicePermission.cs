@@ -86,6 +86,7 @@ public class ServicePermission : Il2CppSystem.Object
 		{
 			IL2CPP.RenderTypeName<string>(false)
 		});
+		// SetBool is resolved but no wrapper here calls it.
 		ServicePermission.NativeMethodInfoPtr_SetBool_Private_Static_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServicePermission>.NativeClassPtr, false, "SetBool", "System.Void", new string[]
 		{
 			IL2CPP.RenderTypeName<string>(false),
@@ -96,16 +97,6 @@ public class ServicePermission : Il2CppSystem.Object
 			IL2CPP.RenderTypeName<string>(false)
 		});
 		ServicePermission.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServicePermission>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
-	}
-
-	public static unsafe void SetBool(string arg0, bool arg1)
-	{
-		IntPtr* args = stackalloc IntPtr[2];
-		args[0] = IL2CPP.ManagedStringToIl2Cpp(arg0);
-		args[1] = (IntPtr)(&arg1);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBool_Private_Static_Void_String_Boolean_0, IntPtr.Zero, (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public ServicePermission(IntPtr ptr) : base(ptr)

@@ -283,16 +283,6 @@ public class SettingInfoDataManager : Il2CppSystem.Object
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingInfoDataManager>.NativeClassPtr, false, ".ctor", "System.Void", Array.Empty<string>());
 	}
 
-	public static unsafe SettingInfo GetSettingData(int arg0)
-	{
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = (IntPtr)(&arg0);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSettingData_Public_Static_SettingInfo_Int32_0, IntPtr.Zero, (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : new SettingInfo(result);
-	}
-
 	public SettingInfoDataManager(IntPtr pointer) : base(pointer)
 	{
 	}

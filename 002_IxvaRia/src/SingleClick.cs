@@ -88,26 +88,6 @@ public class SingleClick : MonoBehaviour
             new string[] { IL2CPP.RenderTypeName<int>(false) });
     }
 
-    public unsafe void OnRegistrationCallback_Private_Void_Int32_0(int arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRegistrationCallback_Private_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    public unsafe void OnRegistrationCallback_Private_Void_Int32_1(int arg0)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[1];
-        args[0] = (IntPtr)(&arg0);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRegistrationCallback_Private_Void_Int32_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     /// <summary>
     /// Wraps a native object that already exists and makes no call into the runtime. The pointer
     /// must refer to a live SingleClick in the game runtime.
@@ -595,17 +575,6 @@ public class SingleClick : MonoBehaviour
                 IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SingleClick.GameLogic>.NativeClassPtr, false,
                     "EndInvoke", "System.Void",
                     new string[] { IL2CPP.RenderTypeName<Il2CppSystem.IAsyncResult>(false) });
-        }
-
-        public unsafe GameLogic(Il2CppSystem.Object arg0, IntPtr arg1)
-            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameLogic>.NativeClassPtr))
-        {
-            IntPtr* args = stackalloc IntPtr[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-            args[1] = (IntPtr)(&arg1);
-            IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor_Public_Void_Object_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public GameLogic(IntPtr A_0) : base(A_0)

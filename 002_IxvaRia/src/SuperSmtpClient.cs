@@ -91,17 +91,6 @@ public class SuperSmtpClient : Il2CppSystem.Net.Mail.SmtpClient
 		});
 	}
 
-	public unsafe SuperSmtpClient(string arg0, int arg1)
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SuperSmtpClient>.NativeClassPtr))
-	{
-		IntPtr* args = stackalloc IntPtr[2];
-		args[0] = IL2CPP.ManagedStringToIl2Cpp(arg0);
-		args[1] = (IntPtr)(&arg1);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	/// <summary>
 	/// Wraps an object that already exists natively, without running any constructor.
 	/// </summary>

@@ -300,6 +300,8 @@ public class TransformAnimationMusicCtrl : MonoBehaviour
 		TransformAnimationMusicCtrl.NativeMethodInfoPtr_Awake_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformAnimationMusicCtrl>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
 		TransformAnimationMusicCtrl.NativeMethodInfoPtr_Update_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformAnimationMusicCtrl>.NativeClassPtr, false, "Update", "System.Void", new string[0]);
 		TransformAnimationMusicCtrl.NativeMethodInfoPtr_SetupCalculation_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformAnimationMusicCtrl>.NativeClassPtr, false, "SetupCalculation", "System.Void", new string[0]);
+		// SetStateName and ExitStateName are resolved here but have no managed wrapper in this
+		// class; their pointers are kept so they can be called directly.
 		TransformAnimationMusicCtrl.NativeMethodInfoPtr_SetStateName_Public_Void_Int32_AnimatorStateInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformAnimationMusicCtrl>.NativeClassPtr, false, "SetStateName", "System.Void", new string[]
 		{
 			IL2CPP.RenderTypeName<int>(false),
@@ -313,28 +315,6 @@ public class TransformAnimationMusicCtrl : MonoBehaviour
 		TransformAnimationMusicCtrl.NativeMethodInfoPtr_OnDisable_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformAnimationMusicCtrl>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
 		// The native constructor used by the parameterless managed constructor.
 		TransformAnimationMusicCtrl.NativeMethodInfoPtr_Method_Public_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformAnimationMusicCtrl>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
-	}
-
-	public unsafe void SetStateName(int arg0, AnimatorStateInfo arg1)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[2];
-		args[0] = (IntPtr)(&arg0);
-		args[1] = (IntPtr)(&arg1);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateName_Public_Void_Int32_AnimatorStateInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public unsafe void ExitStateName(int arg0, AnimatorStateInfo arg1)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[2];
-		args[0] = (IntPtr)(&arg0);
-		args[1] = (IntPtr)(&arg1);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitStateName_Public_Void_Int32_AnimatorStateInfo_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

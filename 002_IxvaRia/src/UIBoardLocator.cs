@@ -78,20 +78,9 @@ public class UIBoardLocator : MonoBehaviour
 		// The lookup matches by name and parameter type names, so the Transform parameter must
 		// match exactly.
 		NativeMethodInfoPtr_CheckMousePos_Private_Vector3_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBoardLocator>.NativeClassPtr, isGeneric: false, "CheckMousePos", IL2CPP.RenderTypeName<Vector3>(), IL2CPP.RenderTypeName<Transform>());
+		// Resolved here but never invoked by this wrapper.
 		NativeMethodInfoPtr_JudegePos_Private_Vector2_Vector2_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBoardLocator>.NativeClassPtr, isGeneric: false, "JudegePos", IL2CPP.RenderTypeName<Vector2>(), IL2CPP.RenderTypeName<Vector2>(), IL2CPP.RenderTypeName<Transform>());
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIBoardLocator>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
-	}
-
-	public unsafe Vector2 JudegePos(Vector2 arg0, Transform arg1)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[2];
-		args[0] = (IntPtr)(&arg0);
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr(arg1);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JudegePos_Private_Vector2_Vector2_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(Vector2*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	public UIBoardLocator(IntPtr pointer)

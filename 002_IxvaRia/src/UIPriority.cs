@@ -124,22 +124,13 @@ public class UIPriority : global::Il2CppSystem.Object
 		{
 			IL2CPP.RenderTypeName<GameObject>(false)
 		});
+		// The native (int, bool) constructor is resolved here, but this type exposes no managed
+		// constructor that invokes it.
 		UIPriority.NativeMethodInfoPtr_Method_Public_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPriority>.NativeClassPtr, false, ".ctor", "System.Void", new string[]
 		{
 			IL2CPP.RenderTypeName<int>(false),
 			IL2CPP.RenderTypeName<bool>(false)
 		});
-	}
-
-	public unsafe UIPriority(int arg0, bool arg1)
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIPriority>.NativeClassPtr))
-	{
-		IntPtr* args = stackalloc IntPtr[2];
-		args[0] = (IntPtr)(&arg0);
-		args[1] = (IntPtr)(&arg1);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -57,15 +57,4 @@ public class WindowsMgr : Singleton<WindowsMgr>
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsMgr>.NativeClassPtr, false, ".ctor", "System.Void", new string[]{  });
 	}
 
-	public unsafe void SetResolution(int arg0, int arg1, FullScreenMode arg2)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* args = stackalloc IntPtr[3];
-		args[0] = (IntPtr)(&arg0);
-		args[1] = (IntPtr)(&arg1);
-		args[2] = (IntPtr)(&arg2);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetResolution_Public_Void_Int32_Int32_FullScreenMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
 }

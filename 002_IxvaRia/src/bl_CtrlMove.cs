@@ -190,35 +190,14 @@ public class bl_CtrlMove : MonoBehaviour
         NativeMethodInfoPtr_DeleteText_Private_Void_bl_MoveArg_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DeleteText", "System.Void", new string[] { IL2CPP.RenderTypeName<bl_MoveArg>(false) });
         NativeMethodInfoPtr_CalMov_Private_Int32_bl_MoveArg_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CalMov", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<bl_MoveArg>(false) });
         NativeMethodInfoPtr_CalPostion_Private_Vector3_bl_MoveArg_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CalPostion", IL2CPP.RenderTypeName<Vector3>(false), new string[] { IL2CPP.RenderTypeName<bl_MoveArg>(false) });
+        // CalOneMove and ScreenPositionByPos are resolved, but no wrapper method in this class
+        // calls them.
         NativeMethodInfoPtr_CalOneMove_Private_Void_bl_MoveArg_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CalOneMove", "System.Void", new string[] { IL2CPP.RenderTypeName<bl_MoveArg>(false), IL2CPP.RenderTypeName<float>(false) });
         NativeMethodInfoPtr_UseThisMove_Private_Void_bl_MoveArg_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "UseThisMove", "System.Void", new string[] { IL2CPP.RenderTypeName<bl_MoveArg>(false) });
         NativeMethodInfoPtr_NewText_Public_Void_HUDNewTextInfo_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "NewText", "System.Void", new string[] { IL2CPP.RenderTypeName<HUDNewTextInfo>(false) });
         NativeMethodInfoPtr_ScreenPositionByPos_Private_Int32_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ScreenPositionByPos", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<Vector3>(false), IL2CPP.RenderTypeName<Vector3>(false) });
         NativeMethodInfoPtr_ClearAllText_Public_Void_1 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearAllText", "System.Void", new string[0]);
         NativeMethodInfoPtr_Constructor = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", new string[0]);
-    }
-
-    public unsafe void CalOneMove(bl_MoveArg arg0, float arg1)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(arg0);
-        args[1] = (IntPtr)(&arg1);
-        IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalOneMove_Private_Void_bl_MoveArg_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    public unsafe int ScreenPositionByPos(Vector3 arg0, Vector3 arg1)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = (IntPtr)(&arg0);
-        args[1] = (IntPtr)(&arg1);
-        IntPtr exc = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScreenPositionByPos_Private_Int32_Vector3_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>

@@ -21,6 +21,8 @@ namespace UnityEngine.Networking
             // read.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MsgType>.NativeClassPtr);
             NativeFieldInfoPtr_msgLabels = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MsgType>.NativeClassPtr, "msgLabels");
+            // Only the method handle is stored here; no wrapper in this file calls
+            // MsgTypeToString.
             NativeMethodInfoPtr_MsgTypeToString_Public_Static_String_Int16_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MsgType>.NativeClassPtr, false, "MsgTypeToString", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<short>(false) });
         }
 
@@ -51,16 +53,6 @@ namespace UnityEngine.Networking
                 // Assigning null stores a zero pointer in the native field.
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_msgLabels, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
-        }
-
-        public static unsafe string MsgTypeToString(short value)
-        {
-            IntPtr exc = IntPtr.Zero;
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&value);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MsgTypeToString_Public_Static_String_Int16_0, IntPtr.Zero, (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return IL2CPP.Il2CppStringToManaged(result);
         }
 
         private static IntPtr NativeFieldInfoPtr_msgLabels;

@@ -90,72 +90,12 @@ namespace UnityEngine.Networking
             }
         }
 
-        public unsafe NetworkInstanceId(uint value)
-        {
-            this = default;
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&value);
-            IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_UInt32_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        public unsafe bool IsEmpty()
-        {
-            IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEmpty_Public_Boolean_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)null, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
         public override unsafe int GetHashCode()
         {
             IntPtr exc = IntPtr.Zero;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
-        public unsafe bool Equals(Il2CppSystem.Object obj)
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
-            IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
-        public unsafe bool Equals(NetworkInstanceId other)
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = (IntPtr)(&other);
-            IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_NetworkInstanceId_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
-        public static unsafe bool operator ==(NetworkInstanceId c1, NetworkInstanceId c2)
-        {
-            IntPtr* args = stackalloc IntPtr[2];
-            args[0] = (IntPtr)(&c1);
-            args[1] = (IntPtr)(&c2);
-            IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_NetworkInstanceId_NetworkInstanceId_0, IntPtr.Zero, (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
-        public static unsafe bool operator !=(NetworkInstanceId c1, NetworkInstanceId c2)
-        {
-            IntPtr* args = stackalloc IntPtr[2];
-            args[0] = (IntPtr)(&c1);
-            args[1] = (IntPtr)(&c2);
-            IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_NetworkInstanceId_NetworkInstanceId_1, IntPtr.Zero, (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public override unsafe string ToString()
@@ -166,15 +106,5 @@ namespace UnityEngine.Networking
             return IL2CPP.Il2CppStringToManaged(result);
         }
 
-        public unsafe uint Value
-        {
-            get
-            {
-                IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_UInt32_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)null, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(uint*)IL2CPP.il2cpp_object_unbox(result);
-            }
-        }
     }
 }

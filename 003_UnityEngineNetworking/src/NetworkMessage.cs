@@ -45,16 +45,6 @@ namespace UnityEngine.Networking
             return IL2CPP.PointerToValueGeneric<TMsg>(intPtr3, false, true);
         }
 
-        public unsafe void ReadMessage<TMsg>(TMsg msg) where TMsg : MessageBase
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-            IntPtr intPtr = default;
-            IntPtr* intPtr2 = stackalloc IntPtr[1];
-            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(msg);
-            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ReadMessage_Public_Void_TMsg_0<TMsg>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-
         static NetworkMessage()
         {
             Il2CppClassPointerStore<NetworkMessage>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.Networking.dll", "UnityEngine.Networking", "NetworkMessage");

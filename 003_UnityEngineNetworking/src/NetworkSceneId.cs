@@ -74,50 +74,12 @@ namespace UnityEngine.Networking
 			NativeMethodInfoPtr_get_Value_Public_get_UInt32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NetworkSceneId>.NativeClassPtr, false, "get_Value", UnhollowerBaseLib.IL2CPP.RenderTypeName<System.UInt32>(false), new string[0]);
 		}
 
-		public unsafe NetworkSceneId(uint value)
-		{
-			this = default;
-			System.IntPtr* args = stackalloc System.IntPtr[1];
-			args[0] = (System.IntPtr)(&value);
-			System.IntPtr exc = System.IntPtr.Zero;
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_UInt32_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)args, ref exc);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-
-		public unsafe bool IsEmpty()
-		{
-			System.IntPtr exc = System.IntPtr.Zero;
-			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEmpty_Public_Boolean_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, ref exc);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
-		}
-
 		public override unsafe int GetHashCode()
 		{
 			System.IntPtr exc = System.IntPtr.Zero;
 			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
-		}
-
-		public unsafe bool Equals(Il2CppSystem.Object obj)
-		{
-			System.IntPtr* args = stackalloc System.IntPtr[1];
-			args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(obj);
-			System.IntPtr exc = System.IntPtr.Zero;
-			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)args, ref exc);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
-		}
-
-		public unsafe bool Equals(NetworkSceneId other)
-		{
-			System.IntPtr* args = stackalloc System.IntPtr[1];
-			args[0] = (System.IntPtr)(&other);
-			System.IntPtr exc = System.IntPtr.Zero;
-			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_NetworkSceneId_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)args, ref exc);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public override unsafe string ToString()
@@ -128,15 +90,5 @@ namespace UnityEngine.Networking
 			return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(result);
 		}
 
-		public unsafe uint Value
-		{
-			get
-			{
-				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_UInt32_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, ref exc);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(uint*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
-			}
-		}
 	}
 }

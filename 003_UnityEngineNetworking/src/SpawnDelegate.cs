@@ -52,21 +52,6 @@ namespace UnityEngine.Networking
             return (returned == IntPtr.Zero) ? null : new GameObject(returned);
         }
 
-        public unsafe Il2CppSystem.IAsyncResult BeginInvoke(Vector3 position, NetworkHash128 assetId, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
-        {
-            IntPtr methodInfo = SpawnDelegate.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Vector3_NetworkHash128_AsyncCallback_Object_0;
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exception = IntPtr.Zero;
-            IntPtr* args = stackalloc IntPtr[4];
-            args[0] = (IntPtr)(&position);
-            args[1] = (IntPtr)(&assetId);
-            args[2] = IL2CPP.Il2CppObjectBaseToPtr(callback);
-            args[3] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-            IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return (returned == IntPtr.Zero) ? null : new Il2CppSystem.IAsyncResult(returned);
-        }
-
         /// <summary>
         /// Collects the GameObject produced by an asynchronous call begun on this delegate.
         /// </summary>

@@ -34,23 +34,13 @@ public class M1BaseRendererSetup : MonoBehaviour {
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<M1BaseRendererSetup>.NativeClassPtr);
         M1BaseRendererSetup.NativeFieldInfoPtr_IsFirstCam = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<M1BaseRendererSetup>.NativeClassPtr, "IsFirstCam");
         M1BaseRendererSetup.NativeFieldInfoPtr_IsFinalCam = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<M1BaseRendererSetup>.NativeClassPtr, "IsFinalCam");
+        // Looked up by name, return type and two bool parameters; it is resolved here but no
+        // wrapper in this class invokes it.
         M1BaseRendererSetup.NativeMethodInfoPtr_SetupMultiCam_Public_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<M1BaseRendererSetup>.NativeClassPtr, false, "SetupMultiCam", "System.Void", new string[]{IL2CPP.RenderTypeName<bool>(), IL2CPP.RenderTypeName<bool>()});
         M1BaseRendererSetup.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<M1BaseRendererSetup>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
     }
     
     public M1BaseRendererSetup(IntPtr c) : base(c) {
-    }
-    /// <summary>
-    /// Hands both camera flags to the native method on this object.
-    /// </summary>
-    public unsafe void SetupMultiCam(bool isFirstCam, bool isFinalCam) {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr exc = default;
-        void** ptr = stackalloc void*[2];
-        ptr[0] = &isFirstCam;
-        ptr[1] = &isFinalCam;
-        IL2CPP.il2cpp_runtime_invoke(M1BaseRendererSetup.NativeMethodInfoPtr_SetupMultiCam_Public_Void_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -33,14 +33,6 @@ namespace Game
 				// raw bool inside the box, which is then read.
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
-			set
-			{
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = (IntPtr)(&value);
-				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(CTimerNode.NativeMethodInfoPtr_set_IsActive_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
-				Il2CppException.RaiseExceptionIfNecessary(exc);
-			}
 		}
 
 		/// <summary>
@@ -57,14 +49,6 @@ namespace Game
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
-			set
-			{
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = (IntPtr)(&value);
-				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(CTimerNode.NativeMethodInfoPtr_set_Index_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
-				Il2CppException.RaiseExceptionIfNecessary(exc);
-			}
 		}
 
 		/// <summary>
@@ -80,14 +64,6 @@ namespace Game
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CTimerNode.NativeMethodInfoPtr_get_DeltaTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((void*)ptr), ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
-			}
-			set
-			{
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = (IntPtr)(&value);
-				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(CTimerNode.NativeMethodInfoPtr_set_DeltaTime_Public_set_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
-				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
 
@@ -235,18 +211,6 @@ namespace Game
 			CTimerNode.NativeMethodInfoPtr_ReturnCurrentCallNum_Public_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CTimerNode>.NativeClassPtr, false, "ReturnCurrentCallNum", IL2CPP.RenderTypeName<int>(false), new string[0]);
 		}
 
-		public unsafe bool Release
-		{
-			set
-			{
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = (IntPtr)(&value);
-				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(CTimerNode.NativeMethodInfoPtr_set_Release_Public_set_Void_Boolean_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
-				Il2CppException.RaiseExceptionIfNecessary(exc);
-			}
-		}
-
 		/// <summary>
 		/// Resolved virtually, like OnCall, so a native subclass's override runs.
 		/// </summary>
@@ -259,40 +223,6 @@ namespace Game
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
-		public unsafe CTimerNode(float interval, float totalTime, VoidTimerCallFunc callFunc, float startTime) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CTimerNode>.NativeClassPtr))
-		{
-			IntPtr* ptr = stackalloc IntPtr[4];
-			ptr[0] = (IntPtr)(&interval);
-			ptr[1] = (IntPtr)(&totalTime);
-			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(callFunc);
-			ptr[3] = (IntPtr)(&startTime);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(CTimerNode.NativeMethodInfoPtr_Method_Public_Void_Single_Single_VoidTimerCallFunc_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-
-		public unsafe CTimerNode(float interval, float totalTime, TimerCallFunc callFunc) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CTimerNode>.NativeClassPtr))
-		{
-			IntPtr* ptr = stackalloc IntPtr[3];
-			ptr[0] = (IntPtr)(&interval);
-			ptr[1] = (IntPtr)(&totalTime);
-			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(callFunc);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(CTimerNode.NativeMethodInfoPtr_Method_Public_Void_Single_Single_TimerCallFunc_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-
-		public unsafe CTimerNode(float interval, int callNum, TimerCallFunc callFunc) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CTimerNode>.NativeClassPtr))
-		{
-			IntPtr* ptr = stackalloc IntPtr[3];
-			ptr[0] = (IntPtr)(&interval);
-			ptr[1] = (IntPtr)(&callNum);
-			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(callFunc);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(CTimerNode.NativeMethodInfoPtr_Method_Public_Void_Single_Int32_TimerCallFunc_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-
 		public unsafe CTimerNode(float interval, float totalTime, Il2CppSystem.Func<bool> callFunc) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CTimerNode>.NativeClassPtr))
 		{
 			IntPtr* ptr = stackalloc IntPtr[3];
@@ -301,29 +231,6 @@ namespace Game
 			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(callFunc);
 			IntPtr exc = default(IntPtr);
 			IL2CPP.il2cpp_runtime_invoke(CTimerNode.NativeMethodInfoPtr_Method_Public_Void_Single_Single_Func_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-
-		public unsafe CTimerNode(int intervalFrame, float totalTime, Il2CppSystem.Func<bool> callFunc) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CTimerNode>.NativeClassPtr))
-		{
-			IntPtr* ptr = stackalloc IntPtr[3];
-			ptr[0] = (IntPtr)(&intervalFrame);
-			ptr[1] = (IntPtr)(&totalTime);
-			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(callFunc);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(CTimerNode.NativeMethodInfoPtr_Method_Public_Void_Int32_Single_Func_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-
-		public unsafe CTimerNode(float interval, float totalTime, Il2CppSystem.Func<bool> callFunc, bool isActive) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CTimerNode>.NativeClassPtr))
-		{
-			IntPtr* ptr = stackalloc IntPtr[4];
-			ptr[0] = (IntPtr)(&interval);
-			ptr[1] = (IntPtr)(&totalTime);
-			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(callFunc);
-			ptr[3] = (IntPtr)(&isActive);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(CTimerNode.NativeMethodInfoPtr_Method_Public_Void_Single_Single_Func_1_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

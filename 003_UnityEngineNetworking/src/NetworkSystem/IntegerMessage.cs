@@ -11,6 +11,10 @@ namespace UnityEngine.Networking.NetworkSystem
             
         private static readonly nint NativeMethodInfoPtr_Method_Public_Void_0;
             
+        /// <summary>
+        /// The native one-argument constructor is looked up, but no managed constructor calls it;
+        /// callers use the parameterless one and then set value.
+        /// </summary>
         private static readonly nint NativeMethodInfoPtr_Method_Public_Void_Int32_0;
             
         private static readonly nint NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_NetworkReader_0;
@@ -27,15 +31,6 @@ namespace UnityEngine.Networking.NetworkSystem
             // With no arguments, a null argument array is passed to the runtime invoke.
             nint* ptr = null;
             UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(IntegerMessage.NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        public unsafe IntegerMessage(Int32 v) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<IntegerMessage>.NativeClassPtr))
-        {
-            nint exc = default(nint);
-            nint* ptr = stackalloc nint[1];
-            ptr[0] = (nint)(&v);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(IntegerMessage.NativeMethodInfoPtr_Method_Public_Void_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

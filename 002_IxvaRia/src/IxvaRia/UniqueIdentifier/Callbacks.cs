@@ -13,6 +13,5 @@ namespace IxvaRia.UniqueIdentifier
 
         public IdentifierReceivedHandler(System.IntPtr pointer) : base(pointer) { }
 
-        public static implicit operator IdentifierReceivedHandler(System.Action<bool, string> handler) => UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<IdentifierReceivedHandler>(handler);
     }
 }

@@ -78,39 +78,6 @@ namespace UnityEngine.Networking
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		public unsafe void Dispose(bool disposing)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* arguments = stackalloc IntPtr[1];
-			arguments[0] = (IntPtr)(&disposing);
-			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConnectionSimulatorConfigInternal.NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
-
-		public static unsafe IntPtr InternalCreate(int outMinDelay, int outAvgDelay, int inMinDelay, int inAvgDelay, float packetLossPercentage)
-		{
-			IntPtr* arguments = stackalloc IntPtr[5];
-			arguments[0] = (IntPtr)(&outMinDelay);
-			arguments[1] = (IntPtr)(&outAvgDelay);
-			arguments[2] = (IntPtr)(&inMinDelay);
-			arguments[3] = (IntPtr)(&inAvgDelay);
-			arguments[4] = (IntPtr)(&packetLossPercentage);
-			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConnectionSimulatorConfigInternal.NativeMethodInfoPtr_InternalCreate_Private_Static_IntPtr_Int32_Int32_Int32_Int32_Single_0, IntPtr.Zero, (void**)arguments, ref exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(IntPtr*)IL2CPP.il2cpp_object_unbox(result);
-		}
-
-		public static unsafe void InternalDestroy(IntPtr ptr)
-		{
-			IntPtr* arguments = stackalloc IntPtr[1];
-			arguments[0] = (IntPtr)(&ptr);
-			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ConnectionSimulatorConfigInternal.NativeMethodInfoPtr_InternalDestroy_Private_Static_Void_IntPtr_0, IntPtr.Zero, (void**)arguments, ref exception);
-			Il2CppException.RaiseExceptionIfNecessary(exception);
-		}
-
 		/// <summary>
 		/// Wraps an existing native pointer without running any native constructor. The config
 		/// constructor chains here after allocating.

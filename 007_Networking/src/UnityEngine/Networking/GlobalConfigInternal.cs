@@ -137,49 +137,6 @@ namespace UnityEngine.Networking
             return *(IntPtr*) IL2CPP.il2cpp_object_unbox(result);
         }
         
-        public unsafe void Dispose(bool disposing)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = IntPtr.Zero;
-            void** args = stackalloc void*[1];
-            args[0] = &disposing;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-        
-        public static unsafe void InternalDestroy(IntPtr ptr)
-        {
-            IntPtr exc = IntPtr.Zero;
-            void** args = stackalloc void*[1];
-            args[0] = &ptr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalDestroy_Private_Static_Void_IntPtr_0, IntPtr.Zero, args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-        
-        /// <summary>
-        /// The native settings have setters only: each hands its one value to the native setter.
-        /// </summary>
-        private unsafe void InvokeSetter(IntPtr method, void* value)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = IntPtr.Zero;
-            void** args = stackalloc void*[1];
-            args[0] = value;
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-        
-        public unsafe uint ThreadAwakeTimeout { set => InvokeSetter(NativeMethodInfoPtr_set_ThreadAwakeTimeout_Private_set_Void_UInt32_0, &value); }
-        public unsafe byte ReactorModel { set => InvokeSetter(NativeMethodInfoPtr_set_ReactorModel_Private_set_Void_Byte_0, &value); }
-        public unsafe ushort ReactorMaximumReceivedMessages { set => InvokeSetter(NativeMethodInfoPtr_set_ReactorMaximumReceivedMessages_Private_set_Void_UInt16_0, &value); }
-        public unsafe ushort ReactorMaximumSentMessages { set => InvokeSetter(NativeMethodInfoPtr_set_ReactorMaximumSentMessages_Private_set_Void_UInt16_1, &value); }
-        public unsafe ushort MaxPacketSize { set => InvokeSetter(NativeMethodInfoPtr_set_MaxPacketSize_Private_set_Void_UInt16_2, &value); }
-        public unsafe ushort MaxHosts { set => InvokeSetter(NativeMethodInfoPtr_set_MaxHosts_Private_set_Void_UInt16_3, &value); }
-        public unsafe byte ThreadPoolSize { set => InvokeSetter(NativeMethodInfoPtr_set_ThreadPoolSize_Private_set_Void_Byte_1, &value); }
-        public unsafe uint MinTimerTimeout { set => InvokeSetter(NativeMethodInfoPtr_set_MinTimerTimeout_Private_set_Void_UInt32_1, &value); }
-        public unsafe uint MaxTimerTimeout { set => InvokeSetter(NativeMethodInfoPtr_set_MaxTimerTimeout_Private_set_Void_UInt32_2, &value); }
-        public unsafe uint MinNetSimulatorTimeout { set => InvokeSetter(NativeMethodInfoPtr_set_MinNetSimulatorTimeout_Private_set_Void_UInt32_3, &value); }
-        public unsafe uint MaxNetSimulatorTimeout { set => InvokeSetter(NativeMethodInfoPtr_set_MaxNetSimulatorTimeout_Private_set_Void_UInt32_4, &value); }
         
         /// <summary>
         /// Invokes the native finalizer explicitly through virtual dispatch. It hides rather than

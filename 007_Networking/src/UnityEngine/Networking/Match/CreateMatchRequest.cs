@@ -194,6 +194,9 @@ namespace UnityEngine.Networking.Match
 
         private static readonly IntPtr NativeMethodInfoPtr_set_eloScore_Public_set_Void_Int32_0;
 
+        /// <summary>
+        /// Only a getter is exposed here, though a setter handle is resolved at startup.
+        /// </summary>
         public unsafe int eloScore
         {
             get
@@ -206,21 +209,15 @@ namespace UnityEngine.Networking.Match
                 return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
             }
 
-            set
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = default(IntPtr);
-                IntPtr* ptr2 = stackalloc IntPtr[1];
-                *ptr2 = (IntPtr)(&value);
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(CreateMatchRequest.NativeMethodInfoPtr_set_eloScore_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
-            }
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_get_advertise_Public_get_Boolean_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_set_advertise_Public_set_Void_Boolean_0;
 
+        /// <summary>
+        /// Only a getter is exposed here, though a setter handle is resolved at startup.
+        /// </summary>
         public unsafe bool advertise
         {
             get
@@ -233,15 +230,6 @@ namespace UnityEngine.Networking.Match
                 return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
             }
 
-            set
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = default(IntPtr);
-                IntPtr* ptr2 = stackalloc IntPtr[1];
-                *ptr2 = (IntPtr)(&value);
-                IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(CreateMatchRequest.NativeMethodInfoPtr_set_advertise_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
-            }
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_get_password_Public_get_String_3;

@@ -41,6 +41,10 @@ namespace UnityEngine.Networking.Match
         public static Il2CppSystem.Type Il2CppType =>
             Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<DestroyMatchRequest>.NativeClassPtr));
 
+        /// <summary>
+        /// Only a getter is exposed, even though the setter method handle is resolved in the static
+        /// constructor.
+        /// </summary>
         public unsafe UnityEngine.Networking.Types.NetworkID networkId
         {
             get
@@ -52,15 +56,6 @@ namespace UnityEngine.Networking.Match
                 // The native getter returns a boxed value; it is unboxed and copied out as a
                 // NetworkID.
                 return *(UnityEngine.Networking.Types.NetworkID*)IL2CPP.il2cpp_object_unbox(result);
-            }
-            set
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exception = IntPtr.Zero;
-                void** args = stackalloc void*[1];
-                args[0] = &value;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_networkId, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 

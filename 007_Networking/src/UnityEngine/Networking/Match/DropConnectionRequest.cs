@@ -62,31 +62,16 @@ namespace UnityEngine.Networking.Match
             return result;
         }
 
-        /// <summary>
-        /// Invokes a native setter with its one argument, rethrowing any native exception.
-        /// </summary>
-        private unsafe void InvokeSetter(IntPtr method, void* value)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exception = IntPtr.Zero;
-            void** args = stackalloc void*[1];
-            args[0] = value;
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
-
         public unsafe UnityEngine.Networking.Types.NetworkID networkId
         {
             // The boxed NetworkID is unboxed and copied, so changing the returned value does not
             // affect the request.
             get => *(UnityEngine.Networking.Types.NetworkID*)IL2CPP.il2cpp_object_unbox(InvokeGetter(NativeMethodInfoPtr_get_networkId));
-            set => InvokeSetter(NativeMethodInfoPtr_set_networkId, &value);
         }
 
         public unsafe UnityEngine.Networking.Types.NodeID nodeId
         {
             get => *(UnityEngine.Networking.Types.NodeID*)IL2CPP.il2cpp_object_unbox(InvokeGetter(NativeMethodInfoPtr_get_nodeId));
-            set => InvokeSetter(NativeMethodInfoPtr_set_nodeId, &value);
         }
 
         public unsafe override string ToString()

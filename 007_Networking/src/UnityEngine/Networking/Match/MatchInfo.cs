@@ -88,14 +88,6 @@ namespace UnityEngine.Networking.Match
                 // memory. The read type has to match the native return type exactly.
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
-            set
-            {
-                IntPtr* args = stackalloc IntPtr[1];
-                args[0] = (IntPtr)(&value);
-                IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_port_Private_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
-            }
         }
 
         public int domain
@@ -109,14 +101,6 @@ namespace UnityEngine.Networking.Match
                 // "get_domain" in the static constructor.
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
-            set
-            {
-                IntPtr* args = stackalloc IntPtr[1];
-                args[0] = (IntPtr)(&value);
-                IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_domain_Private_set_Void_Int32_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
-            }
         }
 
         public NetworkID networkId
@@ -129,14 +113,6 @@ namespace UnityEngine.Networking.Match
                 // NetworkID is copied by value out of the boxed result, so a later native change
                 // is not reflected in the returned copy.
                 return *(NetworkID*)IL2CPP.il2cpp_object_unbox(result);
-            }
-            set
-            {
-                IntPtr* args = stackalloc IntPtr[1];
-                args[0] = (IntPtr)(&value);
-                IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_networkId_Private_set_Void_NetworkID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -168,14 +144,6 @@ namespace UnityEngine.Networking.Match
                 // Like networkId, this reads a copy of the unboxed NodeID value.
                 return *(NodeID*)IL2CPP.il2cpp_object_unbox(result);
             }
-            set
-            {
-                IntPtr* args = stackalloc IntPtr[1];
-                args[0] = (IntPtr)(&value);
-                IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_nodeId_Private_set_Void_NodeID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
-            }
         }
 
         public bool usingRelay
@@ -187,14 +155,6 @@ namespace UnityEngine.Networking.Match
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Reads one byte as a bool, which has to match the native boolean layout.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-            }
-            set
-            {
-                IntPtr* args = stackalloc IntPtr[1];
-                args[0] = (IntPtr)(&value);
-                IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_usingRelay_Private_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 

@@ -84,16 +84,6 @@ namespace UnityEngine.Networking.Match
                 
                 return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(ret);
             }
-            set
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exc = IntPtr.Zero;
-                
-                void** args = stackalloc void*[1];
-                args[0] = &value;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_domain_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
-            }
         }
         
         /// <summary>
@@ -146,6 +136,8 @@ namespace UnityEngine.Networking.Match
             NativeMethodInfoPtr_get_projectId_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Request>.NativeClassPtr, false, "get_projectId", IL2CPP.RenderTypeName<string>(), new string[] {  });
             NativeMethodInfoPtr_get_accessTokenString_Public_get_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Request>.NativeClassPtr, false, "get_accessTokenString", IL2CPP.RenderTypeName<string>(), new string[] {  });
             NativeMethodInfoPtr_get_domain_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Request>.NativeClassPtr, false, "get_domain", IL2CPP.RenderTypeName<int>(), new string[] {  });
+            // The setter is resolved but has no managed wrapper, so domain can only be read from
+            // here.
             NativeMethodInfoPtr_set_domain_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Request>.NativeClassPtr, false, "set_domain", "System.Void", new string[] { IL2CPP.RenderTypeName<int>() });
             NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Request>.NativeClassPtr, false, "ToString", IL2CPP.RenderTypeName<string>(), new string[] {  });
         }

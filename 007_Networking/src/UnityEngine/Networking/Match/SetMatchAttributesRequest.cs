@@ -73,15 +73,6 @@ namespace UnityEngine.Networking.Match
                 // managed NetworkID.
                 return *(UnityEngine.Networking.Types.NetworkID*) IL2CPP.il2cpp_object_unbox(ret);
             }
-            set
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exc = default;
-                void** param_ = stackalloc void*[1];
-                param_[0] = &value;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_networkId_Public_set_Void_NetworkID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
-            }
         }
 
         /// <summary>
@@ -97,15 +88,6 @@ namespace UnityEngine.Networking.Match
                 var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isListed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
-            }
-            set
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exc = default;
-                void** param_ = stackalloc void*[1];
-                param_[0] = &value;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_isListed_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 

@@ -51,14 +51,6 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline {
 				// changing the returned value leaves the native pass untouched.
 				return *(RenderTargetHandle*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr3);
 			}
-			set {
-				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				System.IntPtr intPtr = default(System.IntPtr);
-				void** intPtr2 = stackalloc void*[1];
-				intPtr2[0] = (void*)&value;
-				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_colorAttachmentHandle_Private_set_Void_RenderTargetHandle_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
 		}
 
 		public unsafe RenderTargetHandle depthAttachmentHandle {
@@ -69,14 +61,6 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline {
 				System.IntPtr intPtr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_depthAttachmentHandle_Private_get_RenderTargetHandle_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(RenderTargetHandle*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr3);
-			}
-			set {
-				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				System.IntPtr intPtr = default(System.IntPtr);
-				void** intPtr2 = stackalloc void*[1];
-				intPtr2[0] = (void*)&value;
-				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_depthAttachmentHandle_Private_set_Void_RenderTargetHandle_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
 

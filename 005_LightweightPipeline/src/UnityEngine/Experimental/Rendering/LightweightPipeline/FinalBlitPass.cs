@@ -46,14 +46,6 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline {
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(RenderTargetHandle*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr3);
 			}
-			set {
-				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				System.IntPtr intPtr = default(System.IntPtr);
-				void** intPtr2 = stackalloc void*[1];
-				intPtr2[0] = (void*)&value;
-				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_colorAttachmentHandle_Private_set_Void_RenderTargetHandle_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
 		}
 
 		/// <summary>
@@ -71,24 +63,6 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline {
 				// intPtr3 is not a boxed RenderTextureDescriptor.
 				return *(RenderTextureDescriptor*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr3);
 			}
-			set {
-				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				System.IntPtr intPtr = default(System.IntPtr);
-				void** intPtr2 = stackalloc void*[1];
-				intPtr2[0] = (void*)&value;
-				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_descriptor_Private_set_Void_RenderTextureDescriptor_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
-		}
-
-		public unsafe void Setup(RenderTextureDescriptor baseDescriptor, RenderTargetHandle colorHandle) {
-			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr = default(System.IntPtr);
-			void** intPtr2 = stackalloc void*[2];
-			intPtr2[0] = (void*)&baseDescriptor;
-			intPtr2[1] = (void*)&colorHandle;
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_RenderTextureDescriptor_RenderTargetHandle_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		public unsafe override void Execute(ScriptableRenderer renderer, ScriptableRenderContext context, ref RenderingData renderingData) {

@@ -25,22 +25,6 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         }
 
         /// <summary>
-        /// Asks the object's own class for the pass to enqueue; the values go in by address.
-        /// </summary>
-        public unsafe UnityEngine.Experimental.Rendering.LightweightPipeline.ScriptableRenderPass GetPassToEnqueue(UnityEngine.RenderTextureDescriptor baseDescriptor, UnityEngine.Experimental.Rendering.LightweightPipeline.RenderTargetHandle colorHandle, UnityEngine.Experimental.Rendering.LightweightPipeline.RenderTargetHandle depthHandle)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = default(IntPtr);
-            void** __args = stackalloc void*[3];
-            __args[0] = &baseDescriptor;
-            __args[1] = &colorHandle;
-            __args[2] = &depthHandle;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPassToEnqueue_Public_Abstract_Virtual_New_ScriptableRenderPass_RenderTextureDescriptor_RenderTargetHandle_RenderTargetHandle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return (ret == IntPtr.Zero) ? null : new UnityEngine.Experimental.Rendering.LightweightPipeline.ScriptableRenderPass(ret);
-        }
-
-        /// <summary>
         /// Wraps a native pointer that the caller already holds.
         /// </summary>
         public IAfterOpaquePostProcess(IntPtr c)  : base(c)

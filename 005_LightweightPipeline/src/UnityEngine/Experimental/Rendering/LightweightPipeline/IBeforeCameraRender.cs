@@ -23,22 +23,6 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         }
 
         /// <summary>
-        /// Runs the object's own hook with the pipeline, the render context (by address) and the
-        /// camera.
-        /// </summary>
-        public unsafe void ExecuteBeforeCameraRender(UnityEngine.Experimental.Rendering.LightweightPipeline.LightweightRenderPipeline pipelineInstance, UnityEngine.Experimental.Rendering.ScriptableRenderContext context, UnityEngine.Camera camera)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = default(IntPtr);
-            void** __args = stackalloc void*[3];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(pipelineInstance).ToPointer();
-            __args[1] = &context;
-            __args[2] = IL2CPP.Il2CppObjectBaseToPtr(camera).ToPointer();
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ExecuteBeforeCameraRender_Public_Abstract_Virtual_New_Void_LightweightRenderPipeline_ScriptableRenderContext_Camera_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        /// <summary>
         /// Wraps a native object pointer that already exists.
         /// </summary>
         public IBeforeCameraRender(IntPtr c)  : base(c)

@@ -214,79 +214,6 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         }
         
         
-        public unsafe void Execute(UnityEngine.Experimental.Rendering.ScriptableRenderContext context, ref RenderingData renderingData)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            void** voidPtr = stackalloc void*[2];
-            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = (IntPtr)(&context);
-            *(IntPtr*)((IntPtr)voidPtr + 1 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Void_ScriptableRenderContext_byref_RenderingData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-        
-        public unsafe UnityEngine.Material GetMaterial(MaterialHandle handle)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            void** voidPtr = stackalloc void*[1];
-            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = (IntPtr)(&handle);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaterial_Public_Material_MaterialHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return ret == IntPtr.Zero ? null : new UnityEngine.Material(ret);
-        }
-        
-        public unsafe void RenderPostProcess(UnityEngine.Rendering.CommandBuffer cmd, ref CameraData cameraData, UnityEngine.RenderTextureFormat colorFormat, UnityEngine.Rendering.RenderTargetIdentifier source, UnityEngine.Rendering.RenderTargetIdentifier dest, bool opaqueOnly)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            void** voidPtr = stackalloc void*[6];
-            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(cmd);
-            *(IntPtr*)((IntPtr)voidPtr + 1 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtrNotNull(cameraData);
-            *(IntPtr*)((IntPtr)voidPtr + 2 * IntPtr.Size) = (IntPtr)(&colorFormat);
-            *(IntPtr*)((IntPtr)voidPtr + 3 * IntPtr.Size) = (IntPtr)(&source);
-            *(IntPtr*)((IntPtr)voidPtr + 4 * IntPtr.Size) = (IntPtr)(&dest);
-            *(IntPtr*)((IntPtr)voidPtr + 5 * IntPtr.Size) = (IntPtr)(&opaqueOnly);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderPostProcess_Public_Void_CommandBuffer_byref_CameraData_RenderTextureFormat_RenderTargetIdentifier_RenderTargetIdentifier_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-        
-        public unsafe void RenderObjectsWithError(UnityEngine.Experimental.Rendering.ScriptableRenderContext context, ref CullResults cullResults, UnityEngine.Camera camera, FilterRenderersSettings filterSettings, SortFlags sortFlags)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            void** voidPtr = stackalloc void*[5];
-            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = (IntPtr)(&context);
-            *(IntPtr*)((IntPtr)voidPtr + 1 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtrNotNull(cullResults);
-            *(IntPtr*)((IntPtr)voidPtr + 2 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(camera);
-            *(IntPtr*)((IntPtr)voidPtr + 3 * IntPtr.Size) = (IntPtr)(&filterSettings);
-            *(IntPtr*)((IntPtr)voidPtr + 4 * IntPtr.Size) = (IntPtr)(&sortFlags);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderObjectsWithError_Public_Void_ScriptableRenderContext_byref_CullResults_Camera_FilterRenderersSettings_SortFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-        
-        public static unsafe UnityEngine.RenderTextureDescriptor CreateRenderTextureDescriptor(ref CameraData cameraData, float scaler)
-        {
-            IntPtr intPtr = default(IntPtr);
-            void** voidPtr = stackalloc void*[2];
-            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtrNotNull(cameraData);
-            *(IntPtr*)((IntPtr)voidPtr + 1 * IntPtr.Size) = (IntPtr)(&scaler);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRenderTextureDescriptor_Public_Static_RenderTextureDescriptor_byref_CameraData_Single_0, IntPtr.Zero, (void**)voidPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(UnityEngine.RenderTextureDescriptor*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
-        }
-        
-        public static unsafe bool RequiresIntermediateColorTexture(ref CameraData cameraData, UnityEngine.RenderTextureDescriptor baseDescriptor)
-        {
-            IntPtr intPtr = default(IntPtr);
-            void** voidPtr = stackalloc void*[2];
-            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtrNotNull(cameraData);
-            *(IntPtr*)((IntPtr)voidPtr + 1 * IntPtr.Size) = (IntPtr)(&baseDescriptor);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequiresIntermediateColorTexture_Public_Static_Boolean_byref_CameraData_RenderTextureDescriptor_0, IntPtr.Zero, (void**)voidPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(Boolean*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
-        }
-        
         public static unsafe UnityEngine.Experimental.Rendering.LightweightPipeline.ClearFlag GetCameraClearFlag(UnityEngine.Camera camera)
         {
             IntPtr intPtr = default(IntPtr);
@@ -302,16 +229,6 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         
         
         
-        public static unsafe RendererConfiguration GetRendererConfiguration(int additionalLightsCount)
-        {
-            IntPtr intPtr = default(IntPtr);
-            void** voidPtr = stackalloc void*[1];
-            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = (IntPtr)(&additionalLightsCount);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRendererConfiguration_Public_Static_RendererConfiguration_Int32_0, IntPtr.Zero, (void**)voidPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(RendererConfiguration*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
-        }
-        
         public static unsafe void RenderFullscreenQuad(UnityEngine.Rendering.CommandBuffer cmd, UnityEngine.Material material, UnityEngine.MaterialPropertyBlock properties, int shaderPassId)
         {
             IntPtr intPtr = default(IntPtr);
@@ -321,31 +238,6 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
             *(IntPtr*)((IntPtr)voidPtr + 2 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(properties);
             *(IntPtr*)((IntPtr)voidPtr + 3 * IntPtr.Size) = (IntPtr)(&shaderPassId);
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderFullscreenQuad_Public_Static_Void_CommandBuffer_Material_MaterialPropertyBlock_Int32_0, IntPtr.Zero, (void**)voidPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-        
-        public static unsafe void CopyTexture(UnityEngine.Rendering.CommandBuffer cmd, UnityEngine.Rendering.RenderTargetIdentifier source, UnityEngine.Rendering.RenderTargetIdentifier dest, UnityEngine.Material material)
-        {
-            IntPtr intPtr = default(IntPtr);
-            void** voidPtr = stackalloc void*[4];
-            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(cmd);
-            *(IntPtr*)((IntPtr)voidPtr + 1 * IntPtr.Size) = (IntPtr)(&source);
-            *(IntPtr*)((IntPtr)voidPtr + 2 * IntPtr.Size) = (IntPtr)(&dest);
-            *(IntPtr*)((IntPtr)voidPtr + 3 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(material);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyTexture_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_Material_0, IntPtr.Zero, (void**)voidPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-        
-        private unsafe void DisposePasses(ref UnityEngine.Experimental.Rendering.ScriptableRenderContext context)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            void** voidPtr = stackalloc void*[1];
-            fixed (UnityEngine.Experimental.Rendering.ScriptableRenderContext* contextPtr = &context)
-            {
-                *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = (IntPtr)contextPtr;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposePasses_Private_Void_byref_ScriptableRenderContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref intPtr);
-            }
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         

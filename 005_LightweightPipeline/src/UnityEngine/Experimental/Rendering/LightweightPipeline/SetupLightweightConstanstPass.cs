@@ -33,6 +33,9 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         private static readonly System.IntPtr NativeMethodInfoPtr_SetupAdditionalLightConstants_Private_Void_CommandBuffer_byref_LightData_2;
         private static readonly System.IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Void_ScriptableRenderer_ScriptableRenderContext_byref_RenderingData_0;
         
+        /// <summary>
+        /// Only a getter is exposed even though a native setter pointer is declared above.
+        /// </summary>
         public unsafe int maxVisibleAdditionalLights
         {
             get
@@ -52,15 +55,6 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
                 return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__il2cpp_return_value);
             }
             
-            set
-            {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr @__il2cpp_exception = System.IntPtr.Zero;
-                System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[1];
-                *((System.IntPtr*) (System.IntPtr) @__il2cpp_params + 0u) = (System.IntPtr) (&value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_maxVisibleAdditionalLights_Private_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_params, ref __il2cpp_exception);
-                Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
-            }
         }
         
         public unsafe ComputeBuffer perObjectLightIndices
@@ -126,30 +120,6 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         }
         
         // Methods
-        
-        public unsafe void Setup(int maxVisibleAdditionalLights, ComputeBuffer perObjectLightIndices)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr @__il2cpp_exception = System.IntPtr.Zero;
-            System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[]{(System.IntPtr) (&maxVisibleAdditionalLights), IL2CPP.Il2CppObjectBaseToPtr(perObjectLightIndices)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_Int32_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_params, ref __il2cpp_exception);
-            Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
-        }
-        
-        /// <summary>
-        /// The four vectors are passed by address, so the native method fills them in place.
-        /// </summary>
-        public unsafe void InitializeLightConstants(Il2CppSystem.Collections.Generic.List<VisibleLight> lights, int lightIndex, ref UnityEngine.Vector4 lightPos, ref UnityEngine.Vector4 lightColor, ref UnityEngine.Vector4 lightAttenuation, ref UnityEngine.Vector4 lightSpotDir)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr @__il2cpp_exception = System.IntPtr.Zero;
-            fixed (UnityEngine.Vector4* pos = &lightPos, color = &lightColor, attenuation = &lightAttenuation, spotDir = &lightSpotDir)
-            {
-                System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(lights), (System.IntPtr) (&lightIndex), (System.IntPtr) pos, (System.IntPtr) color, (System.IntPtr) attenuation, (System.IntPtr) spotDir};
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeLightConstants_Private_Void_List_1_VisibleLight_Int32_byref_Vector4_byref_Vector4_byref_Vector4_byref_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_params, ref __il2cpp_exception);
-            }
-            Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
-        }
         
         public unsafe void SetupShaderLightConstants(CommandBuffer cmd, ref LightData lightData)
         {
