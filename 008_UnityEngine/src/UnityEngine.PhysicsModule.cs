@@ -685,21 +685,6 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Every hit along the ray up to maxDistance, in no set order. A zero native result gives
-        /// null rather than an empty array.
-        /// </summary>
-        public static unsafe Il2CppStructArray<UnityEngine.RaycastHit> RaycastAll(UnityEngine.Ray ray, float maxDistance)
-        {
-            IntPtr __exception = default(IntPtr);
-            void** arguments = stackalloc void*[2];
-            *arguments = (void*) &ray;
-            arguments[1] = (void*) &maxDistance;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Physics.NativeMethodInfoPtr_RaycastAll_Public_Static_ArrayOf_RaycastHit_Ray_Single_0, (IntPtr) (void*) null, arguments, ref __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return num == IntPtr.Zero ? null : new Il2CppStructArray<UnityEngine.RaycastHit>(num);
-        }
-
-        /// <summary>
         /// Reads whether the engine steps physics on its own, through a native call.
         /// </summary>
         public static unsafe bool autoSimulation
