@@ -17,51 +17,13 @@ namespace Bolt
         public string title { get; }
     }
 
-    public sealed class UnitShortTitleAttribute : Attribute
-    {
-        public UnitShortTitleAttribute(string title) { this.title = title; }
-        public string title { get; }
-    }
-
-    public sealed class UnitSubtitleAttribute : Attribute
-    {
-        public UnitSubtitleAttribute(string subtitle) { this.subtitle = subtitle; }
-        public string subtitle { get; }
-    }
-
-    public sealed class UnitSurtitleAttribute : Attribute
-    {
-        public UnitSurtitleAttribute(string surtitle) { this.surtitle = surtitle; }
-        public string surtitle { get; }
-    }
-
     public sealed class UnitSummaryAttribute : Attribute
     {
         public UnitSummaryAttribute(string summary) { this.summary = summary; }
         public string summary { get; }
     }
 
-    public sealed class UnitOrderAttribute : Attribute
-    {
-        public UnitOrderAttribute(int order) { this.order = order; }
-        public int order { get; }
-    }
-
-    public sealed class SpecialUnitAttribute : Attribute { }
-
-    public sealed class PortLabelHiddenAttribute : Attribute { }
-
-    public sealed class UnitHeaderInspectableAttribute : Attribute { }
-
-    public sealed class TypeIconAttribute : Attribute
-    {
-        public TypeIconAttribute(Type type) { this.type = type; }
-        public Type type { get; }
-    }
-
     public sealed class DoNotSerializeAttribute : Attribute { }
-
-    public sealed class SerializeAttribute : Attribute { }
 
     public sealed class InspectableAttribute : Attribute { }
 
@@ -69,11 +31,5 @@ namespace Bolt
     {
         public bool mutable { get; set; }
         public string name { get; set; }
-    }
-
-    public sealed class IncludeInSettingsAttribute : Attribute
-    {
-        public IncludeInSettingsAttribute(bool include) { this.include = include; }
-        public bool include { get; }
     }
 }

@@ -76,8 +76,6 @@ namespace Bolt
         /// <summary>The value of the output the input is connected to, else the input's default.</summary>
         public object GetValue(ValueInput input) => input.connection is ValueOutput source ? GetValue(source) : input.defaultValue;
 
-        public T GetValue<T>(ValueInput input) => (T)GetValue(input);
-
         public object GetValue(ValueOutput output)
         {
             lock (Values) return Values.TryGetValue((Pointer, output.Pointer), out var value) ? value : null;
@@ -160,11 +158,6 @@ namespace Bolt
         public object defaultValue
         {
             get { lock (Defaults) return Defaults.TryGetValue(Pointer, out var v) ? v : null; }
-        }
-
-        public void SetDefaultValue(object value)
-        {
-            lock (Defaults) Defaults[Pointer] = value;
         }
 
         public void ConnectToValid(ValueOutput source)

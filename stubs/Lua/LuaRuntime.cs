@@ -86,7 +86,7 @@ namespace LuaInterface
         public LuaHookFunc(IntPtr pointer) : base(pointer) { }
     }
 
-    public enum EventOp { None = 0, Add = 1, Sub = 2 }
+    public enum EventOp { }
 
     /// <summary>The debug record a hook reads; a boxed value passed by reference.</summary>
     public class Lua_Debug : Il2CppSystem.ValueType

@@ -6,7 +6,5 @@ namespace ClipperLib
     {
         public long X;
         public long Y;
-
-        public IntPoint(long x, long y) { X = x; Y = y; }
     }
 }

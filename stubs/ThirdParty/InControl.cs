@@ -6,7 +6,7 @@ using UnhollowerBaseLib;
 
 namespace InControl
 {
-    public enum InputControlSourceType { None, Button, Analog, KeyCode }
+    public enum InputControlSourceType { None, Button, Analog }
 
     public class InputDevice : Il2CppSystem.Object
     {

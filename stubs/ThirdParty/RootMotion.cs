@@ -8,9 +8,9 @@ using UnityEngine;
 
 namespace RootMotion.FinalIK
 {
-    public enum FullBodyBipedChain { LeftArm, RightArm, LeftLeg, RightLeg }
+    public enum FullBodyBipedChain { LeftArm, RightArm, LeftLeg }
 
-    public enum FullBodyBipedEffector { Body, LeftShoulder, RightShoulder, LeftThigh, RightThigh, LeftHand, RightHand, LeftFoot, RightFoot }
+    public enum FullBodyBipedEffector { Body, LeftShoulder, RightShoulder, LeftThigh, RightThigh, LeftHand, RightHand, LeftFoot }
 
     public class IK : MonoBehaviour
     {

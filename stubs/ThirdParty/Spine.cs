@@ -19,9 +19,9 @@ namespace Spine
         public ExposedList(IntPtr pointer) : base(pointer) { }
     }
 
-    public enum MixPose { Setup, Current, CurrentLayered }
+    public enum MixPose { Setup, Current }
 
-    public enum MixDirection { In, Out }
+    public enum MixDirection { In }
 
     public class Event : Il2CppSystem.Object
     {

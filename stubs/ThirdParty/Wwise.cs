@@ -8,9 +8,6 @@ using UnityEngine;
 
 public enum AKRESULT
 {
-    AK_NotImplemented = 0,
-    AK_Success = 1,
-    AK_Fail = 2
 }
 
 public class AkTriggerBase : MonoBehaviour

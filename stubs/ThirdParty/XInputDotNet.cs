@@ -2,5 +2,5 @@
 // Assembly-CSharp-firstpass) that 002 names without holding: a gamepad button's state.
 namespace XInputDotNetPure
 {
-    public enum ButtonState { Pressed, Released }
+    public enum ButtonState { Pressed }
 }

@@ -101,26 +101,6 @@ namespace Il2CppSystem.IO
         public StreamReader(IntPtr pointer) : base(pointer) { }
     }
 
-    public class MemoryStream : Il2CppSystem.Object
-    {
-        static MemoryStream()
-        {
-            Il2CppClassPointerStore<MemoryStream>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "MemoryStream");
-        }
-
-        public MemoryStream(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class TextWriter : Il2CppSystem.Object
-    {
-        static TextWriter()
-        {
-            Il2CppClassPointerStore<TextWriter>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "TextWriter");
-        }
-
-        public TextWriter(IntPtr pointer) : base(pointer) { }
-    }
-
     public class TextReader : Il2CppSystem.Object
     {
         static TextReader()
@@ -130,50 +110,10 @@ namespace Il2CppSystem.IO
 
         public TextReader(IntPtr pointer) : base(pointer) { }
     }
-
-    public class BinaryReader : Il2CppSystem.Object
-    {
-        static BinaryReader()
-        {
-            Il2CppClassPointerStore<BinaryReader>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "BinaryReader");
-        }
-
-        public BinaryReader(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class BinaryWriter : Il2CppSystem.Object
-    {
-        static BinaryWriter()
-        {
-            Il2CppClassPointerStore<BinaryWriter>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "BinaryWriter");
-        }
-
-        public BinaryWriter(IntPtr pointer) : base(pointer) { }
-    }
 }
 
 namespace Il2CppSystem.Reflection
 {
-    public class MemberInfo : Il2CppSystem.Object
-    {
-        static MemberInfo()
-        {
-            Il2CppClassPointerStore<MemberInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "MemberInfo");
-        }
-
-        public MemberInfo(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class MethodBase : Il2CppSystem.Object
-    {
-        static MethodBase()
-        {
-            Il2CppClassPointerStore<MethodBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "MethodBase");
-        }
-
-        public MethodBase(IntPtr pointer) : base(pointer) { }
-    }
-
     public class MethodInfo : Il2CppSystem.Object
     {
         static MethodInfo()
@@ -204,36 +144,6 @@ namespace Il2CppSystem.Reflection
 
         public FieldInfo(IntPtr pointer) : base(pointer) { }
     }
-
-    public class PropertyInfo : Il2CppSystem.Object
-    {
-        static PropertyInfo()
-        {
-            Il2CppClassPointerStore<PropertyInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "PropertyInfo");
-        }
-
-        public PropertyInfo(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class Assembly : Il2CppSystem.Object
-    {
-        static Assembly()
-        {
-            Il2CppClassPointerStore<Assembly>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "Assembly");
-        }
-
-        public Assembly(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class ConstructorInfo : Il2CppSystem.Object
-    {
-        static ConstructorInfo()
-        {
-            Il2CppClassPointerStore<ConstructorInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "ConstructorInfo");
-        }
-
-        public ConstructorInfo(IntPtr pointer) : base(pointer) { }
-    }
 }
 
 namespace Il2CppSystem.Threading
@@ -246,36 +156,6 @@ namespace Il2CppSystem.Threading
         }
 
         public Thread(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class Timer : Il2CppSystem.Object
-    {
-        static Timer()
-        {
-            Il2CppClassPointerStore<Timer>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Threading", "Timer");
-        }
-
-        public Timer(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class SynchronizationContext : Il2CppSystem.Object
-    {
-        static SynchronizationContext()
-        {
-            Il2CppClassPointerStore<SynchronizationContext>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Threading", "SynchronizationContext");
-        }
-
-        public SynchronizationContext(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class CancellationTokenSource : Il2CppSystem.Object
-    {
-        static CancellationTokenSource()
-        {
-            Il2CppClassPointerStore<CancellationTokenSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Threading", "CancellationTokenSource");
-        }
-
-        public CancellationTokenSource(IntPtr pointer) : base(pointer) { }
     }
 }
 
@@ -304,36 +184,6 @@ namespace Il2CppSystem.Threading.Tasks
 
 namespace Il2CppSystem.Net
 {
-    public class WebClient : Il2CppSystem.Object
-    {
-        static WebClient()
-        {
-            Il2CppClassPointerStore<WebClient>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Net", "WebClient");
-        }
-
-        public WebClient(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class IPAddress : Il2CppSystem.Object
-    {
-        static IPAddress()
-        {
-            Il2CppClassPointerStore<IPAddress>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Net", "IPAddress");
-        }
-
-        public IPAddress(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class IPEndPoint : Il2CppSystem.Object
-    {
-        static IPEndPoint()
-        {
-            Il2CppClassPointerStore<IPEndPoint>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Net", "IPEndPoint");
-        }
-
-        public IPEndPoint(IntPtr pointer) : base(pointer) { }
-    }
-
     public class EndPoint : Il2CppSystem.Object
     {
         static EndPoint()
@@ -343,80 +193,10 @@ namespace Il2CppSystem.Net
 
         public EndPoint(IntPtr pointer) : base(pointer) { }
     }
-
-    public class WebRequest : Il2CppSystem.Object
-    {
-        static WebRequest()
-        {
-            Il2CppClassPointerStore<WebRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Net", "WebRequest");
-        }
-
-        public WebRequest(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class HttpWebRequest : Il2CppSystem.Object
-    {
-        static HttpWebRequest()
-        {
-            Il2CppClassPointerStore<HttpWebRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Net", "HttpWebRequest");
-        }
-
-        public HttpWebRequest(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class WebResponse : Il2CppSystem.Object
-    {
-        static WebResponse()
-        {
-            Il2CppClassPointerStore<WebResponse>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Net", "WebResponse");
-        }
-
-        public WebResponse(IntPtr pointer) : base(pointer) { }
-    }
 }
 
 namespace Il2CppSystem.Net.Sockets
 {
-    public class Socket : Il2CppSystem.Object
-    {
-        static Socket()
-        {
-            Il2CppClassPointerStore<Socket>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Net.Sockets", "Socket");
-        }
-
-        public Socket(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class TcpClient : Il2CppSystem.Object
-    {
-        static TcpClient()
-        {
-            Il2CppClassPointerStore<TcpClient>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Net.Sockets", "TcpClient");
-        }
-
-        public TcpClient(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class UdpClient : Il2CppSystem.Object
-    {
-        static UdpClient()
-        {
-            Il2CppClassPointerStore<UdpClient>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Net.Sockets", "UdpClient");
-        }
-
-        public UdpClient(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class NetworkStream : Il2CppSystem.Object
-    {
-        static NetworkStream()
-        {
-            Il2CppClassPointerStore<NetworkStream>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Net.Sockets", "NetworkStream");
-        }
-
-        public NetworkStream(IntPtr pointer) : base(pointer) { }
-    }
-
     public class SocketException : Il2CppSystem.SystemException
     {
         static SocketException()
@@ -465,66 +245,6 @@ namespace Il2CppSystem.Security.Cryptography
 
         public MD5(IntPtr pointer) : base(pointer) { }
     }
-
-    public class SHA1 : Il2CppSystem.Object
-    {
-        static SHA1()
-        {
-            Il2CppClassPointerStore<SHA1>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Security.Cryptography", "SHA1");
-        }
-
-        public SHA1(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class HashAlgorithm : Il2CppSystem.Object
-    {
-        static HashAlgorithm()
-        {
-            Il2CppClassPointerStore<HashAlgorithm>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Security.Cryptography", "HashAlgorithm");
-        }
-
-        public HashAlgorithm(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class ICryptoTransform : Il2CppSystem.Object
-    {
-        static ICryptoTransform()
-        {
-            Il2CppClassPointerStore<ICryptoTransform>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Security.Cryptography", "ICryptoTransform");
-        }
-
-        public ICryptoTransform(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class SymmetricAlgorithm : Il2CppSystem.Object
-    {
-        static SymmetricAlgorithm()
-        {
-            Il2CppClassPointerStore<SymmetricAlgorithm>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Security.Cryptography", "SymmetricAlgorithm");
-        }
-
-        public SymmetricAlgorithm(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class RijndaelManaged : Il2CppSystem.Object
-    {
-        static RijndaelManaged()
-        {
-            Il2CppClassPointerStore<RijndaelManaged>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Security.Cryptography", "RijndaelManaged");
-        }
-
-        public RijndaelManaged(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class Aes : Il2CppSystem.Object
-    {
-        static Aes()
-        {
-            Il2CppClassPointerStore<Aes>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Security.Cryptography", "Aes");
-        }
-
-        public Aes(IntPtr pointer) : base(pointer) { }
-    }
 }
 
 namespace Il2CppSystem.Security.Cryptography.X509Certificates
@@ -538,30 +258,10 @@ namespace Il2CppSystem.Security.Cryptography.X509Certificates
 
         public X509Certificate(IntPtr pointer) : base(pointer) { }
     }
-
-    public class X509Chain : Il2CppSystem.Object
-    {
-        static X509Chain()
-        {
-            Il2CppClassPointerStore<X509Chain>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Security.Cryptography.X509Certificates", "X509Chain");
-        }
-
-        public X509Chain(IntPtr pointer) : base(pointer) { }
-    }
 }
 
 namespace Il2CppSystem.Diagnostics
 {
-    public class Stopwatch : Il2CppSystem.Object
-    {
-        static Stopwatch()
-        {
-            Il2CppClassPointerStore<Stopwatch>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Diagnostics", "Stopwatch");
-        }
-
-        public Stopwatch(IntPtr pointer) : base(pointer) { }
-    }
-
     public class Process : Il2CppSystem.Object
     {
         static Process()
@@ -570,16 +270,6 @@ namespace Il2CppSystem.Diagnostics
         }
 
         public Process(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class StackTrace : Il2CppSystem.Object
-    {
-        static StackTrace()
-        {
-            Il2CppClassPointerStore<StackTrace>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Diagnostics", "StackTrace");
-        }
-
-        public StackTrace(IntPtr pointer) : base(pointer) { }
     }
 }
 
@@ -680,35 +370,5 @@ namespace Il2CppSystem
         }
 
         public Random(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class Version : Il2CppSystem.Object
-    {
-        static Version()
-        {
-            Il2CppClassPointerStore<Version>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Version");
-        }
-
-        public Version(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class Uri : Il2CppSystem.Object
-    {
-        static Uri()
-        {
-            Il2CppClassPointerStore<Uri>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Uri");
-        }
-
-        public Uri(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class Guid : Il2CppSystem.Object
-    {
-        static Guid()
-        {
-            Il2CppClassPointerStore<Guid>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Guid");
-        }
-
-        public Guid(IntPtr pointer) : base(pointer) { }
     }
 }

@@ -55,11 +55,6 @@ namespace Il2CppSystem.Collections.Generic
         public ICollection(IntPtr pointer) : base(pointer) { }
     }
 
-    public class IList<T> : Il2CppSystem.Object
-    {
-        public IList(IntPtr pointer) : base(pointer) { }
-    }
-
     public class IDictionary<TKey, TValue> : Il2CppSystem.Object
     {
         public IDictionary(IntPtr pointer) : base(pointer) { }
@@ -68,11 +63,6 @@ namespace Il2CppSystem.Collections.Generic
     public class IEqualityComparer<T> : Il2CppSystem.Object
     {
         public IEqualityComparer(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class IComparer<T> : Il2CppSystem.Object
-    {
-        public IComparer(IntPtr pointer) : base(pointer) { }
     }
 
     public class List<T> : Il2CppSystem.Object, SysGeneric.IEnumerable<T>
@@ -86,52 +76,17 @@ namespace Il2CppSystem.Collections.Generic
 
         public List() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<List<T>>.NativeClassPtr)) { }
 
-        public List(int capacity) : this() { }
-
-        public List(IEnumerable<T> collection) : this()
-        {
-            if (collection is SysGeneric.IEnumerable<T> items) Items.AddRange(items);
-        }
-
         private SysGeneric.List<T> Items => Store.Of(Pointer, () => new SysGeneric.List<T>());
 
-        public int Count => Items.Count;
-        public int Capacity { get => Items.Capacity; set => Items.Capacity = value; }
 
-        public T this[int index]
-        {
-            get => Items[index];
-            set => Items[index] = value;
-        }
-
-        public void Add(T item) => Items.Add(item);
-        public void AddRange(IEnumerable<T> collection) { if (collection is SysGeneric.IEnumerable<T> items) Items.AddRange(new SysGeneric.List<T>(items)); }
-        public void Insert(int index, T item) => Items.Insert(index, item);
-        public bool Remove(T item) { int i = IndexOf(item); if (i < 0) return false; Items.RemoveAt(i); return true; }
-        public void RemoveAt(int index) => Items.RemoveAt(index);
-        public void RemoveRange(int index, int count) => Items.RemoveRange(index, count);
-        public int RemoveAll(Predicate<T> match) => Items.RemoveAll(x => match.Invoke(x));
-        public void Clear() => Items.Clear();
-        public bool Contains(T item) => IndexOf(item) >= 0;
-        public int IndexOf(T item) => Items.FindIndex(x => WrapperComparer<T>.Instance.Equals(x, item));
-        public T Find(Predicate<T> match) => Items.Find(x => match.Invoke(x));
-        public int FindIndex(Predicate<T> match) => Items.FindIndex(x => match.Invoke(x));
-        public bool Exists(Predicate<T> match) => Items.Exists(x => match.Invoke(x));
-        public void ForEach(Action<T> action) { foreach (var x in Items.ToArray()) action.Invoke(x); }
-        public void Sort() => Items.Sort();
-        public void Sort(Comparison<T> comparison) => Items.Sort((x, y) => comparison.Invoke(x, y));
-        public void Reverse() => Items.Reverse();
         public T[] ToArray() => Items.ToArray();
 
         public SysGeneric.IEnumerator<T> GetEnumerator() => ((SysGeneric.IEnumerable<T>)Items.ToArray()).GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
-        public static implicit operator IEnumerable<T>(List<T> list) => list == null ? null : new ListEnumerable(list);
-
         private sealed class ListEnumerable : IEnumerable<T>, SysGeneric.IEnumerable<T>
         {
             private readonly List<T> list;
-            public ListEnumerable(List<T> list) : base(list.Pointer) { this.list = list; }
             public SysGeneric.IEnumerator<T> GetEnumerator() => list.GetEnumerator();
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         }
@@ -152,11 +107,6 @@ namespace Il2CppSystem.Collections.Generic
         {
             lock (pairs) pairs[Pointer] = (key, value);
         }
-
-        private (TKey, TValue) Pair { get { lock (pairs) return pairs.TryGetValue(Pointer, out var p) ? p : default; } }
-
-        public TKey Key => Pair.Item1;
-        public TValue Value => Pair.Item2;
     }
 
     public class Dictionary<TKey, TValue> : Il2CppSystem.Object, SysGeneric.IEnumerable<KeyValuePair<TKey, TValue>>
@@ -170,8 +120,6 @@ namespace Il2CppSystem.Collections.Generic
 
         public Dictionary() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr)) { }
 
-        public Dictionary(int capacity) : this() { }
-
         private SysGeneric.Dictionary<TKey, TValue> Items => Store.Of(Pointer, () => new SysGeneric.Dictionary<TKey, TValue>(WrapperComparer<TKey>.Instance));
 
         public int Count => Items.Count;
@@ -179,18 +127,11 @@ namespace Il2CppSystem.Collections.Generic
         public TValue this[TKey key]
         {
             get => Items.TryGetValue(key, out var v) ? v : throw new SysGeneric.KeyNotFoundException($"The given key '{key}' was not present in the dictionary.");
-            set => Items[key] = value;
         }
 
         public void Add(TKey key, TValue value) => Items.Add(key, value);
-        public bool Remove(TKey key) => Items.Remove(key);
-        public void Clear() => Items.Clear();
         public bool ContainsKey(TKey key) => Items.ContainsKey(key);
-        public bool ContainsValue(TValue value) { foreach (var v in Items.Values) if (WrapperComparer<TValue>.Instance.Equals(v, value)) return true; return false; }
-        public bool TryGetValue(TKey key, out TValue value) => Items.TryGetValue(key, out value);
 
-        public KeyCollection Keys => new KeyCollection(this);
-        public ValueCollection Values => new ValueCollection(this);
 
         public SysGeneric.IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator()
         {
@@ -203,8 +144,6 @@ namespace Il2CppSystem.Collections.Generic
         public sealed class KeyCollection : SysGeneric.IEnumerable<TKey>
         {
             private readonly Dictionary<TKey, TValue> owner;
-            internal KeyCollection(Dictionary<TKey, TValue> owner) { this.owner = owner; }
-            public int Count => owner.Count;
             public SysGeneric.IEnumerator<TKey> GetEnumerator() => new SysGeneric.List<TKey>(owner.Items.Keys).GetEnumerator();
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         }
@@ -212,8 +151,6 @@ namespace Il2CppSystem.Collections.Generic
         public sealed class ValueCollection : SysGeneric.IEnumerable<TValue>
         {
             private readonly Dictionary<TKey, TValue> owner;
-            internal ValueCollection(Dictionary<TKey, TValue> owner) { this.owner = owner; }
-            public int Count => owner.Count;
             public SysGeneric.IEnumerator<TValue> GetEnumerator() => new SysGeneric.List<TValue>(owner.Items.Values).GetEnumerator();
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         }
@@ -232,11 +169,6 @@ namespace Il2CppSystem.Collections.Generic
 
         private SysGeneric.HashSet<T> Items => Store.Of(Pointer, () => new SysGeneric.HashSet<T>(WrapperComparer<T>.Instance));
 
-        public int Count => Items.Count;
-        public bool Add(T item) => Items.Add(item);
-        public bool Remove(T item) => Items.Remove(item);
-        public bool Contains(T item) => Items.Contains(item);
-        public void Clear() => Items.Clear();
         public SysGeneric.IEnumerator<T> GetEnumerator() => new SysGeneric.List<T>(Items).GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -254,12 +186,6 @@ namespace Il2CppSystem.Collections.Generic
 
         private SysGeneric.Queue<T> Items => Store.Of(Pointer, () => new SysGeneric.Queue<T>());
 
-        public int Count => Items.Count;
-        public void Enqueue(T item) => Items.Enqueue(item);
-        public T Dequeue() => Items.Dequeue();
-        public T Peek() => Items.Peek();
-        public void Clear() => Items.Clear();
-        public bool Contains(T item) { foreach (var x in Items) if (WrapperComparer<T>.Instance.Equals(x, item)) return true; return false; }
         public SysGeneric.IEnumerator<T> GetEnumerator() => new SysGeneric.List<T>(Items).GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -277,11 +203,6 @@ namespace Il2CppSystem.Collections.Generic
 
         private SysGeneric.Stack<T> Items => Store.Of(Pointer, () => new SysGeneric.Stack<T>());
 
-        public int Count => Items.Count;
-        public void Push(T item) => Items.Push(item);
-        public T Pop() => Items.Pop();
-        public T Peek() => Items.Peek();
-        public void Clear() => Items.Clear();
         public SysGeneric.IEnumerator<T> GetEnumerator() => new SysGeneric.List<T>(Items).GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -306,30 +227,6 @@ namespace Il2CppSystem.Collections
         }
 
         public IEnumerator(IntPtr pointer) : base(pointer) { }
-
-        public bool MoveNext() => IL2CPP.PointerToValueGeneric<bool>(Il2CppSystem.Interop.Invoke(this, "MoveNext", "System.Boolean", new string[0]), false, true);
-        public Il2CppSystem.Object Current => IL2CPP.PointerToValueGeneric<Il2CppSystem.Object>(Il2CppSystem.Interop.Invoke(this, "get_Current", "System.Object", new string[0]), false, true);
-        public void Reset() => Il2CppSystem.Interop.Invoke(this, "Reset", "System.Void", new string[0]);
-    }
-
-    public class IEnumerable : Il2CppSystem.Object
-    {
-        public IEnumerable(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class ICollection : Il2CppSystem.Object
-    {
-        public ICollection(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class IList : Il2CppSystem.Object
-    {
-        public IList(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class IDictionary : Il2CppSystem.Object
-    {
-        public IDictionary(IntPtr pointer) : base(pointer) { }
     }
 }
 

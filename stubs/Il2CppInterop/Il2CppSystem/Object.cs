@@ -14,10 +14,6 @@ namespace Il2CppSystem
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() : base() { }
-
-        public new virtual Type GetType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.il2cpp_object_get_class(Pointer)));
-
-        public virtual string ToString(string format) => ToString();
     }
 
     public class ValueType : Object
@@ -28,16 +24,6 @@ namespace Il2CppSystem
         }
 
         public ValueType(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class Enum : ValueType
-    {
-        static Enum()
-        {
-            Il2CppClassPointerStore<Enum>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Enum");
-        }
-
-        public Enum(IntPtr pointer) : base(pointer) { }
     }
 
     public class Attribute : Object
@@ -70,9 +56,6 @@ namespace Il2CppSystem
         }
 
         public Delegate(IntPtr pointer) : base(pointer) { }
-
-        public static Delegate Combine(Delegate a, Delegate b) => b ?? a;
-        public static Delegate Remove(Delegate source, Delegate value) => source != null && value != null && source.Pointer == value.Pointer ? null : source;
     }
 
     public class MulticastDelegate : Delegate

@@ -14,23 +14,6 @@ namespace Il2CppSystem
         }
 
         public Nullable(IntPtr pointer) : base(pointer) { }
-
-        public Nullable(T value) : base(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr, IntPtr.Zero))
-        {
-            Value = value;
-        }
-
-        private static readonly System.Collections.Generic.Dictionary<IntPtr, T> values = new System.Collections.Generic.Dictionary<IntPtr, T>();
-
-        public bool HasValue { get { lock (values) return values.ContainsKey(Pointer); } }
-
-        public T Value
-        {
-            get { lock (values) return values.TryGetValue(Pointer, out var v) ? v : throw new InvalidOperationException("Nullable object must have a value."); }
-            private set { lock (values) values[Pointer] = value; }
-        }
-
-        public T GetValueOrDefault() { lock (values) return values.TryGetValue(Pointer, out var v) ? v : default; }
     }
 
     public class String : Object
@@ -42,8 +25,6 @@ namespace Il2CppSystem
 
         public String(IntPtr pointer) : base(pointer) { }
 
-        public static implicit operator string(String s) => s == null ? null : IL2CPP.Il2CppStringToManaged(s.Pointer);
-        public static implicit operator String(string s) => s == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(s));
         public override string ToString() => IL2CPP.Il2CppStringToManaged(Pointer);
     }
 }
@@ -73,16 +54,6 @@ namespace Il2CppSystem
         public ulong dateData;
     }
 
-    public struct TimeSpan
-    {
-        public long _ticks;
-    }
-
-    public struct Decimal
-    {
-        public int flags, hi, lo, mid;
-    }
-
     public struct RuntimeTypeHandle
     {
         public IntPtr value;
@@ -93,9 +64,6 @@ namespace Il2CppSystem.IO
 {
     public enum SeekOrigin
     {
-        Begin = 0,
-        Current = 1,
-        End = 2
     }
 }
 

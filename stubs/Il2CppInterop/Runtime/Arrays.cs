@@ -69,14 +69,6 @@ namespace UnhollowerBaseLib
         public void Insert(int index, T item) => throw new NotSupportedException();
         public void RemoveAt(int index) => throw new NotSupportedException();
 
-        public static implicit operator T[](Il2CppArrayBase<T> il2CppArray)
-        {
-            if (il2CppArray == null) return null;
-            var result = new T[il2CppArray.Length];
-            il2CppArray.CopyTo(result, 0);
-            return result;
-        }
-
         public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
         {
             if (pointer == IntPtr.Zero) return null;
@@ -102,8 +94,6 @@ namespace UnhollowerBaseLib
             get => *(T*)ElementAddress(Pointer, index, sizeof(T));
             set => *(T*)ElementAddress(Pointer, index, sizeof(T)) = value;
         }
-
-        public static implicit operator Il2CppStructArray<T>(T[] arr) => arr == null ? null : new Il2CppStructArray<T>(arr);
     }
 
     public class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
@@ -130,19 +120,10 @@ namespace UnhollowerBaseLib
     {
         public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
 
-        public Il2CppStringArray(long size) : base(NewArray(Il2CppClassPointerStore<string>.NativeClassPtr, size, IntPtr.Size)) { }
-
-        public Il2CppStringArray(string[] arr) : this((long)arr.Length)
-        {
-            for (int i = 0; i < arr.Length; i++) this[i] = arr[i];
-        }
-
         public override unsafe string this[int index]
         {
             get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)ElementAddress(Pointer, index, IntPtr.Size));
             set => *(IntPtr*)ElementAddress(Pointer, index, IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(value);
         }
-
-        public static implicit operator Il2CppStringArray(string[] arr) => arr == null ? null : new Il2CppStringArray(arr);
     }
 }

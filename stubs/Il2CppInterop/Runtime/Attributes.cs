@@ -18,13 +18,6 @@ namespace UnhollowerBaseLib.Attributes
         public CallerCountAttribute(int count) { Count = count; }
     }
 
-    [AttributeUsage(AttributeTargets.All, Inherited = false)]
-    public class OriginalNameAttribute : Attribute
-    {
-        public readonly string AssemblyName, Namespace, Name;
-        public OriginalNameAttribute(string assemblyName, string @namespace, string name) { AssemblyName = assemblyName; Namespace = @namespace; Name = name; }
-    }
-
     /// <summary>Keeps a member of a managed class registered with the runtime out of its runtime class.</summary>
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event, Inherited = false)]
     public class HideFromIl2CppAttribute : Attribute { }
@@ -35,8 +28,6 @@ namespace UnhollowerBaseLib.Attributes
 
 namespace UnhollowerBaseLib.Runtime
 {
-    /// <summary>The runtime's version-specific structures are not needed: handles stand for them.</summary>
-    public static class UnityVersionHandler { }
 }
 
 namespace UnhollowerBaseLib.Runtime.VersionSpecific.Assembly { internal static class Namespace { } }
@@ -51,13 +42,6 @@ namespace Il2CppDummyDll
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
     public class AddressAttribute : Attribute
     {
-        public string RVA, Offset, VA, Slot;
-    }
-
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
-    public class AttributeAttribute : Attribute
-    {
-        public string Name, RVA, Offset;
     }
 }
 

@@ -26,21 +26,6 @@ namespace UnhollowerBaseLib
 
         public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(pointer);
 
-        public bool WasCollected => pointer == IntPtr.Zero;
-
-        public T Cast<T>() where T : Il2CppObjectBase => TryCast<T>() ?? throw new InvalidCastException($"Can't cast object of type {IL2CPP.ClassName(ObjectClass)} to type {typeof(T)}");
-
-        public T TryCast<T>() where T : Il2CppObjectBase
-        {
-            if (this is T same) return same;
-            var target = IL2CPP.ClassForManaged(typeof(T));
-            var own = ObjectClass;
-            if (own != IntPtr.Zero && target != IntPtr.Zero && !IL2CPP.il2cpp_class_is_assignable_from(target, own)
-                && !(IL2CPP.ManagedTypeOf(own) is Type m && typeof(T).IsAssignableFrom(m)))
-                return null;
-            return (T)Wrap(typeof(T), pointer);
-        }
-
         /// <summary>Makes a wrapper of the given type around an object pointer, through its IntPtr constructor.</summary>
         public static object Wrap(Type type, IntPtr pointer)
         {

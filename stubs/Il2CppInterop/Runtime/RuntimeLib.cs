@@ -11,9 +11,6 @@ namespace UnhollowerRuntimeLib
     {
         private static readonly HashSet<Type> registered = new HashSet<Type>();
 
-        /// <summary>Gives the managed class its own runtime class, deriving from its wrapper base's class.</summary>
-        public static void RegisterTypeInIl2Cpp<T>() where T : class => RegisterTypeInIl2Cpp(typeof(T));
-
         public static void RegisterTypeInIl2Cpp(Type type)
         {
             lock (registered)
@@ -110,8 +107,6 @@ namespace UnhollowerRuntimeLib
 
     public static class Il2CppType
     {
-        public static Il2CppSystem.Type Of<T>() => TypeFromPointer(Il2CppClassPointerStore<T>.NativeClassPtr, typeof(T).Name);
-
         public static Il2CppSystem.Type TypeFromPointer(IntPtr classPointer, string typeName = "<unknown type>")
         {
             if (classPointer == IntPtr.Zero) throw new ArgumentException($"{typeName} does not have a corresponding IL2CPP class pointer");

@@ -21,12 +21,10 @@ namespace UnityEngine
         public virtual int height { get; set; }
     }
 
-    public enum TextureFormat { Alpha8 = 1, RGB24 = 3, RGBA32 = 4, ARGB32 = 5, RGB565 = 7, DXT1 = 10, DXT5 = 12, BGRA32 = 14, RGBAHalf = 17, RGBAFloat = 20 }
-
     public sealed class Texture2D : Texture
     {
         [Flags]
-        public enum EXRFlags { None = 0, OutputAsFloat = 1, CompressZIP = 2, CompressRLE = 4, CompressPIZ = 8 }
+        public enum EXRFlags { }
 
         static Texture2D()
         {
@@ -40,10 +38,6 @@ namespace UnityEngine
             this.width = width;
             this.height = height;
         }
-
-        public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain) : this(width, height) { }
-
-        public void Apply() { }
     }
 
     public class RenderTexture : Texture

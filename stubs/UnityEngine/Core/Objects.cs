@@ -31,8 +31,6 @@ namespace UnityEngine
 
         public HideFlags hideFlags { get; set; }
 
-        public int GetInstanceID() => (int)(Pointer.ToInt64() >> 4);
-
         private static bool Alive(Object o)
         {
             if (ReferenceEquals(o, null) || o.Pointer == IntPtr.Zero) return false;
@@ -54,39 +52,11 @@ namespace UnityEngine
         public override int GetHashCode() => Pointer.GetHashCode();
         public override string ToString() => name;
 
-        public static void Destroy(Object obj) => DestroyImmediate(obj);
-        public static void Destroy(Object obj, float t) => DestroyImmediate(obj);
-
-        public static void DestroyImmediate(Object obj)
-        {
-            if (!Alive(obj)) return;
-            lock (Destroyed) Destroyed.Add(obj.Pointer);
-            if (obj is GameObject go)
-                foreach (var c in go.components.ToList()) DestroyImmediate(c);
-            else if (obj is Component c && c.gameObject is GameObject owner)
-                owner.components.RemoveAll(x => x.Pointer == c.Pointer);
-        }
 
         public static void DontDestroyOnLoad(Object target)
         {
             if (Alive(target)) lock (Kept) Kept.Add(target.Pointer);
         }
-
-        public static T Instantiate<T>(T original) where T : Object
-        {
-            if (original is GameObject go) return (T)(Object)go.Clone();
-            if (original is Component c) return (T)(Object)c.gameObject.Clone().GetComponent(((object)c).GetType());
-            return original;
-        }
-
-        public static T Instantiate<T>(T original, Transform parent) where T : Object
-        {
-            var copy = Instantiate(original);
-            (copy as GameObject ?? (copy as Component)?.gameObject)?.transform.SetParent(parent);
-            return copy;
-        }
-
-        public static T FindObjectOfType<T>() where T : Object => FindObjectsOfType<T>().FirstOrDefault();
 
         public static T[] FindObjectsOfType<T>() where T : Object =>
             GameObject.All().SelectMany(g => g.components).OfType<T>().Where(x => Alive(x)).ToArray();
@@ -94,8 +64,7 @@ namespace UnityEngine
 
     public enum HideFlags
     {
-        None = 0, HideInHierarchy = 1, HideInInspector = 2, DontSaveInEditor = 4, NotEditable = 8,
-        DontSaveInBuild = 16, DontUnloadUnusedAsset = 32, DontSave = 52, HideAndDontSave = 61
+        NotEditable = 8,
     }
 
     public class Component : Object
@@ -118,27 +87,11 @@ namespace UnityEngine
 
         public Transform transform => gameObject?.transform;
 
-        public string tag
-        {
-            get => gameObject?.tag;
-            set { if (gameObject != null) gameObject.tag = value; }
-        }
-
         public T GetComponent<T>() => gameObject == null ? default : gameObject.GetComponent<T>();
-        public Component GetComponent(Type type) => gameObject?.GetComponent(type);
-        public T[] GetComponents<T>() => gameObject == null ? new T[0] : gameObject.GetComponents<T>();
-        public T GetComponentInChildren<T>() => gameObject == null ? default : gameObject.GetComponentInChildren<T>();
-        public T[] GetComponentsInChildren<T>() => gameObject == null ? new T[0] : gameObject.GetComponentsInChildren<T>();
-        public T[] GetComponentsInChildren<T>(bool includeInactive) => GetComponentsInChildren<T>();
-        public T GetComponentInParent<T>() => gameObject == null ? default : gameObject.GetComponentInParent<T>();
-        public void SendMessage(string methodName) => gameObject?.SendMessage(methodName);
-        public bool CompareTag(string tag) => gameObject != null && gameObject.CompareTag(tag);
     }
 
     public class Behaviour : Component
     {
-        internal static readonly HashSet<IntPtr> Disabled = new HashSet<IntPtr>();
-
         static Behaviour()
         {
             Il2CppClassPointerStore<Behaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Behaviour");
@@ -147,14 +100,6 @@ namespace UnityEngine
         public Behaviour(IntPtr pointer) : base(pointer) { }
 
         public Behaviour() : base() { }
-
-        public bool enabled
-        {
-            get { lock (Disabled) return !Disabled.Contains(Pointer); }
-            set { lock (Disabled) { if (value) Disabled.Remove(Pointer); else Disabled.Add(Pointer); } }
-        }
-
-        public bool isActiveAndEnabled => enabled && gameObject != null && gameObject.activeInHierarchy;
     }
 
     public class MonoBehaviour : Behaviour
@@ -167,29 +112,6 @@ namespace UnityEngine
         public MonoBehaviour(IntPtr pointer) : base(pointer) { }
 
         public MonoBehaviour() : base() { }
-
-        public bool useGUILayout { get; set; } = true;
-
-        /// <summary>Runs the routine to its end at once: the stand-in has no frames to spread it over.</summary>
-        public Coroutine StartCoroutine(System.Collections.IEnumerator routine)
-        {
-            while (routine != null && routine.MoveNext())
-                if (routine.Current is System.Collections.IEnumerator inner) StartCoroutine(inner);
-            return new Coroutine();
-        }
-
-        public Coroutine StartCoroutine(string methodName) => new Coroutine();
-        public void StopCoroutine(Coroutine routine) { }
-        public void StopCoroutine(System.Collections.IEnumerator routine) { }
-        public void StopCoroutine(string methodName) { }
-        public void StopAllCoroutines() { }
-        public void Invoke(string methodName, float time) => gameObject?.SendMessage(methodName);
-        public void InvokeRepeating(string methodName, float time, float repeatRate) { }
-        public void CancelInvoke() { }
-        public void CancelInvoke(string methodName) { }
-        public bool IsInvoking(string methodName) => false;
-
-        public static void print(object message) => Debug.Log(message);
     }
 
     public class Coroutine : Il2CppSystem.Object
@@ -204,17 +126,6 @@ namespace UnityEngine
         public Coroutine() : base() { }
     }
 
-    public class YieldInstruction { }
-
-    public class WaitForSeconds : YieldInstruction
-    {
-        public WaitForSeconds(float seconds) { }
-    }
-
-    public class WaitForEndOfFrame : YieldInstruction { }
-
-    public class WaitForFixedUpdate : YieldInstruction { }
-
     public class ScriptableObject : Object
     {
         static ScriptableObject()
@@ -225,8 +136,6 @@ namespace UnityEngine
         public ScriptableObject(IntPtr pointer) : base(pointer) { }
 
         public ScriptableObject() : base() { }
-
-        public static T CreateInstance<T>() where T : ScriptableObject => (T)Activator.CreateInstance(typeof(T));
     }
 
     public sealed class GameObject : Object
@@ -262,11 +171,6 @@ namespace UnityEngine
             AddComponent<Transform>();
         }
 
-        public GameObject(string name, params Type[] components) : this(name)
-        {
-            foreach (var t in components) AddComponent(t);
-        }
-
         internal static IEnumerable<GameObject> All()
         {
             lock (all) return all.Values.Where(g => g).ToList();
@@ -277,12 +181,8 @@ namespace UnityEngine
             get { lock (all) return all.TryGetValue(Pointer, out var g) ? g : this; }
         }
 
-        public GameObject gameObject => this;
-
         public Transform transform => (Transform)Canonical.components.FirstOrDefault(c => c is Transform);
 
-        public string tag { get; set; } = "Untagged";
-        public int layer { get; set; }
 
         public bool activeSelf => Canonical.activeSelfValue;
 
@@ -297,8 +197,6 @@ namespace UnityEngine
         }
 
         public void SetActive(bool value) => Canonical.activeSelfValue = value;
-
-        public bool CompareTag(string tag) => this.tag == tag;
 
         public T AddComponent<T>() => (T)(object)AddComponent(typeof(T));
 
@@ -317,50 +215,8 @@ namespace UnityEngine
 
         public T GetComponent<T>() => Canonical.components.OfType<T>().FirstOrDefault();
 
-        public Component GetComponent(Type type) => Canonical.components.FirstOrDefault(type.IsInstanceOfType);
-
-        public Component GetComponent(string type) => Canonical.components.FirstOrDefault(c => ((object)c).GetType().Name == type);
-
         public T[] GetComponents<T>() => Canonical.components.OfType<T>().ToArray();
 
-        public T GetComponentInChildren<T>() => GetComponentsInChildren<T>().FirstOrDefault();
-
-        public T[] GetComponentsInChildren<T>() =>
-            GetComponents<T>().Concat(transform.Children.SelectMany(t => t.gameObject.GetComponentsInChildren<T>())).ToArray();
-
-        public T[] GetComponentsInChildren<T>(bool includeInactive) => GetComponentsInChildren<T>();
-
-        public T GetComponentInParent<T>()
-        {
-            for (var t = transform; t != null; t = t.parent)
-            {
-                var c = t.gameObject.GetComponent<T>();
-                if (c != null) return c;
-            }
-            return default;
-        }
-
-        /// <summary>Calls the named method on every component that has one, as the engine does.</summary>
-        public void SendMessage(string methodName)
-        {
-            foreach (var c in Canonical.components.ToList())
-                ((object)c).GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null)?.Invoke(c, null);
-        }
-
         public static GameObject Find(string name) => All().FirstOrDefault(g => g.name == name);
-
-        public static GameObject FindWithTag(string tag) => All().FirstOrDefault(g => g.tag == tag);
-
-        public static GameObject FindGameObjectWithTag(string tag) => FindWithTag(tag);
-
-        public static GameObject[] FindGameObjectsWithTag(string tag) => All().Where(g => g.tag == tag).ToArray();
-
-        internal GameObject Clone()
-        {
-            var copy = new GameObject(name);
-            foreach (var c in components.Where(c => !(c is Transform)))
-                copy.AddComponent(((object)c).GetType());
-            return copy;
-        }
     }
 }

@@ -15,9 +15,6 @@ namespace UnityEngine
         }
 
         public Collider(IntPtr pointer) : base(pointer) { }
-
-        public bool enabled { get; set; } = true;
-        public bool isTrigger { get; set; }
     }
 
     public class Joint : Component
@@ -51,22 +48,22 @@ namespace UnityEngine
     }
 
     public struct JointSpring { public float spring, damper, targetPosition; }
-    public struct JointMotor { public float m_TargetVelocity, m_Force; public int m_FreeSpin; public float targetVelocity { get => m_TargetVelocity; set => m_TargetVelocity = value; } public float force { get => m_Force; set => m_Force = value; } public bool freeSpin { get => m_FreeSpin != 0; set => m_FreeSpin = value ? 1 : 0; } }
-    public struct JointLimits { public float m_Min, m_Max, m_Bounciness, m_BounceMinVelocity, m_ContactDistance; public float min { get => m_Min; set => m_Min = value; } public float max { get => m_Max; set => m_Max = value; } }
+    public struct JointMotor { public float m_TargetVelocity, m_Force; public int m_FreeSpin; }
+    public struct JointLimits { public float m_Min, m_Max, m_Bounciness, m_BounceMinVelocity, m_ContactDistance; }
 
-    public enum RigidbodyInterpolation { None, Interpolate, Extrapolate }
-
-    [Flags]
-    public enum RigidbodyConstraints { None = 0, FreezePositionX = 2, FreezePositionY = 4, FreezePositionZ = 8, FreezeRotationX = 16, FreezeRotationY = 32, FreezeRotationZ = 64, FreezePosition = 14, FreezeRotation = 112, FreezeAll = 126 }
+    public enum RigidbodyInterpolation { None, Interpolate }
 
     [Flags]
-    public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4 }
+    public enum RigidbodyConstraints { }
 
-    public enum CollisionDetectionMode { Discrete, Continuous, ContinuousDynamic, ContinuousSpeculative }
+    [Flags]
+    public enum CollisionFlags { }
 
-    public enum ForceMode { Force = 0, Impulse = 1, VelocityChange = 2, Acceleration = 5 }
+    public enum CollisionDetectionMode { Discrete, Continuous, ContinuousDynamic }
 
-    public enum QueryTriggerInteraction { UseGlobal, Ignore, Collide }
+    public enum ForceMode { }
+
+    public enum QueryTriggerInteraction { UseGlobal, Ignore }
 
     public struct PhysicsScene { private int m_Handle; }
 
@@ -77,29 +74,10 @@ namespace UnityEngine
         public float m_Distance;
         public Vector2 m_UV;
         public int m_Collider;
-        public Vector3 point { get => m_Point; set => m_Point = value; }
-        public Vector3 normal { get => m_Normal; set => m_Normal = value; }
-        public float distance { get => m_Distance; set => m_Distance = value; }
-        /// <summary>The live collider whose instance id the hit holds (none when the runtime filled no hit).</summary>
-        public Collider collider
-        {
-            get
-            {
-                int id = m_Collider;
-                return id == 0 ? null : Object.FindObjectsOfType<Collider>().FirstOrDefault(c => c.GetInstanceID() == id);
-            }
-        }
-        public Transform transform => collider?.transform;
     }
 
     public struct LayerMask
     {
         private int m_Mask;
-        public int value { get => m_Mask; set => m_Mask = value; }
-        public static implicit operator int(LayerMask mask) => mask.m_Mask;
-        public static implicit operator LayerMask(int intVal) => new LayerMask { m_Mask = intVal };
-        public static int GetMask(params string[] layerNames) => 0;
-        public static int NameToLayer(string layerName) => -1;
-        public static string LayerToName(int layer) => "";
     }
 }

@@ -5,9 +5,7 @@ namespace UnityEngine.SceneManagement
     public struct Scene
     {
         private int m_Handle;
-
-        public int handle => m_Handle;
     }
 
-    public enum LoadSceneMode { Single = 0, Additive = 1 }
+    public enum LoadSceneMode { }
 }

@@ -28,16 +28,5 @@ namespace UnityEngine.Rendering
         private int m_MipLevel;
         private int m_CubeFace;
         private int m_DepthSlice;
-
-        public RenderTargetIdentifier(int nameID)
-        {
-            m_Type = -4; // BuiltinRenderTextureType.PropertyName
-            m_NameID = nameID;
-            m_InstanceID = 0;
-            m_BufferPointer = IntPtr.Zero;
-            m_MipLevel = 0;
-            m_CubeFace = -1;
-            m_DepthSlice = 0;
-        }
     }
 }

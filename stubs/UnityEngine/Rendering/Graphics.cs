@@ -51,7 +51,7 @@ namespace UnityEngine
         public ComputeBuffer(IntPtr pointer) : base(pointer) { }
     }
 
-    public enum RenderTextureFormat { ARGB32 = 0, Depth = 1, ARGBHalf = 2, Default = 7, DefaultHDR = 9 }
+    public enum RenderTextureFormat { }
 
     /// <summary>The size of a render texture to be made; blittable, passed to the runtime by address.</summary>
     public struct RenderTextureDescriptor
@@ -161,12 +161,6 @@ namespace UnityEngine
     {
         public Vector3 position;
         public float radius;
-
-        public BoundingSphere(Vector3 pos, float rad)
-        {
-            position = pos;
-            radius = rad;
-        }
     }
 
     [StructLayout(LayoutKind.Sequential)]

@@ -18,25 +18,6 @@ namespace UnityEngine.EventSystems
         public UIBehaviour(IntPtr pointer) : base(pointer) { }
     }
 
-    public class EventSystem : UIBehaviour
-    {
-        private sealed class State { public GameObject selected; }
-
-        static EventSystem()
-        {
-            Il2CppClassPointerStore<EventSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "EventSystem");
-        }
-
-        public EventSystem(IntPtr pointer) : base(pointer) { }
-
-        /// <summary>The event system in use; the engine sets it when one is enabled.</summary>
-        public static EventSystem current { get; set; }
-
-        public GameObject currentSelectedGameObject => UIState<State>.Of(Pointer).selected;
-
-        public void SetSelectedGameObject(GameObject selected) => UIState<State>.Of(Pointer).selected = selected;
-    }
-
     public abstract class AbstractEventData : Il2CppSystem.Object
     {
         static AbstractEventData()
@@ -51,66 +32,29 @@ namespace UnityEngine.EventSystems
 
     public class BaseEventData : AbstractEventData
     {
-        private sealed class State { public GameObject selectedObject; }
-
         static BaseEventData()
         {
             Il2CppClassPointerStore<BaseEventData>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "BaseEventData");
         }
 
         public BaseEventData(IntPtr pointer) : base(pointer) { }
-
-        public BaseEventData(EventSystem eventSystem) : base() { }
-
-        public GameObject selectedObject
-        {
-            get => UIState<State>.Of(Pointer).selectedObject;
-            set => UIState<State>.Of(Pointer).selectedObject = value;
-        }
     }
 
     public class PointerEventData : BaseEventData
     {
-        public enum InputButton { Left = 0, Right = 1, Middle = 2 }
-
-        private sealed class State { public Vector2 position, delta; public float clickTime; public InputButton button; }
-
         static PointerEventData()
         {
             Il2CppClassPointerStore<PointerEventData>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "PointerEventData");
         }
 
         public PointerEventData(IntPtr pointer) : base(pointer) { }
-
-        public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
-
-        public Vector2 position { get => UIState<State>.Of(Pointer).position; set => UIState<State>.Of(Pointer).position = value; }
-        public Vector2 delta { get => UIState<State>.Of(Pointer).delta; set => UIState<State>.Of(Pointer).delta = value; }
-        public float clickTime { get => UIState<State>.Of(Pointer).clickTime; set => UIState<State>.Of(Pointer).clickTime = value; }
-        public InputButton button { get => UIState<State>.Of(Pointer).button; set => UIState<State>.Of(Pointer).button = value; }
-    }
-
-    public class AxisEventData : BaseEventData
-    {
-        private sealed class State { public Vector2 moveVector; }
-
-        static AxisEventData()
-        {
-            Il2CppClassPointerStore<AxisEventData>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "AxisEventData");
-        }
-
-        public AxisEventData(IntPtr pointer) : base(pointer) { }
-
-        public AxisEventData(EventSystem eventSystem) : base(eventSystem) { }
-
-        public Vector2 moveVector { get => UIState<State>.Of(Pointer).moveVector; set => UIState<State>.Of(Pointer).moveVector = value; }
     }
 
     public enum EventTriggerType
     {
-        PointerEnter = 0, PointerExit = 1, PointerDown = 2, PointerUp = 3, PointerClick = 4, Drag = 5, Drop = 6,
-        Scroll = 7, UpdateSelected = 8, Select = 9, Deselect = 10, Move = 11, InitializePotentialDrag = 12,
-        BeginDrag = 13, EndDrag = 14, Submit = 15, Cancel = 16
+        PointerDown = 2, PointerUp = 3, PointerClick = 4, Drag = 5,
+        InitializePotentialDrag = 12,
+        BeginDrag = 13, EndDrag = 14,
     }
 
     public class EventTrigger : MonoBehaviour
@@ -140,8 +84,8 @@ namespace UnityEngine.EventSystems
 
             public Entry() : base() { }
 
-            public EventTriggerType eventID { get => UIState<State>.Of(Pointer).eventID; set => UIState<State>.Of(Pointer).eventID = value; }
-            public TriggerEvent callback { get => UIState<State>.Of(Pointer).callback; set => UIState<State>.Of(Pointer).callback = value; }
+            public EventTriggerType eventID { get => UIState<State>.Of(Pointer).eventID; }
+            public TriggerEvent callback { get => UIState<State>.Of(Pointer).callback; }
         }
 
         private sealed class State { public Il2CppSystem.Collections.Generic.List<Entry> triggers; }
@@ -160,7 +104,6 @@ namespace UnityEngine.EventSystems
                 var s = UIState<State>.Of(Pointer);
                 return s.triggers ??= new Il2CppSystem.Collections.Generic.List<Entry>();
             }
-            set => UIState<State>.Of(Pointer).triggers = value;
         }
 
         /// <summary>Runs the callback of every entry for the event, in the order they were added.</summary>
@@ -170,17 +113,10 @@ namespace UnityEngine.EventSystems
                 if (entry.eventID == id) entry.callback?.Invoke(eventData);
         }
 
-        public virtual void OnPointerEnter(PointerEventData eventData) => Execute(EventTriggerType.PointerEnter, eventData);
-        public virtual void OnPointerExit(PointerEventData eventData) => Execute(EventTriggerType.PointerExit, eventData);
         public virtual void OnPointerDown(PointerEventData eventData) => Execute(EventTriggerType.PointerDown, eventData);
         public virtual void OnPointerUp(PointerEventData eventData) => Execute(EventTriggerType.PointerUp, eventData);
         public virtual void OnPointerClick(PointerEventData eventData) => Execute(EventTriggerType.PointerClick, eventData);
         public virtual void OnDrag(PointerEventData eventData) => Execute(EventTriggerType.Drag, eventData);
-        public virtual void OnDrop(PointerEventData eventData) => Execute(EventTriggerType.Drop, eventData);
-        public virtual void OnUpdateSelected(BaseEventData eventData) => Execute(EventTriggerType.UpdateSelected, eventData);
-        public virtual void OnSelect(BaseEventData eventData) => Execute(EventTriggerType.Select, eventData);
-        public virtual void OnDeselect(BaseEventData eventData) => Execute(EventTriggerType.Deselect, eventData);
-        public virtual void OnMove(AxisEventData eventData) => Execute(EventTriggerType.Move, eventData);
         public virtual void OnInitializePotentialDrag(PointerEventData eventData) => Execute(EventTriggerType.InitializePotentialDrag, eventData);
         public virtual void OnBeginDrag(PointerEventData eventData) => Execute(EventTriggerType.BeginDrag, eventData);
         public virtual void OnEndDrag(PointerEventData eventData) => Execute(EventTriggerType.EndDrag, eventData);

@@ -17,10 +17,6 @@ namespace UnityEngine.Events
         }
 
         public UnityAction(IntPtr pointer) : base(pointer) { }
-
-        public void Invoke() => Il2CppSystem.Interop.Invoke(this, "Invoke", "System.Void", new string[0]);
-
-        public static implicit operator UnityAction(System.Action d) => DelegateSupport.ConvertDelegate<UnityAction>(d);
     }
 
     public sealed class UnityAction<T0> : Il2CppSystem.MulticastDelegate
@@ -33,8 +29,6 @@ namespace UnityEngine.Events
         public UnityAction(IntPtr pointer) : base(pointer) { }
 
         public void Invoke(T0 arg0) => Il2CppSystem.Interop.Invoke(this, "Invoke", "System.Void", new[] { IL2CPP.RenderTypeName<T0>() }, Il2CppSystem.Interop.Arg(arg0));
-
-        public static implicit operator UnityAction<T0>(System.Action<T0> d) => DelegateSupport.ConvertDelegate<UnityAction<T0>>(d);
     }
 
     public sealed class UnityAction<T0, T1> : Il2CppSystem.MulticastDelegate
@@ -45,10 +39,6 @@ namespace UnityEngine.Events
         }
 
         public UnityAction(IntPtr pointer) : base(pointer) { }
-
-        public void Invoke(T0 arg0, T1 arg1) => Il2CppSystem.Interop.Invoke(this, "Invoke", "System.Void", new[] { IL2CPP.RenderTypeName<T0>(), IL2CPP.RenderTypeName<T1>() }, Il2CppSystem.Interop.Arg(arg0), Il2CppSystem.Interop.Arg(arg1));
-
-        public static implicit operator UnityAction<T0, T1>(System.Action<T0, T1> d) => DelegateSupport.ConvertDelegate<UnityAction<T0, T1>>(d);
     }
 
     /// <summary>The listeners added at run time, kept per event object.</summary>
@@ -65,24 +55,6 @@ namespace UnityEngine.Events
 
         protected UnityEventBase() : base() { }
 
-        protected void AddCall(Il2CppSystem.Delegate call)
-        {
-            if (call == null) return;
-            lock (listeners)
-            {
-                if (!listeners.TryGetValue(Pointer, out var list)) listeners[Pointer] = list = new List<Il2CppSystem.Delegate>();
-                list.Add(call);
-            }
-        }
-
-        protected void RemoveCall(Il2CppSystem.Delegate call)
-        {
-            if (call == null) return;
-            lock (listeners)
-                if (listeners.TryGetValue(Pointer, out var list))
-                    list.RemoveAll(x => x.Pointer == call.Pointer);
-        }
-
         /// <summary>A copy, so a listener may add or remove listeners while it runs.</summary>
         protected List<T> Calls<T>() where T : Il2CppSystem.Delegate
         {
@@ -91,31 +63,6 @@ namespace UnityEngine.Events
                 if (listeners.TryGetValue(Pointer, out var list))
                     foreach (var d in list) calls.Add((T)d);
             return calls;
-        }
-
-        public void RemoveAllListeners()
-        {
-            lock (listeners) listeners.Remove(Pointer);
-        }
-    }
-
-    public class UnityEvent : UnityEventBase
-    {
-        static UnityEvent()
-        {
-            Il2CppClassPointerStore<UnityEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent");
-        }
-
-        public UnityEvent(IntPtr pointer) : base(pointer) { }
-
-        public UnityEvent() : base() { }
-
-        public void AddListener(UnityAction call) => AddCall(call);
-        public void RemoveListener(UnityAction call) => RemoveCall(call);
-
-        public void Invoke()
-        {
-            foreach (var call in Calls<UnityAction>()) call.Invoke();
         }
     }
 
@@ -130,8 +77,6 @@ namespace UnityEngine.Events
 
         public UnityEvent() : base() { }
 
-        public void AddListener(UnityAction<T0> call) => AddCall(call);
-        public void RemoveListener(UnityAction<T0> call) => RemoveCall(call);
 
         public void Invoke(T0 arg0)
         {
@@ -149,13 +94,5 @@ namespace UnityEngine.Events
         public UnityEvent(IntPtr pointer) : base(pointer) { }
 
         public UnityEvent() : base() { }
-
-        public void AddListener(UnityAction<T0, T1> call) => AddCall(call);
-        public void RemoveListener(UnityAction<T0, T1> call) => RemoveCall(call);
-
-        public void Invoke(T0 arg0, T1 arg1)
-        {
-            foreach (var call in Calls<UnityAction<T0, T1>>()) call.Invoke(arg0, arg1);
-        }
     }
 }

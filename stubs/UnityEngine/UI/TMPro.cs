@@ -9,11 +9,11 @@ using UnityEngine.UI;
 
 namespace TMPro
 {
-    public enum TextOverflowModes { Overflow = 0, Ellipsis = 1, Masking = 2, Truncate = 3, ScrollRect = 4, Page = 5, Linked = 6 }
+    public enum TextOverflowModes { }
 
     public abstract class TMP_Text : MaskableGraphic
     {
-        private sealed class State { public string text = ""; public bool richText = true; public TextOverflowModes overflowMode; }
+        private sealed class State { public string text = ""; }
 
         static TMP_Text()
         {
@@ -23,8 +23,6 @@ namespace TMPro
         public TMP_Text(IntPtr pointer) : base(pointer) { }
 
         public virtual string text { get => UIState<State>.Of(Pointer).text; set => UIState<State>.Of(Pointer).text = value; }
-        public bool richText { get => UIState<State>.Of(Pointer).richText; set => UIState<State>.Of(Pointer).richText = value; }
-        public TextOverflowModes overflowMode { get => UIState<State>.Of(Pointer).overflowMode; set => UIState<State>.Of(Pointer).overflowMode = value; }
     }
 
     public class TextMeshProUGUI : TMP_Text
@@ -49,16 +47,12 @@ namespace TMPro
 
     public class TMP_InputField : Selectable
     {
-        private sealed class State { public string text = ""; }
-
         static TMP_InputField()
         {
             Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_InputField");
         }
 
         public TMP_InputField(IntPtr pointer) : base(pointer) { }
-
-        public string text { get => UIState<State>.Of(Pointer).text; set => UIState<State>.Of(Pointer).text = value ?? ""; }
     }
 
     public class TMP_Dropdown : Selectable
@@ -73,31 +67,11 @@ namespace TMPro
             public OptionData(IntPtr pointer) : base(pointer) { }
         }
 
-        public class DropdownEvent : UnityEvent<int>
-        {
-            static DropdownEvent()
-            {
-                Il2CppClassPointerStore<DropdownEvent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TMP_Dropdown>.NativeClassPtr, "DropdownEvent");
-            }
-
-            public DropdownEvent(IntPtr pointer) : base(pointer) { }
-
-            public DropdownEvent() : base() { }
-        }
-
-        private sealed class State { public DropdownEvent onValueChanged; }
-
         static TMP_Dropdown()
         {
             Il2CppClassPointerStore<TMP_Dropdown>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Dropdown");
         }
 
         public TMP_Dropdown(IntPtr pointer) : base(pointer) { }
-
-        public DropdownEvent onValueChanged
-        {
-            get { var s = UIState<State>.Of(Pointer); return s.onValueChanged ??= new DropdownEvent(); }
-            set => UIState<State>.Of(Pointer).onValueChanged = value;
-        }
     }
 }

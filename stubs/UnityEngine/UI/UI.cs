@@ -49,62 +49,32 @@ namespace UnityEngine.UI
 
     public class Image : MaskableGraphic
     {
-        private sealed class State { public float fillAmount = 1; }
-
         static Image()
         {
             Il2CppClassPointerStore<Image>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Image");
         }
 
         public Image(IntPtr pointer) : base(pointer) { }
-
-        /// <summary>Clamped to [0, 1], as the engine does.</summary>
-        public float fillAmount { get => UIState<State>.Of(Pointer).fillAmount; set => UIState<State>.Of(Pointer).fillAmount = Mathf.Clamp01(value); }
     }
 
     public class Selectable : UIBehaviour
     {
-        private sealed class State { public bool interactable = true; public Graphic targetGraphic; }
-
         static Selectable()
         {
             Il2CppClassPointerStore<Selectable>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Selectable");
         }
 
         public Selectable(IntPtr pointer) : base(pointer) { }
-
-        public bool interactable { get => UIState<State>.Of(Pointer).interactable; set => UIState<State>.Of(Pointer).interactable = value; }
-        public Graphic targetGraphic { get => UIState<State>.Of(Pointer).targetGraphic; set => UIState<State>.Of(Pointer).targetGraphic = value; }
     }
 
     public class Button : Selectable
     {
-        public class ButtonClickedEvent : UnityEvent
-        {
-            static ButtonClickedEvent()
-            {
-                Il2CppClassPointerStore<ButtonClickedEvent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Button>.NativeClassPtr, "ButtonClickedEvent");
-            }
-
-            public ButtonClickedEvent(IntPtr pointer) : base(pointer) { }
-
-            public ButtonClickedEvent() : base() { }
-        }
-
-        private sealed class State { public ButtonClickedEvent onClick; }
-
         static Button()
         {
             Il2CppClassPointerStore<Button>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Button");
         }
 
         public Button(IntPtr pointer) : base(pointer) { }
-
-        public ButtonClickedEvent onClick
-        {
-            get { var s = UIState<State>.Of(Pointer); return s.onClick ??= new ButtonClickedEvent(); }
-            set => UIState<State>.Of(Pointer).onClick = value;
-        }
     }
 
     public class InputField : Selectable
@@ -133,7 +103,7 @@ namespace UnityEngine.UI
             public SubmitEvent() : base() { }
         }
 
-        private sealed class State { public string text = ""; public bool focused; public Text textComponent; public OnChangeEvent onValueChanged; public SubmitEvent onEndEdit; }
+        private sealed class State { public string text = ""; public Text textComponent; public OnChangeEvent onValueChanged; }
 
         static InputField()
         {
@@ -156,54 +126,22 @@ namespace UnityEngine.UI
             }
         }
 
-        public Text textComponent { get => UIState<State>.Of(Pointer).textComponent; set => UIState<State>.Of(Pointer).textComponent = value; }
-        public bool isFocused => UIState<State>.Of(Pointer).focused;
+        public Text textComponent { get => UIState<State>.Of(Pointer).textComponent; }
 
         public OnChangeEvent onValueChanged
         {
             get { var s = UIState<State>.Of(Pointer); return s.onValueChanged ??= new OnChangeEvent(); }
-            set => UIState<State>.Of(Pointer).onValueChanged = value;
         }
-
-        public SubmitEvent onEndEdit
-        {
-            get { var s = UIState<State>.Of(Pointer); return s.onEndEdit ??= new SubmitEvent(); }
-            set => UIState<State>.Of(Pointer).onEndEdit = value;
-        }
-
-        public void ActivateInputField() => UIState<State>.Of(Pointer).focused = true;
-
-        public void MoveTextEnd(bool shift) { }
     }
 
     public class Toggle : Selectable
     {
-        public class ToggleEvent : UnityEvent<bool>
-        {
-            static ToggleEvent()
-            {
-                Il2CppClassPointerStore<ToggleEvent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Toggle>.NativeClassPtr, "ToggleEvent");
-            }
-
-            public ToggleEvent(IntPtr pointer) : base(pointer) { }
-
-            public ToggleEvent() : base() { }
-        }
-
-        private sealed class State { public ToggleEvent onValueChanged; }
-
         static Toggle()
         {
             Il2CppClassPointerStore<Toggle>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Toggle");
         }
 
         public Toggle(IntPtr pointer) : base(pointer) { }
-
-        public ToggleEvent onValueChanged
-        {
-            get { var s = UIState<State>.Of(Pointer); return s.onValueChanged ??= new ToggleEvent(); }
-            set => UIState<State>.Of(Pointer).onValueChanged = value;
-        }
     }
 
     public class ToggleGroup : UIBehaviour
@@ -220,18 +158,12 @@ namespace UnityEngine.UI
     {
         public class OptionData : Il2CppSystem.Object
         {
-            private sealed class State { public string text; }
-
             static OptionData()
             {
                 Il2CppClassPointerStore<OptionData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Dropdown>.NativeClassPtr, "OptionData");
             }
 
             public OptionData(IntPtr pointer) : base(pointer) { }
-
-            public OptionData(string text) : base() { this.text = text; }
-
-            public string text { get => UIState<State>.Of(Pointer).text; set => UIState<State>.Of(Pointer).text = value; }
         }
 
         public class DropdownEvent : UnityEvent<int>
@@ -246,7 +178,7 @@ namespace UnityEngine.UI
             public DropdownEvent() : base() { }
         }
 
-        private sealed class State { public int value; public Text captionText; public Il2CppSystem.Collections.Generic.List<OptionData> options; public DropdownEvent onValueChanged; }
+        private sealed class State { public Text captionText; }
 
         static Dropdown()
         {
@@ -255,41 +187,7 @@ namespace UnityEngine.UI
 
         public Dropdown(IntPtr pointer) : base(pointer) { }
 
-        public Il2CppSystem.Collections.Generic.List<OptionData> options
-        {
-            get { var s = UIState<State>.Of(Pointer); return s.options ??= new Il2CppSystem.Collections.Generic.List<OptionData>(); }
-            set => UIState<State>.Of(Pointer).options = value;
-        }
-
-        public Text captionText { get => UIState<State>.Of(Pointer).captionText; set => UIState<State>.Of(Pointer).captionText = value; }
-
-        public DropdownEvent onValueChanged
-        {
-            get { var s = UIState<State>.Of(Pointer); return s.onValueChanged ??= new DropdownEvent(); }
-            set => UIState<State>.Of(Pointer).onValueChanged = value;
-        }
-
-        /// <summary>Kept within the options; a change shows the option and raises onValueChanged, as the engine does.</summary>
-        public int value
-        {
-            get => UIState<State>.Of(Pointer).value;
-            set
-            {
-                var s = UIState<State>.Of(Pointer);
-                value = Mathf.Clamp(value, 0, Math.Max(options.Count - 1, 0));
-                if (s.value == value) return;
-                s.value = value;
-                RefreshShownValue();
-                onValueChanged.Invoke(value);
-            }
-        }
-
-        /// <summary>Shows the chosen option's text in the caption.</summary>
-        public void RefreshShownValue()
-        {
-            var s = UIState<State>.Of(Pointer);
-            if (s.captionText != null) s.captionText.text = s.value < options.Count ? options[s.value].text ?? "" : "";
-        }
+        public Text captionText { get => UIState<State>.Of(Pointer).captionText; }
     }
 
     public class Slider : Selectable
@@ -314,32 +212,12 @@ namespace UnityEngine.UI
 
     public class ScrollRect : UIBehaviour
     {
-        public class ScrollRectEvent : UnityEvent<Vector2>
-        {
-            static ScrollRectEvent()
-            {
-                Il2CppClassPointerStore<ScrollRectEvent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ScrollRect>.NativeClassPtr, "ScrollRectEvent");
-            }
-
-            public ScrollRectEvent(IntPtr pointer) : base(pointer) { }
-
-            public ScrollRectEvent() : base() { }
-        }
-
-        private sealed class State { public ScrollRectEvent onValueChanged; }
-
         static ScrollRect()
         {
             Il2CppClassPointerStore<ScrollRect>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "ScrollRect");
         }
 
         public ScrollRect(IntPtr pointer) : base(pointer) { }
-
-        public ScrollRectEvent onValueChanged
-        {
-            get { var s = UIState<State>.Of(Pointer); return s.onValueChanged ??= new ScrollRectEvent(); }
-            set => UIState<State>.Of(Pointer).onValueChanged = value;
-        }
     }
 
     public class ContentSizeFitter : UIBehaviour
