@@ -3,7 +3,6 @@
 /// </summary>
 public class EntryString : Il2CppSystem.Object {
     public EntryString(System.IntPtr pointer) : base(pointer) { }
-    public EntryString() { }
     public int SID;
     public int LuckyHit;
 }

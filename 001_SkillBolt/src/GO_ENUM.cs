@@ -8,7 +8,7 @@ using UnhollowerRuntimeLib;
 /// Wraps the native enum container type. Its only member beyond construction is the nested GD
 /// holder.
 /// </summary>
-public partial class GO_ENUM : Il2CppSystem.Object
+public class GO_ENUM : Il2CppSystem.Object
 {
     /// <summary>
     /// Holds static lookup data for GO_ENUM, resolved as a nested type of it.
@@ -106,6 +106,41 @@ public partial class GO_ENUM : Il2CppSystem.Object
 
     /// <summary>An enum nested in the game's class; the wrappers read and pass it as a raw integer, and no caller names a value.</summary>
     public enum GO_LIFE_STATE
+    {
+    }
+
+    /// <summary>An enum nested in the game's class; the wrappers read and pass it as a raw integer, and no caller names a value.</summary>
+    public enum OBJ_TYPE
+    {
+    }
+
+    /// <summary>An enum nested in the game's class; the wrappers read and pass it as a raw integer, and no caller names a value.</summary>
+    public enum ATT_SHAPE
+    {
+    }
+
+    /// <summary>An enum nested in the game's class; the wrappers read and pass it as a raw integer, and no caller names a value.</summary>
+    public enum HIT_OVER_TYPE
+    {
+    }
+
+    /// <summary>An enum nested in the game's class; the wrappers read and pass it as a raw integer, and no caller names a value.</summary>
+    public enum ChooseType
+    {
+    }
+
+    /// <summary>An enum nested in the game's class; the wrappers read and pass it as a raw integer, and no caller names a value.</summary>
+    public enum LOGIC_KEY
+    {
+    }
+
+    /// <summary>An enum nested in the game's class; the wrappers read and pass it as a raw integer, and no caller names a value.</summary>
+    public enum STATE_EFFECT
+    {
+    }
+
+    /// <summary>An enum nested in the game's class; the wrappers read and pass it as a raw integer, and no caller names a value.</summary>
+    public enum ELEMENT_TYPE
     {
     }
 }

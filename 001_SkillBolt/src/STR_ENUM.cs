@@ -9,7 +9,7 @@ using ValueType = Il2CppSystem.ValueType;
 using Type = Il2CppSystem.Type;
 #pragma warning disable CA1416
 #pragma warning disable CS0109
-public partial class STR_ENUM : Il2CppSystem.Object
+public class STR_ENUM : Il2CppSystem.Object
 {
 	[ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public static new Type Il2CppType
@@ -43,6 +43,16 @@ public partial class STR_ENUM : Il2CppSystem.Object
 	/// Wraps an existing native object without running any constructor.
 	/// </summary>
 	public STR_ENUM(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	/// <summary>An enum nested in the game's class; the wrappers read and pass it as a raw integer, and no caller names a value.</summary>
+	public enum WeaponPropInt
+	{
+	}
+
+	/// <summary>An enum nested in the game's class; the wrappers read and pass it as a raw integer, and no caller names a value.</summary>
+	public enum INFO_PROP_LIST
 	{
 	}
 }

@@ -11,11 +11,11 @@ namespace DataHelper
         {
             get
             {
-                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MonsterMusicEffectID));
+                return *(int*)FieldAddress(NativeFieldInfoPtr_MonsterMusicEffectID);
             }
             set
             {
-                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MonsterMusicEffectID)) = value;
+                *(int*)FieldAddress(NativeFieldInfoPtr_MonsterMusicEffectID) = value;
             }
         }
 
@@ -23,11 +23,11 @@ namespace DataHelper
         {
             get
             {
-                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MonsterID));
+                return *(int*)FieldAddress(NativeFieldInfoPtr_MonsterID);
             }
             set
             {
-                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MonsterID)) = value;
+                *(int*)FieldAddress(NativeFieldInfoPtr_MonsterID) = value;
             }
         }
 
@@ -40,12 +40,12 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreGraphIDLst));
+                IntPtr intPtr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_PreGraphIDLst);
                 return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.List<int>(intPtr) : null;
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreGraphIDLst)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_PreGraphIDLst) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -53,11 +53,11 @@ namespace DataHelper
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IconPath)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NativeFieldInfoPtr_IconPath));
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IconPath)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_IconPath) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -65,11 +65,11 @@ namespace DataHelper
         {
             get
             {
-                return *(float*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Height));
+                return *(float*)FieldAddress(NativeFieldInfoPtr_Height);
             }
             set
             {
-                *(float*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Height)) = value;
+                *(float*)FieldAddress(NativeFieldInfoPtr_Height) = value;
             }
         }
 
@@ -77,11 +77,11 @@ namespace DataHelper
         {
             get
             {
-                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MarkRecord));
+                return *(int*)FieldAddress(NativeFieldInfoPtr_MarkRecord);
             }
             set
             {
-                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MarkRecord)) = value;
+                *(int*)FieldAddress(NativeFieldInfoPtr_MarkRecord) = value;
             }
         }
 
@@ -89,11 +89,11 @@ namespace DataHelper
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeroBrief)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NativeFieldInfoPtr_HeroBrief));
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeroBrief)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_HeroBrief) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -101,11 +101,11 @@ namespace DataHelper
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BigIconPath)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NativeFieldInfoPtr_BigIconPath));
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BigIconPath)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_BigIconPath) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -113,11 +113,11 @@ namespace DataHelper
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShopIconPath)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NativeFieldInfoPtr_ShopIconPath));
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShopIconPath)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_ShopIconPath) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -125,11 +125,11 @@ namespace DataHelper
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GalleryModelFile)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NativeFieldInfoPtr_GalleryModelFile));
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GalleryModelFile)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_GalleryModelFile) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -137,11 +137,11 @@ namespace DataHelper
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RelicType)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NativeFieldInfoPtr_RelicType));
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RelicType)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_RelicType) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -149,12 +149,12 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DetailLabel));
+                IntPtr intPtr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_DetailLabel);
                 return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.List<int>(intPtr) : null;
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DetailLabel)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_DetailLabel) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -166,12 +166,12 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeroGradeInfo));
+                IntPtr intPtr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_HeroGradeInfo);
                 return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.Dictionary<string, HeroGrade>(intPtr) : null;
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeroGradeInfo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_HeroGradeInfo) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -179,12 +179,12 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Skill));
+                IntPtr intPtr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_Skill);
                 return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.Dictionary<string, int>(intPtr) : null;
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Skill)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_Skill) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -192,12 +192,12 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttachType));
+                IntPtr intPtr = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_AttachType);
                 return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.List<int>(intPtr) : null;
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttachType)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_AttachType) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -205,11 +205,11 @@ namespace DataHelper
         {
             get
             {
-                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SceneID));
+                return *(int*)FieldAddress(NativeFieldInfoPtr_SceneID);
             }
             set
             {
-                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SceneID)) = value;
+                *(int*)FieldAddress(NativeFieldInfoPtr_SceneID) = value;
             }
         }
 
@@ -221,11 +221,11 @@ namespace DataHelper
         {
             get
             {
-                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_X));
+                return *(int*)FieldAddress(NativeFieldInfoPtr_X);
             }
             set
             {
-                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_X)) = value;
+                *(int*)FieldAddress(NativeFieldInfoPtr_X) = value;
             }
         }
 
@@ -233,11 +233,11 @@ namespace DataHelper
         {
             get
             {
-                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Y));
+                return *(int*)FieldAddress(NativeFieldInfoPtr_Y);
             }
             set
             {
-                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Y)) = value;
+                *(int*)FieldAddress(NativeFieldInfoPtr_Y) = value;
             }
         }
 
@@ -245,11 +245,11 @@ namespace DataHelper
         {
             get
             {
-                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Z));
+                return *(int*)FieldAddress(NativeFieldInfoPtr_Z);
             }
             set
             {
-                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Z)) = value;
+                *(int*)FieldAddress(NativeFieldInfoPtr_Z) = value;
             }
         }
 
@@ -257,11 +257,11 @@ namespace DataHelper
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ModelFile)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NativeFieldInfoPtr_ModelFile));
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ModelFile)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_ModelFile) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -269,11 +269,11 @@ namespace DataHelper
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TeamModelFile)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NativeFieldInfoPtr_TeamModelFile));
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TeamModelFile)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_TeamModelFile) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -281,11 +281,11 @@ namespace DataHelper
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HandModelFile)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NativeFieldInfoPtr_HandModelFile));
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HandModelFile)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_HandModelFile) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -293,11 +293,11 @@ namespace DataHelper
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HandSkinModelFile)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NativeFieldInfoPtr_HandSkinModelFile));
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HandSkinModelFile)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_HandSkinModelFile) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -305,11 +305,11 @@ namespace DataHelper
         {
             get
             {
-                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BornEffectID));
+                return *(int*)FieldAddress(NativeFieldInfoPtr_BornEffectID);
             }
             set
             {
-                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BornEffectID)) = value;
+                *(int*)FieldAddress(NativeFieldInfoPtr_BornEffectID) = value;
             }
         }
 
@@ -317,11 +317,11 @@ namespace DataHelper
         {
             get
             {
-                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WalkEffectID));
+                return *(int*)FieldAddress(NativeFieldInfoPtr_WalkEffectID);
             }
             set
             {
-                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WalkEffectID)) = value;
+                *(int*)FieldAddress(NativeFieldInfoPtr_WalkEffectID) = value;
             }
         }
 
@@ -329,11 +329,11 @@ namespace DataHelper
         {
             get
             {
-                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisappearEffectID));
+                return *(int*)FieldAddress(NativeFieldInfoPtr_DisappearEffectID);
             }
             set
             {
-                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisappearEffectID)) = value;
+                *(int*)FieldAddress(NativeFieldInfoPtr_DisappearEffectID) = value;
             }
         }
 
@@ -341,11 +341,11 @@ namespace DataHelper
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisappearSound)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NativeFieldInfoPtr_DisappearSound));
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisappearSound)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_DisappearSound) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -353,11 +353,11 @@ namespace DataHelper
         {
             get
             {
-                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RagdollTime));
+                return *(int*)FieldAddress(NativeFieldInfoPtr_RagdollTime);
             }
             set
             {
-                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RagdollTime)) = value;
+                *(int*)FieldAddress(NativeFieldInfoPtr_RagdollTime) = value;
             }
         }
 
@@ -365,11 +365,11 @@ namespace DataHelper
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeadModelFile)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NativeFieldInfoPtr_DeadModelFile));
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeadModelFile)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_DeadModelFile) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -377,11 +377,11 @@ namespace DataHelper
         {
             get
             {
-                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttID));
+                return *(int*)FieldAddress(NativeFieldInfoPtr_AttID);
             }
             set
             {
-                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttID)) = value;
+                *(int*)FieldAddress(NativeFieldInfoPtr_AttID) = value;
             }
         }
 
@@ -389,11 +389,11 @@ namespace DataHelper
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttName)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NativeFieldInfoPtr_AttName));
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttName)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_AttName) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -405,11 +405,11 @@ namespace DataHelper
         {
             get
             {
-                return *(ServerDefine.DamageElement*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementID));
+                return *(ServerDefine.DamageElement*)FieldAddress(NativeFieldInfoPtr_ElementID);
             }
             set
             {
-                *(ServerDefine.DamageElement*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementID)) = value;
+                *(ServerDefine.DamageElement*)FieldAddress(NativeFieldInfoPtr_ElementID) = value;
             }
         }
 
@@ -417,11 +417,11 @@ namespace DataHelper
         {
             get
             {
-                return *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MuzzleEffectID));
+                return *(int*)FieldAddress(NativeFieldInfoPtr_MuzzleEffectID);
             }
             set
             {
-                *(int*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MuzzleEffectID)) = value;
+                *(int*)FieldAddress(NativeFieldInfoPtr_MuzzleEffectID) = value;
             }
         }
 
@@ -429,11 +429,11 @@ namespace DataHelper
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MuzzleSound)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(NativeFieldInfoPtr_MuzzleSound));
             }
             set
             {
-                *(IntPtr*)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MuzzleSound)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)FieldAddress(NativeFieldInfoPtr_MuzzleSound) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
     }
