@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
@@ -89,22 +88,5 @@ namespace UnityEngine.Networking
                 return temp;
             }
         }
-
-        public override unsafe int GetHashCode()
-        {
-            IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)null, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(int*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
-        public override unsafe string ToString()
-        {
-            IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)null, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return IL2CPP.Il2CppStringToManaged(result);
-        }
-
     }
 }

@@ -73,22 +73,5 @@ namespace UnityEngine.Networking
 			NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NetworkSceneId>.NativeClassPtr, false, "ToString", UnhollowerBaseLib.IL2CPP.RenderTypeName<System.String>(false), new string[0]);
 			NativeMethodInfoPtr_get_Value_Public_get_UInt32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NetworkSceneId>.NativeClassPtr, false, "get_Value", UnhollowerBaseLib.IL2CPP.RenderTypeName<System.UInt32>(false), new string[0]);
 		}
-
-		public override unsafe int GetHashCode()
-		{
-			System.IntPtr exc = System.IntPtr.Zero;
-			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, ref exc);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
-		}
-
-		public override unsafe string ToString()
-		{
-			System.IntPtr exc = System.IntPtr.Zero;
-			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, ref exc);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-			return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(result);
-		}
-
 	}
 }

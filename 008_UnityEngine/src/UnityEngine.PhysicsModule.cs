@@ -667,24 +667,6 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Casts the ray up to maxDistance. The native side writes the hit through the address in
-        /// the second slot, so the local is copied out to hitInfo after the call.
-        /// </summary>
-        public static unsafe bool Raycast(UnityEngine.Ray ray, out UnityEngine.RaycastHit hitInfo, float maxDistance)
-        {
-            IntPtr __exception = default(IntPtr);
-            UnityEngine.RaycastHit hit = default(UnityEngine.RaycastHit);
-            void** arguments = stackalloc void*[3];
-            *arguments = (void*) &ray;
-            arguments[1] = (void*) &hit;
-            arguments[2] = (void*) &maxDistance;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Physics.NativeMethodInfoPtr_Raycast_Public_Static_Boolean_Ray_byref_RaycastHit_Single_0, (IntPtr) (void*) null, arguments, ref __exception);
-            Il2CppException.RaiseExceptionIfNecessary(__exception);
-            hitInfo = hit;
-            return *(bool*) (IntPtr) IL2CPP.il2cpp_object_unbox(num);
-        }
-
-        /// <summary>
         /// Reads whether the engine steps physics on its own, through a native call.
         /// </summary>
         public static unsafe bool autoSimulation

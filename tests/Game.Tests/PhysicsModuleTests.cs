@@ -54,20 +54,5 @@ namespace Game.Tests
             Assert.Throws<ObjectCollectedException>(() => body.freezeRotation = true);
             Assert.Empty(CallLog.Since(mark));
         }
-
-        [Fact]
-        public void StaticRaycastHandsOnItsRayAndDistance()
-        {
-            var ray = new Ray(new Vector3(1, 2, 3), new Vector3(0, 0, 1));
-            int mark = CallLog.Count;
-            bool found = Physics.Raycast(ray, out RaycastHit hit, 20f);
-            var call = Assert.Single(CallLog.Since(mark));
-            Assert.Equal("UnityEngine.Physics", call.ClassName);
-            Assert.Equal("Raycast", call.Method);
-            Assert.Equal(IntPtr.Zero, call.Target);
-            Assert.Equal(ray, call.Args[0]);
-            Assert.Equal(20f, call.Args[2]);
-            Assert.False(found);
-        }
     }
 }
