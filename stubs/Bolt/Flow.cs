@@ -73,8 +73,8 @@ namespace Bolt
             }
         }
 
-        /// <summary>The value of the output the input is connected to, else the input's default.</summary>
-        public object GetValue(ValueInput input) => input.connection is ValueOutput source ? GetValue(source) : input.defaultValue;
+        /// <summary>The value of the output the input is connected to, else null.</summary>
+        public object GetValue(ValueInput input) => input.connection is ValueOutput source ? GetValue(source) : null;
 
         public object GetValue(ValueOutput output)
         {
@@ -138,7 +138,6 @@ namespace Bolt
     public class ValueInput : Il2CppSystem.Object
     {
         private static readonly Dictionary<IntPtr, IntPtr> Connections = new Dictionary<IntPtr, IntPtr>();
-        private static readonly Dictionary<IntPtr, object> Defaults = new Dictionary<IntPtr, object>();
 
         static ValueInput()
         {
@@ -153,11 +152,6 @@ namespace Bolt
         public ValueOutput connection
         {
             get { lock (Connections) return Connections.TryGetValue(Pointer, out var p) ? new ValueOutput(p) : null; }
-        }
-
-        public object defaultValue
-        {
-            get { lock (Defaults) return Defaults.TryGetValue(Pointer, out var v) ? v : null; }
         }
 
         public void ConnectToValid(ValueOutput source)

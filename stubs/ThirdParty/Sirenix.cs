@@ -10,7 +10,7 @@ namespace Sirenix.Serialization
     {
         static Serializer()
         {
-            Il2CppClassPointerStore<Serializer<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization", "Serializer`1<" + IL2CPP.RenderTypeName(typeof(T)) + ">");
+            Il2CppClassPointerStore<Serializer<T>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("Sirenix.Serialization.dll", "Sirenix.Serialization", "Serializer", typeof(T));
         }
 
         public Serializer(IntPtr pointer) : base(pointer) { }
@@ -20,7 +20,7 @@ namespace Sirenix.Serialization
     {
         static MinimalBaseFormatter()
         {
-            Il2CppClassPointerStore<MinimalBaseFormatter<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sirenix.Serialization.dll", "Sirenix.Serialization", "MinimalBaseFormatter`1<" + IL2CPP.RenderTypeName(typeof(T)) + ">");
+            Il2CppClassPointerStore<MinimalBaseFormatter<T>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("Sirenix.Serialization.dll", "Sirenix.Serialization", "MinimalBaseFormatter", typeof(T));
         }
 
         public MinimalBaseFormatter(IntPtr pointer) : base(pointer) { }

@@ -13,7 +13,7 @@ namespace Spine
     {
         static ExposedList()
         {
-            Il2CppClassPointerStore<ExposedList<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Spine", "ExposedList`1<" + IL2CPP.RenderTypeName(typeof(T)) + ">");
+            Il2CppClassPointerStore<ExposedList<T>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("Assembly-CSharp-firstpass.dll", "Spine", "ExposedList", typeof(T));
         }
 
         public ExposedList(IntPtr pointer) : base(pointer) { }

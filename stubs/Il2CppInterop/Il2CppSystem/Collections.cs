@@ -42,7 +42,6 @@ namespace Il2CppSystem.Collections.Generic
     public class IEnumerable<T> : Il2CppSystem.Object
     {
         public IEnumerable(IntPtr pointer) : base(pointer) { }
-        protected IEnumerable() : base() { }
     }
 
     public class IEnumerator<T> : Il2CppSystem.Object
@@ -78,24 +77,14 @@ namespace Il2CppSystem.Collections.Generic
 
         private SysGeneric.List<T> Items => Store.Of(Pointer, () => new SysGeneric.List<T>());
 
-
         public T[] ToArray() => Items.ToArray();
 
         public SysGeneric.IEnumerator<T> GetEnumerator() => ((SysGeneric.IEnumerable<T>)Items.ToArray()).GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
-
-        private sealed class ListEnumerable : IEnumerable<T>, SysGeneric.IEnumerable<T>
-        {
-            private readonly List<T> list;
-            public SysGeneric.IEnumerator<T> GetEnumerator() => list.GetEnumerator();
-            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
-        }
     }
 
     public class KeyValuePair<TKey, TValue> : Il2CppSystem.ValueType
     {
-        private static readonly SysGeneric.Dictionary<IntPtr, (TKey, TValue)> pairs = new SysGeneric.Dictionary<IntPtr, (TKey, TValue)>();
-
         static KeyValuePair()
         {
             Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("System.Collections.Generic", "KeyValuePair", typeof(TKey), typeof(TValue));
@@ -103,10 +92,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public KeyValuePair(IntPtr pointer) : base(pointer) { }
 
-        public KeyValuePair(TKey key, TValue value) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr))
-        {
-            lock (pairs) pairs[Pointer] = (key, value);
-        }
+        public KeyValuePair(TKey key, TValue value) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr)) { }
     }
 
     public class Dictionary<TKey, TValue> : Il2CppSystem.Object, SysGeneric.IEnumerable<KeyValuePair<TKey, TValue>>
@@ -132,7 +118,6 @@ namespace Il2CppSystem.Collections.Generic
         public void Add(TKey key, TValue value) => Items.Add(key, value);
         public bool ContainsKey(TKey key) => Items.ContainsKey(key);
 
-
         public SysGeneric.IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator()
         {
             foreach (var pair in new SysGeneric.List<SysGeneric.KeyValuePair<TKey, TValue>>(Items))
@@ -140,20 +125,6 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
-
-        public sealed class KeyCollection : SysGeneric.IEnumerable<TKey>
-        {
-            private readonly Dictionary<TKey, TValue> owner;
-            public SysGeneric.IEnumerator<TKey> GetEnumerator() => new SysGeneric.List<TKey>(owner.Items.Keys).GetEnumerator();
-            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
-        }
-
-        public sealed class ValueCollection : SysGeneric.IEnumerable<TValue>
-        {
-            private readonly Dictionary<TKey, TValue> owner;
-            public SysGeneric.IEnumerator<TValue> GetEnumerator() => new SysGeneric.List<TValue>(owner.Items.Values).GetEnumerator();
-            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
-        }
     }
 
     public class HashSet<T> : Il2CppSystem.Object, SysGeneric.IEnumerable<T>

@@ -1,5 +1,6 @@
 // Part of the IL2CPP runtime stand-in: the attributes the generated wrappers carry
-// (UnhollowerBaseLib.Attributes, Il2CppDummyDll, Il2CppDumper); they hold their values and do nothing.
+// (UnhollowerBaseLib.Attributes, Il2CppDummyDll, Il2CppDumper, and UnhollowerBaseLib's
+// Il2CppImplements, which 001's visual-scripting units carry); they hold their values and do nothing.
 using System;
 
 namespace UnhollowerBaseLib.Attributes
@@ -57,5 +58,16 @@ namespace Il2CppDumper
     public class TokenAttribute : Attribute
     {
         public string Token;
+    }
+}
+
+namespace UnhollowerBaseLib
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public class Il2CppImplementsAttribute : Attribute
+    {
+        public Il2CppImplementsAttribute(params Type[] interfaces) { Interfaces = interfaces; }
+
+        public Type[] Interfaces { get; }
     }
 }

@@ -2,7 +2,6 @@
 // colliders, joints' settings, enums and query results, and the collision and controller hit that
 // 002's wrappers are handed. Simulation needs the real engine.
 using System;
-using System.Linq;
 using UnhollowerBaseLib;
 
 namespace UnityEngine

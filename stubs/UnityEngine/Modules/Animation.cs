@@ -65,14 +65,7 @@ namespace UnityEngine
         public Animator(IntPtr pointer) : base(pointer) { }
 
         // Animation needs the real engine: the trigger goes to the runtime, whose log records it.
-        public unsafe void SetTrigger(string name)
-        {
-            IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-            IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Animator>.NativeClassPtr, false, "SetTrigger", "System.Void", new[] { "System.String" }), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
+        public void SetTrigger(string name) => Il2CppSystem.Interop.Invoke(this, "SetTrigger", "System.Void", new[] { "System.String" }, Il2CppSystem.Interop.Arg(name));
     }
 
     [StructLayout(LayoutKind.Sequential)]

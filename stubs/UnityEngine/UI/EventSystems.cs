@@ -80,7 +80,7 @@ namespace UnityEngine.EventSystems
         {
             static EventFunction()
             {
-                Il2CppClassPointerStore<EventFunction<T1>>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "ExecuteEvents/EventFunction`1<" + IL2CPP.RenderTypeName(typeof(T1)) + ">");
+                Il2CppClassPointerStore<EventFunction<T1>>.NativeClassPtr = Il2CppSystem.Interop.GenericClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "ExecuteEvents/EventFunction", typeof(T1));
             }
 
             public EventFunction(IntPtr pointer) : base(pointer) { }

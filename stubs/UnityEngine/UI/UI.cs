@@ -1,7 +1,7 @@
 // Stand-in for the engine's UnityEngine.UI (UnityEngine.UI.dll): the controls and graphics the parts
-// name, and the vertex helper, in the wrapper shape. What a control holds (a text, a value, its events) is kept per
-// runtime object, so it reads back through any wrapper of the same object; a control's event holds
-// the listeners added to it and its Invoke calls them. Drawing needs the real engine.
+// name, and the vertex helper, in the wrapper shape. What a control holds (a text, a value) is kept per
+// runtime object, so it reads back through any wrapper of the same object. Drawing needs the real
+// engine.
 using System;
 using UnhollowerBaseLib;
 using UnityEngine.Events;
@@ -103,7 +103,7 @@ namespace UnityEngine.UI
             public SubmitEvent() : base() { }
         }
 
-        private sealed class State { public string text = ""; public Text textComponent; public OnChangeEvent onValueChanged; }
+        private sealed class State { public string text = ""; }
 
         static InputField()
         {
@@ -112,26 +112,10 @@ namespace UnityEngine.UI
 
         public InputField(IntPtr pointer) : base(pointer) { }
 
-        /// <summary>Setting a different text raises onValueChanged with it, as the engine does.</summary>
-        public string text
-        {
-            get => UIState<State>.Of(Pointer).text;
-            set
-            {
-                var s = UIState<State>.Of(Pointer);
-                value ??= "";
-                if (s.text == value) return;
-                s.text = value;
-                onValueChanged.Invoke(value);
-            }
-        }
+        public string text { get => UIState<State>.Of(Pointer).text; set => UIState<State>.Of(Pointer).text = value ?? ""; }
 
-        public Text textComponent { get => UIState<State>.Of(Pointer).textComponent; }
-
-        public OnChangeEvent onValueChanged
-        {
-            get { var s = UIState<State>.Of(Pointer); return s.onValueChanged ??= new OnChangeEvent(); }
-        }
+        /// <summary>The engine sets it from the scene; no scene is loaded here.</summary>
+        public Text textComponent => null;
     }
 
     public class Toggle : Selectable
@@ -178,8 +162,6 @@ namespace UnityEngine.UI
             public DropdownEvent() : base() { }
         }
 
-        private sealed class State { public Text captionText; }
-
         static Dropdown()
         {
             Il2CppClassPointerStore<Dropdown>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Dropdown");
@@ -187,7 +169,8 @@ namespace UnityEngine.UI
 
         public Dropdown(IntPtr pointer) : base(pointer) { }
 
-        public Text captionText { get => UIState<State>.Of(Pointer).captionText; }
+        /// <summary>The engine sets it from the scene; no scene is loaded here.</summary>
+        public Text captionText => null;
     }
 
     public class Slider : Selectable
