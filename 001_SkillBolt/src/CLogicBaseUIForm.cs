@@ -126,6 +126,26 @@ public class CLogicBaseUIForm : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Public_Void_4;
+
+    public unsafe void Awake()
+    {
+        IntPtr exc = default(IntPtr);
+        var __this = (IntPtr) this.Pointer;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Public_Void_4, __this, null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Public_Void_5;
+
+    public unsafe void OnEnable()
+    {
+        IntPtr exc = default(IntPtr);
+        var __this = (IntPtr) this.Pointer;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_5, __this, null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
     private static readonly IntPtr NativeMethodInfoPtr_Ctor_Public_Void_3;
 
     /// <summary>
@@ -157,6 +177,8 @@ public class CLogicBaseUIForm : MonoBehaviour
         NativeMethodInfoPtr_HeroInjured_Public_Virtual_New_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLogicBaseUIForm>.NativeClassPtr, false, "HeroInjured", "System.Void", new string[]{IL2CPP.RenderTypeName<UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Object>>(false)});
         NativeMethodInfoPtr_ResumeSCK_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLogicBaseUIForm>.NativeClassPtr, false, "ResumeSCK", "System.Void", new string[]{});
         NativeMethodInfoPtr_ClearSCK_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLogicBaseUIForm>.NativeClassPtr, false, "ClearSCK", "System.Void", new string[]{});
+        NativeMethodInfoPtr_Awake_Public_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLogicBaseUIForm>.NativeClassPtr, false, "Awake", "System.Void", new string[]{});
+        NativeMethodInfoPtr_OnEnable_Public_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLogicBaseUIForm>.NativeClassPtr, false, "OnEnable", "System.Void", new string[]{});
         NativeMethodInfoPtr_Ctor_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CLogicBaseUIForm>.NativeClassPtr, false, ".ctor", "System.Void", new string[]{});
     }
     

@@ -182,6 +182,25 @@ public unsafe class CtrlImpulseManager : Il2CppSystem.Object
         }
     }
 
+    static CtrlImpulseManager()
+    {
+        Il2CppClassPointerStore<CtrlImpulseManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CtrlImpulseManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CtrlImpulseManager>.NativeClassPtr);
+        NativeFieldInfoPtr_m_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlImpulseManager>.NativeClassPtr, "m_instance");
+        NativeFieldInfoPtr_allImpulseData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlImpulseManager>.NativeClassPtr, "allImpulseData");
+        NativeFieldInfoPtr_left_CurData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlImpulseManager>.NativeClassPtr, "left_CurData");
+        NativeFieldInfoPtr_right_CurData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CtrlImpulseManager>.NativeClassPtr, "right_CurData");
+        NativeMethodInfoPtr_get_Instance_Public_Static_get_CtrlImpulseManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlImpulseManager>.NativeClassPtr, false, "get_Instance", IL2CPP.RenderTypeName<CtrlImpulseManager>(false), new string[0]);
+        NativeMethodInfoPtr_Method_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlImpulseManager>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+        NativeMethodInfoPtr_AddImpulseInfo_Public_Void_CtrlOwner_Int32_Int32_Int32_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlImpulseManager>.NativeClassPtr, false, "AddImpulseInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<CtrlOwner>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false) });
+        NativeMethodInfoPtr_DelImpulseInfo_Public_Void_CtrlOwner_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlImpulseManager>.NativeClassPtr, false, "DelImpulseInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<CtrlOwner>(false), IL2CPP.RenderTypeName<int>(false) });
+        NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlImpulseManager>.NativeClassPtr, false, "Update", "System.Void", new string[0]);
+        NativeMethodInfoPtr_ClearAll_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlImpulseManager>.NativeClassPtr, false, "ClearAll", "System.Void", new string[0]);
+        NativeMethodInfoPtr_AddNewCurData_Private_Void_CtrlLR_Int32_Int32_Single_byref_Int32_byref_Single_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlImpulseManager>.NativeClassPtr, false, "AddNewCurData", "System.Void", new string[] { IL2CPP.RenderTypeName<CtrlLR>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<bool>(true) });
+        NativeMethodInfoPtr_ChangeCurData_Private_Boolean_CtrlLR_byref_Int32_byref_Single_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlImpulseManager>.NativeClassPtr, false, "ChangeCurData", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<CtrlLR>(false), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<bool>(true) });
+        NativeMethodInfoPtr_ImpulseExcute_Private_Void_Boolean_Boolean_Int32_Int32_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlImpulseManager>.NativeClassPtr, false, "ImpulseExcute", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false), IL2CPP.RenderTypeName<bool>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false) });
+    }
+
     /// <summary>
     /// These handles are looked up by name and signature; a zero handle makes every call that uses
     /// it fail.

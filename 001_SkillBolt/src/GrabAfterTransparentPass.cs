@@ -6,4 +6,9 @@ public partial class GrabAfterTransparentPass : UnityEngine.MonoBehaviour
 	public GrabAfterTransparentPass.ResolutionScale resScale;
 
 	private GrabAfterTransparentPassImpl m_GrabAfterTransparentPass;
+
+	/// <summary>An enum nested in the game's class; the field holds it and no caller names a value.</summary>
+	public enum ResolutionScale
+	{
+	}
 }

@@ -1,17 +1,20 @@
 using System.Collections.Generic;
-using OverchargedAPI.Player;
 using UnityEngine;
 
 public class OC3rdPlayer : OCPlayerBase
 {
-    public override void SetServerProp(PlayerProp sp)
+    public OC3rdPlayer(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public void SetServerProp(PlayerProp sp)
     {
     }
 
     /// <summary>
     /// Callers may omit msg, in which case it arrives as null rather than an empty array.
     /// </summary>
-    public override void PropChange(object[] msg = null)
+    public void PropChange(object[] msg = null)
     {
     }
 

@@ -3,6 +3,8 @@ using UnityEngine.UI;
 
 public partial class PickupgrenHubTips : MonoBehaviour
 {
+	public static PickupgrenHubTips Instance;
+
 	public static void OnDropKeyItem()
 	{
 		bool activeSelf = PickupgrenHubTips.Instance.gameObject.activeSelf;

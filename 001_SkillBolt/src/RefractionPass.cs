@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.Experimental.Rendering.LightweightPipeline;
 
 /// <summary>
 /// Component behind refraction effects such as glass or water distortion.

@@ -9,6 +9,35 @@ using UnhollowerRuntimeLib;
 /// </summary>
 public class ReloadBulletCom : Il2CppSystem.Object
 {
+	static ReloadBulletCom()
+	{
+		Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ReloadBulletCom");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr);
+		NativeFieldInfoPtr_m_Parent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, "m_Parent");
+		NativeFieldInfoPtr_ItemProp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, "ItemProp");
+		NativeFieldInfoPtr_m_ReloadTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, "m_ReloadTimer");
+		NativeFieldInfoPtr_ActNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, "ActNum");
+		NativeFieldInfoPtr_ReloadPerformSID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, "ReloadPerformSID");
+		NativeFieldInfoPtr_ReloadPerformID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, "ReloadPerformID");
+		NativeFieldInfoPtr_DoubleReloadPerformSID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, "DoubleReloadPerformSID");
+		NativeFieldInfoPtr_m_ReloadPerformSID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, "m_ReloadPerformSID");
+		NativeFieldInfoPtr_m_ItemID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, "m_ItemID");
+		NativeFieldInfoPtr_m_ItemSID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, "m_ItemSID");
+		NativeFieldInfoPtr_m_OwnerID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, "m_OwnerID");
+		NativeFieldInfoPtr_m_PerformID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, "m_PerformID");
+		NativeFieldInfoPtr_m_IsReload = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, "m_IsReload");
+		NativeFieldInfoPtr_m_ShowHPLessTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, "m_ShowHPLessTime");
+		NativeMethodInfoPtr_get_IsReload_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, false, "get_IsReload", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		NativeMethodInfoPtr_set_IsReload_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, false, "set_IsReload", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+		NativeMethodInfoPtr_Method_Public_Void_AttackSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { IL2CPP.RenderTypeName<AttackSkillBase>(false) });
+		NativeMethodInfoPtr_CanReloadBullet_Public_Boolean_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, false, "CanReloadBullet", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(true) });
+		NativeMethodInfoPtr_ReloadBullet_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, false, "ReloadBullet", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		NativeMethodInfoPtr_SetReload_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, false, "SetReload", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+		NativeMethodInfoPtr_ResetReloadFlag_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, false, "ResetReloadFlag", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+		NativeMethodInfoPtr_ClearReloadTimer_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, false, "ClearReloadTimer", "System.Void", new string[0]);
+		NativeMethodInfoPtr_BreakReload_Private_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReloadBulletCom>.NativeClassPtr, false, "BreakReload", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+	}
+
 	private static readonly IntPtr NativeFieldInfoPtr_m_Parent;
 
 	private static readonly IntPtr NativeFieldInfoPtr_ItemProp;

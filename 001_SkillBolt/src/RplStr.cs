@@ -155,6 +155,22 @@ public class RplStr : Il2CppSystem.Object
 	}
 	
 	
+	static RplStr()
+	{
+		Il2CppClassPointerStore<RplStr>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RplStr");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RplStr>.NativeClassPtr);
+		RplStr.NativeFieldInfoPtr_m_text = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RplStr>.NativeClassPtr, "m_text");
+		RplStr.NativeFieldInfoPtr_m_replace = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RplStr>.NativeClassPtr, "m_replace");
+		RplStr.NativeFieldInfoPtr_m_isTranslate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RplStr>.NativeClassPtr, "m_isTranslate");
+		RplStr.NativeMethodInfoPtr_get_Text_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RplStr>.NativeClassPtr, false, "get_Text", IL2CPP.RenderTypeName<string>(false), new string[0]);
+		RplStr.NativeMethodInfoPtr_Method_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RplStr>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false) });
+		RplStr.NativeMethodInfoPtr_Method_Public_Void_String_Dictionary_2_String_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RplStr>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.Dictionary<string, string>>(false), IL2CPP.RenderTypeName<bool>(false) });
+		RplStr.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RplStr>.NativeClassPtr, false, "ToString", IL2CPP.RenderTypeName<string>(false), new string[0]);
+		RplStr.NativeMethodInfoPtr_GetText_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RplStr>.NativeClassPtr, false, "GetText", IL2CPP.RenderTypeName<string>(false), new string[0]);
+		RplStr.NativeMethodInfoPtr_ReplaceStr_Public_Void_byref_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RplStr>.NativeClassPtr, false, "ReplaceStr", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(true) });
+		RplStr.NativeMethodInfoPtr_GetTranslate_Private_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RplStr>.NativeClassPtr, false, "GetTranslate", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+	}
+
 	private unsafe static readonly IntPtr NativeFieldInfoPtr_m_text;
 	
 	

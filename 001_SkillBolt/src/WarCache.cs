@@ -12,6 +12,39 @@ using UnhollowerRuntimeLib;
 /// </summary>
 public class WarCache : Il2CppSystem.Object
 {
+	static WarCache()
+	{
+		Il2CppClassPointerStore<WarCache>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WarCache");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WarCache>.NativeClassPtr);
+		NativeFieldInfoPtr_AtReport = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarCache>.NativeClassPtr, "AtReport");
+		NativeFieldInfoPtr_ReportData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarCache>.NativeClassPtr, "ReportData");
+		NativeFieldInfoPtr_LevelInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarCache>.NativeClassPtr, "LevelInfo");
+		NativeFieldInfoPtr_OldLevelInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarCache>.NativeClassPtr, "OldLevelInfo");
+		NativeFieldInfoPtr_IsHeroDie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarCache>.NativeClassPtr, "IsHeroDie");
+		NativeFieldInfoPtr_HasBoss = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarCache>.NativeClassPtr, "HasBoss");
+		NativeFieldInfoPtr_BossID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarCache>.NativeClassPtr, "BossID");
+		NativeFieldInfoPtr_HasBossWar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarCache>.NativeClassPtr, "HasBossWar");
+		NativeFieldInfoPtr_IsPause = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarCache>.NativeClassPtr, "IsPause");
+		NativeFieldInfoPtr_CurRound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarCache>.NativeClassPtr, "CurRound");
+		NativeFieldInfoPtr_LoadOK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarCache>.NativeClassPtr, "LoadOK");
+		NativeFieldInfoPtr_MinimapPoints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarCache>.NativeClassPtr, "MinimapPoints");
+		NativeFieldInfoPtr_TargetPointUpdated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WarCache>.NativeClassPtr, "TargetPointUpdated");
+		NativeMethodInfoPtr_MinimapPoint_Public_Static_Void_Int32_Int32_byref_List_1_MinimapPoint_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WarCache>.NativeClassPtr, false, "MinimapPoint", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<MinimapPoint>>(true) });
+		NativeMethodInfoPtr_BossCome_Public_Static_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WarCache>.NativeClassPtr, false, "BossCome", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+		NativeMethodInfoPtr_ShowBossHandPanel_Public_Static_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WarCache>.NativeClassPtr, false, "ShowBossHandPanel", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+		NativeMethodInfoPtr_LevelNodeLoadStart_Public_Static_Void_WarLevelInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WarCache>.NativeClassPtr, false, "LevelNodeLoadStart", "System.Void", new string[] { IL2CPP.RenderTypeName<WarLevelInfo>(false) });
+		NativeMethodInfoPtr_SetWarRound_Public_Static_Void_Int32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WarCache>.NativeClassPtr, false, "SetWarRound", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+		NativeMethodInfoPtr_LevelNodeLoadOk_Public_Static_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WarCache>.NativeClassPtr, false, "LevelNodeLoadOk", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+		NativeMethodInfoPtr_LevelNodeGoalOk_Public_Static_Void_Int32_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WarCache>.NativeClassPtr, false, "LevelNodeGoalOk", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+		NativeMethodInfoPtr_WarFinishView_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WarCache>.NativeClassPtr, false, "WarFinishView", "System.Void", new string[0]);
+		NativeMethodInfoPtr_ChooseTalentOver_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WarCache>.NativeClassPtr, false, "ChooseTalentOver", "System.Void", new string[0]);
+		NativeMethodInfoPtr_ReJudge_Public_Static_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WarCache>.NativeClassPtr, false, "ReJudge", "System.Void", new string[0]);
+		NativeMethodInfoPtr_EnterNextLayer_Public_Static_Boolean_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WarCache>.NativeClassPtr, false, "EnterNextLayer", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<int>(true) });
+		NativeMethodInfoPtr_ClearAll_Public_Static_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WarCache>.NativeClassPtr, false, "ClearAll", "System.Void", new string[0]);
+		NativeMethodInfoPtr_ClearOnePass_Public_Static_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WarCache>.NativeClassPtr, false, "ClearOnePass", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WarCache>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+	}
+
 	private static readonly IntPtr NativeFieldInfoPtr_AtReport;
 	private static readonly IntPtr NativeFieldInfoPtr_ReportData;
 	private static readonly IntPtr NativeFieldInfoPtr_LevelInfo;

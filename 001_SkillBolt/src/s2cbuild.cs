@@ -41,15 +41,11 @@ public class s2cbuild : Il2CppSystem.Object
     }
 
 	/// <summary>
-	/// Forwards gate status data unchanged to the native handler.
+	/// Forwards gate status data unchanged to the build system; no null check is done here.
 	/// </summary>
-	public static unsafe void GS2CBuildGateStatus(s2cbuild_GS2CBuildGateStatusClass data)
+	public static void GS2CBuildGateStatus(s2cbuild_GS2CBuildGateStatusClass data)
     {
-        IntPtr* ptr = stackalloc IntPtr[1];
-        ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
-        IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GS2CBuildGateStatus_Public_Static_Void_s2cbuild_GS2CBuildGateStatusClass_0, IntPtr.Zero, (void**)ptr, ref exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        GamePublic.GetInstance().GetBuild().OnBuildGateStatus(data);
     }
 
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

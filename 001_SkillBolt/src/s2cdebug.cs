@@ -54,27 +54,19 @@ public class s2cdebug : Il2CppSystem.Object
     }
 
 	/// <summary>
-	/// Monster configuration goes to the native handler, which receives it as is.
+	/// Monster configuration goes to the debug system, which receives it as is.
 	/// </summary>
-	public static unsafe void GS2CMonsterConfig(s2cdebug_GS2CMonsterConfigClass data)
+	public static void GS2CMonsterConfig(s2cdebug_GS2CMonsterConfigClass data)
     {
-        IntPtr* ptr = stackalloc IntPtr[1];
-        ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
-        IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GS2CMonsterConfig_Public_Static_Void_s2cdebug_GS2CMonsterConfigClass_0, IntPtr.Zero, (void**)ptr, ref exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        GamePublic.GetInstance().GetDebug().RecvMonsterConfig(data);
     }
 
 	/// <summary>
-	/// Per-monster debug data takes the same path as the configuration, to its native handler.
+	/// Per-monster debug data takes the same path as the configuration, to the same debug system.
 	/// </summary>
-	public static unsafe void GS2CMonsterDebug(s2cdebug_GS2CMonsterDebugClass data)
+	public static void GS2CMonsterDebug(s2cdebug_GS2CMonsterDebugClass data)
     {
-        IntPtr* ptr = stackalloc IntPtr[1];
-        ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
-        IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GS2CMonsterDebug_Public_Static_Void_s2cdebug_GS2CMonsterDebugClass_0, IntPtr.Zero, (void**)ptr, ref exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        GamePublic.GetInstance().GetDebug().RecvMonsterDebug(data);
     }
 
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -34,15 +34,11 @@ public class s2cframe : Il2CppSystem.Object
 	/// Fight frames are the only messages here wrapped in a try block, so a failing frame is logged
 	/// and the next one still arrives.
 	/// </summary>
-	public static unsafe void GS2CFightLoop(s2cframe_GS2CFightLoopClass data)
+	public static void GS2CFightLoop(s2cframe_GS2CFightLoopClass data)
     {
         try
         {
-            IntPtr* ptr = stackalloc IntPtr[1];
-            ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
-            IntPtr exception = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GS2CFightLoop_Public_Static_Void_s2cframe_GS2CFightLoopClass_0, IntPtr.Zero, (void**)ptr, ref exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
+            GamePublic.GetInstance().GetFrameController().OnRecvServerFrame(data);
         }
         catch (Exception ex)
         { 

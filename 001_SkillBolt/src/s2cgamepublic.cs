@@ -32,16 +32,12 @@ public class s2cgamepublic : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// Any message derived from basenet can arrive here; it is passed unchanged to the native
-    /// handler, which decides what to do with it.
+    /// Any message derived from basenet can arrive here; it is passed unchanged to the central game
+    /// object, which decides what to do with it.
     /// </summary>
-    public static unsafe void S2CGamePublic(basenet netobj)
+    public static void S2CGamePublic(basenet netobj)
     {
-        IntPtr* ptr = stackalloc IntPtr[1];
-        ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(netobj);
-        IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_S2CGamePublic_Public_Static_Void_basenet_0, IntPtr.Zero, (void**)ptr, ref exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        GamePublic.GetInstance().AddS2C(netobj);
     }
 
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -236,6 +236,11 @@ public class CtrlLoopScrollRect : MonoBehaviour
 		CtrlLoopScrollRect.NativeMethodInfoPtr_SetCurSelect_Private_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "SetCurSelect", "System.Void", new string[] { IL2CPP.RenderTypeName<Transform>(false) });
 		CtrlLoopScrollRect.NativeMethodInfoPtr_DelTimer_Private_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "DelTimer", "System.Void", new string[0]);
 		CtrlLoopScrollRect.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		CtrlLoopScrollRect.NativeMethodInfoPtr_OnPress_Private_Void_ControllerDirection_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "OnPress", "System.Void", new string[] { IL2CPP.RenderTypeName<ControllerDirection>(false), IL2CPP.RenderTypeName<bool>(false) });
+		CtrlLoopScrollRect.NativeMethodInfoPtr_SetSelectIndex_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "SetSelectIndex", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+		CtrlLoopScrollRect.NativeMethodInfoPtr_OutItemInfo_Private_Void_Transform_Single_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "OutItemInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<Transform>(false), IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true) });
+		CtrlLoopScrollRect.NativeMethodInfoPtr_SetContentPos_Private_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "SetContentPos", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+		CtrlLoopScrollRect.NativeMethodInfoPtr_MoveContent_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CtrlLoopScrollRect>.NativeClassPtr, false, "MoveContent", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
 	}
 
 	/// <summary>

@@ -40,6 +40,10 @@ public class DYEncryptLuaDll : Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DYEncryptLuaDll>.NativeClassPtr);
         DYEncryptLuaDll.NativeFieldInfoPtr_ENCRYPTDLL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DYEncryptLuaDll>.NativeClassPtr, "ENCRYPTDLL");
         DYEncryptLuaDll.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DYEncryptLuaDll>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+        DYEncryptLuaDll.NativeMethodInfoPtr_NewFileEntry_Public_Static_IntPtr_ArrayOf_Byte_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DYEncryptLuaDll>.NativeClassPtr, false, "NewFileEntry", IL2CPP.RenderTypeName<IntPtr>(false), new string[] { IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<int>(false) });
+        DYEncryptLuaDll.NativeMethodInfoPtr_FreeFileEntry_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DYEncryptLuaDll>.NativeClassPtr, false, "FreeFileEntry", "System.Void", new string[] { IL2CPP.RenderTypeName<IntPtr>(false) });
+        DYEncryptLuaDll.NativeMethodInfoPtr_GetFileEntry_Public_Static_Boolean_IntPtr_String_byref_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DYEncryptLuaDll>.NativeClassPtr, false, "GetFileEntry", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<IntPtr>(false), IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(true) });
+        DYEncryptLuaDll.NativeMethodInfoPtr_DecryptBuffer_Public_Static_Boolean_ArrayOf_Byte_Int32_ArrayOf_Byte_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DYEncryptLuaDll>.NativeClassPtr, false, "DecryptBuffer", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<int>(true) });
     }
 
     public DYEncryptLuaDll(IntPtr a) : base(a)

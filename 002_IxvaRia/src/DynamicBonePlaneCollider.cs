@@ -67,6 +67,7 @@ public class DynamicBonePlaneCollider : DynamicBoneColliderBase
 		DynamicBonePlaneCollider.NativeMethodInfoPtr_OnValidate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DynamicBonePlaneCollider>.NativeClassPtr, false, "OnValidate", "System.Void", new string[0]);
 		DynamicBonePlaneCollider.NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DynamicBonePlaneCollider>.NativeClassPtr, false, "OnDrawGizmosSelected", "System.Void", new string[0]);
 		DynamicBonePlaneCollider.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DynamicBonePlaneCollider>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		DynamicBonePlaneCollider.NativeMethodInfoPtr_Collide_Public_Virtual_Void_byref_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DynamicBonePlaneCollider>.NativeClassPtr, false, "Collide", "System.Void", new string[] { IL2CPP.RenderTypeName<UnityEngine.Vector3>(true), IL2CPP.RenderTypeName<float>(false) });
 	}
 
 	/// <summary>

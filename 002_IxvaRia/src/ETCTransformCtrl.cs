@@ -1,3 +1,4 @@
+using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
@@ -6,6 +7,16 @@ using UnityEngine;
 
 public class ETCTransformCtrl : MonoBehaviour
 {
+    static ETCTransformCtrl()
+    {
+        Il2CppClassPointerStore<ETCTransformCtrl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "ETCTransformCtrl");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ETCTransformCtrl>.NativeClassPtr);
+    }
+
+    public ETCTransformCtrl(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public Vector3 moveUpdateVector
     {
         get { return this.m_moveUpdateVector; }

@@ -128,6 +128,14 @@ public class FPSInput : MonoSingleton<FPSInput>
 		FPSInput.NativeMethodInfoPtr_GetJumpState_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "GetJumpState", IL2CPP.RenderTypeName<bool>(false), new string[0]);
 		FPSInput.NativeMethodInfoPtr_SwitchLockCursor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "SwitchLockCursor", "System.Void", new string[0]);
 		FPSInput.NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		FPSInput.NativeMethodInfoPtr_SetCursorPos_Public_Static_Int64_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "SetCursorPos", IL2CPP.RenderTypeName<long>(false), new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false) });
+		FPSInput.NativeMethodInfoPtr_GetWindowRect_Private_Static_Boolean_IntPtr_byref_RECT_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "GetWindowRect", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<IntPtr>(false), IL2CPP.RenderTypeName<RECT>(true) });
+		FPSInput.NativeMethodInfoPtr_set_MouseCursorForced_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "set_MouseCursorForced", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+		FPSInput.NativeMethodInfoPtr_set_LockCursor_Public_set_Void_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "set_LockCursor", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+		FPSInput.NativeMethodInfoPtr_OnApplicationFocus_Protected_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "OnApplicationFocus", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+		FPSInput.NativeMethodInfoPtr_UpdateOPMode_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "UpdateOPMode", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+		FPSInput.NativeMethodInfoPtr_lockCursorCall_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "lockCursorCall", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+		FPSInput.NativeMethodInfoPtr_LockRotateCall_Public_Void_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FPSInput>.NativeClassPtr, false, "LockRotateCall", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
 	}
 
 	/// <summary>

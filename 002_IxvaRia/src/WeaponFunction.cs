@@ -14,6 +14,7 @@ public sealed class WeaponFunction : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<WeaponFunction>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "WeaponFunction");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WeaponFunction>.NativeClassPtr);
+		NativeMethodInfoPtr_VectorMoveFunc_Public_Static_Boolean_Vector3_Vector3_byref_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponFunction>.NativeClassPtr, false, "VectorMoveFunc", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<Vector3>(false), IL2CPP.RenderTypeName<Vector3>(false), IL2CPP.RenderTypeName<Vector3>(true), IL2CPP.RenderTypeName<float>(false) });
 	}
 
 	public WeaponFunction(IntPtr a) : base(a)

@@ -105,6 +105,150 @@ namespace UnityEngine.Networking
 				IL2CPP.RenderTypeName<GlobalConfig>(false)
 			});
 			DefaultNetworkTransport.NativeMethodInfoPtr_StopBroadcastDiscovery_Public_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "StopBroadcastDiscovery", "System.Void", new string[0]);
+			DefaultNetworkTransport.NativeMethodInfoPtr_AddHost_Public_Virtual_Final_New_Int32_HostTopology_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "AddHost", IL2CPP.RenderTypeName<int>(false), new string[3]
+			{
+				"UnityEngine.Networking.HostTopology",
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<string>(false)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_AddHostWithSimulator_Public_Virtual_Final_New_Int32_HostTopology_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "AddHostWithSimulator", IL2CPP.RenderTypeName<int>(false), new string[4]
+			{
+				"UnityEngine.Networking.HostTopology",
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_AddWebsocketHost_Public_Virtual_Final_New_Int32_HostTopology_Int32_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "AddWebsocketHost", IL2CPP.RenderTypeName<int>(false), new string[3]
+			{
+				"UnityEngine.Networking.HostTopology",
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<string>(false)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_Connect_Public_Virtual_Final_New_Int32_Int32_String_Int32_Int32_byref_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "Connect", IL2CPP.RenderTypeName<int>(false), new string[5]
+			{
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<string>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<byte>(true)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_ConnectAsNetworkHost_Public_Virtual_Final_New_Void_Int32_String_Int32_NetworkID_SourceID_NodeID_byref_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "ConnectAsNetworkHost", "System.Void", new string[7]
+			{
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<string>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<NetworkID>(false),
+				IL2CPP.RenderTypeName<SourceID>(false),
+				IL2CPP.RenderTypeName<NodeID>(false),
+				IL2CPP.RenderTypeName<byte>(true)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_ConnectEndPoint_Public_Virtual_Final_New_Int32_Int32_EndPoint_Int32_byref_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "ConnectEndPoint", IL2CPP.RenderTypeName<int>(false), new string[4]
+			{
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<Il2CppSystem.Net.EndPoint>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<byte>(true)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_ConnectToNetworkPeer_Public_Virtual_Final_New_Int32_Int32_String_Int32_Int32_Int32_NetworkID_SourceID_NodeID_byref_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "ConnectToNetworkPeer", IL2CPP.RenderTypeName<int>(false), new string[9]
+			{
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<string>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<NetworkID>(false),
+				IL2CPP.RenderTypeName<SourceID>(false),
+				IL2CPP.RenderTypeName<NodeID>(false),
+				IL2CPP.RenderTypeName<byte>(true)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_ConnectWithSimulator_Public_Virtual_Final_New_Int32_Int32_String_Int32_Int32_byref_Byte_ConnectionSimulatorConfig_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "ConnectWithSimulator", IL2CPP.RenderTypeName<int>(false), new string[6]
+			{
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<string>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<byte>(true),
+				IL2CPP.RenderTypeName<ConnectionSimulatorConfig>(false)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_Disconnect_Public_Virtual_Final_New_Boolean_Int32_Int32_byref_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "Disconnect", IL2CPP.RenderTypeName<bool>(false), new string[3]
+			{
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<byte>(true)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_GetBroadcastConnectionInfo_Public_Virtual_Final_New_Void_Int32_byref_String_byref_Int32_byref_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "GetBroadcastConnectionInfo", "System.Void", new string[4]
+			{
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<string>(true),
+				IL2CPP.RenderTypeName<int>(true),
+				IL2CPP.RenderTypeName<byte>(true)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_GetBroadcastConnectionMessage_Public_Virtual_Final_New_Void_Int32_ArrayOf_Byte_Int32_byref_Int32_byref_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "GetBroadcastConnectionMessage", "System.Void", new string[5]
+			{
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(true),
+				IL2CPP.RenderTypeName<byte>(true)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_GetConnectionInfo_Public_Virtual_Final_New_Void_Int32_Int32_byref_String_byref_Int32_byref_NetworkID_byref_NodeID_byref_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "GetConnectionInfo", "System.Void", new string[7]
+			{
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<string>(true),
+				IL2CPP.RenderTypeName<int>(true),
+				IL2CPP.RenderTypeName<NetworkID>(true),
+				IL2CPP.RenderTypeName<NodeID>(true),
+				IL2CPP.RenderTypeName<byte>(true)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_ReceiveFromHost_Public_Virtual_Final_New_NetworkEventType_Int32_byref_Int32_byref_Int32_ArrayOf_Byte_Int32_byref_Int32_byref_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "ReceiveFromHost", "UnityEngine.Networking.NetworkEventType", new string[7]
+			{
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(true),
+				IL2CPP.RenderTypeName<int>(true),
+				IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(true),
+				IL2CPP.RenderTypeName<byte>(true)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_ReceiveRelayEventFromHost_Public_Virtual_Final_New_NetworkEventType_Int32_byref_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "ReceiveRelayEventFromHost", "UnityEngine.Networking.NetworkEventType", new string[2]
+			{
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<byte>(true)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_RemoveHost_Public_Virtual_Final_New_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "RemoveHost", IL2CPP.RenderTypeName<bool>(false), new string[1]
+			{
+				IL2CPP.RenderTypeName<int>(false)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_Send_Public_Virtual_Final_New_Boolean_Int32_Int32_Int32_ArrayOf_Byte_Int32_byref_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "Send", IL2CPP.RenderTypeName<bool>(false), new string[6]
+			{
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<byte>(true)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_SetBroadcastCredentials_Public_Virtual_Final_New_Void_Int32_Int32_Int32_Int32_byref_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "SetBroadcastCredentials", "System.Void", new string[5]
+			{
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<byte>(true)
+			});
+			DefaultNetworkTransport.NativeMethodInfoPtr_StartBroadcastDiscovery_Public_Virtual_Final_New_Boolean_Int32_Int32_Int32_Int32_Int32_ArrayOf_Byte_Int32_Int32_byref_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DefaultNetworkTransport>.NativeClassPtr, false, "StartBroadcastDiscovery", IL2CPP.RenderTypeName<bool>(false), new string[9]
+			{
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<int>(false),
+				IL2CPP.RenderTypeName<byte>(true)
+			});
 		}
 
 		/// <summary>

@@ -1,6 +1,7 @@
 // Stand-in for the parts of InControl (compiled into the game's Assembly-CSharp-firstpass) that 002
-// names without holding: the device, device manager and device profile bases and the control
-// source kinds. Wrapper shapes only; no input device is read here.
+// names without holding: the device, device manager and device profile bases, the input manager's
+// device attaching and the control source kinds. Wrapper shapes; constructing a device and attaching
+// or detaching one go through the runtime. No input device is read here.
 using System;
 using UnhollowerBaseLib;
 
@@ -16,6 +17,39 @@ namespace InControl
         }
 
         public InputDevice(IntPtr pointer) : base(pointer) { }
+
+        public InputDevice(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputDevice>.NativeClassPtr))
+        {
+            Il2CppSystem.Interop.Invoke(this, ".ctor", "System.Void", new[] { "System.String" }, Il2CppSystem.Interop.Arg(name));
+        }
+    }
+
+    public class InputManager : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_AttachDevice;
+        private static readonly IntPtr NativeMethodInfoPtr_DetachDevice;
+
+        static InputManager()
+        {
+            Il2CppClassPointerStore<InputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "InControl", "InputManager");
+            NativeMethodInfoPtr_AttachDevice = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputManager>.NativeClassPtr, false, "AttachDevice", "System.Void", IL2CPP.RenderTypeName<InputDevice>());
+            NativeMethodInfoPtr_DetachDevice = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputManager>.NativeClassPtr, false, "DetachDevice", "System.Void", IL2CPP.RenderTypeName<InputDevice>());
+        }
+
+        public InputManager(IntPtr pointer) : base(pointer) { }
+
+        public static void AttachDevice(InputDevice inputDevice) => InvokeStatic(NativeMethodInfoPtr_AttachDevice, inputDevice);
+
+        public static void DetachDevice(InputDevice inputDevice) => InvokeStatic(NativeMethodInfoPtr_DetachDevice, inputDevice);
+
+        private static unsafe void InvokeStatic(IntPtr method, InputDevice inputDevice)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(inputDevice);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 
     public class InputDeviceManager : Il2CppSystem.Object

@@ -53,6 +53,14 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void CharaterDataCachedComparisonReadsBackWhatWasStored()
+        {
+            var comparison = UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<Il2CppSystem.Comparison<DataBase>>(new System.Comparison<DataBase>((a, b) => 0));
+            CharaterData.ObjectCompilerGeneratedNPrivateSealedObCo1DaCo1DaCo1DaUnique.field_Public_Static_Comparison_1_DataBase_0 = comparison;
+            Assert.Equal(comparison.Pointer, CharaterData.ObjectCompilerGeneratedNPrivateSealedObCo1DaCo1DaCo1DaUnique.field_Public_Static_Comparison_1_DataBase_0.Pointer);
+        }
+
+        [Fact]
         public void UnLockInfoAnswersNullForAnIdOutsideItsTableAndKeepsTablesOnASecondInit()
         {
             var info = NewUnLockInfo();

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>001's plain-C# classes of other versions that came in: the war UI's animation control, a skill cartoon, a weapon info screen.</summary>
+    /// <summary>001's plain-C# classes of other versions that came in: the war UI's animation control, a skill cartoon, a weapon info screen, the pickup tip of the HUD.</summary>
     public class AssemblyCSharpPlainClassTests
     {
         [Fact]
@@ -55,6 +55,16 @@ namespace Game.Tests
             Assert.Equal("现代", panel.GetDetailedValue(4, 1));
             Assert.Equal("古代", panel.GetDetailedValue(4, 2));
             Assert.Equal("", panel.GetDetailedValue(4, 3));
+        }
+
+        [Fact]
+        public void DroppingAKeyItemShowsTheHiddenPickupTip()
+        {
+            var tip = new GameObject("PickupgrenHubTips");
+            PickupgrenHubTips.Instance = tip.AddComponent<PickupgrenHubTips>();
+            tip.SetActive(false);
+            PickupgrenHubTips.OnDropKeyItem();
+            Assert.True(tip.activeSelf);
         }
     }
 }

@@ -1,5 +1,8 @@
+using System.Collections.Generic;
+using IxvaRia.Garvadex;
 using TMPro;
 using UIScript;
+using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -27,6 +30,23 @@ namespace Game.Tests
             Assert.Equal((Color)new Color32(242, 192, 24, 255), title.color);
             item.Exit(null);
             Assert.Equal((Color)new Color32(255, 255, 255, 255), title.color);
+        }
+
+        [Fact]
+        public void AFightFrameGoesToTheCentralGameObjectAndItsFailureIsLoggedNotThrown()
+        {
+            var frame = new s2cframe_GS2CFightLoopClass(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<s2cframe_GS2CFightLoopClass>.NativeClassPtr));
+            var errors = new List<string>();
+            System.Action<string, string, LogType> onLog = (text, stack, type) => { if (type == LogType.Error) errors.Add(text); };
+
+            int mark = CallLog.Count;
+            Application.logMessageReceived += onLog;
+            try { s2cframe.GS2CFightLoop(frame); }
+            finally { Application.logMessageReceived -= onLog; }
+
+            var call = Assert.Single(CallLog.Since(mark));
+            Assert.Equal(("GamePublic", "GetInstance", System.IntPtr.Zero), (call.ClassName, call.Method, call.Target));
+            Assert.StartsWith("System.NullReferenceException", Assert.Single(errors));
         }
     }
 }

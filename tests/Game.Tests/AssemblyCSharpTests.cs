@@ -55,5 +55,16 @@ namespace Game.Tests
             Assert.Equal(("OCTestTeamer", "Destroy"), (call.ClassName, call.Method));
             Assert.Equal(player.Pointer, call.Target);
         }
+
+        [Fact]
+        public void SoundEffectManagersInstanceIsAskedOfTheRuntimeByName()
+        {
+            int mark = CallLog.Count;
+            var manager = SoundEffectManager.GetInstance();
+
+            var call = Assert.Single(CallLog.Since(mark));
+            Assert.Equal(("SoundEffectManager", "GetInstance", IntPtr.Zero), (call.ClassName, call.Method, call.Target));
+            Assert.Null(manager);
+        }
     }
 }

@@ -43,6 +43,17 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void LoginDataIsCreatedThroughItsSingletonsConstructor()
+        {
+            int mark = CallLog.Count;
+            var login = new LoginData();
+            var call = Assert.Single(CallLog.Since(mark));
+            Assert.Equal("Singleton`1<LoginData>", call.ClassName);
+            Assert.Equal(".ctor", call.Method);
+            Assert.Equal(login.Pointer, call.Target);
+        }
+
+        [Fact]
         public void SoundEngineStaticCallIsBoundToItsClass()
         {
             int mark = CallLog.Count;

@@ -1,14 +1,17 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using CSharpZip;
+using HeroMotion;
 using ICSharpCode.SharpZipLib.Zip;
 using IxvaRia;
 using IxvaRia.FeedBack.GameServer;
 using IxvaRia.GamePlatform;
 using IxvaRia.Steamworks;
 using IxvaRia.WordsCheck;
+using IxvaRia.ZMPush;
 using RemoteStorage;
 using UnhollowerBaseLib;
 using UnityEngine;
@@ -157,6 +160,47 @@ namespace Game.Tests
             int mark = CallLog.Count;
             Assert.Null(factory.CreateGameServer());
             Assert.Equal("CreateGameServer", Assert.Single(CallLog.Since(mark)).Method);
+        }
+
+        [Fact]
+        public void WeaponHoldTakesAmmoOnlyForTheWeaponInHand()
+        {
+            var hold = new WeaponHold(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WeaponHold>.NativeClassPtr)) { CurWeaponID = 3 };
+            hold.SetCurWeaponBullet(5, 10);
+            Assert.Equal(0, hold.CurWeaponBullet);
+            hold.SetCurWeaponBullet(3, 10);
+            Assert.Equal(10, hold.CurWeaponBullet);
+        }
+
+        [Fact]
+        public void WeaponHoldResetClearsSlotsAndAmmoButKeepsShapes()
+        {
+            var hold = new WeaponHold(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WeaponHold>.NativeClassPtr)) { CurShape = 2, CurWeaponID = 3, CurWeaponPos = 1, CurWeaponBullet = 30, InPullOut = true };
+            hold.Reset();
+            Assert.Equal(2, hold.CurShape);
+            Assert.Equal(0, hold.CurWeaponID);
+            Assert.Equal(0, hold.CurWeaponPos);
+            Assert.Equal(0, hold.CurWeaponBullet);
+            Assert.False(hold.InPullOut);
+        }
+
+        [Fact]
+        public void VirtualCtrlDetachesTheDeviceItAttached()
+        {
+            var ctrl = new GameObject("virtual").AddComponent<VirtualCtrl>();
+            int mark = CallLog.Count;
+            ctrl.OnEnable();
+            ctrl.OnDisable();
+            var calls = CallLog.Since(mark).Where(c => c.Method == "AttachDevice" || c.Method == "DetachDevice").ToList();
+            Assert.Equal(new[] { "AttachDevice", "DetachDevice" }, calls.Select(c => c.Method));
+            Assert.Equal(new object[] { ctrl.virtualDevice.Pointer }, calls[0].Args);
+            Assert.Equal(calls[0].Args, calls[1].Args);
+        }
+
+        [Fact]
+        public void ZMUploadMD5EncryptGivesTheLowercaseDigest()
+        {
+            Assert.Equal("900150983cd24fb0d6963f7d28e17f72", ZMUpload.MD5Encrypt("abc"));
         }
     }
 }

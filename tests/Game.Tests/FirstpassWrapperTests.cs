@@ -58,5 +58,17 @@ namespace Game.Tests
             Assert.Throws<ObjectCollectedException>(() => builder.SetDressTempKey(3));
             Assert.Empty(CallLog.Since(mark));
         }
+
+        [Fact]
+        public void UpdaterSettingsFileReadsItsSectionThroughIniFilesBoundMethod()
+        {
+            var ini = new IxvaRia.DYUpdateIni(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IxvaRia.DYUpdateIni>.NativeClassPtr));
+            int mark = CallLog.Count;
+            ini.GetSection("Files");
+            var call = Assert.Single(CallLog.Since(mark));
+            Assert.Equal("IxvaRia.IniFile", call.ClassName);
+            Assert.Equal("GetSection", call.Method);
+            Assert.Equal(new object[] { "Files" }, call.Args);
+        }
     }
 }

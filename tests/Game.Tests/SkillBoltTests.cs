@@ -37,6 +37,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ThrowByPowerCartoonIsCreatedAndItsHitCheckRunsOnItsObject()
+        {
+            var skill = new CSkillBase();
+            var cartoon = new Cartoon950900();
+            int mark = CallLog.Count;
+            Assert.False(cartoon.hitPowerball(skill));
+            var call = Assert.Single(CallLog.Since(mark));
+            Assert.Equal("SkillBolt.ThrowByPowerCartoon", call.ClassName);
+            Assert.Equal("hitPowerball", call.Method);
+            Assert.Equal("SkillBolt.Cartoon950900", call.TargetClass);
+            Assert.Equal(new object[] { skill.Pointer }, call.Args);
+        }
+
+        [Fact]
         public void SkillFunctionStaticCallIsBoundToItsMethod()
         {
             int mark = CallLog.Count;

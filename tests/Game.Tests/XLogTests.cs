@@ -125,7 +125,8 @@ namespace Game.Tests
             finally { Logger.logMessageReceived -= subscriber; }
             var record = Assert.Single(log.RecordsSince(mark));
             Assert.StartsWith("[W][", record);
-            Assert.EndsWith("engine failed\n", record);
+            // The engine's trace ends with a line break, so the error's text stands on its own line.
+            Assert.EndsWith("\nengine failed\n", record);
             Assert.Equal(("engine failed", LogLevel.LOG_LEVEL_ERROR), Assert.Single(received));
         }
     }

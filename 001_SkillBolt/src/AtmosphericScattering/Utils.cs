@@ -18,6 +18,9 @@ namespace AtmosphericScattering
             Il2CppClassPointerStore<Utils>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AtmosphericScattering", "Utils");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Utils>.NativeClassPtr);
             NativeMethodInfoPtr_ReadRTpixelsBackToCPU_Public_Static_Void_RenderTexture_Texture2D_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utils>.NativeClassPtr, false, "ReadRTpixelsBackToCPU", "System.Void", new string[] { IL2CPP.RenderTypeName<RenderTexture>(false), IL2CPP.RenderTypeName<Texture2D>(false) });
+            NativeMethodInfoPtr_CheckOrCreateLUT_Public_Static_Void_byref_RenderTexture_Vector2Int_RenderTextureFormat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utils>.NativeClassPtr, false, "CheckOrCreateLUT", "System.Void", new string[] { IL2CPP.RenderTypeName<RenderTexture>(true), IL2CPP.RenderTypeName<Vector2Int>(false), IL2CPP.RenderTypeName<RenderTextureFormat>(false) });
+            NativeMethodInfoPtr_Dispatch_Public_Static_Void_ComputeShader_Int32_Vector2Int_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utils>.NativeClassPtr, false, "Dispatch", "System.Void", new string[] { "UnityEngine.ComputeShader", IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<Vector2Int>(false) });
+            NativeMethodInfoPtr_HDRToColorIntendity_Public_Static_Void_Color_byref_Color_byref_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Utils>.NativeClassPtr, false, "HDRToColorIntendity", "System.Void", new string[] { IL2CPP.RenderTypeName<Color>(false), IL2CPP.RenderTypeName<Color>(true), IL2CPP.RenderTypeName<float>(true) });
         }
 
         public static unsafe void ReadRTpixelsBackToCPU(RenderTexture src, Texture2D dst) {

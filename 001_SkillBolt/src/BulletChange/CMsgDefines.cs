@@ -82,6 +82,8 @@ namespace BulletChange
 			NativeFieldInfoPtr_MSGSUBOFFSET = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CMsgDefines>.NativeClassPtr, "MSGSUBOFFSET");
 			NativeFieldInfoPtr_m_SubMsg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CMsgDefines>.NativeClassPtr, "m_SubMsg");
 			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CMsgDefines>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			NativeMethodInfoPtr_GetMsgKey_Public_Static_Int32_MSGDEFINES_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CMsgDefines>.NativeClassPtr, false, "GetMsgKey", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<MSGDEFINES>(false), IL2CPP.RenderTypeName<int>(false) });
+			NativeMethodInfoPtr_SplitMsgAndSub_Public_Void_Int32_byref_MSGDEFINES_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CMsgDefines>.NativeClassPtr, false, "SplitMsgAndSub", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<MSGDEFINES>(true), IL2CPP.RenderTypeName<int>(true) });
 		}
 	}
 }

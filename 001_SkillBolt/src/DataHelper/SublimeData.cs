@@ -34,6 +34,9 @@ namespace DataHelper
 			NativeMethodInfoPtr_CheckInit_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SublimeData>.NativeClassPtr, false, "CheckInit", "System.Void", new string[0]);
 			NativeMethodInfoPtr_SetLanguageVersion_Public_Void_MultilanguageData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SublimeData>.NativeClassPtr, false, "SetLanguageVersion", "System.Void", new string[] { IL2CPP.RenderTypeName<MultilanguageData>(false) });
 			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SublimeData>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			NativeMethodInfoPtr_GetSublimeData_Public_DataBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SublimeData>.NativeClassPtr, false, "GetSublimeData", IL2CPP.RenderTypeName<DataBase>(false), new string[] { IL2CPP.RenderTypeName<int>(false) });
+			NativeMethodInfoPtr_GetHeroSublimeData_Public_Dictionary_2_String_DataBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SublimeData>.NativeClassPtr, false, "GetHeroSublimeData", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.Dictionary<string, DataBase>>(false), new string[] { IL2CPP.RenderTypeName<int>(false) });
+			NativeMethodInfoPtr_GetAttr_Public_Void_Int32_Int32_Int32_Int32_byref_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SublimeData>.NativeClassPtr, false, "GetAttr", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(true) });
 		}
 
 		[ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

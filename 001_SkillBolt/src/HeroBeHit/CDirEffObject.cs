@@ -127,6 +127,10 @@ namespace HeroBeHit
             NativeMethodInfoPtr_UpdateEHDir_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, false, "UpdateEHDir", "System.Void", new string[0]);
             NativeMethodInfoPtr_NeedUpdate_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, false, "NeedUpdate", IL2CPP.RenderTypeName<bool>(false), new string[0]);
             NativeMethodInfoPtr_ClearObj_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, false, "ClearObj", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Void_Transform_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { IL2CPP.RenderTypeName<Transform>(false), IL2CPP.RenderTypeName<float>(false) });
+            NativeMethodInfoPtr_SetDamageType_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, false, "SetDamageType", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+            NativeMethodInfoPtr_SetDamageState_Public_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, false, "SetDamageState", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+            NativeMethodInfoPtr_CalPosAndAngle_Private_Void_byref_Vector3_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CDirEffObject>.NativeClassPtr, false, "CalPosAndAngle", "System.Void", new string[] { IL2CPP.RenderTypeName<Vector3>(true), IL2CPP.RenderTypeName<Vector3>(true) });
         }
 
         /// <summary>

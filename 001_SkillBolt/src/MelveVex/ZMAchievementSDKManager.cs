@@ -46,6 +46,8 @@ namespace MelveVex
             NativeMethodInfoPtr_Init_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr, false, "Init", "System.Void", new string[0]);
             NativeMethodInfoPtr_OnAchievedCallback_Private_Void_Achieving_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr, false, "OnAchievedCallback", "System.Void", new string[] { IL2CPP.RenderTypeName<Achieving_t>(false) });
             NativeMethodInfoPtr_ShowAchieved_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr, false, "ShowAchieved", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false) });
+            NativeMethodInfoPtr_SetStat_Public_Void_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr, false, "SetStat", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<int>(false) });
+            NativeMethodInfoPtr_GetStat_Public_Int32_String_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMAchievementSDKManager>.NativeClassPtr, false, "GetStat", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<bool>(true) });
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

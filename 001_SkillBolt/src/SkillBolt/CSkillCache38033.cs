@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ServerDefine;
+using static ServerDefine;
 
 using UnityEngine;
 

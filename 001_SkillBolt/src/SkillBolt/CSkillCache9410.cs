@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
-using ET;
 using UnityEngine;
 using Bolt;
 using Ludiq;
-using ServerDefine;
+using static ServerDefine;
 
 namespace SkillBolt
 {

@@ -1,18 +1,24 @@
 using System;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using static ServerDefine;
+using ServerService;
+using GameDefine;
+using ServerConfig;
+using ServerDefine;
+using ApolloCommonDef;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
+using SafetyGameData;
 using UnhollowerBaseLib;
 using UnityEngine;
+using RelationSkill = ServerDefine.RelationSkill;
 using System.Reflection;
 
 namespace SkillBolt
 {
     /// <summary>
-    /// Bridges native Cartoon3021403 on top of DirectPosCartoon; InitSuccess (the exploding bullet
-    /// effect) and Hit go to the native object.
+    /// Bridges native Cartoon3021403 on top of DirectPosCartoon; the managed InitSuccess adds an
+    /// exploding bullet effect before the base setup, while Hit goes to the native object.
     /// </summary>
     public class Cartoon3021403 : DirectPosCartoon
     {
@@ -35,16 +41,29 @@ namespace SkillBolt
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-        public unsafe void InitSuccess(CSkillBase cSkill, int index)
+        public void InitSuccess(CSkillBase cSkill, int index)
         {
-            // The explosion set-up runs in the native object's InitSuccess, found through its
-            // virtual table like Hit.
-            IntPtr intPtr = IntPtr.Zero;
-            void** ptr = stackalloc void*[2];
-            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(cSkill);
-            ptr[1] = &index;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Cartoon3021403.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            // 04号事件是子弹爆炸
+            var bomb4 = RespSkillDataMgr.GetSkillCartoonData(cSkill.skillId, index, 4);
+            // Marks the event as a trigger before it is handed over by ref, so the control cartoon
+            // is built from the updated data.
+            bomb4.bIsTrigger = true;
+            // The explosion is attached to the target actor's object and masked by the sender
+            // camp's team tags, so the camp value must index into BulletTeamTagMaskArray.
+            var bomb4go = GameModel.CartoonControl.InitBombControlCartoon(cSkill.skillTarget.actor.go, GameDataMgr.BulletTeamTagMaskArray[cSkill.skillSender.camp],
+            ref bomb4, cSkill.SkillDataId(), cSkill.SkillTriggerIndex, cSkill);
+            // A sender whose object is named exactly "icicle" gets a harmless explosion scaled 13
+            // times on every axis, e.g. a scale of 1 becomes 13.
+            if(cSkill.skillSender.go.name == "icicle") {
+                // This is set after InitBombControlCartoon has already run, so it only counts if
+                // bomb4 is read again later.
+                bomb4.bCanHurt = false;
+                bomb4go.transform.localScale = new Vector3(bomb4go.transform.localScale.x * 13, bomb4go.transform.localScale.y * 13, bomb4go.transform.localScale.z * 13);
+            }
+
+            // Base setup runs last, after the explosion exists.
+            base.InitSuccess(cSkill, index);
+            return;
         }
 
         public unsafe void Hit(CSkillBase skill)

@@ -54,6 +54,8 @@ namespace SteamVoiceTogether
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamVoiceDataCompressor>.NativeClassPtr);
             NativeMethodInfoPtr_Release_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamVoiceDataCompressor>.NativeClassPtr, false, "Release", "System.Void", new string[0]);
             NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamVoiceDataCompressor>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Compress_Public_Virtual_Final_New_Boolean_ArrayOf_Byte_UInt32_ArrayOf_Byte_UInt32_byref_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamVoiceDataCompressor>.NativeClassPtr, false, "Compress", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<uint>(false), IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<uint>(false), IL2CPP.RenderTypeName<uint>(true) });
+            NativeMethodInfoPtr_Decompress_Public_Virtual_Final_New_Boolean_ArrayOf_Byte_UInt32_ArrayOf_Byte_UInt32_byref_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamVoiceDataCompressor>.NativeClassPtr, false, "Decompress", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<uint>(false), IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<uint>(false), IL2CPP.RenderTypeName<uint>(true) });
         }
     }
 }

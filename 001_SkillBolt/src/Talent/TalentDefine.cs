@@ -174,6 +174,27 @@ namespace Talent
             }
         }
 
+        static TalentDefine()
+        {
+            Il2CppClassPointerStore<TalentDefine>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Talent", "TalentDefine");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr);
+            TalentDefine.NativeFieldInfoPtr_POS_TALENT_EQUIP_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr, "POS_TALENT_EQUIP_1");
+            TalentDefine.NativeFieldInfoPtr_POS_TALENT_EQUIP_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr, "POS_TALENT_EQUIP_2");
+            TalentDefine.NativeFieldInfoPtr_POS_TALENT_EQUIP_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr, "POS_TALENT_EQUIP_3");
+            TalentDefine.NativeFieldInfoPtr_POS_TALENT_EQUIP_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr, "POS_TALENT_EQUIP_4");
+            TalentDefine.NativeFieldInfoPtr_POS_TALENT_EQUIP_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr, "POS_TALENT_EQUIP_5");
+            TalentDefine.NativeFieldInfoPtr_POS_TALENT_EQUIP_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr, "POS_TALENT_EQUIP_6");
+            TalentDefine.NativeFieldInfoPtr_dTalentObjPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr, "dTalentObjPath");
+            TalentDefine.NativeFieldInfoPtr_dTalentChoosePath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr, "dTalentChoosePath");
+            TalentDefine.NativeFieldInfoPtr_dTalentShowPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr, "dTalentShowPath");
+            TalentDefine.NativeFieldInfoPtr_m_MaxTalentBagNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr, "m_MaxTalentBagNum");
+            TalentDefine.NativeMethodInfoPtr_get_maxTalentBagNum_Public_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr, false, "get_maxTalentBagNum", IL2CPP.RenderTypeName<int>(false), new string[0]);
+            TalentDefine.NativeMethodInfoPtr_ToTagPos_Public_Static_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr, false, "ToTagPos", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<int>(false) });
+            TalentDefine.NativeMethodInfoPtr_ToServerPos_Public_Static_Int32_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr, false, "ToServerPos", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<int>(false) });
+            TalentDefine.NativeMethodInfoPtr_ToTalentDropID_Public_Static_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr, false, "ToTalentDropID", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false) });
+            TalentDefine.NativeMethodInfoPtr_ToDropIDAndPos_Public_Static_Void_Int32_byref_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TalentDefine>.NativeClassPtr, false, "ToDropIDAndPos", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(true) });
+        }
+
         private static readonly IntPtr NativeFieldInfoPtr_POS_TALENT_EQUIP_1;
 
         private static readonly IntPtr NativeFieldInfoPtr_POS_TALENT_EQUIP_2;

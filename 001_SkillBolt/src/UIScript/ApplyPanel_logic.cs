@@ -35,9 +35,14 @@ namespace UIScript
         }
         public void Awake()
         {
+                // Keeps the base form's Awake setup.
+                base.Awake();
+
         }
         public void OnEnable()
         {
+                base.OnEnable();
+
         }
         public void OnDisable()
         {

@@ -9,6 +9,44 @@ namespace UIScript {
 /// </summary>
 public unsafe class BossHandPanel_logic : CLogicBaseUIForm
 {
+    static BossHandPanel_logic()
+    {
+        Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIScript", "BossHandPanel_logic");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr);
+        NativeMethodInfoPtr_Awake_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+        NativeFieldInfoPtr_NameTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, "NameTrans");
+        NativeFieldInfoPtr_LVTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, "LVTrans");
+        NativeFieldInfoPtr_LeftHPBarTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, "LeftHPBarTrans");
+        NativeFieldInfoPtr_LeftHPTextTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, "LeftHPTextTrans");
+        NativeFieldInfoPtr_LeftArmorBarTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, "LeftArmorBarTrans");
+        NativeFieldInfoPtr_RightHPBarTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, "RightHPBarTrans");
+        NativeFieldInfoPtr_RightHPTextTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, "RightHPTextTrans");
+        NativeFieldInfoPtr_RightArmorBarTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, "RightArmorBarTrans");
+        NativeFieldInfoPtr_LeftID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, "LeftID");
+        NativeFieldInfoPtr_RightID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, "RightID");
+        NativeFieldInfoPtr_LeftParts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, "LeftParts");
+        NativeFieldInfoPtr_RightParts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, "RightParts");
+        NativeFieldInfoPtr_PropLeftET = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, "PropLeftET");
+        NativeFieldInfoPtr_PropRightET = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, "PropRightET");
+        NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+        NativeMethodInfoPtr_OnDisable_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
+        NativeMethodInfoPtr_OnDestroy_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
+        NativeMethodInfoPtr_InitCallBack_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "InitCallBack", "System.Void", new string[0]);
+        NativeMethodInfoPtr_CallBacek_Protected_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "CallBacek", "System.Void", new string[0]);
+        NativeMethodInfoPtr_RemoveCallBack_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "RemoveCallBack", "System.Void", new string[0]);
+        NativeMethodInfoPtr_RefreshID_Public_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "RefreshID", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+        NativeMethodInfoPtr_RefreshByPropChangeLeft_Public_Void_ArrayOf_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "RefreshByPropChangeLeft", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+        NativeMethodInfoPtr_GetBossLeftHpArmorInfo_Protected_Boolean_byref_Single_byref_Single_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "GetBossLeftHpArmorInfo", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true) });
+        NativeMethodInfoPtr_RefreshByPropChangeRight_Public_Void_ArrayOf_Object_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "RefreshByPropChangeRight", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+        NativeMethodInfoPtr_GetBossRightHpArmorInfo_Protected_Boolean_byref_Single_byref_Single_byref_Single_byref_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "GetBossRightHpArmorInfo", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true) });
+        NativeMethodInfoPtr_ViewInit_Private_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "ViewInit", "System.Void", new string[0]);
+        NativeMethodInfoPtr_ViewLeftInit_Private_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "ViewLeftInit", "System.Void", new string[0]);
+        NativeMethodInfoPtr_ViewLeftHPArmorInfo_Private_Void_Single_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "ViewLeftHPArmorInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false) });
+        NativeMethodInfoPtr_ViewRightInit_Private_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "ViewRightInit", "System.Void", new string[0]);
+        NativeMethodInfoPtr_ViewRightHPArmorInfo_Private_Void_Single_Single_Single_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, "ViewRightHPArmorInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false) });
+        NativeMethodInfoPtr_Method_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossHandPanel_logic>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+    }
+
     private static readonly IntPtr NativeMethodInfoPtr_Awake_Public_Void_0;
     public void Awake() {
         IntPtr __exception = IntPtr.Zero;

@@ -547,6 +547,65 @@ namespace UIScript
             }
         }
 
+        static HpInfoPanel_logic()
+        {
+            Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIScript", "HpInfoPanel_logic");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr);
+            HpInfoPanel_logic.NativeFieldInfoPtr_MATH_ERR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "MATH_ERR");
+            HpInfoPanel_logic.NativeFieldInfoPtr_LOW_HP_RATE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "LOW_HP_RATE");
+            HpInfoPanel_logic.NativeFieldInfoPtr_ADD_PRE_TIME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "ADD_PRE_TIME");
+            HpInfoPanel_logic.NativeFieldInfoPtr_LOSE_PRE_TIME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "LOSE_PRE_TIME");
+            HpInfoPanel_logic.NativeFieldInfoPtr_m_AddHpTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "m_AddHpTimer");
+            HpInfoPanel_logic.NativeFieldInfoPtr_m_LoseHpTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "m_LoseHpTimer");
+            HpInfoPanel_logic.NativeFieldInfoPtr_m_hpPropChangeEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "m_hpPropChangeEvent");
+            HpInfoPanel_logic.NativeFieldInfoPtr_m_RealHpValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "m_RealHpValue");
+            HpInfoPanel_logic.NativeFieldInfoPtr_m_PreAddHpValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "m_PreAddHpValue");
+            HpInfoPanel_logic.NativeFieldInfoPtr_m_MaxHpValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "m_MaxHpValue");
+            HpInfoPanel_logic.NativeFieldInfoPtr_m_IsNearDeath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "m_IsNearDeath");
+            HpInfoPanel_logic.NativeFieldInfoPtr_m_LowHPSubEffect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "m_LowHPSubEffect");
+            HpInfoPanel_logic.NativeFieldInfoPtr_m_LowHPAddEffect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "m_LowHPAddEffect");
+            HpInfoPanel_logic.NativeFieldInfoPtr_m_AniFlag_Red = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "m_AniFlag_Red");
+            HpInfoPanel_logic.NativeFieldInfoPtr_m_AniFlag_Add = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "m_AniFlag_Add");
+            HpInfoPanel_logic.NativeFieldInfoPtr_m_U3DHpFront = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "m_U3DHpFront");
+            HpInfoPanel_logic.NativeFieldInfoPtr_HPBar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "HPBar");
+            HpInfoPanel_logic.NativeFieldInfoPtr_m_U3DHpPreLoss = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "m_U3DHpPreLoss");
+            HpInfoPanel_logic.NativeFieldInfoPtr_HPLossBar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "HPLossBar");
+            HpInfoPanel_logic.NativeFieldInfoPtr_m_U3DHpPreAdd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "m_U3DHpPreAdd");
+            HpInfoPanel_logic.NativeFieldInfoPtr_HPAddBar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "HPAddBar");
+            HpInfoPanel_logic.NativeFieldInfoPtr_m_U3DHpNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, "m_U3DHpNum");
+            HpInfoPanel_logic.NativeMethodInfoPtr_get_realHpValue_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "get_realHpValue", IL2CPP.RenderTypeName<float>(false), new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_get_preAddHpValue_Public_get_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "get_preAddHpValue", IL2CPP.RenderTypeName<float>(false), new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_get_maxHpValue_Public_get_Single_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "get_maxHpValue", IL2CPP.RenderTypeName<float>(false), new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_get_isNearDeath_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "get_isNearDeath", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_set_isNearDeath_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "set_isNearDeath", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+            HpInfoPanel_logic.NativeMethodInfoPtr_Start_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "Start", "System.Void", new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_InitData_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "InitData", "System.Void", new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_InitPanel_Protected_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "InitPanel", "System.Void", new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_InitCallBack_Protected_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "InitCallBack", "System.Void", new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_OnDestroy_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_ReleaseAddHpTimer_Protected_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "ReleaseAddHpTimer", "System.Void", new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_ReleaseLoseHpTimer_Protected_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "ReleaseLoseHpTimer", "System.Void", new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_ClearLowHpAddEffect_Protected_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "ClearLowHpAddEffect", "System.Void", new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_ClearLowHpSubEffect_Protected_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "ClearLowHpSubEffect", "System.Void", new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_ShowPanelNum_Public_Void_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "ShowPanelNum", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false) });
+            HpInfoPanel_logic.NativeMethodInfoPtr_GetHeroHpInfo_Protected_Boolean_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "GetHeroHpInfo", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true) });
+            HpInfoPanel_logic.NativeMethodInfoPtr_RefreshByPropChange_Public_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "RefreshByPropChange", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+            HpInfoPanel_logic.NativeMethodInfoPtr_RefreshByHeal_Public_Void_ArrayOf_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "RefreshByHeal", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+            HpInfoPanel_logic.NativeMethodInfoPtr_RefreshHpEffByState_Public_Void_ArrayOf_Object_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "RefreshHpEffByState", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+            HpInfoPanel_logic.NativeMethodInfoPtr__LoseHpAni_Protected_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "_LoseHpAni", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<float>(false) });
+            HpInfoPanel_logic.NativeMethodInfoPtr__AddHpAni_Protected_Boolean_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "_AddHpAni", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<float>(false) });
+            HpInfoPanel_logic.NativeMethodInfoPtr_CheckAddHpComplete_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "CheckAddHpComplete", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_CreateChangeHpAni_Protected_Void_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "CreateChangeHpAni", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false) });
+            HpInfoPanel_logic.NativeMethodInfoPtr_SetCurrentHpRate_Protected_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "SetCurrentHpRate", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            HpInfoPanel_logic.NativeMethodInfoPtr_SetPreLoseHpRate_Protected_Void_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "SetPreLoseHpRate", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            HpInfoPanel_logic.NativeMethodInfoPtr_SetPreAddHpRate_Protected_Void_Single_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "SetPreAddHpRate", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            HpInfoPanel_logic.NativeMethodInfoPtr_CheckHpAnim_Protected_Void_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "CheckHpAnim", "System.Void", new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_ChangePreAddHpValue_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "ChangePreAddHpValue", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            HpInfoPanel_logic.NativeMethodInfoPtr_CreateLowHpEffectSub_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "CreateLowHpEffectSub", "System.Void", new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_CreateLowHpEffectAdd_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, "CreateLowHpEffectAdd", "System.Void", new string[0]);
+            HpInfoPanel_logic.NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HpInfoPanel_logic>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+        }
+
         private static readonly IntPtr NativeFieldInfoPtr_MATH_ERR;
 
         private static readonly IntPtr NativeFieldInfoPtr_LOW_HP_RATE;

@@ -352,6 +352,50 @@ namespace UIScript
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
+		static MarkSystemManager()
+		{
+			Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIScript", "MarkSystemManager");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr);
+			MarkSystemManager.NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, "instance");
+			MarkSystemManager.NativeFieldInfoPtr_markSingalDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, "markSingalDict");
+			MarkSystemManager.NativeFieldInfoPtr_distance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, "distance");
+			MarkSystemManager.NativeFieldInfoPtr_sceneMarkSID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, "sceneMarkSID");
+			MarkSystemManager.NativeFieldInfoPtr_sortMarkSceneList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, "sortMarkSceneList");
+			MarkSystemManager.NativeFieldInfoPtr_timerDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, "timerDict");
+			MarkSystemManager.NativeFieldInfoPtr_markHoldObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, "markHoldObject");
+			MarkSystemManager.NativeFieldInfoPtr_keyEventID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, "keyEventID");
+			MarkSystemManager.NativeMethodInfoPtr_get_Instance_Public_Static_get_MarkSystemManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "get_Instance", IL2CPP.RenderTypeName<MarkSystemManager>(false), new string[0]);
+			MarkSystemManager.NativeMethodInfoPtr_get_ScreenCenterPos_Private_get_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "get_ScreenCenterPos", IL2CPP.RenderTypeName<Vector3>(false), new string[0]);
+			MarkSystemManager.NativeMethodInfoPtr_Init_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "Init", "System.Void", new string[0]);
+			MarkSystemManager.NativeMethodInfoPtr_Clear_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "Clear", "System.Void", new string[0]);
+			MarkSystemManager.NativeMethodInfoPtr_ChangeKeyCB_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "ChangeKeyCB", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppSystem.Object>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_AddKeyEvent_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "AddKeyEvent", "System.Void", new string[0]);
+			MarkSystemManager.NativeMethodInfoPtr_DelKeyEvent_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "DelKeyEvent", "System.Void", new string[0]);
+			MarkSystemManager.NativeMethodInfoPtr_AddMarkSignal_Public_Void_Int32_MarkSignalObejct_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "AddMarkSignal", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<MarkSignalObejct>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_RemoveMarkSignal_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "RemoveMarkSignal", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_WheelDiscPureStatement_Public_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "WheelDiscPureStatement", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_MarkWheelDisc_Public_Void_Int32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "MarkWheelDisc", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_MarkNormal_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "MarkNormal", "System.Void", new string[0]);
+			MarkSystemManager.NativeMethodInfoPtr_AddMarkRecord_Private_Void_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "AddMarkRecord", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<string>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_AddMarkRecord_Private_Void_Int32_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "AddMarkRecord", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<int>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_AddMarkTimer_Private_Void_Int32_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "AddMarkTimer", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<float>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_ClearTimer_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "ClearTimer", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_IsSceneMark_Private_Boolean_String_Int32_byref_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "IsSceneMark", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(true) });
+			MarkSystemManager.NativeMethodInfoPtr_GetMarkSID_Private_Boolean_NewPlayerObject_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "GetMarkSID", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<NewPlayerObject>(false), IL2CPP.RenderTypeName<int>(true) });
+			MarkSystemManager.NativeMethodInfoPtr_ExistMark_Private_Boolean_Boolean_byref_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "ExistMark", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<bool>(false), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_CompareFunc_Private_Int32_MarkSignalObejct_MarkSignalObejct_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "CompareFunc", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<MarkSignalObejct>(false), IL2CPP.RenderTypeName<MarkSignalObejct>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_RayCheck_Private_Boolean_byref_String_byref_Int32_byref_String_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "RayCheck", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(true), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<string>(true), IL2CPP.RenderTypeName<UnityEngine.Vector3>(true) });
+			MarkSystemManager.NativeMethodInfoPtr_OnMarkSignalHold_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "OnMarkSignalHold", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_OnMarkSignalClick_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "OnMarkSignalClick", "System.Void", new string[0]);
+			MarkSystemManager.NativeMethodInfoPtr_CanMark_Public_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "CanMark", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<bool>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_Method_Public_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			// Lambda bodies: their owning methods are judged; the ordinals follow from AddMarkTimer's closure being <>c__DisplayClass24_0.
+			MarkSystemManager.NativeMethodInfoPtr_Method_Private_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "<AddKeyEvent>b__15_0", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_Method_Private_Void_Int32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "<AddKeyEvent>b__15_1", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_Method_Private_Void_Int32_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "<AddKeyEvent>b__15_2", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			MarkSystemManager.NativeMethodInfoPtr_Method_Private_Int32_MarkSignalObejct_MarkSignalObejct_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr, false, "<MarkNormal>b__21_0", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<MarkSignalObejct>(false), IL2CPP.RenderTypeName<MarkSignalObejct>(false) });
+		}
+
 		/// <summary>
 		/// Native field and method handles are filled in by the static initialiser; accessors
 		/// assume they are already set.

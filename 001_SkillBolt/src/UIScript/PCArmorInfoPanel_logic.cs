@@ -389,6 +389,64 @@ namespace UIScript
             *(T*)FieldAddress(instance, fieldInfo).ToPointer() = value;
         }
 
+        static PCArmorInfoPanel_logic()
+        {
+            Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIScript", "PCArmorInfoPanel_logic");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr);
+            NativeFieldInfoPtr_MATH_ERR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "MATH_ERR");
+            NativeFieldInfoPtr_LOW_AR_RATE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "LOW_AR_RATE");
+            NativeFieldInfoPtr_ADD_PRE_TIME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "ADD_PRE_TIME");
+            NativeFieldInfoPtr_LOSE_PRE_TIME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "LOSE_PRE_TIME");
+            NativeFieldInfoPtr_FullThresh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "FullThresh");
+            NativeFieldInfoPtr_LowThresh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "LowThresh");
+            NativeFieldInfoPtr_m_LoseArTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "m_LoseArTimer");
+            NativeFieldInfoPtr_m_RealArValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "m_RealArValue");
+            NativeFieldInfoPtr_m_PreAddArValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "m_PreAddArValue");
+            NativeFieldInfoPtr_m_MaxArValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "m_MaxArValue");
+            NativeFieldInfoPtr_m_AniFlag_Red = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "m_AniFlag_Red");
+            NativeFieldInfoPtr_FullShiled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "FullShiled");
+            NativeFieldInfoPtr_NormalShield = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "NormalShield");
+            NativeFieldInfoPtr_EmptyShield = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "EmptyShield");
+            NativeFieldInfoPtr_m_hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "m_hp");
+            NativeFieldInfoPtr_SDFullShiled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "SDFullShiled");
+            NativeFieldInfoPtr_SDNormalShield = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "SDNormalShield");
+            NativeFieldInfoPtr_SDEmptyShield = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "SDEmptyShield");
+            NativeFieldInfoPtr_CurrentShowedShield = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "CurrentShowedShield");
+            NativeFieldInfoPtr_CurFillAmount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "CurFillAmount");
+            NativeFieldInfoPtr_m_U3DSdPreLoss = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "m_U3DSdPreLoss");
+            NativeFieldInfoPtr_SDLossBar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "SDLossBar");
+            NativeFieldInfoPtr_m_U3DSdNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "m_U3DSdNum");
+            NativeFieldInfoPtr_m_shieldPropChangeEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "m_shieldPropChangeEvent");
+            NativeFieldInfoPtr_m_ShieldArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "m_ShieldArray");
+            NativeFieldInfoPtr_m_ShieldActionID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, "m_ShieldActionID");
+            NativeMethodInfoPtr_get_realArValue_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "get_realArValue", IL2CPP.RenderTypeName<float>(false), new string[0]);
+            NativeMethodInfoPtr_set_realArValue_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "set_realArValue", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            NativeMethodInfoPtr_get_preAddArValue_Public_get_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "get_preAddArValue", IL2CPP.RenderTypeName<float>(false), new string[0]);
+            NativeMethodInfoPtr_get_maxArValue_Public_get_Single_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "get_maxArValue", IL2CPP.RenderTypeName<float>(false), new string[0]);
+            NativeMethodInfoPtr_Start_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "Start", "System.Void", new string[0]);
+            NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+            NativeMethodInfoPtr_SetUpArmorBehavior_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "SetUpArmorBehavior", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+            NativeMethodInfoPtr_InitData_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "InitData", "System.Void", new string[0]);
+            NativeMethodInfoPtr_RefreshArmor_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "RefreshArmor", "System.Void", new string[0]);
+            NativeMethodInfoPtr_InitPanel_Protected_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "InitPanel", "System.Void", new string[0]);
+            NativeMethodInfoPtr_InitCallBack_Protected_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "InitCallBack", "System.Void", new string[0]);
+            NativeMethodInfoPtr_OnDestroy_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
+            NativeMethodInfoPtr_ShowPanelNum_Public_Void_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "ShowPanelNum", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false) });
+            NativeMethodInfoPtr_IsBuleSwallow_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "IsBuleSwallow", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            NativeMethodInfoPtr_GetHeroSdInfo_Protected_Boolean_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "GetHeroSdInfo", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true) });
+            NativeMethodInfoPtr_RefreshByPropChange_Public_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "RefreshByPropChange", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+            NativeMethodInfoPtr_SetCurrentSdRate_Protected_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "SetCurrentSdRate", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            NativeMethodInfoPtr_ShowDifferentStateHp_Protected_Void_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "ShowDifferentStateHp", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            NativeMethodInfoPtr_SetPreLoseSdRate_Protected_Void_Single_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "SetPreLoseSdRate", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            NativeMethodInfoPtr_CreateChangeSdAni_Protected_Void_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "CreateChangeSdAni", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false) });
+            NativeMethodInfoPtr_AddShieldAction_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "AddShieldAction", "System.Void", new string[0]);
+            NativeMethodInfoPtr_DelShieldAction_Private_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "DelShieldAction", "System.Void", new string[0]);
+            NativeMethodInfoPtr__LoseSdAni_Protected_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "_LoseSdAni", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<float>(false) });
+            NativeMethodInfoPtr_ReleaseLoseSdTimer_Protected_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "ReleaseLoseSdTimer", "System.Void", new string[0]);
+            NativeMethodInfoPtr_CheckSdAnim_Protected_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, "CheckSdAnim", "System.Void", new string[0]);
+            NativeMethodInfoPtr_ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCArmorInfoPanel_logic>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+        }
+
         static IntPtr NativeFieldInfoPtr_MATH_ERR;
         static IntPtr NativeFieldInfoPtr_LOW_AR_RATE;
         static IntPtr NativeFieldInfoPtr_ADD_PRE_TIME;

@@ -984,6 +984,98 @@ namespace UIScript
 		{
 		}
 
+		static PCCharaterPanel_Logic()
+		{
+			Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIScript", "PCCharaterPanel_Logic");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr);
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_mainPageObj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "mainPageObj");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_heroBaseInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "heroBaseInfo");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_heroAniState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "heroAniState");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_heroLevelTra = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "heroLevelTra");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_levelIconDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "levelIconDict");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_heroDesc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "heroDesc");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_levelInfoTips = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "levelInfoTips");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_levelName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "levelName");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_levelDesc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "levelDesc");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_levelActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "levelActive");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_heroCareerSkill = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "heroCareerSkill");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_careerSkillIconTra = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "careerSkillIconTra");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_careerSkillIcon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "careerSkillIcon");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_careerSkillName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "careerSkillName");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_careerSkillDesc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "careerSkillDesc");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_careerSkillNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "careerSkillNum");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_heroThrowSkill = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "heroThrowSkill");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_throwSkillIconTra = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "throwSkillIconTra");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_throwSkillIcon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "throwSkillIcon");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_throwSkillName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "throwSkillName");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_throwSkillDesc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "throwSkillDesc");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_throwSkillNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "throwSkillNum");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_basePage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "basePage");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_heroTable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "heroTable");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_heroListScroll = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "heroListScroll");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_nextHeroBtn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "nextHeroBtn");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_lastHeroBtn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "lastHeroBtn");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_talentInfoObj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "talentInfoObj");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_talentBtnTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "talentBtnTrans");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_talentBtn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "talentBtn");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_fightBtnTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "fightBtnTrans");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_fightBtn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "fightBtn");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_fightBtnAni = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "fightBtnAni");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_heroAttAni = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "heroAttAni");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_fightText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "fightText");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_lockObj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "lockObj");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_backBtn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "backBtn");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_LockText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "LockText");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_lockInfoTips = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "lockInfoTips");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_m_ReturnBtn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "m_ReturnBtn");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_showLevelTips = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "showLevelTips");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_heroIds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "heroIds");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_curIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "curIndex");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_m_TalentEventId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "m_TalentEventId");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_m_LevelEventId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "m_LevelEventId");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_upNeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "upNeed");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_tipsOffsetX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "tipsOffsetX");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_tipsOffsetY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "tipsOffsetY");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_heroStateDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "heroStateDict");
+			PCCharaterPanel_Logic.NativeFieldInfoPtr_IsGuide = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, "IsGuide");
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_OnEnable_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_Update_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "Update", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_OnDisable_Private_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_InitEvent_Private_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "InitEvent", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_InitBtnEvent_Private_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "InitBtnEvent", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_InitTransform_Private_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "InitTransform", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_CharaterEventCB_Private_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "CharaterEventCB", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_SelectCallBack_Private_Void_ArrayOf_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "SelectCallBack", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_TalentTreeAniCB_Private_Void_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "TalentTreeAniCB", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_LevelAniCB_Private_Void_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "LevelAniCB", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_ShowLevelTips_Public_Void_Int32_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "ShowLevelTips", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<UnityEngine.Transform>(false) });
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_HideLevelTips_Public_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "HideLevelTips", "System.Void", new string[] { IL2CPP.RenderTypeName<Transform>(false) });
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_ShowCareerSkillInfo_Public_Void_Transform_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "ShowCareerSkillInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<Transform>(false) });
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_HideSkillSesc_Public_Void_Transform_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "HideSkillSesc", "System.Void", new string[] { IL2CPP.RenderTypeName<Transform>(false) });
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_ShowThrowSkillInfo_Public_Void_Transform_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "ShowThrowSkillInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<Transform>(false) });
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_LevelButton_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "LevelButton", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_TalentButton_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "TalentButton", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_FightButton_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "FightButton", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_NextHeroButton_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "NextHeroButton", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_LastHeroButton_Public_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "LastHeroButton", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_GuideStateChange_Public_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "GuideStateChange", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_OnGuideUI_Public_Void_ArrayOf_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "OnGuideUI", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_OnEscBack_Public_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "OnEscBack", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_RemoveEvent_Private_Void_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "RemoveEvent", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_OnClosePanel_Private_Void_ArrayOf_Object_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "OnClosePanel", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_HideSelf_Private_Void_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "HideSelf", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_ShowPanel_Private_Void_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "ShowPanel", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_SelectHero_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "SelectHero", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_SetFightBtn_Private_Void_Int32_HeroState_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "SetFightBtn", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<HeroState>(false), IL2CPP.RenderTypeName<string>(true) });
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_RefreshModel_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "RefreshModel", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_BackRefresh_Private_Void_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "BackRefresh", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_SetHeroInfo_Public_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "SetHeroInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_SetLevelAni_Private_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "SetLevelAni", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_InitHeroList_Private_Void_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, "InitHeroList", "System.Void", new string[0]);
+			PCCharaterPanel_Logic.NativeMethodInfoPtr_Ctor_Public_Void = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCCharaterPanel_Logic>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_mainPageObj;
 
 		private static readonly IntPtr NativeFieldInfoPtr_heroBaseInfo;

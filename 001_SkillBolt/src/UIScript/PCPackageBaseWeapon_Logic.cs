@@ -13,6 +13,36 @@ namespace UIScript
 	/// </summary>
 	public class PCPackageBaseWeapon_Logic : MonoBehaviour
 	{
+		static PCPackageBaseWeapon_Logic()
+		{
+			Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIScript", "PCPackageBaseWeapon_Logic");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr);
+			PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, "m_Name");
+			PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Desc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, "m_Desc");
+			PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Level = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, "m_Level");
+			PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Att = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, "m_Att");
+			PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Crt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, "m_Crt");
+			PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Bullet = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, "m_Bullet");
+			PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Mag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, "m_Mag");
+			PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_IconLogo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, "m_IconLogo");
+			PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Right = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, "m_Right");
+			PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_weaponObjectId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, "weaponObjectId");
+			PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_eventName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, "eventName");
+			PCPackageBaseWeapon_Logic.NativeMethodInfoPtr_Awake_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+			PCPackageBaseWeapon_Logic.NativeMethodInfoPtr_OnEnable_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+			PCPackageBaseWeapon_Logic.NativeMethodInfoPtr_OnDisable_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
+			PCPackageBaseWeapon_Logic.NativeMethodInfoPtr_InitEvent_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, false, "InitEvent", "System.Void", new string[0]);
+			PCPackageBaseWeapon_Logic.NativeMethodInfoPtr_RemoveEvent_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, false, "RemoveEvent", "System.Void", new string[0]);
+			PCPackageBaseWeapon_Logic.NativeMethodInfoPtr_InitTransform_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, false, "InitTransform", "System.Void", new string[0]);
+			PCPackageBaseWeapon_Logic.NativeMethodInfoPtr_RefreshWeapon_Private_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, false, "RefreshWeapon", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+			PCPackageBaseWeapon_Logic.NativeMethodInfoPtr_HeroPropChange_Public_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, false, "HeroPropChange", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+			PCPackageBaseWeapon_Logic.NativeMethodInfoPtr_SetCurUse_Private_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, false, "SetCurUse", "System.Void", new string[0]);
+			PCPackageBaseWeapon_Logic.NativeMethodInfoPtr_ShowPanel_Private_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, false, "ShowPanel", "System.Void", new string[0]);
+			PCPackageBaseWeapon_Logic.NativeMethodInfoPtr_CalculateNum_Private_Void_NewItemProp_byref_Int32_byref_Single_byref_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, false, "CalculateNum", "System.Void", new string[] { IL2CPP.RenderTypeName<NewItemProp>(false), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(true) });
+			PCPackageBaseWeapon_Logic.NativeMethodInfoPtr_ShowInfo_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, false, "ShowInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			PCPackageBaseWeapon_Logic.NativeMethodInfoPtr_Method_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCPackageBaseWeapon_Logic>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		}
+
 		private static readonly IntPtr NativeFieldInfoPtr_m_Name;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_Desc;

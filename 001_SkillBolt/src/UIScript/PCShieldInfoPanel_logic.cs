@@ -726,6 +726,62 @@ namespace UIScript
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
+		static PCShieldInfoPanel_logic()
+		{
+			Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIScript", "PCShieldInfoPanel_logic");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr);
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_MATH_ERR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "MATH_ERR");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_LOW_SD_RATE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "LOW_SD_RATE");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_ADD_PRE_TIME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "ADD_PRE_TIME");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_LOSE_PRE_TIME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "LOSE_PRE_TIME");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_FullThresh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "FullThresh");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_LowThresh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "LowThresh");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_m_LoseSdTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "m_LoseSdTimer");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_m_RealSdValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "m_RealSdValue");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_m_PreAddSdValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "m_PreAddSdValue");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_m_MaxSdValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "m_MaxSdValue");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_m_AniFlag_Red = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "m_AniFlag_Red");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_FullShiled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "FullShiled");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_NormalShield = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "NormalShield");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_EmptyShield = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "EmptyShield");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_m_hp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "m_hp");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_SDFullShiled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "SDFullShiled");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_SDNormalShield = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "SDNormalShield");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_SDEmptyShield = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "SDEmptyShield");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_CurrentShowedShield = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "CurrentShowedShield");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_CurFillAmount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "CurFillAmount");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_m_U3DSdPreLoss = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "m_U3DSdPreLoss");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_SDLossBar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "SDLossBar");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_m_U3DSdNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "m_U3DSdNum");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_m_shieldPropChangeEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "m_shieldPropChangeEvent");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_m_ShieldArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "m_ShieldArray");
+			PCShieldInfoPanel_logic.NativeFieldInfoPtr_m_ShieldActionID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, "m_ShieldActionID");
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_get_realSdValue_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "get_realSdValue", IL2CPP.RenderTypeName<float>(false), new string[0]);
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_get_preAddSdValue_Public_get_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "get_preAddSdValue", IL2CPP.RenderTypeName<float>(false), new string[0]);
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_get_maxSdValue_Public_get_Single_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "get_maxSdValue", IL2CPP.RenderTypeName<float>(false), new string[0]);
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_Start_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "Start", "System.Void", new string[0]);
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_InitData_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "InitData", "System.Void", new string[0]);
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_RefreshShield_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "RefreshShield", "System.Void", new string[0]);
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_InitPanel_Protected_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "InitPanel", "System.Void", new string[0]);
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_InitCallBack_Protected_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "InitCallBack", "System.Void", new string[0]);
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_OnDestroy_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_ShowPanelNum_Public_Void_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "ShowPanelNum", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false) });
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_IsBuleSwallow_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "IsBuleSwallow", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_GetHeroSdInfo_Protected_Boolean_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "GetHeroSdInfo", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true) });
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_RefreshByPropChange_Public_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "RefreshByPropChange", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_SetCurrentSdRate_Protected_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "SetCurrentSdRate", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_ShowDifferentStateHp_Protected_Void_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "ShowDifferentStateHp", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_SetPreLoseSdRate_Protected_Void_Single_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "SetPreLoseSdRate", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_CreateChangeSdAni_Protected_Void_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "CreateChangeSdAni", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false) });
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_AddShieldAction_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "AddShieldAction", "System.Void", new string[0]);
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_DelShieldAction_Private_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "DelShieldAction", "System.Void", new string[0]);
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr__LoseSdAni_Protected_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "_LoseSdAni", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<float>(false) });
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_ReleaseLoseSdTimer_Protected_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "ReleaseLoseSdTimer", "System.Void", new string[0]);
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_CheckSdAnim_Protected_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, "CheckSdAnim", "System.Void", new string[0]);
+			PCShieldInfoPanel_logic.NativeMethodInfoPtr_Constructor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCShieldInfoPanel_logic>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		}
+
 		/// <summary>
 		/// Handles to native fields and methods. They stay at zero until filled in at class setup,
 		/// and every accessor depends on them.

@@ -68,11 +68,11 @@ namespace UIScript
         public UnityEngine.Transform modelClick;
         public bool isGuide;
         #region MVC
-        public override void Awake()
+        public void Awake()
         {
         }
 
-        public override void OnEnable()
+        public void OnEnable()
         {
         }
 
@@ -80,7 +80,7 @@ namespace UIScript
         {
         }
 
-        public override void OnDisable()
+        public void OnDisable()
         {
         }
 

@@ -17,6 +17,104 @@ namespace UIScript
 	/// </summary>
 	public class PCWeaponBaseTitle : CLogicBaseUIForm
 	{
+		static PCWeaponBaseTitle()
+		{
+			Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIScript", "PCWeaponBaseTitle");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr);
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_Weaponlogo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_Weaponlogo");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_WeaponType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_WeaponType");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_WeaponName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_WeaponName");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_Level = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_Level");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_Desc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_Desc");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_WeaponTypeDesc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_WeaponTypeDesc");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_InscriptionList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_InscriptionList");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_EntryList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "EntryList");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_LayerBulletlogo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_LayerBulletlogo");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_LayerWeaponlogo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_LayerWeaponlogo");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_LayerBulletType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_LayerBulletType");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_contrastBinding = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "contrastBinding");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_contrastObj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "contrastObj");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_buyTip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "buyTip");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_pickTip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "pickTip");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_usingTip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "usingTip");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_markTip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "markTip");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_Normal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_Normal");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_Fire = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_Fire");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_Corrision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_Corrision");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_Thunder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_Thunder");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_Auto = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "Auto");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_EntryAuto = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "EntryAuto");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_WeaponID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "WeaponID");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_hurtDesc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "hurtDesc");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_abnormalDesc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "abnormalDesc");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_buffProb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "buffProb");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_imgLine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "imgLine");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_Right = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_Right");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_PropertyDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_PropertyDict");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_CompareDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_CompareDict");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_Att = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_Att");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_Crt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_Crt");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_Bullet = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_Bullet");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_Mag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_Mag");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_BackGround = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_BackGround");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_BackGroundAni = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_BackGroundAni");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_CurWeaponID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "CurWeaponID");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_SIProp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "SIProp");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_CurShowID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "CurShowID");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_ShowProp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "ShowProp");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_Weaponevent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "Weaponevent");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_LongClick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_LongClick");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_ShopPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "ShopPos");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_m_DamageType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "m_DamageType");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_baseTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "baseTransform");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_entryTimerNode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "entryTimerNode");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_luckHit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "luckHit");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_hurtTypeDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "hurtTypeDict");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_haveWeaponHurtType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "haveWeaponHurtType");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_haveInscriptionHurtType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "haveInscriptionHurtType");
+			PCWeaponBaseTitle.NativeFieldInfoPtr_checkAttr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, "checkAttr");
+			PCWeaponBaseTitle.NativeMethodInfoPtr_InitUITransform_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "InitUITransform", "System.Void", new string[0]);
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ShowHurType_Public_Virtual_New_Void_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ShowHurType", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<int>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_GetHurtType_Private_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "GetHurtType", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<int>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_SetMarkTip_Protected_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "SetMarkTip", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ShowInscriptionList_Public_Virtual_New_Void_List_1_Int32_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ShowInscriptionList", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<int>>(false), IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<int>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ForceRebuildContentFilter_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ForceRebuildContentFilter", "System.Void", new string[0]);
+			PCWeaponBaseTitle.NativeMethodInfoPtr_SortInscription_Private_List_1_Int32_List_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "SortInscription", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<int>>(false), new string[] { IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<int>>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_AddSortInscriptionHelp_Private_List_1_Int32_List_1_Int32_List_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "AddSortInscriptionHelp", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<int>>(false), new string[] { IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<int>>(false), IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<int>>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ClearInscription_Public_Virtual_New_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ClearInscription", "System.Void", new string[0]);
+			PCWeaponBaseTitle.NativeMethodInfoPtr_GetCurWeaponInfo_Public_Virtual_New_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "GetCurWeaponInfo", "System.Void", new string[0]);
+			PCWeaponBaseTitle.NativeMethodInfoPtr_GetWeaponInfo_Public_NewItemProp_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "GetWeaponInfo", IL2CPP.RenderTypeName<NewItemProp>(false), new string[] { IL2CPP.RenderTypeName<int>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_GetShowWeaponInfo_Public_Virtual_New_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "GetShowWeaponInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ShowComparison_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ShowComparison", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ShowTitle_Public_Void_String_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ShowTitle", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_GetAttr_Protected_String_Single_Int32_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "GetAttr", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<bool>(false), IL2CPP.RenderTypeName<float>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_SetLuckHit_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "SetLuckHit", "System.Void", new string[0]);
+			PCWeaponBaseTitle.NativeMethodInfoPtr_SetLuckHit_Protected_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "SetLuckHit", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_CalculateNum_Public_Void_NewItemProp_byref_Int32_byref_Single_byref_Int32_byref_Int32_byref_Int32_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "CalculateNum", "System.Void", new string[] { IL2CPP.RenderTypeName<NewItemProp>(false), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<string>(true) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_CalculateWarNum_Public_Void_WarShopObject_Int32_byref_Int32_byref_Single_byref_Int32_byref_Int32_byref_Int32_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "CalculateWarNum", "System.Void", new string[] { IL2CPP.RenderTypeName<WarShopObject>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<string>(true) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_CalculateNum_Public_Void_Dictionary_2_String_Object_Int32_byref_Int32_byref_Single_byref_Int32_byref_Int32_byref_Int32_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "CalculateNum", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<string>(true) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_AddWeaponEventCall_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "AddWeaponEventCall", "System.Void", new string[0]);
+			PCWeaponBaseTitle.NativeMethodInfoPtr_RemoveWeaponEventCall_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "RemoveWeaponEventCall", "System.Void", new string[0]);
+			PCWeaponBaseTitle.NativeMethodInfoPtr_RefreshSkillProp_Public_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "RefreshSkillProp", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ShowWarShopInfo_Public_Void_WarShopObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ShowWarShopInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<WarShopObject>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ShowDetailedInfo_Public_Virtual_New_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ShowDetailedInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<bool>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ShowDetailedInfo_Public_Virtual_New_Void_ItemObject_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ShowDetailedInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<ItemObject>(false), IL2CPP.RenderTypeName<bool>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ShowDetailedInfo_Public_Virtual_New_Void_ItemObject_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ShowDetailedInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<ItemObject>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<bool>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ShowInscription_Public_Virtual_New_Void_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ShowInscription", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<string>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ShowWarShopInscription_Public_Virtual_New_Void_WarShopObject_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ShowWarShopInscription", "System.Void", new string[] { IL2CPP.RenderTypeName<WarShopObject>(false), IL2CPP.RenderTypeName<int>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ShowInscription_Public_Virtual_New_Void_List_1_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ShowInscription", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<int>>(false), IL2CPP.RenderTypeName<int>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ShowInfo_Public_Virtual_New_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ShowInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_CheckElementType_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "CheckElementType", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_CheckInscriptionHurtType_Public_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "CheckInscriptionHurtType", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ResetNum_Public_Virtual_New_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ResetNum", "System.Void", new string[0]);
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ShowEntry_Protected_Virtual_New_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ShowEntry", "System.Void", new string[] { IL2CPP.RenderTypeName<Transform>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ShowEntryHelp_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ShowEntryHelp", "System.Void", new string[0]);
+			PCWeaponBaseTitle.NativeMethodInfoPtr_HideEntry_Protected_Virtual_New_Void_Transform_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "HideEntry", "System.Void", new string[] { IL2CPP.RenderTypeName<Transform>(false) });
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ClearEntry_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ClearEntry", "System.Void", new string[0]);
+			PCWeaponBaseTitle.NativeMethodInfoPtr_ReleaseEntryTimer_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, "ReleaseEntryTimer", "System.Void", new string[0]);
+			PCWeaponBaseTitle.NativeMethodInfoPtr_Method_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PCWeaponBaseTitle>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		}
+
 		/// <summary>
 		/// These field and method handles are static, read-only and start at zero. They must be
 		/// resolved to the native class's metadata before any member below is used, because every

@@ -537,6 +537,56 @@ namespace UIScript
 		{
 		}
 
+		static BossPanel_logic()
+		{
+			Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIScript", "BossPanel_logic");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr);
+			BossPanel_logic.NativeFieldInfoPtr_HPBarTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "HPBarTrans");
+			BossPanel_logic.NativeFieldInfoPtr_HPTextTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "HPTextTrans");
+			BossPanel_logic.NativeFieldInfoPtr_ShieldObj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "ShieldObj");
+			BossPanel_logic.NativeFieldInfoPtr_ShieldBarTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "ShieldBarTrans");
+			BossPanel_logic.NativeFieldInfoPtr_ShieldTextTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "ShieldTextTrans");
+			BossPanel_logic.NativeFieldInfoPtr_ArmorObj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "ArmorObj");
+			BossPanel_logic.NativeFieldInfoPtr_ArmorBarTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "ArmorBarTrans");
+			BossPanel_logic.NativeFieldInfoPtr_ArmorTextTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "ArmorTextTrans");
+			BossPanel_logic.NativeFieldInfoPtr_NameTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "NameTrans");
+			BossPanel_logic.NativeFieldInfoPtr_LVTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "LVTrans");
+			BossPanel_logic.NativeFieldInfoPtr_IconTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "IconTrans");
+			BossPanel_logic.NativeFieldInfoPtr_PropET = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "PropET");
+			BossPanel_logic.NativeFieldInfoPtr_BossID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "BossID");
+			BossPanel_logic.NativeFieldInfoPtr_m_bloodBarAniMgr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "m_bloodBarAniMgr");
+			BossPanel_logic.NativeFieldInfoPtr_m_bloodBarHurtEffectController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "m_bloodBarHurtEffectController");
+			BossPanel_logic.NativeFieldInfoPtr_m_shieldBarHurtEffectController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "m_shieldBarHurtEffectController");
+			BossPanel_logic.NativeFieldInfoPtr_m_armorBarHurtEffectController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "m_armorBarHurtEffectController");
+			BossPanel_logic.NativeFieldInfoPtr_SHHurtEffTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "SHHurtEffTrans");
+			BossPanel_logic.NativeFieldInfoPtr_ARHurtEffTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "ARHurtEffTrans");
+			BossPanel_logic.NativeFieldInfoPtr_HPHurtEffTrans = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "HPHurtEffTrans");
+			BossPanel_logic.NativeFieldInfoPtr_SHImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "SHImage");
+			BossPanel_logic.NativeFieldInfoPtr_ARImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "ARImage");
+			BossPanel_logic.NativeFieldInfoPtr_HPImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "HPImage");
+			BossPanel_logic.NativeFieldInfoPtr_lossBloodBar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "lossBloodBar");
+			BossPanel_logic.NativeFieldInfoPtr_lastHp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "lastHp");
+			BossPanel_logic.NativeFieldInfoPtr_lastShield = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "lastShield");
+			BossPanel_logic.NativeFieldInfoPtr_lastArmor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, "lastArmor");
+			BossPanel_logic.NativeMethodInfoPtr_Awake_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+			BossPanel_logic.NativeMethodInfoPtr_OnEnable_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+			BossPanel_logic.NativeMethodInfoPtr_InitCallBack_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "InitCallBack", "System.Void", new string[0]);
+			BossPanel_logic.NativeMethodInfoPtr_OnDisable_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
+			BossPanel_logic.NativeMethodInfoPtr_Update_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "Update", "System.Void", new string[0]);
+			BossPanel_logic.NativeMethodInfoPtr_GetBossData_Public_DataBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "GetBossData", IL2CPP.RenderTypeName<DataHelper.DataBase>(false), new string[0]);
+			BossPanel_logic.NativeMethodInfoPtr_RefreshByPropChange_Public_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "RefreshByPropChange", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+			BossPanel_logic.NativeMethodInfoPtr_UpdateBossName_Private_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "UpdateBossName", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppReferenceArray<Il2CppSystem.Object>>(false) });
+			BossPanel_logic.NativeMethodInfoPtr_GetBossHpInfo_Protected_Boolean_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "GetBossHpInfo", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true) });
+			BossPanel_logic.NativeMethodInfoPtr_GetBossShieldInfo_Protected_Boolean_byref_Single_byref_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "GetBossShieldInfo", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true) });
+			BossPanel_logic.NativeMethodInfoPtr_GetBossArmorInfo_Protected_Boolean_byref_Single_byref_Single_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "GetBossArmorInfo", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true) });
+			BossPanel_logic.NativeMethodInfoPtr_ViewInit_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "ViewInit", "System.Void", new string[0]);
+			BossPanel_logic.NativeMethodInfoPtr_ViewHPInfo_Private_Void_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "ViewHPInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<bool>(false) });
+			BossPanel_logic.NativeMethodInfoPtr_ViewShieldInfo_Private_Void_Single_Single_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "ViewShieldInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<bool>(false) });
+			BossPanel_logic.NativeMethodInfoPtr_ViewArmorInfo_Private_Void_Single_Single_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "ViewArmorInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<bool>(false) });
+			BossPanel_logic.NativeMethodInfoPtr_ViewBossIcon_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, "ViewBossIcon", "System.Void", new string[0]);
+			BossPanel_logic.NativeMethodInfoPtr_Method_Public_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BossPanel_logic>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		}
+
 		/// <summary>
 		/// Each handle is a static readonly native field descriptor; the properties above depend on
 		/// it being set before first use, since a zero handle would give a wrong offset.

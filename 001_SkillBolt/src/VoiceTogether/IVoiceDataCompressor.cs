@@ -47,6 +47,8 @@ namespace VoiceTogether
             Il2CppClassPointerStore<IVoiceDataCompressor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VoiceTogether", "IVoiceDataCompressor");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IVoiceDataCompressor>.NativeClassPtr);
             NativeMethodInfoPtr_Release_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IVoiceDataCompressor>.NativeClassPtr, false, "Release", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Compress_Public_Abstract_Virtual_New_Boolean_ArrayOf_Byte_UInt32_ArrayOf_Byte_UInt32_byref_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IVoiceDataCompressor>.NativeClassPtr, false, "Compress", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<uint>(false), IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<uint>(false), IL2CPP.RenderTypeName<uint>(true) });
+            NativeMethodInfoPtr_Decompress_Public_Abstract_Virtual_New_Boolean_ArrayOf_Byte_UInt32_ArrayOf_Byte_UInt32_byref_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IVoiceDataCompressor>.NativeClassPtr, false, "Decompress", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<uint>(false), IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<uint>(false), IL2CPP.RenderTypeName<uint>(true) });
         }
     }
 }

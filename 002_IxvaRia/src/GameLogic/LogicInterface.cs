@@ -28,6 +28,11 @@ namespace GameLogic
 			LogicInterface.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
 			LogicInterface.NativeFieldInfoPtr_M1LOGIC_DLL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, "M1LOGIC_DLL");
 			LogicInterface.NativeFieldInfoPtr_packetMemerySize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, "packetMemerySize");
+			LogicInterface.NativeMethodInfoPtr_LogicInit_Private_Static_Boolean_String_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, "LogicInit", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<int>(false) });
+			LogicInterface.NativeMethodInfoPtr_LogicSend_Private_Static_Void_Int32_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, "LogicSend", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<IntPtr>(false), IL2CPP.RenderTypeName<int>(false) });
+			LogicInterface.NativeMethodInfoPtr_LogicRecv_Public_Static_Int32_byref_Int32_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, "LogicRecv", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<IntPtr>(false), IL2CPP.RenderTypeName<int>(false) });
+			LogicInterface.NativeMethodInfoPtr_RecvPacket_Public_ArrayOf_Byte_byref_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, "RecvPacket", IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), new string[] { IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(true) });
+			LogicInterface.NativeMethodInfoPtr_SendPacket_Public_Void_Int32_ArrayOf_Byte_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicInterface>.NativeClassPtr, false, "SendPacket", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<int>(false) });
 		}
 
 		public unsafe bool isInited

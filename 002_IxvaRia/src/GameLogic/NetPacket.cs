@@ -28,6 +28,15 @@ namespace GameLogic
 			NetPacket.NativeFieldInfoPtr_inst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, "inst");
 			NetPacket.NativeFieldInfoPtr_buff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, "buff");
 			NetPacket.NativeFieldInfoPtr_datalen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, "datalen");
+			NetPacket.NativeMethodInfoPtr_Create_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "Create", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			NetPacket.NativeMethodInfoPtr_Create_Public_Void_Int32_ArrayOf_Byte_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "Create", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<uint>(false) });
+			NetPacket.NativeMethodInfoPtr_SetInst_Public_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "SetInst", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			NetPacket.NativeMethodInfoPtr_NextPowerOfTwo_Private_UInt32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "NextPowerOfTwo", IL2CPP.RenderTypeName<uint>(false), new string[] { IL2CPP.RenderTypeName<uint>(false) });
+			NetPacket.NativeMethodInfoPtr_Expand_Public_Virtual_Final_New_Void_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "Expand", "System.Void", new string[] { IL2CPP.RenderTypeName<uint>(false) });
+			NetPacket.NativeMethodInfoPtr_GetData_Public_Virtual_Final_New_ArrayOf_Byte_byref_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "GetData", IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), new string[] { IL2CPP.RenderTypeName<uint>(true) });
+			NetPacket.NativeMethodInfoPtr_SetDataLen_Public_Virtual_Final_New_Void_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "SetDataLen", "System.Void", new string[] { IL2CPP.RenderTypeName<uint>(false) });
+			NetPacket.NativeMethodInfoPtr_SetData_Public_Virtual_Final_New_Void_ArrayOf_Byte_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "SetData", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<uint>(false) });
+			NetPacket.NativeMethodInfoPtr_AppendData_Public_Virtual_Final_New_Void_ArrayOf_Byte_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetPacket>.NativeClassPtr, false, "AppendData", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<uint>(false) });
 		}
 
 		/// <summary>

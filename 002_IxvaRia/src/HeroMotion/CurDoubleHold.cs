@@ -1,3 +1,5 @@
+using System;
+using UnhollowerBaseLib;
 using UnityEngine;
 using Game;
 
@@ -7,8 +9,18 @@ namespace HeroMotion
     /// Dual-wield state for one hero: opening and closing the second weapon, showing and hiding the
     /// off hand on a timer, and watching for main-weapon changes.
     /// </summary>
-    public class CurDoubleHold
+    public class CurDoubleHold : Il2CppSystem.Object
     {
+        static CurDoubleHold()
+        {
+            Il2CppClassPointerStore<CurDoubleHold>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "HeroMotion", "CurDoubleHold");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CurDoubleHold>.NativeClassPtr);
+        }
+
+        public CurDoubleHold(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Read-only view of m_InOpenDW. The field is private, so only this class can change it.
         /// </summary>

@@ -2,9 +2,10 @@ namespace HeroMotion
 {
 	/// <summary>
 	/// How a weapon reloads (CurReloadState.WeaponReloadType). The native enum's values are not
-	/// known here, and no caller names one.
+	/// known here; WeaponHold.Reset names None.
 	/// </summary>
 	public enum ReloadType
 	{
+		None
 	}
 }

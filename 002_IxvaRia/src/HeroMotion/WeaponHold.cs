@@ -1,7 +1,20 @@
+using System;
+using UnhollowerBaseLib;
+
 namespace HeroMotion
 {
-    public partial class WeaponHold
+    public partial class WeaponHold : Il2CppSystem.Object
     {
+        static WeaponHold()
+        {
+            Il2CppClassPointerStore<WeaponHold>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "HeroMotion", "WeaponHold");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WeaponHold>.NativeClassPtr);
+        }
+
+        public WeaponHold(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public void SetCurWeaponBullet(int w, int bullet)
         {
             // Ignores ammo updates for any weapon other than the one in hand. With id 3 held,

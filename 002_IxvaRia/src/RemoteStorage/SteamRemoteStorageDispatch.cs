@@ -60,6 +60,37 @@ namespace RemoteStorage
 
         private static readonly IntPtr NativeMethodInfoPtr_Readvdf_Private_String_String_0;
 
+        static SteamRemoteStorageDispatch()
+        {
+            Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "RemoteStorage", "SteamRemoteStorageDispatch");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr);
+            NativeFieldInfoPtr_onRead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, "onRead");
+            NativeFieldInfoPtr_onWrite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, "onWrite");
+            NativeFieldInfoPtr_pattern = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, "pattern");
+            NativeFieldInfoPtr_readvdf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, "readvdf");
+            NativeFieldInfoPtr_keyMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, "keyMap");
+            NativeMethodInfoPtr_add_onRead_Private_add_Void_ReadHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "add_onRead", "System.Void", "RemoteStorage.ReadHandle");
+            NativeMethodInfoPtr_remove_onRead_Private_rem_Void_ReadHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "remove_onRead", "System.Void", "RemoteStorage.ReadHandle");
+            NativeMethodInfoPtr_add_onWrite_Private_add_Void_WriteHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "add_onWrite", "System.Void", "RemoteStorage.WriteHandle");
+            NativeMethodInfoPtr_remove_onWrite_Private_rem_Void_WriteHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "remove_onWrite", "System.Void", "RemoteStorage.WriteHandle");
+            NativeMethodInfoPtr_ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr_FileDelete_Public_Virtual_Final_New_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "FileDelete", "System.Boolean", "System.String");
+            NativeMethodInfoPtr_FileExists_Public_Virtual_Final_New_Boolean_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "FileExists", "System.Boolean", "System.String");
+            NativeMethodInfoPtr_GetFileCount_Public_Virtual_Final_New_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "GetFileCount", "System.Int32");
+            NativeMethodInfoPtr_GetFileNameAndSize_Public_Virtual_Final_New_String_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "GetFileNameAndSize", "System.String", "System.Int32", "System.Int32&");
+            NativeMethodInfoPtr_GetFileSize_Public_Virtual_Final_New_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "GetFileSize", "System.Int32", "System.String");
+            NativeMethodInfoPtr_GetFileTimestamp_Public_Virtual_Final_New_Int64_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "GetFileTimestamp", "System.Int64", "System.String");
+            NativeMethodInfoPtr_Read_Public_Virtual_Final_New_ArrayOf_Byte_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "Read", "System.Byte[]", "System.String");
+            NativeMethodInfoPtr_ReadAsync_Public_Virtual_Final_New_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "ReadAsync", "System.Void", "System.String");
+            NativeMethodInfoPtr_Write_Public_Virtual_Final_New_Boolean_String_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "Write", "System.Boolean", "System.String", "System.Byte[]");
+            NativeMethodInfoPtr_WriteAsync_Public_Virtual_Final_New_Void_String_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "WriteAsync", "System.Void", "System.String", "System.Byte[]");
+            NativeMethodInfoPtr_SetHandle_Public_Virtual_Final_New_Void_ReadHandle_WriteHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "SetHandle", "System.Void", "RemoteStorage.ReadHandle", "RemoteStorage.WriteHandle");
+            NativeMethodInfoPtr_SetReadvdf_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "SetReadvdf", "System.Void", "System.Boolean");
+            NativeMethodInfoPtr_OnRead_Private_Void_EResult_String_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "OnRead", "System.Void", "Steamworks.EResult", "System.String", "System.Byte[]");
+            NativeMethodInfoPtr_OnWrite_Private_Void_EResult_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "OnWrite", "System.Void", "Steamworks.EResult", "System.String");
+            NativeMethodInfoPtr_Readvdf_Private_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemoteStorageDispatch>.NativeClassPtr, false, "Readvdf", "System.String", "System.String");
+        }
+
         /// <summary>
         /// Wraps an existing native object without calling its constructor. Used when a field or a
         /// call returns a pointer to an object that already exists.

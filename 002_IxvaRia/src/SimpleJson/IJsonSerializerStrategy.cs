@@ -13,6 +13,7 @@ namespace SimpleJson
             Il2CppClassPointerStore<IJsonSerializerStrategy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "SimpleJson", "IJsonSerializerStrategy");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IJsonSerializerStrategy>.NativeClassPtr);
             IJsonSerializerStrategy.NativeMethodInfoPtr_DeserializeObject_Public_Abstract_Virtual_New_Object_Object_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IJsonSerializerStrategy>.NativeClassPtr, false, "DeserializeObject", IL2CPP.RenderTypeName<Il2CppSystem.Object>(false), new string[] { IL2CPP.RenderTypeName<Il2CppSystem.Object>(false), IL2CPP.RenderTypeName<Il2CppSystem.Type>(false) });
+            IJsonSerializerStrategy.NativeMethodInfoPtr_TrySerializeNonPrimitiveObject_Public_Abstract_Virtual_New_Boolean_Object_byref_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IJsonSerializerStrategy>.NativeClassPtr, false, "TrySerializeNonPrimitiveObject", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<Il2CppSystem.Object>(false), IL2CPP.RenderTypeName<Il2CppSystem.Object>(true) });
         }
 
         private static readonly nint NativeMethodInfoPtr_TrySerializeNonPrimitiveObject_Public_Abstract_Virtual_New_Boolean_Object_byref_Object_0;

@@ -77,6 +77,19 @@ namespace Spine
             Skeleton.NativeFieldInfoPtr_flipY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "flipY");
             Skeleton.NativeFieldInfoPtr_x = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "x");
             Skeleton.NativeFieldInfoPtr_y = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, "y");
+            Skeleton.NativeMethodInfoPtr_set_R_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "set_R", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            Skeleton.NativeMethodInfoPtr_set_G_Public_set_Void_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "set_G", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            Skeleton.NativeMethodInfoPtr_set_B_Public_set_Void_Single_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "set_B", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            Skeleton.NativeMethodInfoPtr_set_A_Public_set_Void_Single_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "set_A", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            Skeleton.NativeMethodInfoPtr_set_Time_Public_set_Void_Single_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "set_Time", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            Skeleton.NativeMethodInfoPtr_set_X_Public_set_Void_Single_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "set_X", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            Skeleton.NativeMethodInfoPtr_set_Y_Public_set_Void_Single_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "set_Y", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            Skeleton.NativeMethodInfoPtr_set_FlipX_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "set_FlipX", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+            Skeleton.NativeMethodInfoPtr_set_FlipY_Public_set_Void_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "set_FlipY", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+            Skeleton.NativeMethodInfoPtr_SortPathConstraintAttachment_Private_Void_Skin_Int32_Bone_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "SortPathConstraintAttachment", "System.Void", new string[] { IL2CPP.RenderTypeName<Skin>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<Bone>(false) });
+            Skeleton.NativeMethodInfoPtr_GetAttachment_Public_Attachment_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "GetAttachment", IL2CPP.RenderTypeName<Attachment>(false), new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<string>(false) });
+            Skeleton.NativeMethodInfoPtr_Update_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "Update", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+            Skeleton.NativeMethodInfoPtr_GetBounds_Public_Void_byref_Single_byref_Single_byref_Single_byref_Single_byref_ArrayOf_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Skeleton>.NativeClassPtr, false, "GetBounds", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<float>(true), IL2CPP.RenderTypeName<Il2CppStructArray<float>>(true) });
         }
 
         /// <summary>

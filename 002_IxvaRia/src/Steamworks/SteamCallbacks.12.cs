@@ -391,6 +391,42 @@ namespace Steamworks
 			private static readonly IntPtr NativeMethodInfoPtr_OnRunCallResult_Private_Static_Void_IntPtr_IntPtr_Boolean_UInt64_0;
 			private static readonly IntPtr NativeMethodInfoPtr_OnGetCallbackSizeBytes_Private_Static_Int32_IntPtr_0;
 
+			static GSGameplayStats_t()
+			{
+				Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SteamCallbacks>.NativeClassPtr, "GSGameplayStats_t");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr);
+				NativeFieldInfoPtr__size = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr, "_size");
+				NativeFieldInfoPtr__callbackAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr, "_callbackAction");
+				NativeFieldInfoPtr__callResultActions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr, "_callResultActions");
+				NativeFieldInfoPtr__vtablePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr, "_vtablePtr");
+				NativeFieldInfoPtr__callbackBase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr, "_callbackBase");
+				NativeFieldInfoPtr__callbackBasePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr, "_callbackBasePtr");
+				NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr, false, "get_CallbackCount", IL2CPP.RenderTypeName<int>(), new string[0]);
+				// The payload struct Steamworks.GSGameplayStats_t has no wrapper here, so its delegate types are named as text.
+				NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_GSGameplayStats_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr, false, "RegisterCallback", "System.Void", new string[1] { "System.Action`1<Steamworks.GSGameplayStats_t>" });
+				NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_GSGameplayStats_t_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr, false, "UnregisterCallback", "System.Void", new string[1] { "System.Action`1<Steamworks.GSGameplayStats_t>" });
+				NativeMethodInfoPtr_RegisterCallResult_Public_Static_Void_Action_2_GSGameplayStats_t_Boolean_SteamAPICall_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr, false, "RegisterCallResult", "System.Void", new string[2]
+				{
+				"System.Action`2<Steamworks.GSGameplayStats_t,System.Boolean>",
+				IL2CPP.RenderTypeName<SteamAPICall_t>()
+				});
+				NativeMethodInfoPtr_UnregisterCallResult_Public_Static_Void_SteamAPICall_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr, false, "UnregisterCallResult", "System.Void", new string[1] { IL2CPP.RenderTypeName<SteamAPICall_t>() });
+				NativeMethodInfoPtr_BuildCallbackData_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr, false, "BuildCallbackData", "System.Void", new string[0]);
+				NativeMethodInfoPtr_OnRunCallback_Private_Static_Void_IntPtr_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr, false, "OnRunCallback", "System.Void", new string[2]
+				{
+				IL2CPP.RenderTypeName<IntPtr>(),
+				IL2CPP.RenderTypeName<IntPtr>()
+				});
+				NativeMethodInfoPtr_OnRunCallResult_Private_Static_Void_IntPtr_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr, false, "OnRunCallResult", "System.Void", new string[4]
+				{
+				IL2CPP.RenderTypeName<IntPtr>(),
+				IL2CPP.RenderTypeName<IntPtr>(),
+				IL2CPP.RenderTypeName<bool>(),
+				IL2CPP.RenderTypeName<ulong>()
+				});
+				NativeMethodInfoPtr_OnGetCallbackSizeBytes_Private_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GSGameplayStats_t>.NativeClassPtr, false, "OnGetCallbackSizeBytes", IL2CPP.RenderTypeName<int>(), new string[1] { IL2CPP.RenderTypeName<IntPtr>() });
+			}
+
 			/// <summary>
 			/// Invokes the native static getter on each access, so the value reflects current
 			/// registrations and is not cached.

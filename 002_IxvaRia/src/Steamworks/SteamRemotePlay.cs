@@ -14,6 +14,18 @@ namespace Steamworks
         }
 
         // Constructors
+        static SteamRemotePlay()
+        {
+            Il2CppClassPointerStore<SteamRemotePlay>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Steamworks", "SteamRemotePlay");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamRemotePlay>.NativeClassPtr);
+            NativeMethodInfoPtr_GetSessionCount_Public_Static_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemotePlay>.NativeClassPtr, false, "GetSessionCount", "System.UInt32");
+            NativeMethodInfoPtr_GetSessionID_Public_Static_UInt32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemotePlay>.NativeClassPtr, false, "GetSessionID", "System.UInt32", "System.Int32");
+            NativeMethodInfoPtr_GetSessionSteamID_Public_Static_CSteamID_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemotePlay>.NativeClassPtr, false, "GetSessionSteamID", "Steamworks.CSteamID", "System.UInt32");
+            NativeMethodInfoPtr_GetSessionClientName_Public_Static_String_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemotePlay>.NativeClassPtr, false, "GetSessionClientName", "System.String", "System.UInt32");
+            NativeMethodInfoPtr_GetSessionClientFormFactor_Public_Static_ESteamDeviceFormFactor_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemotePlay>.NativeClassPtr, false, "GetSessionClientFormFactor", "Steamworks.ESteamDeviceFormFactor", "System.UInt32");
+            NativeMethodInfoPtr_BGetSessionClientResolution_Public_Static_Boolean_UInt32_byref_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamRemotePlay>.NativeClassPtr, false, "BGetSessionClientResolution", "System.Boolean", "System.UInt32", "System.Int32&", "System.Int32&");
+        }
+
         public SteamRemotePlay(IntPtr obj0) : base(obj0)
         {
         }

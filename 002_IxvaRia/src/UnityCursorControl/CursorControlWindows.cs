@@ -227,5 +227,28 @@ namespace UnityCursorControl
 			[FieldOffset(4)]
 			public int Y;
 		}
+
+		static CursorControlWindows()
+		{
+			Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "UnityCursorControl", "CursorControlWindows");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr);
+			CursorControlWindows.NativeFieldInfoPtr_keyboard = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, "keyboard");
+			CursorControlWindows.NativeMethodInfoPtr_SetCursorPos_Private_Static_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, "SetCursorPos", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false) });
+			CursorControlWindows.NativeMethodInfoPtr_GetCursorPos_Private_Static_Boolean_byref_Point_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, "GetCursorPos", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<Point>(true) });
+			CursorControlWindows.NativeMethodInfoPtr_mouse_event_Private_Static_Void_UInt32_UInt32_UInt32_UInt32_UIntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, "mouse_event", "System.Void", new string[] { IL2CPP.RenderTypeName<uint>(false), IL2CPP.RenderTypeName<uint>(false), IL2CPP.RenderTypeName<uint>(false), IL2CPP.RenderTypeName<uint>(false), IL2CPP.RenderTypeName<System.UIntPtr>(false) });
+			CursorControlWindows.NativeMethodInfoPtr_LocalToGlobal_Private_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, "LocalToGlobal", IL2CPP.RenderTypeName<UnityEngine.Vector2>(false), new string[] { IL2CPP.RenderTypeName<UnityEngine.Vector2>(false) });
+			CursorControlWindows.NativeMethodInfoPtr_GetGlobalCursorPos_Public_Virtual_Final_New_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, "GetGlobalCursorPos", IL2CPP.RenderTypeName<UnityEngine.Vector2>(false), new string[0]);
+			CursorControlWindows.NativeMethodInfoPtr_SetGlobalCursorPos_Public_Virtual_Final_New_Void_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, "SetGlobalCursorPos", "System.Void", new string[] { IL2CPP.RenderTypeName<UnityEngine.Vector2>(false) });
+			CursorControlWindows.NativeMethodInfoPtr_SetLocalCursorPos_Public_Virtual_Final_New_Void_Vector2_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, "SetLocalCursorPos", "System.Void", new string[] { IL2CPP.RenderTypeName<UnityEngine.Vector2>(false) });
+			CursorControlWindows.NativeMethodInfoPtr_SimulateLeftClick_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, "SimulateLeftClick", "System.Void", new string[0]);
+			CursorControlWindows.NativeMethodInfoPtr_SimulateMiddleClick_Public_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, "SimulateMiddleClick", "System.Void", new string[0]);
+			CursorControlWindows.NativeMethodInfoPtr_SimulateRightClick_Public_Virtual_Final_New_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, "SimulateRightClick", "System.Void", new string[0]);
+			CursorControlWindows.NativeMethodInfoPtr_SimulateLeftPointerDown_Public_Virtual_Final_New_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, "SimulateLeftPointerDown", "System.Void", new string[0]);
+			CursorControlWindows.NativeMethodInfoPtr_SimulateLeftPointerUp_Public_Virtual_Final_New_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, "SimulateLeftPointerUp", "System.Void", new string[0]);
+			CursorControlWindows.NativeMethodInfoPtr_SimulateMouseWheel_Public_Virtual_Final_New_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, "SimulateMouseWheel", "System.Void", new string[] { IL2CPP.RenderTypeName<float>(false) });
+			CursorControlWindows.NativeMethodInfoPtr_ShowOSKeyBoard_Public_Virtual_Final_New_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, "ShowOSKeyBoard", "System.Void", new string[0]);
+			CursorControlWindows.NativeMethodInfoPtr_HideOSKeyBoard_Public_Virtual_Final_New_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, "HideOSKeyBoard", "System.Void", new string[0]);
+			CursorControlWindows.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CursorControlWindows>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		}
 	}
 }

@@ -151,5 +151,19 @@ namespace ZmPeerNetworks
         private static readonly IntPtr NativeMethodInfoPtr_ParsePingResponse_Public_Static_Void_IPacket_1;
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        static ZmPacketHelper()
+        {
+            Il2CppClassPointerStore<ZmPacketHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "ZmPeerNetworks", "ZmPacketHelper");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ZmPacketHelper>.NativeClassPtr);
+            ZmPacketHelper.NativeFieldInfoPtr_pushBuff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZmPacketHelper>.NativeClassPtr, "pushBuff");
+            ZmPacketHelper.NativeFieldInfoPtr_parseMillisList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZmPacketHelper>.NativeClassPtr, "parseMillisList");
+            ZmPacketHelper.NativeMethodInfoPtr_AppendTimeMillis_Public_Static_Void_IPacket_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZmPacketHelper>.NativeClassPtr, false, "AppendTimeMillis", "System.Void", new string[] { IL2CPP.RenderTypeName<IPacket>(false) });
+            ZmPacketHelper.NativeMethodInfoPtr_GetTimeMillis_Public_Static_Boolean_IPacket_Int32_byref_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZmPacketHelper>.NativeClassPtr, false, "GetTimeMillis", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<IPacket>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<long>(true) });
+            ZmPacketHelper.NativeMethodInfoPtr_CreatePing_Public_Static_IPacket_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZmPacketHelper>.NativeClassPtr, false, "CreatePing", IL2CPP.RenderTypeName<IPacket>(false), new string[] { IL2CPP.RenderTypeName<byte>(false) });
+            ZmPacketHelper.NativeMethodInfoPtr_CreatePingResponse_Public_Static_IPacket_IPacket_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZmPacketHelper>.NativeClassPtr, false, "CreatePingResponse", IL2CPP.RenderTypeName<IPacket>(false), new string[] { IL2CPP.RenderTypeName<IPacket>(false) });
+            ZmPacketHelper.NativeMethodInfoPtr_ParsePingResponse_Public_Static_Void_IPacket_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZmPacketHelper>.NativeClassPtr, false, "ParsePingResponse", "System.Void", new string[] { IL2CPP.RenderTypeName<IPacket>(false) });
+            ZmPacketHelper.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZmPacketHelper>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+        }
     }
 }

@@ -49,6 +49,19 @@ namespace rail
             return result == IntPtr.Zero ? null : new IRailBrowserRender(result);
         }
 
+        static IRailBrowserHelper()
+        {
+            Il2CppClassPointerStore<IRailBrowserHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailBrowserHelper");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailBrowserHelper>.NativeClassPtr);
+            NativeMethodInfoPtr_AsyncCreateBrowser_Public_Abstract_Virtual_New_IRailBrowser_String_UInt32_UInt32_String_CreateBrowserOptions_byref_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailBrowserHelper>.NativeClassPtr, false, "AsyncCreateBrowser", "rail.IRailBrowser", "System.String", "System.UInt32", "System.UInt32", "System.String", "rail.CreateBrowserOptions", "rail.RailResult&");
+            NativeMethodInfoPtr_AsyncCreateBrowser_Public_Abstract_Virtual_New_IRailBrowser_String_UInt32_UInt32_String_CreateBrowserOptions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailBrowserHelper>.NativeClassPtr, false, "AsyncCreateBrowser", "rail.IRailBrowser", "System.String", "System.UInt32", "System.UInt32", "System.String", "rail.CreateBrowserOptions");
+            NativeMethodInfoPtr_AsyncCreateBrowser_Public_Abstract_Virtual_New_IRailBrowser_String_UInt32_UInt32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailBrowserHelper>.NativeClassPtr, false, "AsyncCreateBrowser", "rail.IRailBrowser", "System.String", "System.UInt32", "System.UInt32", "System.String");
+            NativeMethodInfoPtr_CreateCustomerDrawBrowser_Public_Abstract_Virtual_New_IRailBrowserRender_String_String_CreateCustomerDrawBrowserOptions_byref_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailBrowserHelper>.NativeClassPtr, false, "CreateCustomerDrawBrowser", "rail.IRailBrowserRender", "System.String", "System.String", "rail.CreateCustomerDrawBrowserOptions", "rail.RailResult&");
+            NativeMethodInfoPtr_CreateCustomerDrawBrowser_Public_Abstract_Virtual_New_IRailBrowserRender_String_String_CreateCustomerDrawBrowserOptions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailBrowserHelper>.NativeClassPtr, false, "CreateCustomerDrawBrowser", "rail.IRailBrowserRender", "System.String", "System.String", "rail.CreateCustomerDrawBrowserOptions");
+            NativeMethodInfoPtr_CreateCustomerDrawBrowser_Public_Abstract_Virtual_New_IRailBrowserRender_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailBrowserHelper>.NativeClassPtr, false, "CreateCustomerDrawBrowser", "rail.IRailBrowserRender", "System.String", "System.String");
+            NativeMethodInfoPtr_NavigateWebPage_Public_Abstract_Virtual_New_RailResult_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailBrowserHelper>.NativeClassPtr, false, "NavigateWebPage", "rail.RailResult", "System.String", "System.Boolean");
+        }
+
         public IRailBrowserHelper(IntPtr pointer) : base(pointer)
         {
         }

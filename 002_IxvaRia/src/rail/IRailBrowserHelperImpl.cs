@@ -69,5 +69,19 @@ namespace rail {
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : new IRailBrowserRender(result);
         }
+
+        static IRailBrowserHelperImpl()
+        {
+            Il2CppClassPointerStore<IRailBrowserHelperImpl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailBrowserHelperImpl");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailBrowserHelperImpl>.NativeClassPtr);
+            NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailBrowserHelperImpl>.NativeClassPtr, false, "Finalize", "System.Void");
+            NativeMethodInfoPtr_AsyncCreateBrowser_Public_Virtual_New_IRailBrowser_String_UInt32_UInt32_String_CreateBrowserOptions_byref_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailBrowserHelperImpl>.NativeClassPtr, false, "AsyncCreateBrowser", "rail.IRailBrowser", "System.String", "System.UInt32", "System.UInt32", "System.String", "rail.CreateBrowserOptions", "rail.RailResult&");
+            NativeMethodInfoPtr_AsyncCreateBrowser_Public_Virtual_New_IRailBrowser_String_UInt32_UInt32_String_CreateBrowserOptions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailBrowserHelperImpl>.NativeClassPtr, false, "AsyncCreateBrowser", "rail.IRailBrowser", "System.String", "System.UInt32", "System.UInt32", "System.String", "rail.CreateBrowserOptions");
+            NativeMethodInfoPtr_AsyncCreateBrowser_Public_Virtual_New_IRailBrowser_String_UInt32_UInt32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailBrowserHelperImpl>.NativeClassPtr, false, "AsyncCreateBrowser", "rail.IRailBrowser", "System.String", "System.UInt32", "System.UInt32", "System.String");
+            NativeMethodInfoPtr_CreateCustomerDrawBrowser_Public_Virtual_New_IRailBrowserRender_String_String_CreateCustomerDrawBrowserOptions_byref_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailBrowserHelperImpl>.NativeClassPtr, false, "CreateCustomerDrawBrowser", "rail.IRailBrowserRender", "System.String", "System.String", "rail.CreateCustomerDrawBrowserOptions", "rail.RailResult&");
+            NativeMethodInfoPtr_CreateCustomerDrawBrowser_Public_Virtual_New_IRailBrowserRender_String_String_CreateCustomerDrawBrowserOptions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailBrowserHelperImpl>.NativeClassPtr, false, "CreateCustomerDrawBrowser", "rail.IRailBrowserRender", "System.String", "System.String", "rail.CreateCustomerDrawBrowserOptions");
+            NativeMethodInfoPtr_CreateCustomerDrawBrowser_Public_Virtual_New_IRailBrowserRender_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailBrowserHelperImpl>.NativeClassPtr, false, "CreateCustomerDrawBrowser", "rail.IRailBrowserRender", "System.String", "System.String");
+            NativeMethodInfoPtr_NavigateWebPage_Public_Virtual_New_RailResult_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailBrowserHelperImpl>.NativeClassPtr, false, "NavigateWebPage", "rail.RailResult", "System.String", "System.Boolean");
+        }
     }
 }

@@ -136,6 +136,22 @@ namespace rail
             return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
+        static IRailDlcHelperImpl()
+        {
+            Il2CppClassPointerStore<IRailDlcHelperImpl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailDlcHelperImpl");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailDlcHelperImpl>.NativeClassPtr);
+            NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailDlcHelperImpl>.NativeClassPtr, false, "Finalize", "System.Void");
+            NativeMethodInfoPtr_AsyncQueryIsOwnedDlcsOnServer_Public_Virtual_New_RailResult_List_1_RailDlcID_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailDlcHelperImpl>.NativeClassPtr, false, "AsyncQueryIsOwnedDlcsOnServer", "rail.RailResult", "System.Collections.Generic.List`1<rail.RailDlcID>", "System.String");
+            NativeMethodInfoPtr_AsyncCheckAllDlcsStateReaixvaRia_Virtual_New_RailResult_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailDlcHelperImpl>.NativeClassPtr, false, "AsyncCheckAllDlcsStateReaixvaRia", "rail.RailResult", "System.String");
+            NativeMethodInfoPtr_IsDlcInstalled_Public_Virtual_New_Boolean_RailDlcID_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailDlcHelperImpl>.NativeClassPtr, false, "IsDlcInstalled", "System.Boolean", "rail.RailDlcID", "System.String&");
+            NativeMethodInfoPtr_IsDlcInstalled_Public_Virtual_New_Boolean_RailDlcID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailDlcHelperImpl>.NativeClassPtr, false, "IsDlcInstalled", "System.Boolean", "rail.RailDlcID");
+            NativeMethodInfoPtr_IsOwnedDlc_Public_Virtual_New_Boolean_RailDlcID_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailDlcHelperImpl>.NativeClassPtr, false, "IsOwnedDlc", "System.Boolean", "rail.RailDlcID");
+            NativeMethodInfoPtr_GetDlcCount_Public_Virtual_New_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailDlcHelperImpl>.NativeClassPtr, false, "GetDlcCount", "System.UInt32");
+            NativeMethodInfoPtr_GetDlcInfo_Public_Virtual_New_Boolean_UInt32_RailDlcInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailDlcHelperImpl>.NativeClassPtr, false, "GetDlcInfo", "System.Boolean", "System.UInt32", "rail.RailDlcInfo");
+            NativeMethodInfoPtr_AsyncInstallDlc_Public_Virtual_New_Boolean_RailDlcID_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailDlcHelperImpl>.NativeClassPtr, false, "AsyncInstallDlc", "System.Boolean", "rail.RailDlcID", "System.String");
+            NativeMethodInfoPtr_AsyncRemoveDlc_Public_Virtual_New_Boolean_RailDlcID_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailDlcHelperImpl>.NativeClassPtr, false, "AsyncRemoveDlc", "System.Boolean", "rail.RailDlcID", "System.String");
+        }
+
         /// <summary>
         /// Wraps an existing native object at this pointer. It does not create one.
         /// </summary>

@@ -56,6 +56,21 @@ public class IRailFile : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	static IRailFile()
+	{
+		Il2CppClassPointerStore<IRailFile>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailFile");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailFile>.NativeClassPtr);
+		NativeMethodInfoPtr_GetFilename_Public_Abstract_Virtual_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailFile>.NativeClassPtr, false, "GetFilename", "System.String");
+		NativeMethodInfoPtr_Read_Public_Abstract_Virtual_New_UInt32_ArrayOf_Byte_UInt32_byref_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailFile>.NativeClassPtr, false, "Read", "System.UInt32", "System.Byte[]", "System.UInt32", "rail.RailResult&");
+		NativeMethodInfoPtr_Read_Public_Abstract_Virtual_New_UInt32_ArrayOf_Byte_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailFile>.NativeClassPtr, false, "Read", "System.UInt32", "System.Byte[]", "System.UInt32");
+		NativeMethodInfoPtr_Write_Public_Abstract_Virtual_New_UInt32_ArrayOf_Byte_UInt32_byref_RailResult_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailFile>.NativeClassPtr, false, "Write", "System.UInt32", "System.Byte[]", "System.UInt32", "rail.RailResult&");
+		NativeMethodInfoPtr_Write_Public_Abstract_Virtual_New_UInt32_ArrayOf_Byte_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailFile>.NativeClassPtr, false, "Write", "System.UInt32", "System.Byte[]", "System.UInt32");
+		NativeMethodInfoPtr_AsyncRead_Public_Abstract_Virtual_New_RailResult_UInt32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailFile>.NativeClassPtr, false, "AsyncRead", "rail.RailResult", "System.UInt32", "System.String");
+		NativeMethodInfoPtr_AsyncWrite_Public_Abstract_Virtual_New_RailResult_ArrayOf_Byte_UInt32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailFile>.NativeClassPtr, false, "AsyncWrite", "rail.RailResult", "System.Byte[]", "System.UInt32", "System.String");
+		NativeMethodInfoPtr_GetSize_Public_Abstract_Virtual_New_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailFile>.NativeClassPtr, false, "GetSize", "System.UInt32");
+		NativeMethodInfoPtr_Close_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailFile>.NativeClassPtr, false, "Close", "System.Void");
+	}
+
 	/// <summary>
 	/// Wraps an existing native object; no native constructor runs.
 	/// </summary>

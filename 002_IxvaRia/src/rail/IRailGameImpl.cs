@@ -171,6 +171,32 @@ namespace rail
 			return *(uint*)IL2CPP.il2cpp_object_unbox(returned);
 		}
 
+		static IRailGameImpl()
+		{
+			Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailGameImpl");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr);
+			NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "Finalize", "System.Void");
+			NativeMethodInfoPtr_GetGameID_Public_Virtual_New_RailGameID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "GetGameID", "rail.RailGameID");
+			NativeMethodInfoPtr_ReportGameContentDamaged_Public_Virtual_New_RailResult_EnumRailGameContentDamageFlag_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "ReportGameContentDamaged", "rail.RailResult", "rail.EnumRailGameContentDamageFlag");
+			NativeMethodInfoPtr_GetGameInstallPath_Public_Virtual_New_RailResult_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "GetGameInstallPath", "rail.RailResult", "System.String&");
+			NativeMethodInfoPtr_AsyncQuerySubscribeWishPlayState_Public_Virtual_New_RailResult_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "AsyncQuerySubscribeWishPlayState", "rail.RailResult", "System.String");
+			NativeMethodInfoPtr_GetPlayerSelectedLanguageCode_Public_Virtual_New_RailResult_byref_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "GetPlayerSelectedLanguageCode", "rail.RailResult", "System.String&");
+			NativeMethodInfoPtr_GetGameSupportedLanguageCodes_Public_Virtual_New_RailResult_List_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "GetGameSupportedLanguageCodes", "rail.RailResult", "System.Collections.Generic.List`1<System.String>");
+			NativeMethodInfoPtr_SetGameState_Public_Virtual_New_RailResult_EnumRailGamePlayingState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "SetGameState", "rail.RailResult", "rail.EnumRailGamePlayingState");
+			NativeMethodInfoPtr_GetGameState_Public_Virtual_New_RailResult_byref_EnumRailGamePlayingState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "GetGameState", "rail.RailResult", "rail.EnumRailGamePlayingState&");
+			NativeMethodInfoPtr_RegisterGameDefineGamePlayingState_Public_Virtual_New_RailResult_List_1_RailGameDefineGamePlayingState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "RegisterGameDefineGamePlayingState", "rail.RailResult", "System.Collections.Generic.List`1<rail.RailGameDefineGamePlayingState>");
+			NativeMethodInfoPtr_SetGameDefineGamePlayingState_Public_Virtual_New_RailResult_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "SetGameDefineGamePlayingState", "rail.RailResult", "System.UInt32");
+			NativeMethodInfoPtr_GetGameDefineGamePlayingState_Public_Virtual_New_RailResult_byref_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "GetGameDefineGamePlayingState", "rail.RailResult", "System.UInt32&");
+			NativeMethodInfoPtr_GetBranchBuildNumber_Public_Virtual_New_RailResult_byref_String_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "GetBranchBuildNumber", "rail.RailResult", "System.String&");
+			NativeMethodInfoPtr_GetCurrentBranchInfo_Public_Virtual_New_RailResult_RailBranchInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "GetCurrentBranchInfo", "rail.RailResult", "rail.RailBranchInfo");
+			NativeMethodInfoPtr_StartGameTimeCounting_Public_Virtual_New_RailResult_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "StartGameTimeCounting", "rail.RailResult", "System.String");
+			NativeMethodInfoPtr_EndGameTimeCounting_Public_Virtual_New_RailResult_String_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "EndGameTimeCounting", "rail.RailResult", "System.String");
+			NativeMethodInfoPtr_GetGamePurchasePlayerRailID_Public_Virtual_New_RailID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "GetGamePurchasePlayerRailID", "rail.RailID");
+			NativeMethodInfoPtr_GetGameEarliestPurchaseTime_Public_Virtual_New_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "GetGameEarliestPurchaseTime", "System.UInt32");
+			NativeMethodInfoPtr_GetTimeCountSinceGameActivated_Public_Virtual_New_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "GetTimeCountSinceGameActivated", "System.UInt32");
+			NativeMethodInfoPtr_GetTimeCountSinceLastMouseMoved_Public_Virtual_New_UInt32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGameImpl>.NativeClassPtr, false, "GetTimeCountSinceLastMouseMoved", "System.UInt32");
+		}
+
 		/// <summary>
 		/// Wraps an existing native object pointer; the base RailObject keeps the handle, and no
 		/// native object is created here.

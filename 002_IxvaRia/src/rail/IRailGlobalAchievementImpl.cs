@@ -68,6 +68,18 @@ public class IRailGlobalAchievementImpl : RailObject
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	static IRailGlobalAchievementImpl()
+	{
+		Il2CppClassPointerStore<IRailGlobalAchievementImpl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailGlobalAchievementImpl");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailGlobalAchievementImpl>.NativeClassPtr);
+		NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGlobalAchievementImpl>.NativeClassPtr, false, "Finalize", "System.Void");
+		NativeMethodInfoPtr_AsyncRequestAchievement_Public_Virtual_New_RailResult_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGlobalAchievementImpl>.NativeClassPtr, false, "AsyncRequestAchievement", "rail.RailResult", "System.String");
+		NativeMethodInfoPtr_GetGlobalAchievedPercent_Public_Virtual_New_RailResult_String_byref_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGlobalAchievementImpl>.NativeClassPtr, false, "GetGlobalAchievedPercent", "rail.RailResult", "System.String", "System.Double&");
+		NativeMethodInfoPtr_GetGlobalAchievedPercentDescending_Public_Virtual_New_RailResult_Int32_byref_String_byref_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGlobalAchievementImpl>.NativeClassPtr, false, "GetGlobalAchievedPercentDescending", "rail.RailResult", "System.Int32", "System.String&", "System.Double&");
+		NativeMethodInfoPtr_GetComponentVersion_Public_Virtual_New_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGlobalAchievementImpl>.NativeClassPtr, false, "GetComponentVersion", "System.UInt64");
+		NativeMethodInfoPtr_Release_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGlobalAchievementImpl>.NativeClassPtr, false, "Release", "System.Void");
+	}
+
 	/// <summary>
 	/// This wraps an existing native object and does not create one.
 	/// </summary>

@@ -6,6 +6,13 @@ namespace rail
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_AsyncRequestGlobalStats_Public_Abstract_Virtual_New_RailResult_String_0;
 
+        static IRailGlobalStats()
+        {
+            Il2CppClassPointerStore<IRailGlobalStats>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailGlobalStats");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailGlobalStats>.NativeClassPtr);
+            NativeMethodInfoPtr_AsyncRequestGlobalStats_Public_Abstract_Virtual_New_RailResult_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailGlobalStats>.NativeClassPtr, false, "AsyncRequestGlobalStats", "rail.RailResult", "System.String");
+        }
+
         public IRailGlobalStats(System.IntPtr ptr) : base(ptr) { }
 
         /// <summary>

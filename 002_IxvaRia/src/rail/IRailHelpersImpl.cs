@@ -13,6 +13,15 @@ namespace rail
 	/// </summary>
 	public class IRailLeaderboardHelperImpl : RailObject
 	{
+		static IRailLeaderboardHelperImpl()
+		{
+			Il2CppClassPointerStore<IRailLeaderboardHelperImpl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailLeaderboardHelperImpl");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailLeaderboardHelperImpl>.NativeClassPtr);
+			NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailLeaderboardHelperImpl>.NativeClassPtr, false, "Finalize", "System.Void");
+			NativeMethodInfoPtr_OpenLeaderboard_Public_Virtual_New_IRailLeaderboard_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailLeaderboardHelperImpl>.NativeClassPtr, false, "OpenLeaderboard", "rail.IRailLeaderboard", "System.String");
+			NativeMethodInfoPtr_AsyncCreateLeaderboard_Public_Virtual_New_IRailLeaderboard_String_LeaderboardSortType_LeaderboardDisplayType_String_byref_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailLeaderboardHelperImpl>.NativeClassPtr, false, "AsyncCreateLeaderboard", "rail.IRailLeaderboard", "System.String", "rail.LeaderboardSortType", "rail.LeaderboardDisplayType", "System.String", "rail.RailResult&");
+		}
+
 		public IRailLeaderboardHelperImpl(IntPtr pointer) : base(pointer)
 		{
 		}
@@ -69,6 +78,32 @@ namespace rail
 	/// </summary>
 	public class IRailNetworkImpl : RailObject
 	{
+		static IRailNetworkImpl()
+		{
+			Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailNetworkImpl");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr);
+			NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "Finalize", "System.Void");
+			NativeMethodInfoPtr_AcceptSessionRequest_Public_Virtual_New_RailResult_RailID_RailID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "AcceptSessionRequest", "rail.RailResult", "rail.RailID", "rail.RailID");
+			NativeMethodInfoPtr_SendData_Public_Virtual_New_RailResult_RailID_RailID_ArrayOf_Byte_UInt32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "SendData", "rail.RailResult", "rail.RailID", "rail.RailID", "System.Byte[]", "System.UInt32", "System.UInt32");
+			NativeMethodInfoPtr_SendData_Public_Virtual_New_RailResult_RailID_RailID_ArrayOf_Byte_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "SendData", "rail.RailResult", "rail.RailID", "rail.RailID", "System.Byte[]", "System.UInt32");
+			NativeMethodInfoPtr_SendReliableData_Public_Virtual_New_RailResult_RailID_RailID_ArrayOf_Byte_UInt32_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "SendReliableData", "rail.RailResult", "rail.RailID", "rail.RailID", "System.Byte[]", "System.UInt32", "System.UInt32");
+			NativeMethodInfoPtr_SendReliableData_Public_Virtual_New_RailResult_RailID_RailID_ArrayOf_Byte_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "SendReliableData", "rail.RailResult", "rail.RailID", "rail.RailID", "System.Byte[]", "System.UInt32");
+			NativeMethodInfoPtr_IsDataReaixvaRia_Virtual_New_Boolean_RailID_byref_UInt32_byref_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "IsDataReaixvaRia", "System.Boolean", "rail.RailID", "System.UInt32&", "System.UInt32&");
+			NativeMethodInfoPtr_IsDataReaixvaRia_Virtual_New_Boolean_RailID_byref_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "IsDataReaixvaRia", "System.Boolean", "rail.RailID", "System.UInt32&");
+			NativeMethodInfoPtr_ReadData_Public_Virtual_New_RailResult_RailID_RailID_ArrayOf_Byte_UInt32_UInt32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "ReadData", "rail.RailResult", "rail.RailID", "rail.RailID", "System.Byte[]", "System.UInt32", "System.UInt32");
+			NativeMethodInfoPtr_ReadData_Public_Virtual_New_RailResult_RailID_RailID_ArrayOf_Byte_UInt32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "ReadData", "rail.RailResult", "rail.RailID", "rail.RailID", "System.Byte[]", "System.UInt32");
+			NativeMethodInfoPtr_BlockMessageType_Public_Virtual_New_RailResult_RailID_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "BlockMessageType", "rail.RailResult", "rail.RailID", "System.UInt32");
+			NativeMethodInfoPtr_UnblockMessageType_Public_Virtual_New_RailResult_RailID_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "UnblockMessageType", "rail.RailResult", "rail.RailID", "System.UInt32");
+			NativeMethodInfoPtr_CloseSession_Public_Virtual_New_RailResult_RailID_RailID_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "CloseSession", "rail.RailResult", "rail.RailID", "rail.RailID");
+			NativeMethodInfoPtr_ResolveHostname_Public_Virtual_New_RailResult_String_List_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "ResolveHostname", "rail.RailResult", "System.String", "System.Collections.Generic.List`1<System.String>");
+			NativeMethodInfoPtr_GetSessionState_Public_Virtual_New_RailResult_RailID_RailNetworkSessionState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "GetSessionState", "rail.RailResult", "rail.RailID", "rail.RailNetworkSessionState");
+			NativeMethodInfoPtr_ForbidSessionRelay_Public_Virtual_New_RailResult_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "ForbidSessionRelay", "rail.RailResult", "System.Boolean");
+			NativeMethodInfoPtr_SendRawData_Public_Virtual_New_RailResult_RailID_RailGamePeer_ArrayOf_Byte_UInt32_Boolean_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "SendRawData", "rail.RailResult", "rail.RailID", "rail.RailGamePeer", "System.Byte[]", "System.UInt32", "System.Boolean", "System.UInt32");
+			NativeMethodInfoPtr_AcceptRawSessionRequest_Public_Virtual_New_RailResult_RailID_RailGamePeer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "AcceptRawSessionRequest", "rail.RailResult", "rail.RailID", "rail.RailGamePeer");
+			NativeMethodInfoPtr_ReadRawData_Public_Virtual_New_RailResult_RailID_RailGamePeer_ArrayOf_Byte_UInt32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "ReadRawData", "rail.RailResult", "rail.RailID", "rail.RailGamePeer", "System.Byte[]", "System.UInt32", "System.UInt32");
+			NativeMethodInfoPtr_ReadRawData_Public_Virtual_New_RailResult_RailID_RailGamePeer_ArrayOf_Byte_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailNetworkImpl>.NativeClassPtr, false, "ReadRawData", "rail.RailResult", "rail.RailID", "rail.RailGamePeer", "System.Byte[]", "System.UInt32");
+		}
+
 		public IRailNetworkImpl(IntPtr pointer) : base(pointer)
 		{
 		}

@@ -37,6 +37,14 @@ namespace rail
             }
         }
 
+        static IRailLeaderboardHelper()
+        {
+            Il2CppClassPointerStore<IRailLeaderboardHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailLeaderboardHelper");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailLeaderboardHelper>.NativeClassPtr);
+            NativeMethodInfoPtr_OpenLeaderboard_Public_Abstract_Virtual_New_IRailLeaderboard_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailLeaderboardHelper>.NativeClassPtr, false, "OpenLeaderboard", "rail.IRailLeaderboard", "System.String");
+            NativeMethodInfoPtr_AsyncCreateLeaderboard_Public_Abstract_Virtual_New_IRailLeaderboard_String_LeaderboardSortType_LeaderboardDisplayType_String_byref_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailLeaderboardHelper>.NativeClassPtr, false, "AsyncCreateLeaderboard", "rail.IRailLeaderboard", "System.String", "rail.LeaderboardSortType", "rail.LeaderboardDisplayType", "System.String", "rail.RailResult&");
+        }
+
         public IRailLeaderboardHelper(IntPtr pointer) : base(pointer)
         {
         }

@@ -233,6 +233,29 @@ namespace rail
             return *(RailResult*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
 
+        static IRailPlayerImpl()
+        {
+            Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailPlayerImpl");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr);
+            NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "Finalize", "System.Void");
+            NativeMethodInfoPtr_AlreadyLoggedIn_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "AlreadyLoggedIn", "System.Boolean");
+            NativeMethodInfoPtr_GetRailID_Public_Virtual_New_RailID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "GetRailID", "rail.RailID");
+            NativeMethodInfoPtr_GetPlayerDataPath_Public_Virtual_New_RailResult_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "GetPlayerDataPath", "rail.RailResult", "System.String&");
+            NativeMethodInfoPtr_AsyncAcquireSessionTicket_Public_Virtual_New_RailResult_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "AsyncAcquireSessionTicket", "rail.RailResult", "System.String");
+            NativeMethodInfoPtr_AsyncStartSessionWithPlayer_Public_Virtual_New_RailResult_RailSessionTicket_RailID_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "AsyncStartSessionWithPlayer", "rail.RailResult", "rail.RailSessionTicket", "rail.RailID", "System.String");
+            NativeMethodInfoPtr_TerminateSessionOfPlayer_Public_Virtual_New_Void_RailID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "TerminateSessionOfPlayer", "System.Void", "rail.RailID");
+            NativeMethodInfoPtr_AbandonSessionTicket_Public_Virtual_New_Void_RailSessionTicket_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "AbandonSessionTicket", "System.Void", "rail.RailSessionTicket");
+            NativeMethodInfoPtr_GetPlayerName_Public_Virtual_New_RailResult_byref_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "GetPlayerName", "rail.RailResult", "System.String&");
+            NativeMethodInfoPtr_GetPlayerOwnershipType_Public_Virtual_New_EnumRailPlayerOwnershipType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "GetPlayerOwnershipType", "rail.EnumRailPlayerOwnershipType");
+            NativeMethodInfoPtr_AsyncGetGamePurchaseKey_Public_Virtual_New_RailResult_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "AsyncGetGamePurchaseKey", "rail.RailResult", "System.String");
+            NativeMethodInfoPtr_IsGameRevenueLimited_Public_Virtual_New_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "IsGameRevenueLimited", "System.Boolean");
+            NativeMethodInfoPtr_GetRateOfGameRevenue_Public_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "GetRateOfGameRevenue", "System.Single");
+            NativeMethodInfoPtr_AsyncQueryPlayerBannedStatus_Public_Virtual_New_RailResult_String_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "AsyncQueryPlayerBannedStatus", "rail.RailResult", "System.String");
+            NativeMethodInfoPtr_AsyncGetAuthenticateURL_Public_Virtual_New_RailResult_RailGetAuthenticateURLOptions_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "AsyncGetAuthenticateURL", "rail.RailResult", "rail.RailGetAuthenticateURLOptions", "System.String");
+            NativeMethodInfoPtr_AsyncGetPlayerMetadata_Public_Virtual_New_RailResult_List_1_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "AsyncGetPlayerMetadata", "rail.RailResult", "System.Collections.Generic.List`1<System.String>", "System.String");
+            NativeMethodInfoPtr_AsyncGetEncryptedGameTicket_Public_Virtual_New_RailResult_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailPlayerImpl>.NativeClassPtr, false, "AsyncGetEncryptedGameTicket", "rail.RailResult", "System.String", "System.String");
+        }
+
         /// <summary>
         /// Wraps an existing native object; the pointer must refer to an instance of this runtime
         /// class.

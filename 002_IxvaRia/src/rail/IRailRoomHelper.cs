@@ -59,6 +59,19 @@ namespace rail
             return *(RailResult*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
 
+        static IRailRoomHelper()
+        {
+            Il2CppClassPointerStore<IRailRoomHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailRoomHelper");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailRoomHelper>.NativeClassPtr);
+            NativeMethodInfoPtr_CreateRoom_Public_Abstract_Virtual_New_IRailRoom_RoomOptions_String_byref_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailRoomHelper>.NativeClassPtr, false, "CreateRoom", "rail.IRailRoom", "rail.RoomOptions", "System.String", "rail.RailResult&");
+            NativeMethodInfoPtr_AsyncCreateRoom_Public_Abstract_Virtual_New_IRailRoom_RoomOptions_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailRoomHelper>.NativeClassPtr, false, "AsyncCreateRoom", "rail.IRailRoom", "rail.RoomOptions", "System.String", "System.String");
+            NativeMethodInfoPtr_OpenRoom_Public_Abstract_Virtual_New_IRailRoom_UInt64_byref_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailRoomHelper>.NativeClassPtr, false, "OpenRoom", "rail.IRailRoom", "System.UInt64", "rail.RailResult&");
+            NativeMethodInfoPtr_AsyncOpenRoom_Public_Abstract_Virtual_New_IRailRoom_UInt64_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailRoomHelper>.NativeClassPtr, false, "AsyncOpenRoom", "rail.IRailRoom", "System.UInt64", "System.String");
+            NativeMethodInfoPtr_AsyncGetRoomList_Public_Abstract_Virtual_New_RailResult_UInt32_UInt32_List_1_RoomInfoListSorter_List_1_RoomInfoListFilter_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailRoomHelper>.NativeClassPtr, false, "AsyncGetRoomList", "rail.RailResult", "System.UInt32", "System.UInt32", "System.Collections.Generic.List`1<rail.RoomInfoListSorter>", "System.Collections.Generic.List`1<rail.RoomInfoListFilter>", "System.String");
+            NativeMethodInfoPtr_AsyncGetRoomListByTags_Public_Abstract_Virtual_New_RailResult_UInt32_UInt32_List_1_RoomInfoListSorter_List_1_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailRoomHelper>.NativeClassPtr, false, "AsyncGetRoomListByTags", "rail.RailResult", "System.UInt32", "System.UInt32", "System.Collections.Generic.List`1<rail.RoomInfoListSorter>", "System.Collections.Generic.List`1<System.String>", "System.String");
+            NativeMethodInfoPtr_AsyncGetUserRoomList_Public_Abstract_Virtual_New_RailResult_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailRoomHelper>.NativeClassPtr, false, "AsyncGetUserRoomList", "rail.RailResult", "System.String");
+        }
+
         public IRailRoomHelper(IntPtr pointer) : base(pointer)
         {
         }

@@ -47,6 +47,15 @@ namespace rail
             return *(RailResult*)IL2CPP.il2cpp_object_unbox(value).ToPointer();
         }
 
+        static IRailSmallObjectServiceHelper()
+        {
+            Il2CppClassPointerStore<IRailSmallObjectServiceHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailSmallObjectServiceHelper");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailSmallObjectServiceHelper>.NativeClassPtr);
+            NativeMethodInfoPtr_AsyncDownloadObjects_Public_Abstract_Virtual_New_RailResult_List_1_UInt32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailSmallObjectServiceHelper>.NativeClassPtr, false, "AsyncDownloadObjects", "rail.RailResult", "System.Collections.Generic.List`1<System.UInt32>", "System.String");
+            NativeMethodInfoPtr_GetObjectContent_Public_Abstract_Virtual_New_RailResult_UInt32_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailSmallObjectServiceHelper>.NativeClassPtr, false, "GetObjectContent", "rail.RailResult", "System.UInt32", "System.String&");
+            NativeMethodInfoPtr_AsyncQueryObjectState_Public_Abstract_Virtual_New_RailResult_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailSmallObjectServiceHelper>.NativeClassPtr, false, "AsyncQueryObjectState", "rail.RailResult", "System.String");
+        }
+
         /// <summary>
         /// Only wraps an existing native object. No native constructor is run.
         /// </summary>

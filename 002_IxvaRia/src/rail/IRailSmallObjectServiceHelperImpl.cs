@@ -46,6 +46,16 @@ namespace rail
             return *(RailResult*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
+        static IRailSmallObjectServiceHelperImpl()
+        {
+            Il2CppClassPointerStore<IRailSmallObjectServiceHelperImpl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailSmallObjectServiceHelperImpl");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailSmallObjectServiceHelperImpl>.NativeClassPtr);
+            NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailSmallObjectServiceHelperImpl>.NativeClassPtr, false, "Finalize", "System.Void");
+            NativeMethodInfoPtr_AsyncDownloadObjects_Public_Virtual_New_RailResult_List_1_UInt32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailSmallObjectServiceHelperImpl>.NativeClassPtr, false, "AsyncDownloadObjects", "rail.RailResult", "System.Collections.Generic.List`1<System.UInt32>", "System.String");
+            NativeMethodInfoPtr_GetObjectContent_Public_Virtual_New_RailResult_UInt32_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailSmallObjectServiceHelperImpl>.NativeClassPtr, false, "GetObjectContent", "rail.RailResult", "System.UInt32", "System.String&");
+            NativeMethodInfoPtr_AsyncQueryObjectState_Public_Virtual_New_RailResult_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailSmallObjectServiceHelperImpl>.NativeClassPtr, false, "AsyncQueryObjectState", "rail.RailResult", "System.String");
+        }
+
         /// <summary>
         /// Wraps an existing native object; no native instance is created here.
         /// </summary>

@@ -260,6 +260,36 @@ namespace rail
             return *(uint*)IL2CPP.il2cpp_object_unbox(result);
         }
 
+        static IRailStorageHelperImpl()
+        {
+            Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailStorageHelperImpl");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr);
+            NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "Finalize", "System.Void");
+            NativeMethodInfoPtr_OpenFile_Public_Virtual_New_IRailFile_String_byref_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "OpenFile", "rail.IRailFile", "System.String", "rail.RailResult&");
+            NativeMethodInfoPtr_OpenFile_Public_Virtual_New_IRailFile_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "OpenFile", "rail.IRailFile", "System.String");
+            NativeMethodInfoPtr_CreateFile_Public_Virtual_New_IRailFile_String_byref_RailResult_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "CreateFile", "rail.IRailFile", "System.String", "rail.RailResult&");
+            NativeMethodInfoPtr_CreateFile_Public_Virtual_New_IRailFile_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "CreateFile", "rail.IRailFile", "System.String");
+            NativeMethodInfoPtr_IsFileExist_Public_Virtual_New_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "IsFileExist", "System.Boolean", "System.String");
+            NativeMethodInfoPtr_ListFiles_Public_Virtual_New_Boolean_List_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "ListFiles", "System.Boolean", "System.Collections.Generic.List`1<System.String>");
+            NativeMethodInfoPtr_RemoveFile_Public_Virtual_New_RailResult_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "RemoveFile", "rail.RailResult", "System.String");
+            NativeMethodInfoPtr_IsFileSyncedToCloud_Public_Virtual_New_Boolean_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "IsFileSyncedToCloud", "System.Boolean", "System.String");
+            NativeMethodInfoPtr_GetFileTimestamp_Public_Virtual_New_RailResult_String_byref_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "GetFileTimestamp", "rail.RailResult", "System.String", "System.UInt64&");
+            NativeMethodInfoPtr_GetFileCount_Public_Virtual_New_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "GetFileCount", "System.UInt32");
+            NativeMethodInfoPtr_GetFileNameAndSize_Public_Virtual_New_RailResult_UInt32_byref_String_byref_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "GetFileNameAndSize", "rail.RailResult", "System.UInt32", "System.String&", "System.UInt64&");
+            NativeMethodInfoPtr_AsyncQueryQuota_Public_Virtual_New_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "AsyncQueryQuota", "rail.RailResult");
+            NativeMethodInfoPtr_SetSyncFileOption_Public_Virtual_New_RailResult_String_RailSyncFileOption_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "SetSyncFileOption", "rail.RailResult", "System.String", "rail.RailSyncFileOption");
+            NativeMethodInfoPtr_IsCloudStorageEnabledForApp_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "IsCloudStorageEnabledForApp", "System.Boolean");
+            NativeMethodInfoPtr_IsCloudStorageEnabledForPlayer_Public_Virtual_New_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "IsCloudStorageEnabledForPlayer", "System.Boolean");
+            NativeMethodInfoPtr_AsyncPublishFileToUserSpace_Public_Virtual_New_RailResult_RailPublishFileToUserSpaceOption_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "AsyncPublishFileToUserSpace", "rail.RailResult", "rail.RailPublishFileToUserSpaceOption", "System.String");
+            NativeMethodInfoPtr_OpenStreamFile_Public_Virtual_New_IRailStreamFile_String_RailStreamFileOption_byref_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "OpenStreamFile", "rail.IRailStreamFile", "System.String", "rail.RailStreamFileOption", "rail.RailResult&");
+            NativeMethodInfoPtr_OpenStreamFile_Public_Virtual_New_IRailStreamFile_String_RailStreamFileOption_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "OpenStreamFile", "rail.IRailStreamFile", "System.String", "rail.RailStreamFileOption");
+            NativeMethodInfoPtr_AsyncListStreamFiles_Public_Virtual_New_RailResult_String_RailListStreamFileOption_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "AsyncListStreamFiles", "rail.RailResult", "System.String", "rail.RailListStreamFileOption", "System.String");
+            NativeMethodInfoPtr_AsyncRenameStreamFile_Public_Virtual_New_RailResult_String_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "AsyncRenameStreamFile", "rail.RailResult", "System.String", "System.String", "System.String");
+            NativeMethodInfoPtr_AsyncDeleteStreamFile_Public_Virtual_New_RailResult_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "AsyncDeleteStreamFile", "rail.RailResult", "System.String", "System.String");
+            NativeMethodInfoPtr_GetRailFileEnabledOS_Public_Virtual_New_UInt32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "GetRailFileEnabledOS", "System.UInt32", "System.String");
+            NativeMethodInfoPtr_SetRailFileEnabledOS_Public_Virtual_New_RailResult_String_EnumRailStorageFileEnabledOS_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailStorageHelperImpl>.NativeClassPtr, false, "SetRailFileEnabledOS", "rail.RailResult", "System.String", "rail.EnumRailStorageFileEnabledOS");
+        }
+
         /// <summary>
         /// Wraps an existing native object. No native constructor runs, and the pointer must refer
         /// to an instance of this class for the virtual lookups to resolve.

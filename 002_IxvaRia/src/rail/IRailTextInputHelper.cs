@@ -44,6 +44,15 @@ namespace rail
 			return *(RailResult*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
+		static IRailTextInputHelper()
+		{
+			Il2CppClassPointerStore<IRailTextInputHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailTextInputHelper");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailTextInputHelper>.NativeClassPtr);
+			NativeMethodInfoPtr_ShowTextInputWindow_Public_Abstract_Virtual_New_RailResult_RailTextInputWindowOption_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailTextInputHelper>.NativeClassPtr, false, "ShowTextInputWindow", "rail.RailResult", "rail.RailTextInputWindowOption");
+			NativeMethodInfoPtr_GetTextInputContent_Public_Abstract_Virtual_New_Void_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailTextInputHelper>.NativeClassPtr, false, "GetTextInputContent", "System.Void", "System.String&");
+			NativeMethodInfoPtr_HideTextInputWindow_Public_Abstract_Virtual_New_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailTextInputHelper>.NativeClassPtr, false, "HideTextInputWindow", "rail.RailResult");
+		}
+
 		public IRailTextInputHelper(IntPtr a) : base(a)
 		{
 		}

@@ -41,6 +41,16 @@ namespace rail
 			return *(RailResult*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
 
+		static IRailTextInputHelperImpl()
+		{
+			Il2CppClassPointerStore<IRailTextInputHelperImpl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailTextInputHelperImpl");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailTextInputHelperImpl>.NativeClassPtr);
+			NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailTextInputHelperImpl>.NativeClassPtr, false, "Finalize", "System.Void");
+			NativeMethodInfoPtr_ShowTextInputWindow_Public_Virtual_New_RailResult_RailTextInputWindowOption_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailTextInputHelperImpl>.NativeClassPtr, false, "ShowTextInputWindow", "rail.RailResult", "rail.RailTextInputWindowOption");
+			NativeMethodInfoPtr_GetTextInputContent_Public_Virtual_New_Void_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailTextInputHelperImpl>.NativeClassPtr, false, "GetTextInputContent", "System.Void", "System.String&");
+			NativeMethodInfoPtr_HideTextInputWindow_Public_Virtual_New_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailTextInputHelperImpl>.NativeClassPtr, false, "HideTextInputWindow", "rail.RailResult");
+		}
+
 		/// <summary>
 		/// Wraps an existing native object; no native object is created here.
 		/// </summary>

@@ -86,6 +86,24 @@ namespace rail
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(RailResult*)((IntPtr)IL2CPP.il2cpp_object_unbox(value)).ToPointer();
 		}
+		static IRailUtilsImpl()
+		{
+			Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailUtilsImpl");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr);
+			NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr, false, "Finalize", "System.Void");
+			NativeMethodInfoPtr_GetTimeCountSinceGameLaunch_Public_Virtual_New_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr, false, "GetTimeCountSinceGameLaunch", "System.UInt32");
+			NativeMethodInfoPtr_GetTimeCountSinceComputerLaunch_Public_Virtual_New_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr, false, "GetTimeCountSinceComputerLaunch", "System.UInt32");
+			NativeMethodInfoPtr_GetTimeFromServer_Public_Virtual_New_UInt32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr, false, "GetTimeFromServer", "System.UInt32");
+			NativeMethodInfoPtr_AsyncGetImageData_Public_Virtual_New_RailResult_String_UInt32_UInt32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr, false, "AsyncGetImageData", "rail.RailResult", "System.String", "System.UInt32", "System.UInt32", "System.String");
+			NativeMethodInfoPtr_GetErrorString_Public_Virtual_New_Void_RailResult_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr, false, "GetErrorString", "System.Void", "rail.RailResult", "System.String&");
+			NativeMethodInfoPtr_DirtyWordsFilter_Public_Virtual_New_RailResult_String_Boolean_RailDirtyWordsCheckResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr, false, "DirtyWordsFilter", "rail.RailResult", "System.String", "System.Boolean", "rail.RailDirtyWordsCheckResult");
+			NativeMethodInfoPtr_GetRailPlatformType_Public_Virtual_New_EnumRailPlatformType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr, false, "GetRailPlatformType", "rail.EnumRailPlatformType");
+			NativeMethodInfoPtr_GetLaunchAppParameters_Public_Virtual_New_RailResult_EnumRailLaunchAppType_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr, false, "GetLaunchAppParameters", "rail.RailResult", "rail.EnumRailLaunchAppType", "System.String&");
+			NativeMethodInfoPtr_GetPlatformLanguageCode_Public_Virtual_New_RailResult_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr, false, "GetPlatformLanguageCode", "rail.RailResult", "System.String&");
+			NativeMethodInfoPtr_SetWarningMessageCallback_Public_Virtual_New_RailResult_RailWarningMessageCallbackFunction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr, false, "SetWarningMessageCallback", "rail.RailResult", "RailWarningMessageCallbackFunction");
+			NativeMethodInfoPtr_GetCountryCodeOfCurrentLoggedInIP_Public_Virtual_New_RailResult_byref_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr, false, "GetCountryCodeOfCurrentLoggedInIP", "rail.RailResult", "System.String&");
+		}
+
 		/// <summary>
 		/// Wraps an existing native object; the pointer is handed to the base class unchanged.
 		/// </summary>

@@ -75,6 +75,17 @@ namespace rail
             return *(RailResult*) (void*) IL2CPP.il2cpp_object_unbox(arg1);
         }
 
+        static IRailZoneServerHelperImpl()
+        {
+            Il2CppClassPointerStore<IRailZoneServerHelperImpl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailZoneServerHelperImpl");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IRailZoneServerHelperImpl>.NativeClassPtr);
+            NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailZoneServerHelperImpl>.NativeClassPtr, false, "Finalize", "System.Void");
+            NativeMethodInfoPtr_GetPlayerSelectedZoneID_Public_Virtual_New_RailZoneID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailZoneServerHelperImpl>.NativeClassPtr, false, "GetPlayerSelectedZoneID", "rail.RailZoneID");
+            NativeMethodInfoPtr_GetRootZoneID_Public_Virtual_New_RailZoneID_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailZoneServerHelperImpl>.NativeClassPtr, false, "GetRootZoneID", "rail.RailZoneID");
+            NativeMethodInfoPtr_OpenZoneServer_Public_Virtual_New_IRailZoneServer_RailZoneID_byref_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailZoneServerHelperImpl>.NativeClassPtr, false, "OpenZoneServer", "rail.IRailZoneServer", "rail.RailZoneID", "rail.RailResult&");
+            NativeMethodInfoPtr_AsyncSwitchPlayerSelectedZone_Public_Virtual_New_RailResult_RailZoneID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IRailZoneServerHelperImpl>.NativeClassPtr, false, "AsyncSwitchPlayerSelectedZone", "rail.RailResult", "rail.RailZoneID");
+        }
+
         /// <summary>
         /// Wraps an existing native object pointer.
         /// </summary>

@@ -96,6 +96,15 @@ public class IRailGlobalAchievement : UnhollowerBaseLib.Il2CppObjectBase
         return *(RailResult*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ptr);
     }
 
+    static IRailGlobalAchievement()
+    {
+        UnhollowerBaseLib.Il2CppClassPointerStore<IRailGlobalAchievement>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "rail", "IRailGlobalAchievement");
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<IRailGlobalAchievement>.NativeClassPtr);
+        NativeMethodInfoPtr_AsyncRequestAchievement_Public_Abstract_Virtual_New_RailResult_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<IRailGlobalAchievement>.NativeClassPtr, false, "AsyncRequestAchievement", "rail.RailResult", "System.String");
+        NativeMethodInfoPtr_GetGlobalAchievedPercent_Public_Abstract_Virtual_New_RailResult_String_byref_Double_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<IRailGlobalAchievement>.NativeClassPtr, false, "GetGlobalAchievedPercent", "rail.RailResult", "System.String", "System.Double&");
+        NativeMethodInfoPtr_GetGlobalAchievedPercentDescending_Public_Abstract_Virtual_New_RailResult_Int32_byref_String_byref_Double_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<IRailGlobalAchievement>.NativeClassPtr, false, "GetGlobalAchievedPercentDescending", "rail.RailResult", "System.Int32", "System.String&", "System.Double&");
+    }
+
     public IRailGlobalAchievement(global::System.IntPtr pointer)
         : base(pointer)
     {

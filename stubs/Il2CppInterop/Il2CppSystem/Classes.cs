@@ -360,6 +360,11 @@ namespace Il2CppSystem
         }
 
         public SystemException(IntPtr pointer) : base(pointer) { }
+
+        public SystemException(string message) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SystemException>.NativeClassPtr))
+        {
+            Interop.Invoke(this, ".ctor", "System.Void", new[] { "System.String" }, IL2CPP.ManagedStringToIl2Cpp(message));
+        }
     }
 
     public class Random : Il2CppSystem.Object

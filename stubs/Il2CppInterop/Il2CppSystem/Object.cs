@@ -1,9 +1,11 @@
 // Stand-in for the game's mscorlib as wrappers (Il2CppSystem): the root types.
 using System;
+using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
+    [StructLayout(LayoutKind.Sequential)]
     public class Object : Il2CppObjectBase
     {
         static Object()
@@ -16,6 +18,7 @@ namespace Il2CppSystem
         public Object() : base() { }
     }
 
+    [StructLayout(LayoutKind.Sequential)]
     public class ValueType : Object
     {
         static ValueType()

@@ -227,11 +227,53 @@ namespace UnhollowerBaseLib
                 {
                     var f = managed.GetFields(all).FirstOrDefault(x => x.Name == field.Name);
                     if (f != null) { type = f.FieldType; isStatic = f.IsStatic; }
+                    else if ((type = StaticPropertyTypeOf(field)) != null) isStatic = true;
                 }
             }
             field.IsStatic = isStatic;
             field.IsValueType = type != null && type.IsValueType;
             field.Size = type == null ? IntPtr.Size : SizeOf(type);
+        }
+
+        /// <summary>A renamed static: the type of the wrapper's static property whose accessor loads the handle field holding this field.</summary>
+        private static Type StaticPropertyTypeOf(FieldInfo field)
+        {
+            const BindingFlags statics = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.DeclaredOnly;
+            foreach (var prop in field.Class.Managed.GetProperties(statics))
+                foreach (var accessor in new[] { prop.GetMethod, prop.SetMethod })
+                {
+                    var il = accessor?.GetMethodBody()?.GetILAsByteArray();
+                    if (il == null) continue;
+                    for (int i = 0; i + 4 < il.Length; i++)
+                    {
+                        if (il[i] != 0x7E) continue; // ldsfld
+                        System.Reflection.FieldInfo loaded;
+                        try { loaded = accessor.Module.ResolveField(BitConverter.ToInt32(il, i + 1)); }
+                        catch (Exception) { continue; }
+                        if (loaded.IsStatic && loaded.FieldType == typeof(IntPtr) && loaded.Name.StartsWith("NativeFieldInfoPtr_")
+                            && (IntPtr)loaded.GetValue(null) == field.Handle)
+                            return prop.PropertyType;
+                    }
+                }
+            return null;
+        }
+
+        /// <summary>A field used through the static accessors is static: one laid out before its handle was stored gets its storage now.</summary>
+        private static FieldInfo StaticFieldOf(IntPtr field)
+        {
+            var info = FieldOf(field);
+            lock (Gate)
+            {
+                if (info.StaticData == IntPtr.Zero)
+                {
+                    var type = info.Class.Managed == null ? null : StaticPropertyTypeOf(info);
+                    info.IsStatic = true;
+                    info.IsValueType = type != null && type.IsValueType;
+                    info.Size = type == null ? IntPtr.Size : SizeOf(type);
+                    info.StaticData = (IntPtr)NativeMemory.AllocZeroed((nuint)Math.Max(info.Size, 16));
+                }
+                return info;
+            }
         }
 
         public static int SizeOf(Type type)
@@ -290,14 +332,14 @@ namespace UnhollowerBaseLib
 
         public static void il2cpp_field_static_get_value(IntPtr field, void* value)
         {
-            var info = FieldOf(field);
+            var info = StaticFieldOf(field);
             Buffer.MemoryCopy((void*)info.StaticData, value, info.Size, info.Size);
         }
 
         /// <summary>A reference-type field takes the object pointer itself; a value type is copied from the address.</summary>
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)
         {
-            var info = FieldOf(field);
+            var info = StaticFieldOf(field);
             if (!info.IsValueType)
                 *(IntPtr*)info.StaticData = (IntPtr)value;
             else if (value == null)
@@ -310,7 +352,23 @@ namespace UnhollowerBaseLib
 
         // ---- objects, strings, boxing --------------------------------------------------------
 
-        public static IntPtr il2cpp_object_new(IntPtr klass) => Allocate(klass, InstanceSize(klass));
+        public static IntPtr il2cpp_object_new(IntPtr klass)
+        {
+            if (klass == IntPtr.Zero) throw new ArgumentException("IL2CPP class handle 0: " + UnboundCaller() + " makes an object of a class that is not bound");
+            return Allocate(klass, InstanceSize(klass));
+        }
+
+        /// <summary>The wrapper member that handed the runtime a handle 0 (the first caller outside this class).</summary>
+        private static string UnboundCaller()
+        {
+            foreach (var frame in new System.Diagnostics.StackTrace(1).GetFrames())
+            {
+                var m = frame.GetMethod();
+                if (m != null && m.DeclaringType != typeof(IL2CPP))
+                    return (m.DeclaringType?.FullName ?? "?") + "." + m.Name;
+            }
+            return "?";
+        }
 
         internal static IntPtr Allocate(IntPtr klass, int size)
         {
@@ -400,7 +458,11 @@ namespace UnhollowerBaseLib
         }
 
         /// <summary>The method itself: there is no game code whose override could answer.</summary>
-        public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
+        public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method)
+        {
+            if (method == IntPtr.Zero) throw new ArgumentException("IL2CPP method handle 0: " + UnboundCaller() + " calls a method that is not bound");
+            return method;
+        }
 
         public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass) => method;
         public static IntPtr il2cpp_method_get_from_reflection(IntPtr method) => method;
@@ -408,6 +470,7 @@ namespace UnhollowerBaseLib
         /// <summary>Records the call and answers null; no game code stands behind the method.</summary>
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc)
         {
+            if (method == IntPtr.Zero) throw new ArgumentException("IL2CPP method handle 0: " + UnboundCaller() + " calls a method that is not bound");
             var info = MethodOf(method);
             var parameters = info?.Parameters ?? Array.Empty<string>();
             var args = new object[parameters.Length];

@@ -2,10 +2,15 @@
 // exception raised when a call reports one.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 
 namespace UnhollowerBaseLib
 {
+    // Sequential, as the wrappers of native value types ([StructLayout(Sequential)] classes) need a
+    // base chain without automatic layout.
+    [StructLayout(LayoutKind.Sequential)]
     public class Il2CppObjectBase
     {
         private IntPtr pointer;
@@ -53,6 +58,18 @@ namespace UnhollowerBaseLib
                 NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", t.Name);
             else
                 RuntimeHelpers.RunClassConstructor(t.TypeHandle);
+            // A plain class deriving from a wrapper has its class as soon as it is asked for, as
+            // class injection gives it (a wrapper declares its handle fields and binds its own).
+            if (nativeClassPtr == IntPtr.Zero && typeof(Il2CppObjectBase).IsAssignableFrom(t) && !IsWrapper(t))
+                UnhollowerRuntimeLib.ClassInjector.RegisterTypeInIl2Cpp(t);
+        }
+
+        private static bool IsWrapper(Type t)
+        {
+            foreach (var f in t.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
+                if (f.FieldType == typeof(IntPtr) && (f.Name.StartsWith("NativeFieldInfoPtr_") || f.Name.StartsWith("NativeMethodInfoPtr_")))
+                    return true;
+            return false;
         }
 
         /// <summary>The class handle; setting it also tells the runtime which wrapper type stands for the class.</summary>

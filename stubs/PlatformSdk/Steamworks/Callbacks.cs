@@ -53,6 +53,10 @@ namespace Steamworks
 
     public struct GSClientDeny_t { }
 
+    public struct GSClientGroupStatus_t { }
+
+    public struct GSGameplayStats_t { }
+
     public struct GSPolicyResponse_t { }
 
     public struct GSStatsReceived_t { }

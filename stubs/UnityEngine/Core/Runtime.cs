@@ -36,7 +36,8 @@ namespace UnityEngine
         internal static void Raise(object message, LogType type, string stackTrace = null)
         {
             string text = message is null ? "Null" : message.ToString();
-            stackTrace ??= type == LogType.Log ? "" : Environment.StackTrace;
+            // The engine's trace ends with a line break.
+            stackTrace ??= type == LogType.Log ? "" : Environment.StackTrace + "\n";
             logMessageReceived?.Invoke(text, stackTrace, type);
             logMessageReceivedThreaded?.Invoke(text, stackTrace, type);
         }

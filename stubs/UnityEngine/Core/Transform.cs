@@ -82,5 +82,10 @@ namespace UnityEngine
         }
 
         public RectTransform(IntPtr pointer) : base(pointer) { }
+
+        public Vector2 sizeDelta { get => Events.UIState<RectState>.Of(Pointer).sizeDelta; set => Events.UIState<RectState>.Of(Pointer).sizeDelta = value; }
+        public Vector2 anchoredPosition { get => Events.UIState<RectState>.Of(Pointer).anchoredPosition; set => Events.UIState<RectState>.Of(Pointer).anchoredPosition = value; }
+
+        private sealed class RectState { public Vector2 sizeDelta, anchoredPosition; }
     }
 }

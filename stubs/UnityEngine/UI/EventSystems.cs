@@ -1,7 +1,8 @@
-// Stand-in for the engine's UnityEngine.EventSystems (UnityEngine.UI.dll): the event data, the
-// event trigger and the event functions, in the wrapper shape.
+// Stand-in for the engine's UnityEngine.EventSystems (UnityEngine.UI.dll): the event system, the
+// event data, the event trigger and the event functions, in the wrapper shape.
 using System;
 using UnhollowerBaseLib;
+using UnityEngine.Events;
 
 namespace UnityEngine.EventSystems
 {
@@ -13,6 +14,25 @@ namespace UnityEngine.EventSystems
         }
 
         public UIBehaviour(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class EventSystem : UIBehaviour
+    {
+        private sealed class State { public GameObject selected; }
+
+        static EventSystem()
+        {
+            Il2CppClassPointerStore<EventSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "EventSystem");
+        }
+
+        public EventSystem(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The event system in use; the engine sets it when one is enabled.</summary>
+        public static EventSystem current { get; set; }
+
+        public GameObject currentSelectedGameObject => UIState<State>.Of(Pointer).selected;
+
+        public void SetSelectedGameObject(GameObject selected) => UIState<State>.Of(Pointer).selected = selected;
     }
 
     public abstract class AbstractEventData : Il2CppSystem.Object

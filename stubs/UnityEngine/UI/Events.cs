@@ -1,6 +1,7 @@
 // Stand-in for the engine's UnityEngine.Events (UnityEvent, UnityEvent<T…>, UnityAction…), as the
 // wrappers see them: UnityAction is a runtime delegate (invoking it goes through the runtime, which
-// calls the managed delegate it was converted from); the events are wrapper shapes.
+// calls the managed delegate it was converted from); the events are wrapper shapes, and adding a
+// listener goes through the runtime.
 using System;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
@@ -25,6 +26,8 @@ namespace UnityEngine.Events
         }
 
         public UnityAction(IntPtr pointer) : base(pointer) { }
+
+        public UnityAction(System.Action<T0> d) : base(DelegateSupport.ConvertDelegate<UnityAction<T0>>(d).Pointer) { }
     }
 
     public sealed class UnityAction<T0, T1> : Il2CppSystem.MulticastDelegate
@@ -59,6 +62,8 @@ namespace UnityEngine.Events
         public UnityEvent(IntPtr pointer) : base(pointer) { }
 
         public UnityEvent() : base() { }
+
+        public void AddListener(UnityAction<T0> call) => Il2CppSystem.Interop.Invoke(this, "AddListener", "System.Void", new[] { IL2CPP.RenderTypeName<UnityAction<T0>>() }, Il2CppSystem.Interop.Arg(call));
     }
 
     public class UnityEvent<T0, T1> : UnityEventBase

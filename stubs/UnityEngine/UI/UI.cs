@@ -35,7 +35,7 @@ namespace UnityEngine.UI
 
     public class Text : MaskableGraphic
     {
-        private sealed class State { public string text = ""; }
+        private sealed class State { public string text = ""; public TextGenerator cachedTextGenerator = new TextGenerator(); }
 
         static Text()
         {
@@ -45,6 +45,8 @@ namespace UnityEngine.UI
         public Text(IntPtr pointer) : base(pointer) { }
 
         public virtual string text { get => UIState<State>.Of(Pointer).text; set => UIState<State>.Of(Pointer).text = value ?? ""; }
+
+        public TextGenerator cachedTextGenerator => UIState<State>.Of(Pointer).cachedTextGenerator;
     }
 
     public class Image : MaskableGraphic
@@ -103,7 +105,7 @@ namespace UnityEngine.UI
             public SubmitEvent() : base() { }
         }
 
-        private sealed class State { public string text = ""; }
+        private sealed class State { public string text = ""; public OnChangeEvent onValueChanged = new OnChangeEvent(); public SubmitEvent onEndEdit = new SubmitEvent(); }
 
         static InputField()
         {
@@ -113,6 +115,15 @@ namespace UnityEngine.UI
         public InputField(IntPtr pointer) : base(pointer) { }
 
         public string text { get => UIState<State>.Of(Pointer).text; set => UIState<State>.Of(Pointer).text = value ?? ""; }
+
+        public OnChangeEvent onValueChanged => UIState<State>.Of(Pointer).onValueChanged;
+
+        public SubmitEvent onEndEdit => UIState<State>.Of(Pointer).onEndEdit;
+
+        /// <summary>Focus comes from the engine's input; none is read here.</summary>
+        public bool isFocused => false;
+
+        public void MoveTextEnd(bool shift) => Il2CppSystem.Interop.Invoke(this, "MoveTextEnd", "System.Void", new[] { "System.Boolean" }, Il2CppSystem.Interop.Arg(shift));
 
         /// <summary>The engine sets it from the scene; no scene is loaded here.</summary>
         public Text textComponent => null;
@@ -195,12 +206,28 @@ namespace UnityEngine.UI
 
     public class ScrollRect : UIBehaviour
     {
+        public class ScrollRectEvent : UnityEvent<Vector2>
+        {
+            static ScrollRectEvent()
+            {
+                Il2CppClassPointerStore<ScrollRectEvent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ScrollRect>.NativeClassPtr, "ScrollRectEvent");
+            }
+
+            public ScrollRectEvent(IntPtr pointer) : base(pointer) { }
+
+            public ScrollRectEvent() : base() { }
+        }
+
+        private sealed class State { public ScrollRectEvent onValueChanged = new ScrollRectEvent(); }
+
         static ScrollRect()
         {
             Il2CppClassPointerStore<ScrollRect>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "ScrollRect");
         }
 
         public ScrollRect(IntPtr pointer) : base(pointer) { }
+
+        public ScrollRectEvent onValueChanged => UIState<State>.Of(Pointer).onValueChanged;
     }
 
     public class ContentSizeFitter : UIBehaviour

@@ -125,5 +125,22 @@ namespace IxvaRia.AccountStorage
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Storager, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		static AccountStorage()
+		{
+			Il2CppClassPointerStore<AccountStorage>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.AccountStorage", "AccountStorage");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AccountStorage>.NativeClassPtr);
+			AccountStorage.NativeFieldInfoPtr_Storager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AccountStorage>.NativeClassPtr, "Storager");
+			AccountStorage.NativeMethodInfoPtr_AddAccountInfo_Public_Static_Void_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AccountStorage>.NativeClassPtr, false, "AddAccountInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<string>(false) });
+			AccountStorage.NativeMethodInfoPtr_RemoveAccountInfo_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AccountStorage>.NativeClassPtr, false, "RemoveAccountInfo", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+			AccountStorage.NativeMethodInfoPtr_TryGetAccountInfo_Public_Static_Boolean_String_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AccountStorage>.NativeClassPtr, false, "TryGetAccountInfo", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<string>(true) });
+			AccountStorage.NativeMethodInfoPtr_GetTotalAccountInfo_Public_Static_List_1_AccountInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AccountStorage>.NativeClassPtr, false, "GetTotalAccountInfo", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<AccountInfo>>(false), new string[0]);
+			AccountStorage.NativeMethodInfoPtr_DeleteLastAccountInfo_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AccountStorage>.NativeClassPtr, false, "DeleteLastAccountInfo", "System.Void", new string[0]);
+			AccountStorage.NativeMethodInfoPtr_ClearAccountInfo_Public_Static_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AccountStorage>.NativeClassPtr, false, "ClearAccountInfo", "System.Void", new string[0]);
+			AccountStorage.NativeMethodInfoPtr_AddAccountLoginInfo_Public_Static_Void_String_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AccountStorage>.NativeClassPtr, false, "AddAccountLoginInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<double>(false) });
+			AccountStorage.NativeMethodInfoPtr_IsSignInLimitationPerdayBefore_Public_Static_Boolean_String_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AccountStorage>.NativeClassPtr, false, "IsSignInLimitationPerdayBefore", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<double>(false) });
+			AccountStorage.NativeMethodInfoPtr_CheckSignInLimitationPerdayAfter_Public_Static_Void_String_Double_Action_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AccountStorage>.NativeClassPtr, false, "CheckSignInLimitationPerdayAfter", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<double>(false), IL2CPP.RenderTypeName<Il2CppSystem.Action>(false), IL2CPP.RenderTypeName<Il2CppSystem.Action>(false) });
+			AccountStorage.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AccountStorage>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		}
 	}
 }

@@ -223,6 +223,21 @@ namespace IxvaRia.Bririnex {
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }
+
+        static IBririnexAchievement()
+        {
+            Il2CppClassPointerStore<IBririnexAchievement>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.Bririnex", "IBririnexAchievement");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IBririnexAchievement>.NativeClassPtr);
+            IBririnexAchievement.NativeFieldInfoPtr_swigCPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IBririnexAchievement>.NativeClassPtr, "swigCPtr");
+            IBririnexAchievement.NativeFieldInfoPtr_swigCMemOwn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IBririnexAchievement>.NativeClassPtr, "swigCMemOwn");
+            IBririnexAchievement.NativeMethodInfoPtr_Ctor_IntPtr_Boolean = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexAchievement>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { IL2CPP.RenderTypeName<System.IntPtr>(false), IL2CPP.RenderTypeName<bool>(false) });
+            IBririnexAchievement.NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_IBririnexAchievement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexAchievement>.NativeClassPtr, false, "getCPtr", IL2CPP.RenderTypeName<Il2CppSystem.Runtime.InteropServices.HandleRef>(false), new string[] { IL2CPP.RenderTypeName<IBririnexAchievement>(false) });
+            IBririnexAchievement.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexAchievement>.NativeClassPtr, false, "Finalize", "System.Void", new string[0]);
+            IBririnexAchievement.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexAchievement>.NativeClassPtr, false, "Dispose", "System.Void", new string[0]);
+            IBririnexAchievement.NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexAchievement>.NativeClassPtr, false, "Dispose", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+            IBririnexAchievement.NativeMethodInfoPtr_SetStat_Public_Virtual_New_Void_String_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexAchievement>.NativeClassPtr, false, "SetStat", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<uint>(false) });
+            IBririnexAchievement.NativeMethodInfoPtr_GetStat_Public_Virtual_New_UInt32_String_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexAchievement>.NativeClassPtr, false, "GetStat", IL2CPP.RenderTypeName<uint>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<bool>(true) });
+        }
     }
 
     /// <summary>
@@ -345,6 +360,35 @@ namespace IxvaRia.Bririnex {
             nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, methodInfoPtr), self, null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
+        }
+
+        static IBririnexFriends()
+        {
+            Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.Bririnex", "IBririnexFriends");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr);
+            IBririnexFriends.NativeFieldInfoPtr_swigCPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, "swigCPtr");
+            IBririnexFriends.NativeFieldInfoPtr_swigCMemOwn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, "swigCMemOwn");
+            IBririnexFriends.NativeMethodInfoPtr_Ctor_IntPtr_Boolean = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { IL2CPP.RenderTypeName<System.IntPtr>(false), IL2CPP.RenderTypeName<bool>(false) });
+            IBririnexFriends.NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_IBririnexFriends_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "getCPtr", IL2CPP.RenderTypeName<Il2CppSystem.Runtime.InteropServices.HandleRef>(false), new string[] { IL2CPP.RenderTypeName<IBririnexFriends>(false) });
+            IBririnexFriends.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "Finalize", "System.Void", new string[0]);
+            IBririnexFriends.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "Dispose", "System.Void", new string[0]);
+            IBririnexFriends.NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "Dispose", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+            IBririnexFriends.NativeMethodInfoPtr_GetFriendCount_Public_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "GetFriendCount", IL2CPP.RenderTypeName<int>(false), new string[0]);
+            IBririnexFriends.NativeMethodInfoPtr_GetFriendPersonaName_Public_Virtual_New_String_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "GetFriendPersonaName", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<uint>(false) });
+            IBririnexFriends.NativeMethodInfoPtr_GetFriendRemarkName_Public_Virtual_New_String_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "GetFriendRemarkName", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<uint>(false) });
+            IBririnexFriends.NativeMethodInfoPtr_GetFriendPersonaState_Public_Virtual_New_EPersonaState_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "GetFriendPersonaState", "IxvaRia.Bririnex.EPersonaState", new string[] { IL2CPP.RenderTypeName<uint>(false) });
+            IBririnexFriends.NativeMethodInfoPtr_GetAllFriendsIDs_Public_Virtual_New_Void_ArrayOf_UInt32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "GetAllFriendsIDs", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppStructArray<uint>>(false), IL2CPP.RenderTypeName<int>(false) });
+            IBririnexFriends.NativeMethodInfoPtr_HasFriend_Public_Virtual_New_Boolean_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "HasFriend", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<uint>(false) });
+            IBririnexFriends.NativeMethodInfoPtr_GetFriendAvatarIconFile_Public_Virtual_New_String_UInt32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "GetFriendAvatarIconFile", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<uint>(false) });
+            IBririnexFriends.NativeMethodInfoPtr_InviteUserToGame_Public_Virtual_New_Void_UInt32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "InviteUserToGame", "System.Void", new string[] { IL2CPP.RenderTypeName<uint>(false), IL2CPP.RenderTypeName<string>(false) });
+            IBririnexFriends.NativeMethodInfoPtr_GetReceiveInviteInfoCount_Public_Virtual_New_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "GetReceiveInviteInfoCount", IL2CPP.RenderTypeName<int>(false), new string[0]);
+            IBririnexFriends.NativeMethodInfoPtr_GetReceiveInviteInfo_Public_Virtual_New_String_Int32_byref_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "GetReceiveInviteInfo", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<uint>(true) });
+            IBririnexFriends.NativeMethodInfoPtr_DeleteInviteInfo_Public_Virtual_New_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "DeleteInviteInfo", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+            IBririnexFriends.NativeMethodInfoPtr_GetPersonaName_Public_Virtual_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "GetPersonaName", IL2CPP.RenderTypeName<string>(false), new string[0]);
+            IBririnexFriends.NativeMethodInfoPtr_GetPersonaAvatarIconFile_Public_Virtual_New_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "GetPersonaAvatarIconFile", IL2CPP.RenderTypeName<string>(false), new string[0]);
+            IBririnexFriends.NativeMethodInfoPtr_GetGameStartInviteJson_Public_Virtual_New_String_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "GetGameStartInviteJson", IL2CPP.RenderTypeName<string>(false), new string[0]);
+            IBririnexFriends.NativeMethodInfoPtr_GetFriendCustomState_Public_Virtual_New_Int32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "GetFriendCustomState", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<uint>(false) });
+            IBririnexFriends.NativeMethodInfoPtr_SetOwnCustomState_Public_Virtual_New_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexFriends>.NativeClassPtr, false, "SetOwnCustomState", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
         }
     }
 }

@@ -173,5 +173,29 @@ namespace IxvaRia.Bririnex
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result;
 		}
+
+		static IBririnexRemoteStorage()
+		{
+			Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.Bririnex", "IBririnexRemoteStorage");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr);
+			IBririnexRemoteStorage.NativeFieldInfoPtr_swigCPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, "swigCPtr");
+			IBririnexRemoteStorage.NativeFieldInfoPtr_swigCMemOwn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, "swigCMemOwn");
+			IBririnexRemoteStorage.NativeMethodInfoPtr_Method_Internal_Void_IntPtr_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { IL2CPP.RenderTypeName<System.IntPtr>(false), IL2CPP.RenderTypeName<bool>(false) });
+			IBririnexRemoteStorage.NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_IBririnexRemoteStorage_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, "getCPtr", IL2CPP.RenderTypeName<Il2CppSystem.Runtime.InteropServices.HandleRef>(false), new string[] { IL2CPP.RenderTypeName<IBririnexRemoteStorage>(false) });
+			IBririnexRemoteStorage.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, "Finalize", "System.Void", new string[0]);
+			IBririnexRemoteStorage.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, "Dispose", "System.Void", new string[0]);
+			IBririnexRemoteStorage.NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, "Dispose", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+			IBririnexRemoteStorage.NativeMethodInfoPtr_FileWrite_Public_Virtual_New_EResult_String_ArrayOf_Byte_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, "FileWrite", IL2CPP.RenderTypeName<EResult>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<int>(false) });
+			IBririnexRemoteStorage.NativeMethodInfoPtr_FileRead_Public_Virtual_New_EResult_String_ArrayOf_Byte_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, "FileRead", IL2CPP.RenderTypeName<EResult>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<int>(false) });
+			IBririnexRemoteStorage.NativeMethodInfoPtr_FileWriteAsync_Public_Virtual_New_Void_String_ArrayOf_Byte_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, "FileWriteAsync", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<uint>(false) });
+			IBririnexRemoteStorage.NativeMethodInfoPtr_GetFileSize_Public_Virtual_New_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, "GetFileSize", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+			IBririnexRemoteStorage.NativeMethodInfoPtr_FileReadAsync_Public_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, "FileReadAsync", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false) });
+			IBririnexRemoteStorage.NativeMethodInfoPtr_GetFileCount_Public_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, "GetFileCount", IL2CPP.RenderTypeName<int>(false), new string[0]);
+			IBririnexRemoteStorage.NativeMethodInfoPtr_GetFileNameAndSize_Public_Virtual_New_String_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, "GetFileNameAndSize", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(true) });
+			IBririnexRemoteStorage.NativeMethodInfoPtr_GetFileTimestamp_Public_Virtual_New_Int64_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, "GetFileTimestamp", IL2CPP.RenderTypeName<long>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+			IBririnexRemoteStorage.NativeMethodInfoPtr_FileDelete_Public_Virtual_New_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, "FileDelete", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+			IBririnexRemoteStorage.NativeMethodInfoPtr_FileReadAsyncComplete_Public_Virtual_New_Boolean_String_ArrayOf_Byte_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, "FileReadAsyncComplete", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<uint>(false) });
+			IBririnexRemoteStorage.NativeMethodInfoPtr_FileExists_Public_Virtual_New_Boolean_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexRemoteStorage>.NativeClassPtr, false, "FileExists", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+		}
 	}
 }

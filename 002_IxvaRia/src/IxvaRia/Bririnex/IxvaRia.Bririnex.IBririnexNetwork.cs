@@ -149,5 +149,26 @@ namespace IxvaRia.Bririnex
         // Constructor Region
         public IBririnexNetwork(IntPtr pointer) : base(pointer)
         { }
+
+        static IBririnexNetwork()
+        {
+            Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.Bririnex", "IBririnexNetwork");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr);
+            IBririnexNetwork.NativeFieldInfoPtr_swigCPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr, "swigCPtr");
+            IBririnexNetwork.NativeFieldInfoPtr_swigCMemOwn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr, "swigCMemOwn");
+            IBririnexNetwork.NativeMethodInfoPtr_Method_Internal_Void_IntPtr_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { IL2CPP.RenderTypeName<System.IntPtr>(false), IL2CPP.RenderTypeName<bool>(false) });
+            IBririnexNetwork.NativeMethodInfoPtr_getCPtr_Internal_Static_HandleRef_IBririnexNetwork_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr, false, "getCPtr", IL2CPP.RenderTypeName<Il2CppSystem.Runtime.InteropServices.HandleRef>(false), new string[] { IL2CPP.RenderTypeName<IBririnexNetwork>(false) });
+            IBririnexNetwork.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr, false, "Finalize", "System.Void", new string[0]);
+            IBririnexNetwork.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr, false, "Dispose", "System.Void", new string[0]);
+            IBririnexNetwork.NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr, false, "Dispose", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+            IBririnexNetwork.NativeMethodInfoPtr_RequestP2PToken_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr, false, "RequestP2PToken", "System.Void", new string[0]);
+            IBririnexNetwork.NativeMethodInfoPtr_GetP2PToken_Public_Virtual_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr, false, "GetP2PToken", IL2CPP.RenderTypeName<string>(false), new string[0]);
+            IBririnexNetwork.NativeMethodInfoPtr_GetP2PIpCount_Public_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr, false, "GetP2PIpCount", IL2CPP.RenderTypeName<int>(false), new string[0]);
+            IBririnexNetwork.NativeMethodInfoPtr_GetP2PIpAndPort_Public_Virtual_New_String_Int32_byref_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr, false, "GetP2PIpAndPort", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<uint>(true) });
+            IBririnexNetwork.NativeMethodInfoPtr_RequestNewP2PToken_Public_Virtual_New_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr, false, "RequestNewP2PToken", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+            IBririnexNetwork.NativeMethodInfoPtr_GetP2PTokenByIndex_Public_Virtual_New_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr, false, "GetP2PTokenByIndex", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<int>(false) });
+            IBririnexNetwork.NativeMethodInfoPtr_GetP2PIpCountByIndex_Public_Virtual_New_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr, false, "GetP2PIpCountByIndex", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<int>(false) });
+            IBririnexNetwork.NativeMethodInfoPtr_GetP2PIpAndPortByIndex_Public_Virtual_New_String_Int32_Int32_byref_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IBririnexNetwork>.NativeClassPtr, false, "GetP2PIpAndPortByIndex", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<uint>(true) });
+        }
     }
 }

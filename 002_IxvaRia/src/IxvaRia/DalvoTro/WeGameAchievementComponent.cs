@@ -482,5 +482,34 @@ namespace IxvaRia.DalvoTro
             {
             }
         }
+
+        static WeGameAchievementComponent()
+        {
+            Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.DalvoTro", "WeGameAchievementComponent");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr);
+            WeGameAchievementComponent.NativeFieldInfoPtr_m_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, "m_instance");
+            WeGameAchievementComponent.NativeFieldInfoPtr_m_AchieveHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, "m_AchieveHelper");
+            WeGameAchievementComponent.NativeFieldInfoPtr_m_PlayerAchievement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, "m_PlayerAchievement");
+            WeGameAchievementComponent.NativeFieldInfoPtr_m_initOver = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, "m_initOver");
+            WeGameAchievementComponent.NativeFieldInfoPtr_m_initOverHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, "m_initOverHandle");
+            WeGameAchievementComponent.NativeMethodInfoPtr_get_Instance_Public_Static_get_WeGameAchievementComponent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "get_Instance", IL2CPP.RenderTypeName<WeGameAchievementComponent>(false), new string[0]);
+            WeGameAchievementComponent.NativeMethodInfoPtr_get_InitOver_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "get_InitOver", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            WeGameAchievementComponent.NativeMethodInfoPtr_Init_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "Init", "System.Void", new string[0]);
+            WeGameAchievementComponent.NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+            WeGameAchievementComponent.NativeMethodInfoPtr_OnDisable_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
+            WeGameAchievementComponent.NativeMethodInfoPtr_OnRailEvent_Public_Void_RAILEventID_EventBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "OnRailEvent", "System.Void", new string[] { IL2CPP.RenderTypeName<rail.RAILEventID>(false), IL2CPP.RenderTypeName<rail.EventBase>(false) });
+            WeGameAchievementComponent.NativeMethodInfoPtr_add_m_initOverHandle_Private_add_Void_PlayerAchievementInitOver_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "add_m_initOverHandle", "System.Void", new string[] { IL2CPP.RenderTypeName<PlayerAchievementInitOver>(false) });
+            WeGameAchievementComponent.NativeMethodInfoPtr_remove_m_initOverHandle_Private_rem_Void_PlayerAchievementInitOver_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "remove_m_initOverHandle", "System.Void", new string[] { IL2CPP.RenderTypeName<PlayerAchievementInitOver>(false) });
+            WeGameAchievementComponent.NativeMethodInfoPtr_InitOverCall_Public_Void_PlayerAchievementInitOver_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "InitOverCall", "System.Void", new string[] { IL2CPP.RenderTypeName<PlayerAchievementInitOver>(false) });
+            WeGameAchievementComponent.NativeMethodInfoPtr_InitPlayerAchievement_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "InitPlayerAchievement", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            WeGameAchievementComponent.NativeMethodInfoPtr_HasAchieved_Public_Boolean_String_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "HasAchieved", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<bool>(true) });
+            WeGameAchievementComponent.NativeMethodInfoPtr_GetAchievementInfo_Public_Boolean_String_byref_AchievementInfoData_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "GetAchievementInfo", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<AchievementInfoData>(true), IL2CPP.RenderTypeName<bool>(true) });
+            WeGameAchievementComponent.NativeMethodInfoPtr_GetAllPlayerAchievementName_Public_List_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "GetAllPlayerAchievementName", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<string>>(false), new string[0]);
+            WeGameAchievementComponent.NativeMethodInfoPtr_SetPlayerAchievementFinish_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "SetPlayerAchievementFinish", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+            WeGameAchievementComponent.NativeMethodInfoPtr_SetPlayerAchievementStat_Public_Boolean_String_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "SetPlayerAchievementStat", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<uint>(false) });
+            WeGameAchievementComponent.NativeMethodInfoPtr_AsyncStoreAchievement_Public_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "AsyncStoreAchievement", IL2CPP.RenderTypeName<bool>(false), new string[0]);
+            WeGameAchievementComponent.NativeMethodInfoPtr_CancelAchievement_Public_Boolean_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, "CancelAchievement", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+            WeGameAchievementComponent.NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameAchievementComponent>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+        }
     }
 }

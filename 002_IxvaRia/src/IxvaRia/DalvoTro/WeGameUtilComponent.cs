@@ -438,5 +438,36 @@ namespace IxvaRia.DalvoTro
 				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GetImageDataCallBack)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
+
+        static WeGameUtilComponent()
+        {
+            Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.DalvoTro", "WeGameUtilComponent");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr);
+            WeGameUtilComponent.NativeFieldInfoPtr_m_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, "m_instance");
+            WeGameUtilComponent.NativeFieldInfoPtr_m_Factory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, "m_Factory");
+            WeGameUtilComponent.NativeFieldInfoPtr_m_RailUtil = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, "m_RailUtil");
+            WeGameUtilComponent.NativeFieldInfoPtr_GetImageDataCallBack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, "GetImageDataCallBack");
+            WeGameUtilComponent.NativeMethodInfoPtr_get_Instance_Public_Static_get_WeGameUtilComponent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "get_Instance", IL2CPP.RenderTypeName<WeGameUtilComponent>(false), new string[0]);
+            WeGameUtilComponent.NativeMethodInfoPtr_Init_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "Init", "System.Void", new string[0]);
+            WeGameUtilComponent.NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+            WeGameUtilComponent.NativeMethodInfoPtr_OnDisable_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
+            WeGameUtilComponent.NativeMethodInfoPtr_OnRailEvent_Public_Void_RAILEventID_EventBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "OnRailEvent", "System.Void", new string[] { IL2CPP.RenderTypeName<rail.RAILEventID>(false), IL2CPP.RenderTypeName<rail.EventBase>(false) });
+            WeGameUtilComponent.NativeMethodInfoPtr_OnGetImageData_Public_Void_RailGetImageDataResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "OnGetImageData", "System.Void", new string[] { IL2CPP.RenderTypeName<RailGetImageDataResult>(false) });
+            WeGameUtilComponent.NativeMethodInfoPtr_GetTimeCountSinceGameLaunch_Public_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "GetTimeCountSinceGameLaunch", IL2CPP.RenderTypeName<uint>(false), new string[0]);
+            WeGameUtilComponent.NativeMethodInfoPtr_GetTimeCountSinceComputerLaunch_Public_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "GetTimeCountSinceComputerLaunch", IL2CPP.RenderTypeName<uint>(false), new string[0]);
+            WeGameUtilComponent.NativeMethodInfoPtr_GetTimeFromServer_Public_UInt32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "GetTimeFromServer", IL2CPP.RenderTypeName<uint>(false), new string[0]);
+            WeGameUtilComponent.NativeMethodInfoPtr_GetErrorString_Public_String_RailResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "GetErrorString", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<RailResult>(false) });
+            WeGameUtilComponent.NativeMethodInfoPtr_DirtyWordsFilter_Public_String_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "DirtyWordsFilter", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<bool>(false) });
+            WeGameUtilComponent.NativeMethodInfoPtr_HasDirtyWords_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "HasDirtyWords", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+            WeGameUtilComponent.NativeMethodInfoPtr_GetRailPlatformType_Public_EnumRailPlatformType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "GetRailPlatformType", IL2CPP.RenderTypeName<EnumRailPlatformType>(false), new string[0]);
+            WeGameUtilComponent.NativeMethodInfoPtr_GetLaunchAppParameters_Public_Boolean_EnumRailLaunchAppType_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "GetLaunchAppParameters", IL2CPP.RenderTypeName<bool>(false), new string[] { "rail.EnumRailLaunchAppType", IL2CPP.RenderTypeName<string>(true) });
+            WeGameUtilComponent.NativeMethodInfoPtr_GetPlatformLanguageCode_Public_Boolean_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "GetPlatformLanguageCode", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(true) });
+            WeGameUtilComponent.NativeMethodInfoPtr_SetWarningMessageCallback_Public_Boolean_RailWarningMessageCallbackFunction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "SetWarningMessageCallback", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<RailWarningMessageCallbackFunction>(false) });
+            WeGameUtilComponent.NativeMethodInfoPtr_GetCountryCodeOfCurrentLoggedInIP_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "GetCountryCodeOfCurrentLoggedInIP", IL2CPP.RenderTypeName<string>(false), new string[0]);
+            WeGameUtilComponent.NativeMethodInfoPtr_AsyncGetImageData_Public_Boolean_String_UInt32_UInt32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "AsyncGetImageData", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<uint>(false), IL2CPP.RenderTypeName<uint>(false), IL2CPP.RenderTypeName<string>(false) });
+            WeGameUtilComponent.NativeMethodInfoPtr_RegisterCrashCallback_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "RegisterCrashCallback", "System.Void", new string[0]);
+            WeGameUtilComponent.NativeMethodInfoPtr_UnRegisterCrashCallback_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, "UnRegisterCrashCallback", "System.Void", new string[0]);
+            WeGameUtilComponent.NativeMethodInfoPtr_Method_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeGameUtilComponent>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+        }
     }
 }

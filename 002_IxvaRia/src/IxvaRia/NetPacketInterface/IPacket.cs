@@ -95,4 +95,18 @@ public class IPacket : Il2CppObjectBase
 	private static readonly IntPtr NativeMethodInfoPtr_SetData_Public_Abstract_Virtual_New_Void_ArrayOf_Byte_UInt32_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_AppendData_Public_Abstract_Virtual_New_Void_ArrayOf_Byte_UInt32_1;
+
+	static IPacket()
+	{
+		Il2CppClassPointerStore<IPacket>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.NetPacketInterface", "IPacket");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IPacket>.NativeClassPtr);
+		IPacket.NativeMethodInfoPtr_GetBuff_Public_Abstract_Virtual_New_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IPacket>.NativeClassPtr, false, "GetBuff", IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), new string[0]);
+		IPacket.NativeMethodInfoPtr_GetBuffSize_Public_Abstract_Virtual_New_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IPacket>.NativeClassPtr, false, "GetBuffSize", IL2CPP.RenderTypeName<uint>(false), new string[0]);
+		IPacket.NativeMethodInfoPtr_Expand_Public_Abstract_Virtual_New_Void_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IPacket>.NativeClassPtr, false, "Expand", "System.Void", new string[] { IL2CPP.RenderTypeName<uint>(false) });
+		IPacket.NativeMethodInfoPtr_GetData_Public_Abstract_Virtual_New_ArrayOf_Byte_byref_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IPacket>.NativeClassPtr, false, "GetData", IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), new string[] { IL2CPP.RenderTypeName<uint>(true) });
+		IPacket.NativeMethodInfoPtr_GetDataLen_Public_Abstract_Virtual_New_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IPacket>.NativeClassPtr, false, "GetDataLen", IL2CPP.RenderTypeName<uint>(false), new string[0]);
+		IPacket.NativeMethodInfoPtr_SetDataLen_Public_Abstract_Virtual_New_Void_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IPacket>.NativeClassPtr, false, "SetDataLen", "System.Void", new string[] { IL2CPP.RenderTypeName<uint>(false) });
+		IPacket.NativeMethodInfoPtr_SetData_Public_Abstract_Virtual_New_Void_ArrayOf_Byte_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IPacket>.NativeClassPtr, false, "SetData", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<uint>(false) });
+		IPacket.NativeMethodInfoPtr_AppendData_Public_Abstract_Virtual_New_Void_ArrayOf_Byte_UInt32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IPacket>.NativeClassPtr, false, "AppendData", "System.Void", new string[] { IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<uint>(false) });
+	}
 }

@@ -231,5 +231,31 @@ namespace IxvaRia.SELVOLIA
 				IL2CPP.il2cpp_field_static_set_value(SELVOLIADll.NativeFieldInfoPtr_SELVOLIA_DLL, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
+
+		static SELVOLIADll()
+		{
+			Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.SELVOLIA", "SELVOLIADll");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr);
+			SELVOLIADll.NativeFieldInfoPtr_SELVOLIA_DLL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, "SELVOLIA_DLL");
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_Init_Public_Static_Int32_P2PID_ArrayOf_Byte_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_Init", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<P2PID>(false), IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<int>(false) });
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_Fini_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_Fini", IL2CPP.RenderTypeName<int>(false), new string[0]);
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_ResetToken_Public_Static_Int32_ArrayOf_Byte_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_ResetToken", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<int>(false) });
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_Connect_Public_Static_Int32_P2PID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_Connect", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<P2PID>(false) });
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_Destroy_Public_Static_Int32_P2PID_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_Destroy", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<P2PID>(false) });
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_GetConnectionState_Public_Static_Int32_P2PID_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_GetConnectionState", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<P2PID>(false) });
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_Recv_Public_Static_Boolean_byref_P2PID_byref_IntPtr_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_Recv", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<P2PID>(true), IL2CPP.RenderTypeName<System.IntPtr>(true), IL2CPP.RenderTypeName<int>(true) });
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_Send_Public_Static_Int32_P2PID_ArrayOf_Byte_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_Send", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<P2PID>(false), IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false), IL2CPP.RenderTypeName<int>(false) });
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_OnceFrame_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_OnceFrame", "System.Void", new string[0]);
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_AddStunServer_Public_Static_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_AddStunServer", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_RotateLog_Public_Static_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_RotateLog", IL2CPP.RenderTypeName<int>(false), new string[0]);
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_GetPingRtt_Public_Static_Int32_P2PID_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_GetPingRtt", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<P2PID>(false) });
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_TimeMillis_Public_Static_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_TimeMillis", IL2CPP.RenderTypeName<long>(false), new string[0]);
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_RecvPackets_Public_Static_Int32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_RecvPackets", IL2CPP.RenderTypeName<int>(false), new string[0]);
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_WarFinish_Public_Static_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_WarFinish", "System.Void", new string[0]);
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_SetTcpFlag_Public_Static_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_SetTcpFlag", "System.Void", new string[] { IL2CPP.RenderTypeName<bool>(false) });
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_SetMergePacketTime_Public_Static_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_SetMergePacketTime", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false) });
+			SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_SetConfig_Public_Static_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, "SELVOLIA_SetConfig", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(false) });
+			SELVOLIADll.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SELVOLIADll>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		}
 	}
 }

@@ -217,6 +217,46 @@ namespace IxvaRia.Steamworks
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
+		static SteamUserStatsComponent()
+		{
+			Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.Steamworks", "SteamUserStatsComponent");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr);
+			NativeFieldInfoPtr_m_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, "m_instance");
+			NativeFieldInfoPtr_m_GameID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, "m_GameID");
+			NativeFieldInfoPtr_m_RequestedStats = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, "m_RequestedStats");
+			NativeFieldInfoPtr_m_StatsValid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, "m_StatsValid");
+			NativeFieldInfoPtr_OnUserStatsReceivedCallBack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, "OnUserStatsReceivedCallBack");
+			NativeFieldInfoPtr_OnUserAchievementStoredCallBack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, "OnUserAchievementStoredCallBack");
+			NativeFieldInfoPtr_OnOtherUserStatsUnloadedCallBack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, "OnOtherUserStatsUnloadedCallBack");
+			NativeFieldInfoPtr_OnOtherUserStatsReceivedCallBack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, "OnOtherUserStatsReceivedCallBack");
+			NativeFieldInfoPtr_m_OtherUserSteamIDList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, "m_OtherUserSteamIDList");
+			NativeMethodInfoPtr_get_Instance_Public_Static_get_SteamUserStatsComponent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "get_Instance", "IxvaRia.Steamworks.SteamUserStatsComponent");
+			NativeMethodInfoPtr_Init_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "Init", "System.Void");
+			NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "OnEnable", "System.Void");
+			NativeMethodInfoPtr_OnDisable_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "OnDisable", "System.Void");
+			NativeMethodInfoPtr_GetStat_Public_Boolean_String_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "GetStat", "System.Boolean", "System.String", "System.Int32&");
+			NativeMethodInfoPtr_GetAchievement_Public_Boolean_String_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "GetAchievement", "System.Boolean", "System.String", "System.Boolean&");
+			NativeMethodInfoPtr_GetAchievementDisplayAttribute_Public_String_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "GetAchievementDisplayAttribute", "System.String", "System.String", "System.String");
+			NativeMethodInfoPtr_GetAchievementIcon_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "GetAchievementIcon", "System.Int32", "System.String");
+			NativeMethodInfoPtr_GetAchievementAndUnlockTime_Public_Boolean_String_byref_Boolean_byref_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "GetAchievementAndUnlockTime", "System.Boolean", "System.String", "System.Boolean&", "System.UInt32&");
+			NativeMethodInfoPtr_UnlockAchievement_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "UnlockAchievement", "System.Boolean", "System.String");
+			NativeMethodInfoPtr_UpdateAvgRateStat_Public_Boolean_String_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "UpdateAvgRateStat", "System.Boolean", "System.String", "System.Single", "System.Single");
+			NativeMethodInfoPtr_IndicateAchievementProgress_Public_Boolean_String_UInt32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "IndicateAchievementProgress", "System.Boolean", "System.String", "System.UInt32", "System.UInt32");
+			NativeMethodInfoPtr_SetStat_Public_Boolean_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "SetStat", "System.Boolean", "System.String", "System.Int32");
+			NativeMethodInfoPtr_SetStat_Public_Void_String_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "SetStat", "System.Void", "System.String", "System.Single");
+			NativeMethodInfoPtr_StoreStats_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "StoreStats", "System.Void");
+			NativeMethodInfoPtr_RequestUserStats_Public_Void_CSteamID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "RequestUserStats", "System.Void", "Steamworks.CSteamID");
+			NativeMethodInfoPtr_GetUserStat_Public_Boolean_CSteamID_String_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "GetUserStat", "System.Boolean", "Steamworks.CSteamID", "System.String", "System.Int32&");
+			NativeMethodInfoPtr_GetUserAchievement_Public_Boolean_CSteamID_String_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "GetUserAchievement", "System.Boolean", "Steamworks.CSteamID", "System.String", "System.Boolean&");
+			NativeMethodInfoPtr_GetUserAchievementAndUnlockTime_Public_Boolean_CSteamID_String_byref_Boolean_byref_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "GetUserAchievementAndUnlockTime", "System.Boolean", "Steamworks.CSteamID", "System.String", "System.Boolean&", "System.UInt32&");
+			NativeMethodInfoPtr_OnUserStatsReceived_Private_Void_UserStatsReceived_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "OnUserStatsReceived", "System.Void", "Steamworks.UserStatsReceived_t");
+			NativeMethodInfoPtr_OnUserStatsStored_Private_Void_UserStatsStored_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "OnUserStatsStored", "System.Void", "Steamworks.UserStatsStored_t");
+			NativeMethodInfoPtr_OnAchievementStored_Private_Void_UserAchievementStored_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "OnAchievementStored", "System.Void", "Steamworks.UserAchievementStored_t");
+			NativeMethodInfoPtr_OnOtherUserStatsReceived_Private_Void_UserStatsReceived_t_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "OnOtherUserStatsReceived", "System.Void", "Steamworks.UserStatsReceived_t", "System.Boolean");
+			NativeMethodInfoPtr_OnOtherUserStatsUnloaded_Private_Void_UserStatsUnloaded_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, "OnOtherUserStatsUnloaded", "System.Void", "Steamworks.UserStatsUnloaded_t");
+			NativeMethodInfoPtr_Method_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamUserStatsComponent>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
 		/// <summary>
 		/// Wraps a native object that already exists. Nothing is allocated and no native
 		/// constructor runs; the pointer must refer to an object of this class.

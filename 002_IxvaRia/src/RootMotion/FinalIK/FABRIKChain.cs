@@ -22,6 +22,8 @@ namespace RootMotion.FinalIK
 			FABRIKChain.NativeFieldInfoPtr_pull = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FABRIKChain>.NativeClassPtr, "pull");
 			FABRIKChain.NativeFieldInfoPtr_pin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FABRIKChain>.NativeClassPtr, "pin");
 			FABRIKChain.NativeFieldInfoPtr_children = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FABRIKChain>.NativeClassPtr, "children");
+			FABRIKChain.NativeMethodInfoPtr_IsValid_Public_Boolean_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FABRIKChain>.NativeClassPtr, false, "IsValid", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(true) });
+			FABRIKChain.NativeMethodInfoPtr_Stage2_Public_Void_Vector3_ArrayOf_FABRIKChain_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FABRIKChain>.NativeClassPtr, false, "Stage2", "System.Void", new string[] { IL2CPP.RenderTypeName<Vector3>(false), IL2CPP.RenderTypeName<Il2CppReferenceArray<FABRIKChain>>(false) });
 		}
 
 		public unsafe void Initiate()

@@ -1031,6 +1031,28 @@ namespace Spine.Unity
             private static readonly IntPtr NativeMethodInfoPtr_GetAnimation_Private_Animation_AnimationClip_0;
 
             private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+            static MecanimTranslator()
+            {
+                Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SkeletonAnimator>.NativeClassPtr, "MecanimTranslator");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr);
+                NativeFieldInfoPtr_autoReset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, "autoReset");
+                NativeFieldInfoPtr_layerMixModes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, "layerMixModes");
+                NativeFieldInfoPtr_animationTable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, "animationTable");
+                NativeFieldInfoPtr_clipNameHashCodeTable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, "clipNameHashCodeTable");
+                NativeFieldInfoPtr_previousAnimations = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, "previousAnimations");
+                NativeFieldInfoPtr_clipInfoCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, "clipInfoCache");
+                NativeFieldInfoPtr_nextClipInfoCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, "nextClipInfoCache");
+                NativeFieldInfoPtr_animator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, "animator");
+                NativeMethodInfoPtr_get_Animator_Public_get_Animator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, false, "get_Animator", IL2CPP.RenderTypeName<Animator>(false), new string[0]);
+                NativeMethodInfoPtr_Initialize_Public_Void_Animator_SkeletonDataAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, false, "Initialize", "System.Void", new string[] { IL2CPP.RenderTypeName<Animator>(false), IL2CPP.RenderTypeName<SkeletonDataAsset>(false) });
+                NativeMethodInfoPtr_Apply_Public_Void_Skeleton_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, false, "Apply", "System.Void", new string[] { IL2CPP.RenderTypeName<Skeleton>(false) });
+                NativeMethodInfoPtr_AnimationTime_Private_Static_Single_Single_Single_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, false, "AnimationTime", IL2CPP.RenderTypeName<float>(false), new string[] { IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<bool>(false), IL2CPP.RenderTypeName<bool>(false) });
+                NativeMethodInfoPtr_AnimationTime_Private_Static_Single_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, false, "AnimationTime", IL2CPP.RenderTypeName<float>(false), new string[] { IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<float>(false), IL2CPP.RenderTypeName<bool>(false) });
+                NativeMethodInfoPtr_GetAnimatorClipInfos_Private_Void_Int32_byref_Int32_byref_Int32_byref_IList_1_AnimatorClipInfo_byref_IList_1_AnimatorClipInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, false, "GetAnimatorClipInfos", "System.Void", new string[] { IL2CPP.RenderTypeName<int>(false), IL2CPP.RenderTypeName<int>(true), IL2CPP.RenderTypeName<int>(true), "System.Collections.Generic.IList`1<UnityEngine.AnimatorClipInfo>&", "System.Collections.Generic.IList`1<UnityEngine.AnimatorClipInfo>&" });
+                NativeMethodInfoPtr_GetAnimation_Private_Animation_AnimationClip_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, false, "GetAnimation", IL2CPP.RenderTypeName<Animation>(false), new string[] { IL2CPP.RenderTypeName<AnimationClip>(false) });
+                NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MecanimTranslator>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            }
         }
     }
 }

@@ -337,5 +337,14 @@ public partial class ZMImplGS : Il2CppSystem.Object
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IConversionResult_0;
+
+		static ObjectCompilerGeneratedNPrivateSealedAc2StcoStUnique()
+		{
+			Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedAc2StcoStUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ZMImplGS>.NativeClassPtr, "<>c__DisplayClass23_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedAc2StcoStUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_convertSuccessCallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedAc2StcoStUnique>.NativeClassPtr, "convertSuccessCallback");
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedAc2StcoStUnique>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_IConversionResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedAc2StcoStUnique>.NativeClassPtr, false, "<ConvertFacebookToMobile>b__0", "System.Void", new string[] { IL2CPP.RenderTypeName<IConversionResult>(false) });
+		}
 	}
 }

@@ -430,6 +430,15 @@ namespace IxvaRia.SolteMex.Unity
             public ObjectCompilerGeneratedNPrivateSealedAc1BobiUnique(IntPtr A_0) : base(A_0)
             {
             }
+
+            static ObjectCompilerGeneratedNPrivateSealedAc1BobiUnique()
+            {
+                Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedAc1BobiUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ZMImplGS>.NativeClassPtr, "<>c__DisplayClass32_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedAc1BobiUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_bindResult = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedAc1BobiUnique>.NativeClassPtr, "bindResult");
+                NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedAc1BobiUnique>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Void_IRenraLin_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedAc1BobiUnique>.NativeClassPtr, false, "<CheckAccountBindState>b__0", "System.Void", new string[] { IL2CPP.RenderTypeName<IRenraLin>(false) });
+            }
         }
     }
 }

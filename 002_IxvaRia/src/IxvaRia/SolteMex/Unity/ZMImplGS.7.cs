@@ -51,6 +51,13 @@ namespace IxvaRia.SolteMex.Unity
                     *(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
+
+            static ObjectCompilerGeneratedNPrivateSealedZh1IZhaVoreVoIZ3()
+            {
+                Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedZh1IZhaVoreVoIZ3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ZMImplGS>.NativeClassPtr, "<>c__DisplayClass38_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedZh1IZhaVoreVoIZ3>.NativeClassPtr);
+                NativeFieldInfoPtr_handler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedZh1IZhaVoreVoIZ3>.NativeClassPtr, "handler");
+            }
         }
 
         /// <summary>
@@ -434,6 +441,15 @@ namespace IxvaRia.SolteMex.Unity
             public ObjectCompilerGeneratedNPrivateSealedZh1IZhaVoreVoIZ8(System.IntPtr A_0) : base(A_0)
             {
             }
+
+static ObjectCompilerGeneratedNPrivateSealedZh1IZhaVoreVoIZ8()
+{
+    Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedZh1IZhaVoreVoIZ8>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ZMImplGS>.NativeClassPtr, "<>c__DisplayClass43_0");
+    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedZh1IZhaVoreVoIZ8>.NativeClassPtr);
+    NativeFieldInfoPtr_handler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedZh1IZhaVoreVoIZ8>.NativeClassPtr, "handler");
+    NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedZh1IZhaVoreVoIZ8>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+    NativeMethodInfoPtr_Method_Internal_Void_IRenraLin_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedZh1IZhaVoreVoIZ8>.NativeClassPtr, false, "<RequestModifyPasswordByMobile>b__0", "System.Void", new string[] { IL2CPP.RenderTypeName<IRenraLin>(false) });
+}
         }
     }
 }

@@ -354,4 +354,22 @@ public class TaiwanAreaCodeFacade : Il2CppSystem.Object
 		: base(pointer)
 	{
 	}
+
+	static TaiwanAreaCodeFacade()
+	{
+		Il2CppClassPointerStore<TaiwanAreaCodeFacade>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.SolteMex.Unity.UI", "TaiwanAreaCodeFacade");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TaiwanAreaCodeFacade>.NativeClassPtr);
+		TaiwanAreaCodeFacade.NativeFieldInfoPtr_areaCodePattern = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TaiwanAreaCodeFacade>.NativeClassPtr, "areaCodePattern");
+		TaiwanAreaCodeFacade.NativeFieldInfoPtr_displayNameList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TaiwanAreaCodeFacade>.NativeClassPtr, "displayNameList");
+		TaiwanAreaCodeFacade.NativeFieldInfoPtr_itemList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TaiwanAreaCodeFacade>.NativeClassPtr, "itemList");
+		TaiwanAreaCodeFacade.NativeMethodInfoPtr_GetConfigPath_Private_Static_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TaiwanAreaCodeFacade>.NativeClassPtr, false, "GetConfigPath", IL2CPP.RenderTypeName<string>(false), new string[0]);
+		TaiwanAreaCodeFacade.NativeMethodInfoPtr_GetCountryNameByAreaCode_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TaiwanAreaCodeFacade>.NativeClassPtr, false, "GetCountryNameByAreaCode", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+		TaiwanAreaCodeFacade.NativeMethodInfoPtr_GetCountryNameByIndex_Public_Static_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TaiwanAreaCodeFacade>.NativeClassPtr, false, "GetCountryNameByIndex", IL2CPP.RenderTypeName<string>(false), new string[] { IL2CPP.RenderTypeName<int>(false) });
+		TaiwanAreaCodeFacade.NativeMethodInfoPtr_GetDropdownValueByAreaCode_Public_Static_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TaiwanAreaCodeFacade>.NativeClassPtr, false, "GetDropdownValueByAreaCode", IL2CPP.RenderTypeName<int>(false), new string[] { IL2CPP.RenderTypeName<string>(false) });
+		TaiwanAreaCodeFacade.NativeMethodInfoPtr_InitDropdownComponent_Public_Static_Void_Dropdown_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TaiwanAreaCodeFacade>.NativeClassPtr, false, "InitDropdownComponent", "System.Void", new string[] { IL2CPP.RenderTypeName<Dropdown>(false) });
+		TaiwanAreaCodeFacade.NativeMethodInfoPtr_SetDropdownActive_Public_Static_Void_Dropdown_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TaiwanAreaCodeFacade>.NativeClassPtr, false, "SetDropdownActive", "System.Void", new string[] { IL2CPP.RenderTypeName<Dropdown>(false), IL2CPP.RenderTypeName<bool>(false) });
+		TaiwanAreaCodeFacade.NativeMethodInfoPtr_SetDropdownValueByAreaCode_Public_Static_Void_Dropdown_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TaiwanAreaCodeFacade>.NativeClassPtr, false, "SetDropdownValueByAreaCode", "System.Void", new string[] { IL2CPP.RenderTypeName<Dropdown>(false), IL2CPP.RenderTypeName<string>(false) });
+		TaiwanAreaCodeFacade.NativeMethodInfoPtr_TryGetAreaCode_Public_Static_Boolean_String_byref_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TaiwanAreaCodeFacade>.NativeClassPtr, false, "TryGetAreaCode", IL2CPP.RenderTypeName<bool>(false), new string[] { IL2CPP.RenderTypeName<string>(false), IL2CPP.RenderTypeName<string>(true) });
+		TaiwanAreaCodeFacade.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TaiwanAreaCodeFacade>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+	}
 }
