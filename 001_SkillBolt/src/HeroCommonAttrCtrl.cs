@@ -57,7 +57,7 @@ public sealed class HeroCommonAttrCtrl : Il2CppSystem.Object
 		{
 			// A null value becomes a zero pointer, which clears the native field.
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_field_static_set_value(HeroCommonAttrCtrl.NativeFieldInfoPtr_HeroObj, (void*)(&value2));
+			IL2CPP.il2cpp_field_static_set_value(HeroCommonAttrCtrl.NativeFieldInfoPtr_HeroObj, (void*)value2);
 		}
 	}
 
@@ -75,7 +75,7 @@ public sealed class HeroCommonAttrCtrl : Il2CppSystem.Object
 		{
 			// The managed string is copied into a new native string before being stored.
 			IntPtr value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_field_static_set_value(HeroCommonAttrCtrl.NativeFieldInfoPtr_m_heroId, (void*)(&value2));
+			IL2CPP.il2cpp_field_static_set_value(HeroCommonAttrCtrl.NativeFieldInfoPtr_m_heroId, (void*)value2);
 		}
 	}
 

@@ -46,5 +46,29 @@ namespace Game.Tests
             Assert.Equal(IntPtr.Zero, call.Target);
             Assert.Equal(new object[] { true }, call.Args);
         }
+
+        [Fact]
+        public void UpdaterViewShowsTheNewBundleAndHidesItOnCompleteThroughTheDispatcher()
+        {
+            var view = new UnityEngine.GameObject("updater").AddComponent<IxvaRia.UpdaterView>();
+            view.newBundleWidget = new UnityEngine.GameObject("widget");
+            view.newBundleWidget.SetActive(false);
+            view.newBundleDownloadButtton = new UnityEngine.GameObject("download").AddComponent<UnityEngine.UI.Button>();
+            view.updateProgress = new UnityEngine.GameObject("progress").AddComponent<UnityEngine.UI.Image>();
+            view.updateTips = new UnityEngine.GameObject("tips").AddComponent<UnityEngine.UI.Text>();
+            view.resverText = new UnityEngine.GameObject("resver").AddComponent<UnityEngine.UI.Text>();
+            view.updateTips.text = "old";
+            int mark = CallLog.Count;
+            view.OnNewBundle(null, new IxvaRia.UpdaterOnNewBundle());
+            Assert.False(view.newBundleWidget.activeSelf);
+            UnityMainThreadDispatcher.Instance().Update();
+            Assert.True(view.newBundleWidget.activeSelf);
+            Assert.Equal(0f, view.updateProgress.fillAmount);
+            Assert.Equal("", view.updateTips.text);
+            Assert.Contains(CallLog.Since(mark), c => c.Method == "AddListener" && c.Target == view.newBundleDownloadButtton.onClick.Pointer);
+            view.OnComplete(null, null);
+            UnityMainThreadDispatcher.Instance().Update();
+            Assert.False(view.newBundleWidget.activeSelf);
+        }
     }
 }

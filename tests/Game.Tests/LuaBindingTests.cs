@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>002's Lua binding: delegate factories handed to the runtime, states bound through the binder.</summary>
+    /// <summary>002's Lua binding: delegate factories handed to the runtime, states bound through the binder and released by the looper.</summary>
     public class LuaBindingTests
     {
         private static T New<T>() where T : Il2CppObjectBase =>
@@ -48,6 +48,21 @@ namespace Game.Tests
             Assert.Equal("LuaBinder", call.ClassName);
             Assert.Equal("Bind", call.Method);
             Assert.Equal(new object[] { state.Pointer }, call.Args);
+        }
+
+        [Fact]
+        public void LooperReleasesItsLuaStateOnceAndARepeatedOnDestroyDoesNothing()
+        {
+            var looper = new UnityEngine.GameObject("Lua").AddComponent<LuaLooper>();
+            var state = New<LuaState>();
+            looper.luaState = state;
+
+            int mark = CallLog.Count;
+            looper.OnDestroy();
+            looper.OnDestroy();
+            var destroy = Assert.Single(CallLog.Since(mark), c => c.Method == "Destroy" && c.Target == state.Pointer);
+            Assert.Equal("LuaInterface.LuaState", destroy.TargetClass);
+            Assert.Null(looper.luaState);
         }
     }
 }

@@ -31,6 +31,14 @@ namespace UnhollowerBaseLib
 
         public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(pointer);
 
+        /// <summary>A wrapper of type T over the same object; the object's class must be T's or derive from it.</summary>
+        public T Cast<T>() where T : Il2CppObjectBase
+        {
+            if (!IL2CPP.il2cpp_class_is_assignable_from(Il2CppClassPointerStore<T>.NativeClassPtr, ObjectClass))
+                throw new InvalidCastException($"Can't cast object of type {IL2CPP.ClassName(ObjectClass)} to type {typeof(T)}");
+            return (T)Wrap(typeof(T), pointer);
+        }
+
         /// <summary>Makes a wrapper of the given type around an object pointer, through its IntPtr constructor.</summary>
         public static object Wrap(Type type, IntPtr pointer)
         {

@@ -1,6 +1,6 @@
 // Stand-in for the engine's asset objects (textures and the like: render textures, sprites and
-// sprite atlases, fonts, asset bundles): wrapper shapes only, the pixels live in the real engine,
-// and loading needs it.
+// sprite atlases, fonts, asset bundles, unloading unused assets): wrapper shapes only, the pixels
+// live in the real engine, and loading and unloading need it.
 using System;
 using UnhollowerBaseLib;
 
@@ -68,6 +68,12 @@ namespace UnityEngine
         }
 
         public Font(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>Loaded assets live in the real engine: unloading them does nothing here.</summary>
+    public static class Resources
+    {
+        public static AsyncOperation UnloadUnusedAssets() => null;
     }
 
     public class AssetBundle : Object

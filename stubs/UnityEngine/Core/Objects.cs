@@ -53,6 +53,12 @@ namespace UnityEngine
         public override string ToString() => name;
 
 
+        /// <summary>Marks the object destroyed, so it reads as gone from then on.</summary>
+        public static void Destroy(Object obj)
+        {
+            if (Alive(obj)) lock (Destroyed) Destroyed.Add(obj.Pointer);
+        }
+
         public static void DontDestroyOnLoad(Object target)
         {
             if (Alive(target)) lock (Kept) Kept.Add(target.Pointer);

@@ -16,6 +16,8 @@ namespace UnityEngine.Events
         }
 
         public UnityAction(IntPtr pointer) : base(pointer) { }
+
+        public static implicit operator UnityAction(System.Action d) => DelegateSupport.ConvertDelegate<UnityAction>(d);
     }
 
     public sealed class UnityAction<T0> : Il2CppSystem.MulticastDelegate
@@ -50,6 +52,20 @@ namespace UnityEngine.Events
         public UnityEventBase(IntPtr pointer) : base(pointer) { }
 
         protected UnityEventBase() : base() { }
+    }
+
+    public class UnityEvent : UnityEventBase
+    {
+        static UnityEvent()
+        {
+            Il2CppClassPointerStore<UnityEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent");
+        }
+
+        public UnityEvent(IntPtr pointer) : base(pointer) { }
+
+        public UnityEvent() : base() { }
+
+        public void AddListener(UnityAction call) => Il2CppSystem.Interop.Invoke(this, "AddListener", "System.Void", new[] { IL2CPP.RenderTypeName<UnityAction>() }, Il2CppSystem.Interop.Arg(call));
     }
 
     public class UnityEvent<T0> : UnityEventBase

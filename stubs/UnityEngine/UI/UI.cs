@@ -51,12 +51,16 @@ namespace UnityEngine.UI
 
     public class Image : MaskableGraphic
     {
+        private sealed class State { public float fillAmount = 1f; }
+
         static Image()
         {
             Il2CppClassPointerStore<Image>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Image");
         }
 
         public Image(IntPtr pointer) : base(pointer) { }
+
+        public float fillAmount { get => UIState<State>.Of(Pointer).fillAmount; set => UIState<State>.Of(Pointer).fillAmount = value; }
     }
 
     public class Selectable : UIBehaviour
@@ -71,12 +75,28 @@ namespace UnityEngine.UI
 
     public class Button : Selectable
     {
+        public class ButtonClickedEvent : UnityEvent
+        {
+            static ButtonClickedEvent()
+            {
+                Il2CppClassPointerStore<ButtonClickedEvent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Button>.NativeClassPtr, "ButtonClickedEvent");
+            }
+
+            public ButtonClickedEvent(IntPtr pointer) : base(pointer) { }
+
+            public ButtonClickedEvent() : base() { }
+        }
+
+        private sealed class State { public ButtonClickedEvent onClick = new ButtonClickedEvent(); }
+
         static Button()
         {
             Il2CppClassPointerStore<Button>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Button");
         }
 
         public Button(IntPtr pointer) : base(pointer) { }
+
+        public ButtonClickedEvent onClick => UIState<State>.Of(Pointer).onClick;
     }
 
     public class InputField : Selectable
