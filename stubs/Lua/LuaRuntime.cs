@@ -81,8 +81,6 @@ namespace LuaInterface
     /// <summary>An update beat that Lua listens to; adding and removing listeners changes the event's list.</summary>
     public class LuaBeatEvent : Il2CppSystem.Object
     {
-        private static readonly Dictionary<IntPtr, List<Listener>> Listeners = new Dictionary<IntPtr, List<Listener>>();
-
         static LuaBeatEvent()
         {
             Il2CppClassPointerStore<LuaBeatEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "LuaInterface", "LuaBeatEvent");
@@ -90,17 +88,7 @@ namespace LuaInterface
 
         public LuaBeatEvent(IntPtr pointer) : base(pointer) { }
 
-        private List<Listener> Items
-        {
-            get
-            {
-                lock (Listeners)
-                {
-                    if (!Listeners.TryGetValue(Pointer, out var items)) Listeners[Pointer] = items = new List<Listener>();
-                    return items;
-                }
-            }
-        }
+        private List<Listener> Items => Il2CppSystem.Collections.Generic.Store.Of(Pointer, () => new List<Listener>());
 
         public Listener AddListener()
         {
@@ -111,14 +99,15 @@ namespace LuaInterface
 
         public void AddListener(Listener listener)
         {
-            lock (Listeners) Items.Add(listener);
+            var items = Items;
+            lock (items) items.Add(listener);
         }
 
         public void RemoveListener(Listener listener)
         {
-            lock (Listeners)
+            var items = Items;
+            lock (items)
             {
-                var items = Items;
                 int i = items.FindIndex(l => l.Pointer == listener.Pointer);
                 if (i >= 0) items.RemoveAt(i);
             }

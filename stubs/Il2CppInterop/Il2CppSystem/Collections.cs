@@ -10,7 +10,8 @@ using SysGeneric = System.Collections.Generic;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    internal static class Store
+    /// <summary>State kept for a runtime object, made on first use.</summary>
+    public static class Store
     {
         private static readonly SysGeneric.Dictionary<IntPtr, object> items = new SysGeneric.Dictionary<IntPtr, object>();
 
