@@ -5,6 +5,11 @@ public partial class PickupgrenHubTips : MonoBehaviour
 {
 	public static PickupgrenHubTips Instance;
 
+	public void Awake()
+	{
+		PickupgrenHubTips.Instance = this;
+	}
+
 	public static void OnDropKeyItem()
 	{
 		bool activeSelf = PickupgrenHubTips.Instance.gameObject.activeSelf;

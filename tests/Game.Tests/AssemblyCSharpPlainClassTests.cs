@@ -61,7 +61,7 @@ namespace Game.Tests
         public void DroppingAKeyItemShowsTheHiddenPickupTip()
         {
             var tip = new GameObject("PickupgrenHubTips");
-            PickupgrenHubTips.Instance = tip.AddComponent<PickupgrenHubTips>();
+            tip.AddComponent<PickupgrenHubTips>().Awake();
             tip.SetActive(false);
             PickupgrenHubTips.OnDropKeyItem();
             Assert.True(tip.activeSelf);
