@@ -29,6 +29,7 @@ namespace Game.Tests
             Assert.All(calls, c =>
             {
                 Assert.Equal("DoAction", c.Method);
+                Assert.Equal("Bolt.Action", c.ClassName);
                 Assert.Equal("Bolt.Action", c.TargetClass);
                 Assert.Equal(flow.Pointer, c.Args[0]);
             });
