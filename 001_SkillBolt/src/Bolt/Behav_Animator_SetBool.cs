@@ -50,13 +50,13 @@ namespace Bolt
 			}
 		}
 
-		protected new virtual void DoAction(Flow flow)
+		protected override void DoAction(Flow flow)
 		{
             //Input ANIMATOR NAME
              
-            string aninimatorname =  flow.GetValue(this.vianiName) as string;
+            string aninimatorname =  flow.GetValue(base.vianiName) as string;
 
-            string boolname =  flow.GetValue(this.vivalue) as string; 
+            string boolname =  flow.GetValue(base.vivalue) as string; 
 		}
 
 		/// <summary>
