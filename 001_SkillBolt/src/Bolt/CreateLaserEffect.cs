@@ -62,11 +62,17 @@ namespace Bolt
             // to GetDataFromID as the lookup.
             if (flow.GetValue<string>(vitargetType) == "TargetID")
             {
-                int targetID = flow.GetValue<int>(vitargetID);
+                int targetID;
+                int.TryParse(flow.GetValue<string>(vitargetID), out targetID);
                 if (targetID == -1)
                 {
-                    // -1 means the most recently spawned enemy; with no spawned enemies, Count - 1
-                    // is -1 and the index throws.
+                    // -1 means the most recently spawned enemy; with no spawned enemies the clone
+                    // is discarded and nothing is created.
+                    if (BrainInit.singleton.spawned_enemies.Count == 0)
+                    {
+                        GameObject.Destroy(original);
+                        return;
+                    }
                     target = BrainInit.singleton.spawned_enemies[BrainInit.singleton.spawned_enemies.Count - 1].gameObject;
                 }
                 else
