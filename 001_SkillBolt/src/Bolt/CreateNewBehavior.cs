@@ -30,7 +30,7 @@ namespace Bolt
         {
             base.Definition();
 
-            succession = new ControlOutput("succession");
+            succession = ControlOutput("succession");
 
             // Declares that networkID and initialID must be available before control leaves
             // through succession, so Bolt orders their evaluation ahead of it.
