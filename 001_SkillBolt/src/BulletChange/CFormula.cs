@@ -60,11 +60,9 @@ namespace BulletChange {
 
 			/// <summary>
 			/// Lets a managed Func be assigned where a FormulaAction is expected. The Func's type
-			/// parameters are written with the return type first, while Invoke takes player,
-			/// handler and list and returns the object, so the conversion relies on the library to
-			/// match the signatures.
+			/// parameters follow Invoke: player, handler and list, with the returned object last.
 			/// </summary>
-			public static implicit operator FormulaAction(System.Func<Il2CppSystem.Object, NewPlayerObject, CRuleHandler, Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>> d) {
+			public static implicit operator FormulaAction(System.Func<NewPlayerObject, CRuleHandler, Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>, Il2CppSystem.Object> d) {
 				unsafe {
 					return UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<FormulaAction>(d);
 				}
