@@ -19,11 +19,11 @@ public class CRule11082 : CRuleBase
 	}
 
 	/// <summary>
-	/// Reports 4, not m_SID (11082); the rule system sees this value as the id.
+	/// Reports m_SID (11082); the rule system sees this value as the id.
 	/// </summary>
 	public virtual int SID()
 	{
-		return 4;
+		return CRule11082.m_SID;
 	}
 
 	public virtual string Name()
@@ -32,11 +32,11 @@ public class CRule11082 : CRuleBase
 	}
 
 	/// <summary>
-	/// Reports 8 while m_MaxLevel is 1; callers of MaxLevel() get 8.
+	/// Reports m_MaxLevel (1); callers of MaxLevel() get 1.
 	/// </summary>
 	public virtual int MaxLevel()
 	{
-		return 8;
+		return CRule11082.m_MaxLevel;
 	}
 
 	public virtual Dictionary<int, BulletChangeAction> GetEnableFunc()
