@@ -239,10 +239,10 @@ public static partial class CollectionManager
 	{
 		if (CollectionManager.m_RefreshWeaponList == null)
 		{
+			CollectionManager.m_RefreshWeaponList = new List<CollectionObject>();
 			CollectionManager.ColWeaponLisForRefresh();
 		}
-		// Filling needs m_RefreshWeaponList to be already allocated, because this method does not
-		// create it.
+		// Filling needs m_RefreshWeaponList to be allocated, which the check above ensures.
 		CollectionManager.m_RefreshWeaponList.Clear();
 		CollectionManager.m_BufferList.Clear();
 		CollectionManager.m_LockBufferList.Clear();
@@ -305,7 +305,7 @@ public static partial class CollectionManager
 	{
 		if (CollectionManager.m_RefreshMonsterList == null)
 		{
-			CollectionManager.ColMonsterList();
+			CollectionManager.m_RefreshMonsterList = CollectionManager.ColMonsterList();
 		}
 		return CollectionManager.m_RefreshMonsterList;
 	}
@@ -334,6 +334,7 @@ public static partial class CollectionManager
 	{
 		if (CollectionManager.m_MonsterNumList == null)
 		{
+			CollectionManager.m_MonsterNumList = new List<MonsterCollectionObject>();
 			CollectionManager.ColMonsterLisForRefresh(ref Num);
 		}
 		// The list is cleared and refilled on every call, so a list returned earlier changes under
