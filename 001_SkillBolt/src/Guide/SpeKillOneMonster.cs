@@ -36,9 +36,12 @@ namespace Guide
 		public override void FinishView()
 		{
 			GuideManager.CloseGuideCurrentSelectView();
-			// The dead check runs before the next guide (10070004) is registered, so the wait
-			// timer is already queued when that guide's listeners attach.
-			this.checkdeadcall();
+			// The dead check runs before the next guide (10070004) is registered; if it fails,
+			// the check timer is started and repeats the check until it passes.
+			if (!this.checkdeadcall())
+			{
+				this.addcheckdeadTimer();
+			}
 			GuideObject introduction = Noob.GuideControler.Instance.GetIntroduction(10070004);
 			if (introduction != null)
 			{
