@@ -643,13 +643,14 @@ namespace Item
 		/// <summary>
 		/// The static constructor resolves every native handle once, by name, before any member is
 		/// used. A renamed or missing native member gives a zero handle instead of failing here.
-		/// Unlike DropDefine, this constructor does not call il2cpp_runtime_class_init.
+		/// Like DropDefine, this constructor calls il2cpp_runtime_class_init.
 		/// </summary>
 		static PackageDefine()
 		{
 			// The class must be resolved first, because every field and method lookup below takes
 			// its pointer.
 			Il2CppClassPointerStore<PackageDefine>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Item", "PackageDefine");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr);
 			PackageDefine.NativeFieldInfoPtr_PACK_TYPE_ITEM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, "PACK_TYPE_ITEM");
 			PackageDefine.NativeFieldInfoPtr_PACK_TYPE_EW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, "PACK_TYPE_EW");
 			PackageDefine.NativeFieldInfoPtr_PACK_TYPE_DROP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PackageDefine>.NativeClassPtr, "PACK_TYPE_DROP");
