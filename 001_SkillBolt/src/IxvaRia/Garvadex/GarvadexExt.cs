@@ -30,10 +30,9 @@ namespace IxvaRia.Garvadex
 				return null;
 			}
 			basenet netObject = GameNet().GetNetObject(num);
-			// Overwrites the last slot of m_obj rather than adding one; when m_obj is empty the
-			// index is -1 and the assignment throws.
+			// Appends the net object to m_obj so earlier entries are kept.
+			m_obj.Add(netObject);
 			int index = m_obj.Count - 1;
-			m_obj[index] = netObject;
 			return m_obj[index];
 		}
 
