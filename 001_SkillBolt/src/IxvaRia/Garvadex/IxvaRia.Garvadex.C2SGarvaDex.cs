@@ -18,9 +18,9 @@ namespace IxvaRia.Garvadex
             get
             {
                 // The native class pointer is turned into a native type handle, and the handle is
-                // then wrapped as a managed Il2CppSystem.Type. Both steps are needed because
-                // TypeFromPointer expects a type handle, not a class pointer.
-                return UnhollowerRuntimeLib.Il2CppType.TypeFromPointer(IL2CPP.il2cpp_class_get_type((IntPtr)Il2CppClassPointerStore<C2SGarvaDex>.NativeClassPtr));
+                // then wrapped as a managed Il2CppSystem.Type. TypeFromPointer performs both steps
+                // itself, so it takes the class pointer directly.
+                return UnhollowerRuntimeLib.Il2CppType.TypeFromPointer((IntPtr)Il2CppClassPointerStore<C2SGarvaDex>.NativeClassPtr);
             }
         }
 
