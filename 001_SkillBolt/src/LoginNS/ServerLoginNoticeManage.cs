@@ -54,7 +54,7 @@ namespace LoginNS
 						{
 							return;
 						}
-						ServerLoginNoticeManage.m_StartTime = CFrameworkEnv.CurrentTime_GamePlay;
+						ServerLoginNoticeManage.m_NowTime = CFrameworkEnv.CurrentTime_GamePlay;
 						WebRequestHelper webRequestHelper = global::SystemDynamicSingletonObj<WebRequestHelper>.Get();
 						if (ServerLoginNoticeManage.urltext == null)
 						{
@@ -140,7 +140,7 @@ namespace LoginNS
 					}
 				}
 				// An empty response clears the notice text.
-				if (@string != null && @string.Length == 0 && ServerLoginNoticeManage.m_NoticeInfo.Length > 0)
+				if (@string != null && @string.Length == 0 && !string.IsNullOrEmpty(ServerLoginNoticeManage.m_NoticeInfo))
 				{
 					ServerLoginNoticeManage.m_NoticeInfo = "";
 				}
@@ -165,9 +165,9 @@ namespace LoginNS
 					{
 						","
 					}, global::System.StringSplitOptions.RemoveEmptyEntries);
-					// Valid only when the first segment's comma-field count equals the number of
-					// ';' segments.
-					if (array2.Length == num)
+					// Valid only when there are at least four ';' segments and the first segment's
+					// comma-field count equals their number.
+					if (num >= 4 && array2.Length == num)
 					{
 						ServerLoginNoticeManage.m_IsRightVer = true;
 					}
