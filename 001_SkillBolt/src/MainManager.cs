@@ -510,7 +510,7 @@ public partial class MainManager : MonoBehaviour
     private void tipsOK()
     {
         Action callback = new Action(this.NotifuExitOK);
-        HelpTools.ShowMsgBox(776, "确定退出游戏？", callback, callback, null, null, null, true);
+        HelpTools.ShowMsgBox(776, "确定退出游戏？", callback, delegate { }, null, null, null, true);
     }
 
     private void OnWeGameStateChange(string Workstate, string arg0)
