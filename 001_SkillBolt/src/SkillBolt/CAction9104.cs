@@ -41,7 +41,7 @@ namespace SkillBolt
             checked
             {
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(skill);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CAction9104.NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, IntPtr.Zero, ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CAction9104.NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0, IntPtr.Zero, (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
