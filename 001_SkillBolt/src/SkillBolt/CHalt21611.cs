@@ -40,7 +40,7 @@ public sealed class CHalt21611 : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CHalt21611>.NativeClassPtr);
 		// The lookup matches by name, return type and parameter type names, so a changed native
 		// signature leaves this pointer unresolved.
-		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CHalt21611>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
+		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CHalt21611>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>());
 	}
 
 	public CHalt21611(IntPtr pointer)
