@@ -206,7 +206,7 @@ namespace SkillBolt
 
             private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_List_1_SkillCacheIndex_IAsyncResult_0;
 
-            public static implicit operator SkillCacheAction(Func<Il2CppSystem.Collections.Generic.List<SkillCacheIndex>, CSkillBase> a)
+            public static implicit operator SkillCacheAction(Func<CSkillBase, Il2CppSystem.Collections.Generic.List<SkillCacheIndex>> a)
             {
                 return DelegateSupport.ConvertDelegate<SkillCacheAction>((System.Delegate)a);
             }
