@@ -46,7 +46,7 @@ namespace SkillBolt
 			方块粒子2 = GameObjectInput("方块粒子2", BoltExtend.Obj(this));
 			
 			攻击骨骼 = ValueInput("攻击骨骼", -1, BoltExtend.Obj(this));
-			BindObject = ValueInput("BindObject", new GameObject(), BoltExtend.Obj(this));
+			BindObject = ValueInput("BindObject", (GameObject)null, BoltExtend.Obj(this));
         }
 
         public override void Active(CSkillBase skill)
