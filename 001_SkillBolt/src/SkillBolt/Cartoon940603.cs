@@ -84,8 +84,8 @@ namespace SkillBolt
 		{
 			if (skill.bSynergyAdelantado)
 			{
-				skill.synSystem.SynergyAdelantado_Execute(skill);
 				skill.AdelantadoModuleAction(104);
+				skill.synSystem.SynergyAdelantado_End(skill);
 			}
 		}
 	}
