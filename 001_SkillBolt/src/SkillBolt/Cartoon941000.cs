@@ -45,7 +45,7 @@ namespace SkillBolt
 			Vector3 startPoint = DataManage.Get_ReferenceData( skill.mID, this._startPoint.Reference ).position + new Vector3( 0f, HeightOffset, 0f );//模型的高度采用调用end时记录的高度,不是sk文件配的值
 			ReferenceData reference = DataManage.Get_ReferenceData( skill.mID, skill.castTag, null );
 			// Without an owner the stored hit height replaces the offset start height.
-			if( reference.owner == null ) startPoint.y = reference.hitPoint.y;
+			if( reference != null && reference.owner == null ) startPoint.y = reference.hitPoint.y;
 
 			bool isVertexCorrect;//顶点修正
 			Vector3 pos;
@@ -62,7 +62,7 @@ namespace SkillBolt
 				// rotated values.
 				pos = pos.RotateRound( offset2127 );//先做固定旋转
 				direct = direct.RotateRound( offset2127 );
-				if( reference.owner == null ) pos += startPoint;
+				if( reference != null && reference.owner == null ) pos += startPoint;
 
 				bool isCorrect = false;
 				if (this.dirCorrect == true)
@@ -82,7 +82,7 @@ namespace SkillBolt
 
 			// Without an owner the reference position overrides all rotation and plane corrections
 			// above.
-			if( reference.owner == null ) pos = reference.position;
+			if( reference != null && reference.owner == null ) pos = reference.position;
 			Vector3 offset = skill.getPosOffset();
 			if (offset != null)
 			{
