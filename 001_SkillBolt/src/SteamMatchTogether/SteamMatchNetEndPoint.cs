@@ -101,9 +101,9 @@ namespace SteamMatchTogether
 			{
 				int outlen;
 				byte[] buffer = PeerUtility.Serialize(packet, out outlen);
-				// A refused post queues the packet for DelaySendPacket; the returned count is 0
-				// when it went out and nothing was waiting.
-				if (!this.manager.PostProvingPacket(this.target, buffer, outlen))
+				// A refused post, or older packets still waiting, queues the packet for
+				// DelaySendPacket; the returned count is 0 when it went out and nothing was waiting.
+				if (this._sendQueue.Count > 0 || !this.manager.PostProvingPacket(this.target, buffer, outlen))
 				{
 					this._sendQueue.Add(packet);
 				}
