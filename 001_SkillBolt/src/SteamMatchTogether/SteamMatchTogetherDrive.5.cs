@@ -361,7 +361,7 @@ namespace SteamMatchTogether
             /// <summary>
             /// Converts a managed Func into this native delegate type.
             /// </summary>
-            public static implicit operator DirectWarEvent(System.Func<bool, global::MatchTogether.MatchWarData, global::SteamMatchTogether.SteamMatchMemberData> value) => DelegateSupport.ConvertDelegate<SteamMatchTogetherDrive.DirectWarEvent>(value);
+            public static implicit operator DirectWarEvent(System.Func<global::MatchTogether.MatchWarData, global::SteamMatchTogether.SteamMatchMemberData, bool> value) => DelegateSupport.ConvertDelegate<SteamMatchTogetherDrive.DirectWarEvent>(value);
         }
 
         public sealed partial class JoinLobbyEvent : Il2CppSystem.MulticastDelegate
