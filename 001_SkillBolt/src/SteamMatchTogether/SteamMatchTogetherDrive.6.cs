@@ -43,7 +43,7 @@ namespace SteamMatchTogether
             /// Turns a managed delegate into a native delegate instance of this type, so native
             /// code can call it as a callback.
             /// </summary>
-            public static implicit operator SteamMatchTogetherDrive.JoinLobbyEvent(Func<bool, Steamworks.CSteamID, SteamMatchMemberData> a) => UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<SteamMatchTogetherDrive.JoinLobbyEvent>(a);
+            public static implicit operator SteamMatchTogetherDrive.JoinLobbyEvent(Func<Steamworks.CSteamID, SteamMatchMemberData, bool> a) => UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<SteamMatchTogetherDrive.JoinLobbyEvent>(a);
         }
 
         public sealed class LeaveLobbyEvent : Il2CppSystem.MulticastDelegate // LeaveLobbyEvent delegate type
@@ -283,7 +283,7 @@ namespace SteamMatchTogether
             /// <summary>
             /// Converts a managed delegate into a native delegate instance of this type.
             /// </summary>
-            public static implicit operator SteamMatchTogetherDrive.ChangeWarDataEvent(Func<bool, MatchTogether.MatchWarData, bool> a) => UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<SteamMatchTogetherDrive.ChangeWarDataEvent>(a);
+            public static implicit operator SteamMatchTogetherDrive.ChangeWarDataEvent(Func<MatchTogether.MatchWarData, bool, bool> a) => UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<SteamMatchTogetherDrive.ChangeWarDataEvent>(a);
         }
         public sealed partial class KickoutMemberEvent : Il2CppSystem.MulticastDelegate // KickoutMemberEvent delegate type
         {
