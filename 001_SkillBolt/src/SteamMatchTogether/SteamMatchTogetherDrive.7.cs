@@ -53,7 +53,7 @@ namespace SteamMatchTogether
       /// Lets a managed function be passed wherever the native delegate is expected; the runtime
       /// builds a native delegate that calls back into it.
       /// </summary>
-      public static implicit operator SteamMatchTogether.SteamMatchTogetherDrive.KickoutMemberEvent(global::System.Func<bool, Steamworks.CSteamID> function)
+      public static implicit operator SteamMatchTogether.SteamMatchTogetherDrive.KickoutMemberEvent(global::System.Func<Steamworks.CSteamID, bool> function)
       {
         return UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<SteamMatchTogether.SteamMatchTogetherDrive.KickoutMemberEvent>(function);
       }
