@@ -132,9 +132,9 @@ public class TriggerManager
 		bool flag = this.EnterTriggers.Count > 0;
 		if (flag)
 		{
-			// The stored int is hashed a second time and turned into a string, which OnExitTrigger
-			// hashes again, so the removed value is generally not the stored top entry.
-			this.OnExitTrigger(XHelper.Hash32(this.EnterTriggers[this.EnterTriggers.Count - 1]).ToString());
+			// Removes every copy of the stored top entry, as OnExitTrigger does for a name.
+			int top = this.EnterTriggers[this.EnterTriggers.Count - 1];
+			this.EnterTriggers.RemoveAll((int x) => x == top);
 			bool flag2 = this.EnterTriggers.Count > 0;
 			if (!flag2)
 			{
@@ -164,9 +164,8 @@ public class TriggerManager
 				// Time.time; for example, at Time.time 3.5 with DelayTime 2 the prompt shows at
 				// once.
 				float num = Time.time - TriggerManager.CanShowTime;
-				// Negative ids are clamped to 0 before being widened to ulong, so they are not
-				// sign-extended into a huge lookup key.
-				int num2 = Mathf.Max(this.curOpId, 0);
+				// The id is widened to ulong the same way as the other lookups in this class.
+				int num2 = this.curOpId;
 				CTimerNode cTimerNode = DataManager.FindItemById<CTimerNode>((ulong)num2, null);
 				uint shopType = cTimerNode.shopType;
 				// shopType 1 shows a persistent node that replaces any current one; 0 shows a
@@ -448,9 +447,8 @@ public class TriggerManager
 	{
 		this.ClearTriggerTimer();
 		this.inHideState = true;
-		// Throws when the stack is empty. The top id is converted to text and hashed, so curOpId
-		// is a hash of that id, not the id itself.
-		this.curOpId = this.GetID(this.EnterTriggers[this.EnterTriggers.Count - 1].ToString());
+		// Throws when the stack is empty. The top id itself becomes curOpId.
+		this.curOpId = this.EnterTriggers[this.EnterTriggers.Count - 1];
 		this.curOpType = CheckTriggerDefine.LoneTrigger;
 	}
 	private bool CheckUIShow()
@@ -533,10 +531,9 @@ public class TriggerManager
 		if (flag)
 		{
 			this.checkTime -= Time.deltaTime;
-			// The check runs on every frame while the countdown is still positive and stops once
-			// it reaches zero or less.
+			// The check runs once, on the frame the countdown reaches zero or less.
 			bool flag2 = this.checkTime <= 0f;
-			if (!flag2)
+			if (flag2)
 			{
 				DebugHelper.LogImportant("Check start");
 				this.CheckExist();
