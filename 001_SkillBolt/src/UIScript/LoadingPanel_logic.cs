@@ -223,9 +223,9 @@ namespace UIScript
 					value = 0.1f;
 				this.m_tipsText.text = "LOADING " + (int)value + "%";
 			}
-			// Error mode lasts until the timer passes the last recorded total: 5 seconds at first,
-			// then whatever elapsed when GetProgress last reached full.
-			if (this.m_pushError && this.m_loadingTime > LoadingPanel_logic.m_loadingTotalTime)
+			// Error mode lasts until the timer reaches the last recorded total. Past 4 seconds
+			// GetProgress records the current time as that total, so error mode ends then.
+			if (this.m_pushError && this.m_loadingTime >= LoadingPanel_logic.m_loadingTotalTime)
 			{
 				this.m_pushError = false;
 				this.m_loadingTime = 0f;
