@@ -138,7 +138,7 @@ namespace UIScript
         {
             UIEventListener.Get(buttomBtn.gameObject, null).onPointerClick = delegate(PointerEventData data)
             {
-                OnClickButtom();
+                OnClickButtom(buttomBtn, data);
             };
         }
 
