@@ -205,7 +205,7 @@ namespace UIScript
             {
                 // selectedObject is passed to BeginRotateModel but not used there; only the
                 // pointer position is stored.
-                this.BeginRotateModel(_data.selectedObject.transform, ((PointerEventData)_data));
+                this.BeginRotateModel(_data.selectedObject != null ? _data.selectedObject.transform : null, ((PointerEventData)_data));
             }));
             component.triggers.Add(entry4);
             component.triggers.Add(entry5);
@@ -339,10 +339,10 @@ namespace UIScript
             {
                 case 0:
                     {
-                        // This loop indexes content children by position j, so it needs at least
-                        // list.Count children under the content.
-                        for (int j = 0; j < list.Count; j++){
-                            Transform child = this.weaponListContent.GetChild(j);
+                        // The content child at sibling index j + 1 shows list[j], matching the
+                        // other modes, and the loop stops at the last available child.
+                        for (int j = 0; j < list.Count && j + 1 < this.weaponListContent.childCount; j++){
+                            Transform child = this.weaponListContent.GetChild(j + 1);
                             PCWeaponObject pCWeaponObject = list[j];
                             switch (CGameSrv.GetInstance().proxy.GetObjInt(pCWeaponObject.userData, GameConst.UNLOCKSTATUS))
                             {
@@ -472,12 +472,12 @@ namespace UIScript
         }
 
         /// <summary>
-        /// The old data is disposed only when it is non-null. Passing the object already held here
-        /// disposes it and then stores it again.
+        /// The old data is disposed only when it is non-null and differs from the new data.
+        /// Passing the object already held here keeps it without disposing it.
         /// </summary>
         public void CreateModel(DataHelper.DataBase data)
         {
-            if (this.modelData != null)
+            if (this.modelData != null && this.modelData != data)
             {
                 this.modelData.Dispose();
                 this.modelData = null;
