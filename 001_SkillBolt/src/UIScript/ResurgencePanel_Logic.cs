@@ -88,7 +88,7 @@ namespace UIScript
         {
             // GetKey is true on every frame the key is held, so BG is hidden right away so that
             // later calls skip this branch.
-            if (Input.GetKey(KeyCode.Return) && this.BG.activeInHierarchy && this.relifeIdx == 0)
+            if (Input.GetKey(KeyCode.Return) && this.BG.activeInHierarchy)
             {
                 Singleton<CSoundManager>.GetInstance().PostEvent("UI_softkey", null);
                 Singleton<GameBusinessSystem>.Instance.ReqRespawn();
