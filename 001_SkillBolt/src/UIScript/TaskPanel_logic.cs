@@ -104,7 +104,7 @@ namespace UIScript
             ClearRewardInfo();
             int index=0;
             // Slot positions are 1-based, so position i reads child i-1. index counts the active
-            // slots seen so far, so the first active slot maps to child 1.
+            // slots seen so far, and each active position maps to the child it reads.
             for(int i = 1; i <= m_Windows.transform.childCount; i++)
             {
                 // The fixed indices [4] and [1] depend on the prefab's hierarchy order.
@@ -115,11 +115,11 @@ namespace UIScript
                     index++;
                     if (m_WindowsRewardDict.ContainsKey(i))
                     {
-                        m_WindowsRewardDict.Add(i, m_Windows.transform.GetChild(index));
+                        m_WindowsRewardDict.Add(i, m_Windows.transform.GetChild(i - 1));
                     }
                     else
                     {
-                        m_WindowsRewardDict[i]=m_Windows.transform.GetChild(index);
+                        m_WindowsRewardDict[i]=m_Windows.transform.GetChild(i - 1);
                     }
                 }
             }
@@ -195,12 +195,12 @@ namespace UIScript
                         bIsAnyGet = true;
                     }
                 }
+                if (!bIsAnyGet)
+                {
+                    Transform t = CUIManager.instance.OpenPopForm(1410).transform;
+                    CSoundManager.GetInstance().PostEvent("Play_UI_Window_Popup", null);
+                }
             }));
-            if (!bIsAnyGet)
-            {
-                Transform t = CUIManager.instance.OpenPopForm(1410).transform;
-                CSoundManager.GetInstance().PostEvent("Play_UI_Window_Popup", null);
-            }
         }
 
         //------------------------------------
@@ -225,6 +225,11 @@ namespace UIScript
                         GetTaskID = anchor.GetSiblingIndex();
                         if (m_WindowsRewardDict[pos].gameObject.active == false)
                             continue;
+                    }
+                    else
+                    {
+                        Destroy(taskObj);
+                        continue;
                     }
 
 
@@ -477,6 +482,7 @@ namespace UIScript
             StartCoroutine(Delay_IE(1f, () =>
             {
                 LobbyBasicPanel_logic.IsNewMsgView = false;
+                Destroy(moveObj);
                 StopCoroutine("Delay_IE");
             }));
         }
