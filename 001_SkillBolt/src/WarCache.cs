@@ -153,9 +153,10 @@ public class WarCache : Il2CppSystem.Object
 	{
 		get
 		{
-			IxvaRia.Garvadex.netwarreward_GS2CRewardFinishWarClass __1;
+			IntPtr __1;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReportData, &__1);
-			return __1;
+			IntPtr __0 = __1;
+			return __0 == IntPtr.Zero ? null : new IxvaRia.Garvadex.netwarreward_GS2CRewardFinishWarClass(__0);
 		}
 	}
 
