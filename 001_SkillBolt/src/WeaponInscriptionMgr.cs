@@ -154,9 +154,12 @@ public partial class WeaponInscriptionMgr
 		{
 			this.parentTransDict.Add(hitInfo.targetId, new List<Transform>());
 		}
-		// FindActorById's result is not null-checked, so an unknown id reaches the property access
-		// on the next line.
+		// FindActorById returns null for an unknown id, which is skipped.
 		Actor actor = numericalValueScript.FindActorById(hitInfo.targetId);
+		if (actor == null)
+		{
+			return;
+		}
 		if (actor.effectControl.spineTransDictForSticker.ContainsKey(hitInfo.reqId))
 		{
 			this.parentTransDict[hitInfo.targetId].Add(actor.effectControl.spineTransDictForSticker[hitInfo.reqId].transform);
