@@ -27,7 +27,7 @@ public partial class AkSoundEngine : Il2CppSystem.Object
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.", false)]
 		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<GameObjectHashFunction>.NativeClassPtr));
 
-		public static unsafe implicit operator GameObjectHashFunction(Func<ulong, GameObject> a)
+		public static unsafe implicit operator GameObjectHashFunction(Func<GameObject, ulong> a)
 		{
 			return DelegateSupport.ConvertDelegate<GameObjectHashFunction>(a);
 		}
