@@ -197,7 +197,7 @@ public partial class BaseKeybinding : MonoBehaviour
 		{
 			SingletonBase<CTLController>.Instance.JointInteractRelation.Add(this.interactjointList, text);
 			int num = 0;
-			num = SingletonBase<CTLController>.Instance.JointInteractCounts[this.interactjointList];
+			SingletonBase<CTLController>.Instance.JointInteractCounts.TryGetValue(this.interactjointList, out num);
 			num += 1;
 			SingletonBase<CTLController>.Instance.JointInteractCounts[this.interactjointList] = num;
 			SingletonBase<CTLController>.Instance.JointInteractRelationCopy.Add(this.interactjointList, new List<string>
