@@ -50,6 +50,29 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ZipHelperUnzipsIntoAFolderNamedRelativeToTheWorkingFolder()
+        {
+            string root = NewFolder();
+            string src = Path.Combine(root, "save");
+            Directory.CreateDirectory(src);
+            File.WriteAllText(Path.Combine(src, "a.txt"), "first");
+            string zip = Path.Combine(root, "save.zip");
+            Assert.True(ZipHelper.Zip(src, zip));
+
+            string cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(root);
+            try
+            {
+                Assert.True(ZipHelper.UnZip(zip, "out"));
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(cwd);
+            }
+            Assert.Equal("first", File.ReadAllText(Path.Combine(root, "out", Path.GetFileName(root), "save", "a.txt")));
+        }
+
+        [Fact]
         public void ZipHelperRefusesAnEntryThatLeavesTheTargetFolder()
         {
             string root = NewFolder();

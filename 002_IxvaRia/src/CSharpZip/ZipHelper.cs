@@ -431,7 +431,10 @@ namespace CSharpZip
 			//根目录下的第一级子文件夹 
 			string dir = Path.GetDirectoryName(rootDir);
 
-			Directory.CreateDirectory(dir);
+			if (!string.IsNullOrEmpty(dir))
+			{
+				Directory.CreateDirectory(dir);
+			}
 
 			try
 			{
