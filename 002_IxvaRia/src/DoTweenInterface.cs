@@ -31,7 +31,7 @@ public class DoTweenInterface
         bool flag = tweenAnimation != null;
         if (flag)
         {
-            tweenAnimation.tween.Kill(false);
+            tweenAnimation.tween.Play<Tween>();
         }
     }
 
