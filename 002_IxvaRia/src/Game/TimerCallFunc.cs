@@ -84,7 +84,7 @@ namespace Game
 		/// Lets a managed lambda be assigned where the native delegate is expected; the conversion
 		/// is done by the unhollower runtime.
 		/// </summary>
-		public static implicit operator TimerCallFunc(Func<bool, Il2CppReferenceArray<Il2CppSystem.Object>> function)
+		public static implicit operator TimerCallFunc(Func<Il2CppReferenceArray<Il2CppSystem.Object>, bool> function)
 		{
 			return DelegateSupport.ConvertDelegate<TimerCallFunc>(function);
 		}
