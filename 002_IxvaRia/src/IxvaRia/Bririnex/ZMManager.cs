@@ -65,6 +65,7 @@ namespace IxvaRia.Bririnex
 			// In the editor this callback always returns false; elsewhere it returns
 			// isReleasePackage.
 			NaCl.SetPrintFuncPtr(new Func<bool>(() => Application.isEditor ? false : isReleasePackage));
+			this.m_WorkStateChangeCB = CCallBack<WorkStateChange_t>.Create(new CCallBack<WorkStateChange_t>.dispatch(this.OnWorkStateChange));
 			this.m_pUnderAgeTimeLimitCB = CCallBack<UnderAgeTimeLimit_t>.Create(new CCallBack<UnderAgeTimeLimit_t>.dispatch(this.OnUnderAgeTimeLimit));
 			this.m_pUnderAgeCurfewCB = CCallBack<UnderAgeCurfew_t>.Create(new CCallBack<UnderAgeCurfew_t>.dispatch(this.OnUnderAgeCurfew));
 		}
