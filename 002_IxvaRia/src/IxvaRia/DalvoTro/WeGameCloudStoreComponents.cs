@@ -309,9 +309,12 @@ namespace IxvaRia.DalvoTro
                 Debug.Log("C_GetStreamFilesCallBack！ " + result.mapFileRailDir.Count);
             }
             IRailFile outFile;
-            // The listing is looked up under key 50 alone, and outFile is dereferenced below with
-            // no check, so the list result must contain that key.
-            result.mapFileRailDir.TryGetValue(50U, out outFile);
+            // The listing is looked up under key 50 alone; when that key is missing nothing more
+            // is done.
+            if (!result.mapFileRailDir.TryGetValue(50U, out outFile) || outFile == null)
+            {
+                return;
+            }
             if (Debug.unityLogger.IsLogTypeAllowed(UnityEngine.LogType.Log))
             {
                 Debug.Log("GetStreamFilesSuccess, get file path：" + result.strRailPath + ", "
@@ -331,9 +334,8 @@ namespace IxvaRia.DalvoTro
             // Only the entry keyed 0 of the result map is used; any other entries in the map are
             // ignored here.
             result.mapFileRailDir.TryGetValue(0U, out ret);
-            // Every successful read adds its path here with Add, so reading the same path twice
-            // throws on the duplicate key; check or remove the entry before re-reading.
-            this.m_RailDirectory.Add(ret.GetPath(), ret);
+            // Every successful read stores its path here, replacing any entry from an earlier read.
+            this.m_RailDirectory[ret.GetPath()] = ret;
             uint bufferSize = 0U;
             byte[] buffer;
             ret.Read(bufferSize, out buffer);
