@@ -59,7 +59,7 @@ namespace IxvaRia.GamePlatform
                         string text = sr.ReadToEnd();
                         Loom.QueueOnMainThread(() =>
                         {
-                            OnSendFinish(msg);
+                            m_listNotFinish.Remove(msg);
                         });
                     };
                 }
