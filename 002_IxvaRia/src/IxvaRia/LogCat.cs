@@ -58,9 +58,13 @@ namespace IxvaRia
 				LogCat.LogPath,
 				XLog.LogTailName
 			})));
-			// files[0] is taken without a count check, so an empty team-log folder throws here;
-			// the main log is instead the newest by FileMessage start time.
-			string text = LogCat.GetCopyPath(files[0]) + "\n" + LogCat.GetCopyPath(newLogPath);
+			// Both the team log and the main log are the newest by FileMessage start time; the
+			// team log is skipped when its folder has none.
+			string text = LogCat.GetCopyPath(newLogPath);
+			if (files != null && files.Length > 0)
+			{
+				text = LogCat.GetCopyPath(LogCat.GetNewLogPath(files)) + "\n" + text;
+			}
 			if (LogCat.VoiceEnginePath != null && LogCat.VoiceEnginePath != "")
 			{
 				text = string.Concat(new string[]
