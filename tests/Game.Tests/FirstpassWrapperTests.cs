@@ -22,6 +22,16 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void PseudoRandomWithNoSeedRunsItsNativeConstructor()
+        {
+            int mark = CallLog.Count;
+            var random = new IxvaRia.PseudoRandom();
+            var call = Assert.Single(CallLog.Since(mark));
+            Assert.Equal(".ctor", call.Method);
+            Assert.Equal(random.Pointer, call.Target);
+        }
+
+        [Fact]
         public void FieldWrittenThroughOneWrapperReadsBackThroughAnother()
         {
             var builder = new DressBigDataBuilder();
