@@ -193,8 +193,8 @@ namespace IxvaRia.SolteMex.Unity.GameServer
             // Int64.Parse throws on a null or non-numeric roleId, and nothing here catches it.
             c2s.nOnlineRoleID = Int64.Parse(roleId);
             c2s.defZone.SetDefault();
-            var netClient = PreparePackage(requestId, MessageName.C2S_QUERY_ROLE_POWERLIST, new byte[0], (int)APPMessage.APPMessage_SC_REQUEST_INFO_LOGIN_USING_PSDK, MsgPackSerializer.Serialize(c2s));
-            netClient.Send(MessageName.C2D_MOBILE_BIND, MsgPackSerializer.Serialize(c2s), succCbk: (arg3, arg4) =>
+            var netClient = PreparePackage(requestId, MessageName.C2S_QUERY_ROLE_POWERLIST, new byte[0], (int)MessageName.C2S_QUERY_ROLE_POWERLIST, MsgPackSerializer.Serialize(c2s));
+            netClient.Send(MessageName.C2S_QUERY_ROLE_POWERLIST, MsgPackSerializer.Serialize(c2s), succCbk: (arg3, arg4) =>
             {
                 List<GSRoleInfo> roleInfoList = new List<GSRoleInfo>();
                 string error = string.Empty;
@@ -391,13 +391,13 @@ namespace IxvaRia.SolteMex.Unity.GameServer
         {
             if (string.IsNullOrEmpty(sPhone))
             {
-                RegisterMobileAccountCallback(requestId, gzErrorCode.DyRetInputParamError, "");
+                RegisterMobileAccountCallback(requestId, -gzErrorCode.DyRetInputParamError, "");
                 return;
             }
             // Phone numbers longer than 20 characters are rejected before any packet is built.
             if (sPhone.Length > 20)
             {
-                RegisterMobileAccountCallback(requestId, gzErrorCode.DyRetOverMaxLength, "");
+                RegisterMobileAccountCallback(requestId, -gzErrorCode.DyRetOverMaxLength, "");
                 return;
             }
             C2S_MOBILE_BIND c2s = new C2S_MOBILE_BIND();
