@@ -22,9 +22,9 @@ namespace IxvaRia.SolteMex.Unity.GameServer
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(scope);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
-            // The call goes through the non-generic method handle, so the TResult type argument is
-            // not bound here even though the generic store below could supply one.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameServerEldalixImplementation.NativeMethodInfoPtr_GameServerAPI_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_TResult_0), intPtr, (void**)ptr, ref exc);
+            // The call goes through the closed generic method handle from the generic store below,
+            // so the TResult type argument is bound here.
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameServerEldalixImplementation.MethodInfoStoreGeneric_GameServerAPI_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_TResult_0<TResult>.Pointer), intPtr, (void**)ptr, ref exc);
             // A native exception is only reported through exc; this rethrows it as a managed
             // exception so a failure is never silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(exc);
