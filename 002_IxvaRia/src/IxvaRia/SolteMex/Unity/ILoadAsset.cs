@@ -47,9 +47,9 @@ namespace IxvaRia.SolteMex.Unity
             var exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(assetPath);
-            // Looks up the implementation on the native object from the interface's open generic
+            // Looks up the implementation on the native object from the interface's per-T closed generic
             // method.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILoadAsset.NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_T_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Load_Public_Abstract_Virtual_New_T_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
         }
