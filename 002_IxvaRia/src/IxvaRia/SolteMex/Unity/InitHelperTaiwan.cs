@@ -51,7 +51,7 @@ namespace IxvaRia.SolteMex.Unity
 			btn1.GetComponent<Button>().onClick.RemoveAllListeners();
 			btn1.GetComponent<Button>().onClick.AddListener(delegate()
 			{
-				GameObject gameObject2 = GameObject.Find("Canvas/Panel_xc");
+				GameObject gameObject2 = FindPanel();
 				if (gameObject2.activeSelf)
 				{
 					// While the panel is open, closing waits for the report; it only hides when
@@ -77,7 +77,7 @@ namespace IxvaRia.SolteMex.Unity
 			btn2.GetComponent<Button>().onClick.RemoveAllListeners();
 			btn2.GetComponent<Button>().onClick.AddListener(delegate()
 			{
-				GameObject gameObject2 = GameObject.Find("Canvas/Panel_xc");
+				GameObject gameObject2 = FindPanel();
 				if (gameObject2.activeSelf)
 				{
 					APITaiwan.report(num, errorCard, delegate(APIResponseReport reportResponse)
@@ -101,7 +101,7 @@ namespace IxvaRia.SolteMex.Unity
 			btn3.GetComponent<Button>().onClick.RemoveAllListeners();
 			btn3.GetComponent<Button>().onClick.AddListener(delegate()
 			{
-				GameObject gameObject2 = GameObject.Find("Canvas/Panel_xc");
+				GameObject gameObject2 = FindPanel();
 				if (gameObject2.activeSelf)
 				{
 					APITaiwan.report(num, errorCard, delegate(APIResponseReport reportResponse)
@@ -124,13 +124,24 @@ namespace IxvaRia.SolteMex.Unity
 			});
 		}
 
+		private static GameObject panel;
+
+		private static GameObject FindPanel()
+		{
+			if (panel == null)
+			{
+				panel = GameObject.Find("Canvas/Panel_xc");
+			}
+			return panel;
+		}
+
 		/// <summary>
 		/// Toggles Canvas/Panel_xc; the panel must be active when this first runs, since Find does
 		/// not locate inactive objects.
 		/// </summary>
 		private static void ShowOrHide()
 		{
-			GameObject gameObject = GameObject.Find("Canvas/Panel_xc");
+			GameObject gameObject = FindPanel();
 			if (gameObject.activeSelf)
 			{
 				gameObject.GetComponent<CanvasGroup>().alpha = 0f;
