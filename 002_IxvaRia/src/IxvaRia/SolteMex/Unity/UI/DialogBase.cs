@@ -33,7 +33,7 @@ namespace IxvaRia.SolteMex.Unity.UI
             System.IntPtr exc = default;
             // The call resolves against the object's runtime class, so an override in a native
             // subclass is the one that runs.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPanel_Public_Virtual_New_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetPanel_Public_Virtual_New_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // This wraps the returned native pointer as T. The caller's T must match what the
             // native side returns.
@@ -47,7 +47,7 @@ namespace IxvaRia.SolteMex.Unity.UI
             System.IntPtr exc = default;
             // Like GetPanel, the call is dispatched virtually on the instance. It passes no
             // arguments and returns nothing.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OpenPanel_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_OpenPanel_Public_Virtual_New_Void_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
