@@ -17,6 +17,7 @@ namespace IxvaRia.SolteMex.Unity.UI
     {
       this.ifAreaCode = ifAreaCode;
       this.ddAreaCode = ddAreaCode;
+      this.ifMobile = ifAccount;
       // Cleared first so that options set in the editor never mix with the area-code keys.
       this.ddAreaCode.options.Clear();
       foreach (var keyValuePair in this._dicAreaCode)
@@ -52,6 +53,7 @@ namespace IxvaRia.SolteMex.Unity.UI
     {
       // The account sent to the server is the trimmed mobile field, and the empty check uses that
       // same trimmed text.
+      this.mobile = this.ifMobile.text ?? "";
       string text = this.mobile.Trim();
       this.SetIsEmpty(text);
       if (!this.CheckAcctAvailable(text))
@@ -110,5 +112,7 @@ namespace IxvaRia.SolteMex.Unity.UI
     public string mobile;
 
     public IInputAccount inputAccount;
+
+    private InputField ifMobile;
   }
 }
