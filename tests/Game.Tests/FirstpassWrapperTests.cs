@@ -32,6 +32,22 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void LoginChoiceHeldAsItsBaseOpensAndClosesThroughItsOwnNativeMethods()
+        {
+            IxvaRia.SolteMex.Unity.UI.LoginChoiceBase choice = new IxvaRia.SolteMex.Unity.UI.LoginChoiceCN(null, null, null, null);
+            int mark = CallLog.Count;
+            choice.Open();
+            choice.Close();
+            var calls = CallLog.Since(mark);
+            Assert.Equal(new[] { "Open", "Close" }, calls.Select(c => c.Method));
+            Assert.All(calls, c =>
+            {
+                Assert.Equal("IxvaRia.SolteMex.Unity.UI.LoginChoiceCN", c.ClassName);
+                Assert.Equal(choice.Pointer, c.Target);
+            });
+        }
+
+        [Fact]
         public void FieldWrittenThroughOneWrapperReadsBackThroughAnother()
         {
             var builder = new DressBigDataBuilder();

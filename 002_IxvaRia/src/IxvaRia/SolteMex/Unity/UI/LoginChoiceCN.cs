@@ -45,7 +45,7 @@ namespace IxvaRia.SolteMex.Unity.UI
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		public unsafe void Open()
+		public unsafe override void Open()
 		{
 			// Throws before anything is invoked if this wrapper has no native object behind it.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -56,7 +56,7 @@ namespace IxvaRia.SolteMex.Unity.UI
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		public unsafe void Close()
+		public unsafe override void Close()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
@@ -64,7 +64,7 @@ namespace IxvaRia.SolteMex.Unity.UI
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		public unsafe void OnClickGuestLoginButton()
+		public unsafe override void OnClickGuestLoginButton()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
@@ -72,7 +72,7 @@ namespace IxvaRia.SolteMex.Unity.UI
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		public unsafe void OnClickAccountLoginButton()
+		public unsafe override void OnClickAccountLoginButton()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
