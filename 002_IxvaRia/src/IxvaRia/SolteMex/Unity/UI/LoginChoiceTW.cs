@@ -87,7 +87,13 @@ namespace IxvaRia.SolteMex.Unity.UI
             {               
                 // The message is parsed as a ticket reply before the token or result type is
                 // checked.
-                HttpFormRequest.AuthTicketResult ticketReply = MiniJSON.Json.Deserialize<HttpFormRequest.AuthTicketReply>(message).result;
+                HttpFormRequest.AuthTicketReply authReply = MiniJSON.Json.Deserialize<HttpFormRequest.AuthTicketReply>(message);
+                if (authReply == null)
+                {
+                    return;
+                }
+
+                HttpFormRequest.AuthTicketResult ticketReply = authReply.result;
 
                 string deviceId = MainManager.GetInstance().GetZMUserMgr().GetUserDevice();
 
