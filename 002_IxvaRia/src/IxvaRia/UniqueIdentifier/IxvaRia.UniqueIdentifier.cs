@@ -113,6 +113,7 @@ namespace IxvaRia.UniqueIdentifier
 			// up first; if the class is not found, each later field and method lookup has nothing
 			// to search.
 			Il2CppClassPointerStore<UniqueIdentifier>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.UniqueIdentifier", "UniqueIdentifier");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UniqueIdentifier>.NativeClassPtr);
 			UniqueIdentifier.NativeFieldInfoPtr_inited = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UniqueIdentifier>.NativeClassPtr, "inited");
 			UniqueIdentifier.NativeFieldInfoPtr_apiWraper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UniqueIdentifier>.NativeClassPtr, "apiWraper");
 			// Methods are matched by name, return type and parameter type names, so any change to
