@@ -65,7 +65,9 @@ namespace Game.Tests
             Assert.True(view.newBundleWidget.activeSelf);
             Assert.Equal(0f, view.updateProgress.fillAmount);
             Assert.Equal("", view.updateTips.text);
-            Assert.Contains(CallLog.Since(mark), c => c.Method == "AddListener" && c.Target == view.newBundleDownloadButtton.onClick.Pointer);
+            // Earlier listeners go first, so one click starts one download.
+            var clicks = CallLog.Since(mark).Where(c => c.Target == view.newBundleDownloadButtton.onClick.Pointer).Select(c => c.Method);
+            Assert.Equal(new[] { "RemoveAllListeners", "AddListener" }, clicks);
             view.OnComplete(null, null);
             UnityMainThreadDispatcher.Instance().Update();
             Assert.False(view.newBundleWidget.activeSelf);

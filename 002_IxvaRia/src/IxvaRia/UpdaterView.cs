@@ -24,8 +24,8 @@ namespace IxvaRia
             // it, so all widget changes are queued to the dispatcher.
             UnityMainThreadDispatcher.Instance().Enqueue(delegate ()
             {
-                // Each new-bundle event adds another listener without removing earlier ones, so
-                // one click can start several downloads.
+                // Each new-bundle event replaces earlier listeners, so one click starts one download.
+                this.newBundleDownloadButtton.onClick.RemoveAllListeners();
                 this.newBundleDownloadButtton.onClick.AddListener((Action)delegate ()
                 {
                     UnityEngine.Debug.Log("START DOWNLOADING");

@@ -1,7 +1,7 @@
 // Stand-in for the engine's UnityEngine.Events (UnityEvent, UnityEvent<T…>, UnityAction…), as the
 // wrappers see them: UnityAction is a runtime delegate (invoking it goes through the runtime, which
 // calls the managed delegate it was converted from); the events are wrapper shapes, and adding a
-// listener goes through the runtime.
+// listener, or removing them all, goes through the runtime.
 using System;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
@@ -52,6 +52,8 @@ namespace UnityEngine.Events
         public UnityEventBase(IntPtr pointer) : base(pointer) { }
 
         protected UnityEventBase() : base() { }
+
+        public void RemoveAllListeners() => Il2CppSystem.Interop.Invoke(this, "RemoveAllListeners", "System.Void", new string[0]);
     }
 
     public class UnityEvent : UnityEventBase
