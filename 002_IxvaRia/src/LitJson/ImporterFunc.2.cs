@@ -75,7 +75,7 @@ namespace LitJson
         /// <summary>
         /// Wraps a managed Func with these type arguments as a native delegate of this closed type.
         /// </summary>
-        public static implicit operator global::LitJson.ImporterFunc<TValue, TJson>(Func<TValue, TJson> function)
+        public static implicit operator global::LitJson.ImporterFunc<TValue, TJson>(Func<TJson, TValue> function)
         {
             return global::UnhollowerRuntimeLib.DelegateSupport.ConvertDelegate<global::LitJson.ImporterFunc<TValue, TJson>>(function);
         }
