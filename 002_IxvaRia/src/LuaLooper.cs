@@ -39,6 +39,10 @@ public class LuaLooper : MonoBehaviour
     public void ThrowException()
     {
         var beatEvent = GetEvent("LuaBeatEvent");
+        if (beatEvent == null)
+        {
+            return;
+        }
         var listener = beatEvent.AddListener();
         listener.End = true;
         listener.Completed = true;

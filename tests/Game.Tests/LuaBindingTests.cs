@@ -64,5 +64,15 @@ namespace Game.Tests
             Assert.Equal("LuaInterface.LuaState", destroy.TargetClass);
             Assert.Null(looper.luaState);
         }
+
+        [Fact]
+        public void LooperWithNoBeatEventStartsAndDoesNothing()
+        {
+            var looper = new UnityEngine.GameObject("Lua").AddComponent<LuaLooper>();
+
+            int mark = CallLog.Count;
+            looper.Start();
+            Assert.Empty(CallLog.Since(mark));
+        }
     }
 }
