@@ -121,12 +121,12 @@ namespace PeerNetworks
             PacketHelper.NativeMethodInfoPtr_GetVoiceData_Public_Static_Boolean_IPacket_ArrayOf_Byte_byref_UInt32_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetVoiceData", IL2CPP.RenderTypeName<bool>(false), (string[])(object)new string[3]
             {
                 IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false),
-                IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(true),
+                IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false),
                 IL2CPP.RenderTypeName<uint>(true)
             });
             PacketHelper.NativeMethodInfoPtr_GetVoiceData_Public_Static_Boolean_IPacket_byref_ArrayOf_Byte_byref_UInt32_byref_UInt32_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetVoiceData", IL2CPP.RenderTypeName<bool>(false), (string[])(object)new string[4]
             {
-                IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(true),
+                IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false),
                 IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(true),
                 IL2CPP.RenderTypeName<uint>(true),
                 IL2CPP.RenderTypeName<uint>(true)
