@@ -15,7 +15,7 @@ public class StateViewNS_StateViewWrap
 		L.RegFunction("Start", Start);
 		L.RegFunction("StateChange", StateChange);
 		L.RegFunction("AddKeyInfo", AddKeyInfo);
-		// Equality goes through op_Equality, which compares the two values as UnityEngine.Object.
+		// Equality goes through op_Equality, which compares the two values as object references.
 		L.RegFunction("__eq", op_Equality);
 		L.RegVar("StateDict", get_StateDict, set_StateDict);
 		L.RegVar("laststate", get_laststate, set_laststate);
@@ -153,8 +153,8 @@ public class StateViewNS_StateViewWrap
 		try
 		{
 			LuaScriptMgr.CheckArgsCount(L, 2);
-			UnityEngine.Object arg0 = (UnityEngine.Object)LuaScriptMgr.GetLuaObject(L, 1);
-			UnityEngine.Object arg1 = (UnityEngine.Object)LuaScriptMgr.GetLuaObject(L, 2);
+			object arg0 = LuaScriptMgr.GetLuaObject(L, 1);
+			object arg1 = LuaScriptMgr.GetLuaObject(L, 2);
 			bool o = arg0 == arg1;
 			LuaScriptMgr.Push(L, o);
 			num = 1;
