@@ -134,7 +134,7 @@ namespace UGUIBase
                 }
 
                 // 本次长按另行处理 这里返回
-                if (onLongPress != null && eventData.clickTime >= longPressTimeDelay)
+                if (onLongPress != null && Time.unscaledTime - eventData.clickTime >= longPressTimeDelay)
                 {
                         // OnLongPress always returns true, so the first long-press callback ends
                         // the loop over raycastResults.
