@@ -114,14 +114,14 @@ namespace UI
         private void ShowToggleState(GameObject trigger, int level)
         {
             m_Level = level;
+            InitView();
             if (m_CallBack != null)
             {
                 Toggle toggle = trigger.GetComponent<Toggle>();
                 if (toggle != null)
                 {
-                    // The listener captures this press's level, and reads m_EventID at the time
-                    // the toggle value changes.
-                    toggle.onValueChanged.AddListener(isOn => { m_CallBack(level,m_EventID); });
+                    // Reports this press's level and the current m_EventID once per press.
+                    m_CallBack(level,m_EventID);
                 }
             }
         }
