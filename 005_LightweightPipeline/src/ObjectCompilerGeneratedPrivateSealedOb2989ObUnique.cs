@@ -7,9 +7,9 @@ public sealed class ObjectCompilerGeneratedPrivateSealedOb2989ObUnique : Il2CppS
 {
     /// <summary>
     /// The name attribute ties this struct to the native nested type of the same name. Its own
-    /// managed layout is a single byte.
+    /// managed layout is 16 bytes, matching the native type.
     /// </summary>
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 1)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 16)]
     [UnhollowerBaseLib.Attributes.ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=16")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -34,7 +34,7 @@ public sealed class ObjectCompilerGeneratedPrivateSealedOb2989ObUnique : Il2CppS
     /// Counterpart of ValueTypeNPrivateSealed0, bound to the nested type
     /// "__StaticArrayInitTypeSize=24".
     /// </summary>
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 1)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 24)]
     [UnhollowerBaseLib.Attributes.ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=24")]
     public struct ValueTypeNPrivateSealed1
     {
