@@ -39,10 +39,10 @@ public sealed class ObjectCompilerGeneratedPrivateAbstractSealed182 : Il2CppSyst
         } }
     
     /// <summary>
-    /// Explicit one-byte size keeps the managed layout no larger than the native value type being
+    /// Explicit four-byte size keeps the managed layout equal to the native value type being
     /// copied out.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit, Size = 1)]
+    [StructLayout(LayoutKind.Explicit, Size = 4)]
     [ObfuscatedName("<PrivateImplementationDetails>/$ArrayType=4")]
     public struct ValueTypeNPrivateSealedUnique
     {
