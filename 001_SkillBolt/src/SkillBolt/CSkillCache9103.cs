@@ -38,7 +38,7 @@ namespace SkillBolt
             checked
             {
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(skill);
-                IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(CSkillCache9103.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, IntPtr.Zero, ptr, ref exc);
+                IntPtr returnedPtr = IL2CPP.il2cpp_runtime_invoke(CSkillCache9103.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, IntPtr.Zero, (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr value = returnedPtr;
                 Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex> result;

@@ -64,7 +64,7 @@ namespace SkillBolt
             checked
             {
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(skill);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon910401.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtr(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon910401.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtr(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -80,7 +80,7 @@ namespace SkillBolt
             checked
             {
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(skill);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon910401.NativeMethodInfoPtr_HitStatic_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtr(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon910401.NativeMethodInfoPtr_HitStatic_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtr(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }

@@ -482,8 +482,6 @@ namespace UnhollowerBaseLib
             return IntPtr.Zero;
         }
 
-        // Generic so that a null argument block picks the void** form above (no ambiguity).
-        public static IntPtr il2cpp_runtime_invoke<T>(IntPtr method, IntPtr obj, T* param, ref IntPtr exc) where T : unmanaged => il2cpp_runtime_invoke(method, obj, (void**)param, ref exc);
 
         private static object ReadArgument(string typeName, IntPtr p)
         {
