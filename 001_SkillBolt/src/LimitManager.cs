@@ -341,20 +341,20 @@ public sealed class LimitManager : Il2CppSystem.Object
 		NativeFieldInfoPtr_SteamQHCSAppID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, "SteamQHCSAppID");
 		NativeFieldInfoPtr_LSOpenGMLimit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, "LSOpenGMLimit");
 		NativeFieldInfoPtr_WeGameQHCSAppID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, "WeGameQHCSAppID");
-		NativeMethodInfoPtr_HaveLogConsoleLimit_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "HaveLogConsoleLimit", IL2CPP.RenderTypeName<bool>(isGenericParameter: false));
-		NativeMethodInfoPtr_HaveDGWLimit_Public_Static_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "HaveDGWLimit", IL2CPP.RenderTypeName<bool>(isGenericParameter: false));
-		NativeMethodInfoPtr_HaveGMLimit_Public_Static_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "HaveGMLimit", IL2CPP.RenderTypeName<bool>(isGenericParameter: false));
-		NativeMethodInfoPtr_HaveDecryptLimit_Public_Static_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "HaveDecryptLimit", IL2CPP.RenderTypeName<bool>(isGenericParameter: false));
-		NativeMethodInfoPtr_HaveServerLimit_Public_Static_Boolean_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "HaveServerLimit", IL2CPP.RenderTypeName<bool>(isGenericParameter: false));
-		NativeMethodInfoPtr_HaveTestEntranceLimit_Public_Static_Boolean_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "HaveTestEntranceLimit", IL2CPP.RenderTypeName<bool>(isGenericParameter: false));
-		NativeMethodInfoPtr_CanLogOnRunCsharp_Public_Static_Boolean_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "CanLogOnRunCsharp", IL2CPP.RenderTypeName<bool>(isGenericParameter: false));
-		NativeMethodInfoPtr_CanLogOnRunLua_Public_Static_Boolean_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "CanLogOnRunLua", IL2CPP.RenderTypeName<bool>(isGenericParameter: false));
-		NativeMethodInfoPtr_CanLogOnNoEditor_Public_Static_Boolean_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "CanLogOnNoEditor", IL2CPP.RenderTypeName<bool>(isGenericParameter: false));
-		NativeMethodInfoPtr_GetAssignedLS_Public_Static_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "GetAssignedLS", IL2CPP.RenderTypeName<string>(isGenericParameter: false));
-		NativeMethodInfoPtr_GetOpenLogDialogHotKey_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "GetOpenLogDialogHotKey", IL2CPP.RenderTypeName<int>(isGenericParameter: false));
+		NativeMethodInfoPtr_HaveLogConsoleLimit_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "HaveLogConsoleLimit", IL2CPP.RenderTypeName<bool>());
+		NativeMethodInfoPtr_HaveDGWLimit_Public_Static_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "HaveDGWLimit", IL2CPP.RenderTypeName<bool>());
+		NativeMethodInfoPtr_HaveGMLimit_Public_Static_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "HaveGMLimit", IL2CPP.RenderTypeName<bool>());
+		NativeMethodInfoPtr_HaveDecryptLimit_Public_Static_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "HaveDecryptLimit", IL2CPP.RenderTypeName<bool>());
+		NativeMethodInfoPtr_HaveServerLimit_Public_Static_Boolean_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "HaveServerLimit", IL2CPP.RenderTypeName<bool>());
+		NativeMethodInfoPtr_HaveTestEntranceLimit_Public_Static_Boolean_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "HaveTestEntranceLimit", IL2CPP.RenderTypeName<bool>());
+		NativeMethodInfoPtr_CanLogOnRunCsharp_Public_Static_Boolean_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "CanLogOnRunCsharp", IL2CPP.RenderTypeName<bool>());
+		NativeMethodInfoPtr_CanLogOnRunLua_Public_Static_Boolean_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "CanLogOnRunLua", IL2CPP.RenderTypeName<bool>());
+		NativeMethodInfoPtr_CanLogOnNoEditor_Public_Static_Boolean_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "CanLogOnNoEditor", IL2CPP.RenderTypeName<bool>());
+		NativeMethodInfoPtr_GetAssignedLS_Public_Static_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "GetAssignedLS", IL2CPP.RenderTypeName<string>());
+		NativeMethodInfoPtr_GetOpenLogDialogHotKey_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "GetOpenLogDialogHotKey", IL2CPP.RenderTypeName<int>());
 		// HaveLimit is matched by name plus its bool return and single string parameter, so a
 		// change to the native signature would stop this lookup from finding the method.
-		NativeMethodInfoPtr_HaveLimit_Private_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "HaveLimit", IL2CPP.RenderTypeName<bool>(isGenericParameter: false), IL2CPP.RenderTypeName<string>(isGenericParameter: false));
+		NativeMethodInfoPtr_HaveLimit_Private_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LimitManager>.NativeClassPtr, isGeneric: false, "HaveLimit", IL2CPP.RenderTypeName<bool>(), IL2CPP.RenderTypeName<string>());
 	}
 
 	/// <summary>

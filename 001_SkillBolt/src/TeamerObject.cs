@@ -318,12 +318,12 @@ public class TeamerObject : Il2CppSystem.Object
         NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TeamerObject>.NativeClassPtr, "State");
         // Looks up the native constructor, whose parameters run int, int, int, int, string, int,
         // int, int, int, float, float; changing one type or its position makes the lookup miss.
-        NativeMethodInfoPtr_Method_Public_Void_Int32_Int32_Int32_Int32_String_Int32_Int32_Int32_Int32_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TeamerObject>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", IL2CPP.RenderTypeName<int>(isVoid: false), IL2CPP.RenderTypeName<int>(isVoid: false), IL2CPP.RenderTypeName<int>(isVoid: false), IL2CPP.RenderTypeName<int>(isVoid: false), IL2CPP.RenderTypeName<string>(isVoid: false), IL2CPP.RenderTypeName<int>(isVoid: false), IL2CPP.RenderTypeName<int>(isVoid: false), IL2CPP.RenderTypeName<int>(isVoid: false), IL2CPP.RenderTypeName<int>(isVoid: false), IL2CPP.RenderTypeName<float>(isVoid: false), IL2CPP.RenderTypeName<float>(isVoid: false));
+        NativeMethodInfoPtr_Method_Public_Void_Int32_Int32_Int32_Int32_String_Int32_Int32_Int32_Int32_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TeamerObject>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<string>(), IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<float>(), IL2CPP.RenderTypeName<float>());
         // UpdateCaptain, UpdateReady and UpdateState each take a single int, hence one rendered
         // type name per lookup.
-        NativeMethodInfoPtr_UpdateCaptain_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TeamerObject>.NativeClassPtr, isGeneric: false, "UpdateCaptain", "System.Void", IL2CPP.RenderTypeName<int>(isVoid: false));
-        NativeMethodInfoPtr_UpdateReaixvaRia_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TeamerObject>.NativeClassPtr, isGeneric: false, "UpdateReady", "System.Void", IL2CPP.RenderTypeName<int>(isVoid: false));
-        NativeMethodInfoPtr_UpdateState_Public_Void_Int32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TeamerObject>.NativeClassPtr, isGeneric: false, "UpdateState", "System.Void", IL2CPP.RenderTypeName<int>(isVoid: false));
+        NativeMethodInfoPtr_UpdateCaptain_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TeamerObject>.NativeClassPtr, isGeneric: false, "UpdateCaptain", "System.Void", IL2CPP.RenderTypeName<int>());
+        NativeMethodInfoPtr_UpdateReaixvaRia_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TeamerObject>.NativeClassPtr, isGeneric: false, "UpdateReady", "System.Void", IL2CPP.RenderTypeName<int>());
+        NativeMethodInfoPtr_UpdateState_Public_Void_Int32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TeamerObject>.NativeClassPtr, isGeneric: false, "UpdateState", "System.Void", IL2CPP.RenderTypeName<int>());
     }
 
     /// <summary>

@@ -71,18 +71,18 @@ public class BtnAniCtr : MonoBehaviour
 			// target-plus-method shape of a delegate constructor.
 			NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnCB>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[2]
 			{
-				IL2CPP.RenderTypeName<Il2CppSystem.Object>(isGeneric: false),
-				IL2CPP.RenderTypeName<IntPtr>(isGeneric: false)
+				IL2CPP.RenderTypeName<Il2CppSystem.Object>(),
+				IL2CPP.RenderTypeName<IntPtr>()
 			});
 			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnCB>.NativeClassPtr, isGeneric: false, "Invoke", "System.Void", new string[0]);
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnCB>.NativeClassPtr, isGeneric: false, "BeginInvoke", IL2CPP.RenderTypeName<Il2CppSystem.IAsyncResult>(isGeneric: false), new string[2]
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnCB>.NativeClassPtr, isGeneric: false, "BeginInvoke", IL2CPP.RenderTypeName<Il2CppSystem.IAsyncResult>(), new string[2]
 			{
-				IL2CPP.RenderTypeName<Il2CppSystem.AsyncCallback>(isGeneric: false),
-				IL2CPP.RenderTypeName<Il2CppSystem.Object>(isGeneric: false)
+				IL2CPP.RenderTypeName<Il2CppSystem.AsyncCallback>(),
+				IL2CPP.RenderTypeName<Il2CppSystem.Object>()
 			});
 			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnCB>.NativeClassPtr, isGeneric: false, "EndInvoke", "System.Void", new string[1]
 			{
-				IL2CPP.RenderTypeName<Il2CppSystem.IAsyncResult>(isGeneric: false)
+				IL2CPP.RenderTypeName<Il2CppSystem.IAsyncResult>()
 			});
 		}
 
@@ -538,25 +538,25 @@ public class BtnAniCtr : MonoBehaviour
 		NativeMethodInfoPtr_OnDisable_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnAniCtr>.NativeClassPtr, isGeneric: false, "OnDisable", "System.Void", new string[0]);
 		NativeMethodInfoPtr_AddEnterCB_Public_Void_BtnCB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnAniCtr>.NativeClassPtr, isGeneric: false, "AddEnterCB", "System.Void", new string[1]
 		{
-			IL2CPP.RenderTypeName<BtnCB>(isGeneric: false)
+			IL2CPP.RenderTypeName<BtnCB>()
 		});
 		NativeMethodInfoPtr_AddExitCB_Public_Void_BtnCB_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnAniCtr>.NativeClassPtr, isGeneric: false, "AddExitCB", "System.Void", new string[1]
 		{
-			IL2CPP.RenderTypeName<BtnCB>(isGeneric: false)
+			IL2CPP.RenderTypeName<BtnCB>()
 		});
 		// SetInteractable and SetBlend resolve method handles here, yet this class exposes no
 		// wrapper that calls them.
 		NativeMethodInfoPtr_SetInteractable_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnAniCtr>.NativeClassPtr, isGeneric: false, "SetInteractable", "System.Void", new string[1]
 		{
-			IL2CPP.RenderTypeName<bool>(isGeneric: false)
+			IL2CPP.RenderTypeName<bool>()
 		});
 		NativeMethodInfoPtr_EnterCB_Private_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnAniCtr>.NativeClassPtr, isGeneric: false, "EnterCB", "System.Void", new string[1]
 		{
-			IL2CPP.RenderTypeName<Transform>(isGeneric: false)
+			IL2CPP.RenderTypeName<Transform>()
 		});
 		NativeMethodInfoPtr_ExitCB_Private_Void_Transform_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnAniCtr>.NativeClassPtr, isGeneric: false, "ExitCB", "System.Void", new string[1]
 		{
-			IL2CPP.RenderTypeName<Transform>(isGeneric: false)
+			IL2CPP.RenderTypeName<Transform>()
 		});
 		NativeMethodInfoPtr_SelfExit_Private_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnAniCtr>.NativeClassPtr, isGeneric: false, "SelfExit", "System.Void", new string[0]);
 		NativeMethodInfoPtr_SelfNormal_Private_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnAniCtr>.NativeClassPtr, isGeneric: false, "SelfNormal", "System.Void", new string[0]);
@@ -564,7 +564,7 @@ public class BtnAniCtr : MonoBehaviour
 		NativeMethodInfoPtr_SelfDisable_Private_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnAniCtr>.NativeClassPtr, isGeneric: false, "SelfDisable", "System.Void", new string[0]);
 		NativeMethodInfoPtr_SetBlend_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BtnAniCtr>.NativeClassPtr, isGeneric: false, "SetBlend", "System.Void", new string[1]
 		{
-			IL2CPP.RenderTypeName<bool>(isGeneric: false)
+			IL2CPP.RenderTypeName<bool>()
 		});
 		// The parameterless constructor handle is the one the public constructor below invokes to
 		// run native field initializers.

@@ -91,8 +91,8 @@ public class MailKitSMTPWork : MonoBehaviour
         NativeFieldInfoPtr_MS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MailKitSMTPWork>.NativeClassPtr, "MS");
         NativeMethodInfoPtr_OnDestroy_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MailKitSMTPWork>.NativeClassPtr, isGeneric: false, "OnDestroy", "System.Void", Array.Empty<string>());
         NativeMethodInfoPtr_OnApplicationQuit_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MailKitSMTPWork>.NativeClassPtr, isGeneric: false, "OnApplicationQuit", "System.Void", Array.Empty<string>());
-        NativeMethodInfoPtr_StartTestThread_Public_Void_String_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MailKitSMTPWork>.NativeClassPtr, isGeneric: false, "StartTestThread", "System.Void", IL2CPP.RenderTypeName<string>(isRef: false), IL2CPP.RenderTypeName<string>(isRef: false), IL2CPP.RenderTypeName<string>(isRef: false));
-        NativeMethodInfoPtr_TestMailKit_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MailKitSMTPWork>.NativeClassPtr, isGeneric: false, "TestMailKit", "System.Void", IL2CPP.RenderTypeName<Il2CppSystem.Object>(isRef: false));
+        NativeMethodInfoPtr_StartTestThread_Public_Void_String_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MailKitSMTPWork>.NativeClassPtr, isGeneric: false, "StartTestThread", "System.Void", IL2CPP.RenderTypeName<string>(), IL2CPP.RenderTypeName<string>(), IL2CPP.RenderTypeName<string>());
+        NativeMethodInfoPtr_TestMailKit_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MailKitSMTPWork>.NativeClassPtr, isGeneric: false, "TestMailKit", "System.Void", IL2CPP.RenderTypeName<Il2CppSystem.Object>());
         NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MailKitSMTPWork>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
     }
     public MailKitSMTPWork(IntPtr ptr)

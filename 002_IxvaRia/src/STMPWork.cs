@@ -100,9 +100,9 @@ public class STMPWork : MonoBehaviour
         NativeFieldInfoPtr_MS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<STMPWork>.NativeClassPtr, "MS");
         NativeMethodInfoPtr_OnDestroy_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<STMPWork>.NativeClassPtr, isGeneric: false, "OnDestroy", "System.Void", Array.Empty<string>());
         NativeMethodInfoPtr_OnApplicationQuit_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<STMPWork>.NativeClassPtr, isGeneric: false, "OnApplicationQuit", "System.Void", Array.Empty<string>());
-        NativeMethodInfoPtr_StartTestThread_Public_Void_String_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<STMPWork>.NativeClassPtr, isGeneric: false, "StartTestThread", "System.Void", IL2CPP.RenderTypeName<string>(isRef: false), IL2CPP.RenderTypeName<string>(isRef: false), IL2CPP.RenderTypeName<string>(isRef: false));
+        NativeMethodInfoPtr_StartTestThread_Public_Void_String_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<STMPWork>.NativeClassPtr, isGeneric: false, "StartTestThread", "System.Void", IL2CPP.RenderTypeName<string>(), IL2CPP.RenderTypeName<string>(), IL2CPP.RenderTypeName<string>());
         NativeMethodInfoPtr_ThreadTest1_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<STMPWork>.NativeClassPtr, isGeneric: false, "ThreadTest1", "System.Void", Array.Empty<string>());
-        NativeMethodInfoPtr_TestThread_Public_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<STMPWork>.NativeClassPtr, isGeneric: false, "TestThread", "System.Void", IL2CPP.RenderTypeName<Il2CppSystem.Object>(isRef: false));
+        NativeMethodInfoPtr_TestThread_Public_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<STMPWork>.NativeClassPtr, isGeneric: false, "TestThread", "System.Void", IL2CPP.RenderTypeName<Il2CppSystem.Object>());
         NativeMethodInfoPtr_Method_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<STMPWork>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
     }
     public STMPWork(IntPtr ptr)

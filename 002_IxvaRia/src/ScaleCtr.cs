@@ -330,9 +330,9 @@ public class ScaleCtr : MonoBehaviour
 		NativeMethodInfoPtr_Update_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScaleCtr>.NativeClassPtr, isGeneric: false, "Update", "System.Void");
 		// The parameter type names are part of the lookup and must match the native signature
 		// exactly.
-		NativeMethodInfoPtr_SetTarTrans_Public_Void_Transform_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScaleCtr>.NativeClassPtr, isGeneric: false, "SetTarTrans", "System.Void", IL2CPP.RenderTypeName<Transform>(isGeneric: false), IL2CPP.RenderTypeName<Transform>(isGeneric: false));
-		NativeMethodInfoPtr_SetScale_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScaleCtr>.NativeClassPtr, isGeneric: false, "SetScale", "System.Void", IL2CPP.RenderTypeName<float>(isGeneric: false));
-		NativeMethodInfoPtr_GMChange_Public_Void_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScaleCtr>.NativeClassPtr, isGeneric: false, "GMChange", "System.Void", IL2CPP.RenderTypeName<Il2CppSystem.Object>(isGeneric: false), IL2CPP.RenderTypeName<Il2CppSystem.Object>(isGeneric: false));
+		NativeMethodInfoPtr_SetTarTrans_Public_Void_Transform_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScaleCtr>.NativeClassPtr, isGeneric: false, "SetTarTrans", "System.Void", IL2CPP.RenderTypeName<Transform>(), IL2CPP.RenderTypeName<Transform>());
+		NativeMethodInfoPtr_SetScale_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScaleCtr>.NativeClassPtr, isGeneric: false, "SetScale", "System.Void", IL2CPP.RenderTypeName<float>());
+		NativeMethodInfoPtr_GMChange_Public_Void_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScaleCtr>.NativeClassPtr, isGeneric: false, "GMChange", "System.Void", IL2CPP.RenderTypeName<Il2CppSystem.Object>(), IL2CPP.RenderTypeName<Il2CppSystem.Object>());
 		NativeMethodInfoPtr_scaleCtrOnFPSCameraOpen_Private_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScaleCtr>.NativeClassPtr, isGeneric: false, "scaleCtrOnFPSCameraOpen", "System.Void");
 		// ".ctor" is the native constructor that the parameterless constructor runs after
 		// allocating the object.

@@ -180,16 +180,16 @@ public class BehaviorGetRandomRange : BehaviorArgUnit
 		// state is ready when the first call arrives.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr);
 		NativeFieldInfoPtr__summary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, "_summary");
-		NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>(is_ref: false));
-		NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", IL2CPP.RenderTypeName<string>(is_ref: false));
-		NativeMethodInfoPtr_get_vimin_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "get_vimin", IL2CPP.RenderTypeName<ValueInput>(is_ref: false));
-		NativeMethodInfoPtr_set_vimin_Public_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "set_vimin", "System.Void", IL2CPP.RenderTypeName<ValueInput>(is_ref: false));
-		NativeMethodInfoPtr_get_vimax_Public_get_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "get_vimax", IL2CPP.RenderTypeName<ValueInput>(is_ref: false));
-		NativeMethodInfoPtr_set_vimax_Public_set_Void_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "set_vimax", "System.Void", IL2CPP.RenderTypeName<ValueInput>(is_ref: false));
-		NativeMethodInfoPtr_get_vomin_Public_get_ValueOutput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "get_vomin", IL2CPP.RenderTypeName<ValueOutput>(is_ref: false));
-		NativeMethodInfoPtr_set_vomin_Public_set_Void_ValueOutput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "set_vomin", "System.Void", IL2CPP.RenderTypeName<ValueOutput>(is_ref: false));
+		NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>());
+		NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", IL2CPP.RenderTypeName<string>());
+		NativeMethodInfoPtr_get_vimin_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "get_vimin", IL2CPP.RenderTypeName<ValueInput>());
+		NativeMethodInfoPtr_set_vimin_Public_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "set_vimin", "System.Void", IL2CPP.RenderTypeName<ValueInput>());
+		NativeMethodInfoPtr_get_vimax_Public_get_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "get_vimax", IL2CPP.RenderTypeName<ValueInput>());
+		NativeMethodInfoPtr_set_vimax_Public_set_Void_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "set_vimax", "System.Void", IL2CPP.RenderTypeName<ValueInput>());
+		NativeMethodInfoPtr_get_vomin_Public_get_ValueOutput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "get_vomin", IL2CPP.RenderTypeName<ValueOutput>());
+		NativeMethodInfoPtr_set_vomin_Public_set_Void_ValueOutput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "set_vomin", "System.Void", IL2CPP.RenderTypeName<ValueOutput>());
 		NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "Definition", "System.Void");
-		NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "GetValue", IL2CPP.RenderTypeName<Il2CppSystem.Object>(is_ref: false), IL2CPP.RenderTypeName<Flow>(is_ref: false));
+		NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, "GetValue", IL2CPP.RenderTypeName<Il2CppSystem.Object>(), IL2CPP.RenderTypeName<Flow>());
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BehaviorGetRandomRange>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
 	}
 

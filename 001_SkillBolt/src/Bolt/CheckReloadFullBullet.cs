@@ -119,12 +119,12 @@ public class CheckReloadFullBullet : ArgUnit
 		// comes right after the class lookup.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CheckReloadFullBullet>.NativeClassPtr);
 		NativeFieldInfoPtr__summary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CheckReloadFullBullet>.NativeClassPtr, "_summary");
-		NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckReloadFullBullet>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>(is_ref: false), Array.Empty<string>());
-		NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckReloadFullBullet>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", new string[1] { IL2CPP.RenderTypeName<string>(is_ref: false) });
-		NativeMethodInfoPtr_get_vofull_Public_get_ValueOutput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckReloadFullBullet>.NativeClassPtr, isGeneric: false, "get_vofull", IL2CPP.RenderTypeName<ValueOutput>(is_ref: false), Array.Empty<string>());
-		NativeMethodInfoPtr_set_vofull_Public_set_Void_ValueOutput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckReloadFullBullet>.NativeClassPtr, isGeneric: false, "set_vofull", "System.Void", new string[1] { IL2CPP.RenderTypeName<ValueOutput>(is_ref: false) });
+		NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckReloadFullBullet>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>(), Array.Empty<string>());
+		NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckReloadFullBullet>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", new string[1] { IL2CPP.RenderTypeName<string>() });
+		NativeMethodInfoPtr_get_vofull_Public_get_ValueOutput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckReloadFullBullet>.NativeClassPtr, isGeneric: false, "get_vofull", IL2CPP.RenderTypeName<ValueOutput>(), Array.Empty<string>());
+		NativeMethodInfoPtr_set_vofull_Public_set_Void_ValueOutput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckReloadFullBullet>.NativeClassPtr, isGeneric: false, "set_vofull", "System.Void", new string[1] { IL2CPP.RenderTypeName<ValueOutput>() });
 		NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckReloadFullBullet>.NativeClassPtr, isGeneric: false, "Definition", "System.Void", Array.Empty<string>());
-		NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckReloadFullBullet>.NativeClassPtr, isGeneric: false, "GetValue", IL2CPP.RenderTypeName<Il2CppSystem.Object>(is_ref: false), new string[1] { IL2CPP.RenderTypeName<Flow>(is_ref: false) });
+		NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckReloadFullBullet>.NativeClassPtr, isGeneric: false, "GetValue", IL2CPP.RenderTypeName<Il2CppSystem.Object>(), new string[1] { IL2CPP.RenderTypeName<Flow>() });
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckReloadFullBullet>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", Array.Empty<string>());
 	}
 

@@ -146,14 +146,14 @@ public class HeatGunShaderEffect : ActionUnit
         NativeFieldInfoPtr__summary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, "_summary");
         // Methods are matched by name plus rendered return and parameter type names; these strings
         // must match the native signature exactly.
-        NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>(byRef: false));
-        NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", IL2CPP.RenderTypeName<string>(byRef: false));
-        NativeMethodInfoPtr_get_vimaxShootCnt_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, "get_vimaxShootCnt", IL2CPP.RenderTypeName<ValueInput>(byRef: false));
-        NativeMethodInfoPtr_set_vimaxShootCnt_Public_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, "set_vimaxShootCnt", "System.Void", IL2CPP.RenderTypeName<ValueInput>(byRef: false));
-        NativeMethodInfoPtr_get_vimaxIntensity_Public_get_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, "get_vimaxIntensity", IL2CPP.RenderTypeName<ValueInput>(byRef: false));
-        NativeMethodInfoPtr_set_vimaxIntensity_Public_set_Void_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, "set_vimaxIntensity", "System.Void", IL2CPP.RenderTypeName<ValueInput>(byRef: false));
+        NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>());
+        NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", IL2CPP.RenderTypeName<string>());
+        NativeMethodInfoPtr_get_vimaxShootCnt_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, "get_vimaxShootCnt", IL2CPP.RenderTypeName<ValueInput>());
+        NativeMethodInfoPtr_set_vimaxShootCnt_Public_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, "set_vimaxShootCnt", "System.Void", IL2CPP.RenderTypeName<ValueInput>());
+        NativeMethodInfoPtr_get_vimaxIntensity_Public_get_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, "get_vimaxIntensity", IL2CPP.RenderTypeName<ValueInput>());
+        NativeMethodInfoPtr_set_vimaxIntensity_Public_set_Void_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, "set_vimaxIntensity", "System.Void", IL2CPP.RenderTypeName<ValueInput>());
         NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, "Definition", "System.Void");
-        NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", IL2CPP.RenderTypeName<Flow>(byRef: false));
+        NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", IL2CPP.RenderTypeName<Flow>());
         // ".ctor" is the native instance constructor that the parameterless constructor runs after
         // allocating.
         NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeatGunShaderEffect>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");

@@ -85,10 +85,10 @@ public class HideBossShield : ActionUnit
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HideBossShield>.NativeClassPtr);
         NativeFieldInfoPtr__summary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HideBossShield>.NativeClassPtr, "_summary");
         // Name and rendered type names must match the native signature exactly.
-        NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HideBossShield>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>(byRef: false));
-        NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HideBossShield>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", IL2CPP.RenderTypeName<string>(byRef: false));
+        NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HideBossShield>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>());
+        NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HideBossShield>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", IL2CPP.RenderTypeName<string>());
         NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HideBossShield>.NativeClassPtr, isGeneric: false, "Definition", "System.Void");
-        NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HideBossShield>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", IL2CPP.RenderTypeName<Flow>(byRef: false));
+        NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HideBossShield>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", IL2CPP.RenderTypeName<Flow>());
         NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HideBossShield>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
     }
 

@@ -85,10 +85,10 @@ public class SaveStart : ActionUnit
         // instance is created or method invoked.
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SaveStart>.NativeClassPtr);
         SaveStart.NativeFieldInfoPtr__summary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveStart>.NativeClassPtr, "_summary");
-        SaveStart.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveStart>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<String>(isArray: false), new string[0]);
-        SaveStart.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveStart>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", new string[1] { IL2CPP.RenderTypeName<String>(isArray: false) });
+        SaveStart.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveStart>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<String>(), new string[0]);
+        SaveStart.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveStart>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", new string[1] { IL2CPP.RenderTypeName<String>() });
         SaveStart.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveStart>.NativeClassPtr, isGeneric: false, "Definition", "System.Void", new string[0]);
-        SaveStart.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveStart>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", new string[1] { IL2CPP.RenderTypeName<Flow>(isArray: false) });
+        SaveStart.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveStart>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", new string[1] { IL2CPP.RenderTypeName<Flow>() });
         SaveStart.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveStart>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
     }
 

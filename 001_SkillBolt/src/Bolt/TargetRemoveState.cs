@@ -171,12 +171,12 @@ public class TargetRemoveState : ActionUnit
         NativeFieldInfoPtr__summary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TargetRemoveState>.NativeClassPtr, "_summary");
         NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TargetRemoveState>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>(), new string[0]);
         NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TargetRemoveState>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", IL2CPP.RenderTypeName<string>());
-        NativeMethodInfoPtr_get_viiState_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TargetRemoveState>.NativeClassPtr, isGeneric: false, "get_viiState", IL2CPP.RenderTypeName<ValueInput>(isArray: false));
-        NativeMethodInfoPtr_set_viiState_Public_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TargetRemoveState>.NativeClassPtr, isGeneric: false, "set_viiState", "System.Void", IL2CPP.RenderTypeName<ValueInput>(isArray: false));
-        NativeMethodInfoPtr_get_viiTarget_Public_get_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TargetRemoveState>.NativeClassPtr, isGeneric: false, "get_viiTarget", IL2CPP.RenderTypeName<ValueInput>(isArray: false));
-        NativeMethodInfoPtr_set_viiTarget_Public_set_Void_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TargetRemoveState>.NativeClassPtr, isGeneric: false, "set_viiTarget", "System.Void", IL2CPP.RenderTypeName<ValueInput>(isArray: false));
+        NativeMethodInfoPtr_get_viiState_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TargetRemoveState>.NativeClassPtr, isGeneric: false, "get_viiState", IL2CPP.RenderTypeName<ValueInput>());
+        NativeMethodInfoPtr_set_viiState_Public_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TargetRemoveState>.NativeClassPtr, isGeneric: false, "set_viiState", "System.Void", IL2CPP.RenderTypeName<ValueInput>());
+        NativeMethodInfoPtr_get_viiTarget_Public_get_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TargetRemoveState>.NativeClassPtr, isGeneric: false, "get_viiTarget", IL2CPP.RenderTypeName<ValueInput>());
+        NativeMethodInfoPtr_set_viiTarget_Public_set_Void_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TargetRemoveState>.NativeClassPtr, isGeneric: false, "set_viiTarget", "System.Void", IL2CPP.RenderTypeName<ValueInput>());
         NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TargetRemoveState>.NativeClassPtr, isGeneric: false, "Definition", "System.Void", new string[0]);
-        NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TargetRemoveState>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", IL2CPP.RenderTypeName<Flow>(isArray: false));
+        NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TargetRemoveState>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", IL2CPP.RenderTypeName<Flow>());
         NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TargetRemoveState>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
     }
 

@@ -165,14 +165,14 @@ namespace Bolt
 			// Runs the native static initialiser before any field or method lookup.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr);
 			NativeFieldInfoPtr__summary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, "_summary");
-			NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>(isout: false), new string[0] { });
-			NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", new string[1] { IL2CPP.RenderTypeName<string>(isout: false) });
-			NativeMethodInfoPtr_get_vidam_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, "get_vidam", IL2CPP.RenderTypeName<ValueInput>(isout: false), new string[0] { });
-			NativeMethodInfoPtr_set_vidam_Public_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, "set_vidam", "System.Void", new string[1] { IL2CPP.RenderTypeName<ValueInput>(isout: false) });
-			NativeMethodInfoPtr_get_vitype_Public_get_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, "get_vitype", IL2CPP.RenderTypeName<ValueInput>(isout: false), new string[0] { });
-			NativeMethodInfoPtr_set_vitype_Public_set_Void_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, "set_vitype", "System.Void", new string[1] { IL2CPP.RenderTypeName<ValueInput>(isout: false) });
+			NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>(), new string[0] { });
+			NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", new string[1] { IL2CPP.RenderTypeName<string>() });
+			NativeMethodInfoPtr_get_vidam_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, "get_vidam", IL2CPP.RenderTypeName<ValueInput>(), new string[0] { });
+			NativeMethodInfoPtr_set_vidam_Public_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, "set_vidam", "System.Void", new string[1] { IL2CPP.RenderTypeName<ValueInput>() });
+			NativeMethodInfoPtr_get_vitype_Public_get_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, "get_vitype", IL2CPP.RenderTypeName<ValueInput>(), new string[0] { });
+			NativeMethodInfoPtr_set_vitype_Public_set_Void_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, "set_vitype", "System.Void", new string[1] { IL2CPP.RenderTypeName<ValueInput>() });
 			NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, "Definition", "System.Void", new string[0] { });
-			NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", new string[1] { IL2CPP.RenderTypeName<Flow>(isout: false) });
+			NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", new string[1] { IL2CPP.RenderTypeName<Flow>() });
 			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerEleAbnormal>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0] { });
 		}
 

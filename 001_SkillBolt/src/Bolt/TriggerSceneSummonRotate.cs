@@ -163,14 +163,14 @@ namespace Bolt
 			// Native static initialisation has to finish before the lookups below.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr);
 			NativeFieldInfoPtr__summary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, "_summary");
-			NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>(isout: false), new string[0] { });
-			NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", new string[1] { IL2CPP.RenderTypeName<string>(isout: false) });
-			NativeMethodInfoPtr_get_viprefab_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, "get_viprefab", IL2CPP.RenderTypeName<ValueInput>(isout: false), new string[0] { });
-			NativeMethodInfoPtr_set_viprefab_Public_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, "set_viprefab", "System.Void", new string[1] { IL2CPP.RenderTypeName<ValueInput>(isout: false) });
-			NativeMethodInfoPtr_get_viangle_Public_get_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, "get_viangle", IL2CPP.RenderTypeName<ValueInput>(isout: false), new string[0] { });
-			NativeMethodInfoPtr_set_viangle_Public_set_Void_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, "set_viangle", "System.Void", new string[1] { IL2CPP.RenderTypeName<ValueInput>(isout: false) });
+			NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>(), new string[0] { });
+			NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", new string[1] { IL2CPP.RenderTypeName<string>() });
+			NativeMethodInfoPtr_get_viprefab_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, "get_viprefab", IL2CPP.RenderTypeName<ValueInput>(), new string[0] { });
+			NativeMethodInfoPtr_set_viprefab_Public_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, "set_viprefab", "System.Void", new string[1] { IL2CPP.RenderTypeName<ValueInput>() });
+			NativeMethodInfoPtr_get_viangle_Public_get_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, "get_viangle", IL2CPP.RenderTypeName<ValueInput>(), new string[0] { });
+			NativeMethodInfoPtr_set_viangle_Public_set_Void_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, "set_viangle", "System.Void", new string[1] { IL2CPP.RenderTypeName<ValueInput>() });
 			NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, "Definition", "System.Void", new string[0] { });
-			NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", new string[1] { IL2CPP.RenderTypeName<Flow>(isout: false) });
+			NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", new string[1] { IL2CPP.RenderTypeName<Flow>() });
 			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerSceneSummonRotate>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0] { });
 		}
 

@@ -52,7 +52,7 @@ public class GSNetOP : Il2CppSystem.Object
         NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GSNetOP>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
         // Resolving by name, return type and the one string parameter type picks this overload; a
         // different signature would resolve to nothing.
-        NativeMethodInfoPtr_ShowFail_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GSNetOP>.NativeClassPtr, isGeneric: false, "ShowFail", "System.Void", IL2CPP.RenderTypeName<string>(isNullable: false));
+        NativeMethodInfoPtr_ShowFail_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GSNetOP>.NativeClassPtr, isGeneric: false, "ShowFail", "System.Void", IL2CPP.RenderTypeName<string>());
         NativeMethodInfoPtr_backToLogin_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GSNetOP>.NativeClassPtr, isGeneric: false, "backToLogin", "System.Void", new string[0]);
     }
 

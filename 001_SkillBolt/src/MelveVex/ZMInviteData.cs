@@ -30,7 +30,7 @@ public unsafe class ZMInviteData : Il2CppSystem.Object
 		NativeFieldInfoPtr_LobbyPattern = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZMInviteData>.NativeClassPtr, "LobbyPattern");
 		NativeFieldInfoPtr_CurMemberNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZMInviteData>.NativeClassPtr, "CurMemberNum");
 		NativeFieldInfoPtr_InvitorID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZMInviteData>.NativeClassPtr, "InvitorID");
-		NativeMethodInfoPtr_Method_Public_Void_UInt64_String_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMInviteData>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", IL2CPP.RenderTypeName<ulong>(fullName: false), IL2CPP.RenderTypeName<string>(fullName: false), IL2CPP.RenderTypeName<int>(fullName: false), IL2CPP.RenderTypeName<int>(fullName: false));
+		NativeMethodInfoPtr_Method_Public_Void_UInt64_String_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMInviteData>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", IL2CPP.RenderTypeName<ulong>(), IL2CPP.RenderTypeName<string>(), IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<int>());
 	}
 
 	/// <summary>

@@ -92,12 +92,12 @@ public unsafe class ZMInviteManager : Il2CppSystem.Object
 		NativeFieldInfoPtr_InviteCD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZMInviteManager>.NativeClassPtr, "InviteCD");
 		// Methods are matched by name, return type and parameter type names, so a rename or
 		// signature change on the native side breaks the lookup.
-		NativeMethodInfoPtr_get_Instance_Public_Static_get_ZMInviteManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMInviteManager>.NativeClassPtr, isGeneric: false, "get_Instance", IL2CPP.RenderTypeName<ZMInviteManager>(fullName: false), Array.Empty<string>());
+		NativeMethodInfoPtr_get_Instance_Public_Static_get_ZMInviteManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMInviteManager>.NativeClassPtr, isGeneric: false, "get_Instance", IL2CPP.RenderTypeName<ZMInviteManager>(), Array.Empty<string>());
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMInviteManager>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
-		NativeMethodInfoPtr_AddInvite_Public_Void_ZMInviteData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMInviteManager>.NativeClassPtr, isGeneric: false, "AddInvite", "System.Void", IL2CPP.RenderTypeName<ZMInviteData>(fullName: false));
-		NativeMethodInfoPtr_DelInvite_Public_Void_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMInviteManager>.NativeClassPtr, isGeneric: false, "DelInvite", "System.Void", IL2CPP.RenderTypeName<uint>(fullName: false));
-		NativeMethodInfoPtr_GetInviteData_Public_ZMInviteData_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMInviteManager>.NativeClassPtr, isGeneric: false, "GetInviteData", IL2CPP.RenderTypeName<ZMInviteData>(fullName: false), IL2CPP.RenderTypeName<uint>(fullName: false));
-		NativeMethodInfoPtr_GetAllInviteID_Public_List_1_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMInviteManager>.NativeClassPtr, isGeneric: false, "GetAllInviteID", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<uint>>(fullName: false), Array.Empty<string>());
+		NativeMethodInfoPtr_AddInvite_Public_Void_ZMInviteData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMInviteManager>.NativeClassPtr, isGeneric: false, "AddInvite", "System.Void", IL2CPP.RenderTypeName<ZMInviteData>());
+		NativeMethodInfoPtr_DelInvite_Public_Void_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMInviteManager>.NativeClassPtr, isGeneric: false, "DelInvite", "System.Void", IL2CPP.RenderTypeName<uint>());
+		NativeMethodInfoPtr_GetInviteData_Public_ZMInviteData_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMInviteManager>.NativeClassPtr, isGeneric: false, "GetInviteData", IL2CPP.RenderTypeName<ZMInviteData>(), IL2CPP.RenderTypeName<uint>());
+		NativeMethodInfoPtr_GetAllInviteID_Public_List_1_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMInviteManager>.NativeClassPtr, isGeneric: false, "GetAllInviteID", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<uint>>(), Array.Empty<string>());
 	}
 
 	/// <summary>

@@ -69,10 +69,10 @@ public sealed class SettingManager : Il2CppSystem.Object
 			// Each lookup matches the native method by name, return type and parameter type names;
 			// a signature change in the game makes the lookup return zero and the later invoke
 			// fail.
-			NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.AssignMethod>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", IL2CPP.RenderTypeName<Il2CppSystem.Object>(isRef: false), IL2CPP.RenderTypeName<IntPtr>(isRef: false));
+			NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.AssignMethod>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", IL2CPP.RenderTypeName<Il2CppSystem.Object>(), IL2CPP.RenderTypeName<IntPtr>());
 			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.AssignMethod>.NativeClassPtr, isGeneric: false, "Invoke", "System.Void");
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.AssignMethod>.NativeClassPtr, isGeneric: false, "BeginInvoke", IL2CPP.RenderTypeName<Il2CppSystem.IAsyncResult>(isRef: false), IL2CPP.RenderTypeName<Il2CppSystem.AsyncCallback>(isRef: false), IL2CPP.RenderTypeName<Il2CppSystem.Object>(isRef: false));
-			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.AssignMethod>.NativeClassPtr, isGeneric: false, "EndInvoke", "System.Void", IL2CPP.RenderTypeName<Il2CppSystem.IAsyncResult>(isRef: false));
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.AssignMethod>.NativeClassPtr, isGeneric: false, "BeginInvoke", IL2CPP.RenderTypeName<Il2CppSystem.IAsyncResult>(), IL2CPP.RenderTypeName<Il2CppSystem.AsyncCallback>(), IL2CPP.RenderTypeName<Il2CppSystem.Object>());
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.AssignMethod>.NativeClassPtr, isGeneric: false, "EndInvoke", "System.Void", IL2CPP.RenderTypeName<Il2CppSystem.IAsyncResult>());
 		}
 
 		public AssignMethod(IntPtr a)
@@ -145,16 +145,16 @@ public sealed class SettingManager : Il2CppSystem.Object
 			NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
 			// Every lambda takes one int and returns nothing, matching the Action<int> fields; the
 			// pair with the same suffix number belongs together.
-			NativeMethodInfoPtr_LanguageLambda0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_0", "System.Void", IL2CPP.RenderTypeName<int>(isRef: false));
-			NativeMethodInfoPtr_LanguageLambda1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_1", "System.Void", IL2CPP.RenderTypeName<int>(isRef: false));
-			NativeMethodInfoPtr_LanguageLambda2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_2", "System.Void", IL2CPP.RenderTypeName<int>(isRef: false));
-			NativeMethodInfoPtr_LanguageLambda3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_3", "System.Void", IL2CPP.RenderTypeName<int>(isRef: false));
-			NativeMethodInfoPtr_LanguageLambda4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_4", "System.Void", IL2CPP.RenderTypeName<int>(isRef: false));
-			NativeMethodInfoPtr_LanguageLambda5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_5", "System.Void", IL2CPP.RenderTypeName<int>(isRef: false));
-			NativeMethodInfoPtr_LanguageLambda6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_6", "System.Void", IL2CPP.RenderTypeName<int>(isRef: false));
-			NativeMethodInfoPtr_LanguageLambda7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_7", "System.Void", IL2CPP.RenderTypeName<int>(isRef: false));
-			NativeMethodInfoPtr_LanguageLambda8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_8", "System.Void", IL2CPP.RenderTypeName<int>(isRef: false));
-			NativeMethodInfoPtr_LanguageLambda9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_9", "System.Void", IL2CPP.RenderTypeName<int>(isRef: false));
+			NativeMethodInfoPtr_LanguageLambda0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_0", "System.Void", IL2CPP.RenderTypeName<int>());
+			NativeMethodInfoPtr_LanguageLambda1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_1", "System.Void", IL2CPP.RenderTypeName<int>());
+			NativeMethodInfoPtr_LanguageLambda2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_2", "System.Void", IL2CPP.RenderTypeName<int>());
+			NativeMethodInfoPtr_LanguageLambda3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_3", "System.Void", IL2CPP.RenderTypeName<int>());
+			NativeMethodInfoPtr_LanguageLambda4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_4", "System.Void", IL2CPP.RenderTypeName<int>());
+			NativeMethodInfoPtr_LanguageLambda5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_5", "System.Void", IL2CPP.RenderTypeName<int>());
+			NativeMethodInfoPtr_LanguageLambda6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_6", "System.Void", IL2CPP.RenderTypeName<int>());
+			NativeMethodInfoPtr_LanguageLambda7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_7", "System.Void", IL2CPP.RenderTypeName<int>());
+			NativeMethodInfoPtr_LanguageLambda8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_8", "System.Void", IL2CPP.RenderTypeName<int>());
+			NativeMethodInfoPtr_LanguageLambda9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, isGeneric: false, "<LanguageSetHelp>b__11_9", "System.Void", IL2CPP.RenderTypeName<int>());
 		}
 
 		public LanguageSetHelpLambdas(IntPtr a)
@@ -616,30 +616,30 @@ public sealed class SettingManager : Il2CppSystem.Object
 		NativeMethodInfoPtr_LanguageSetHelp_Private_Static_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "LanguageSetHelp", "System.Void");
 		// Takes an int and is resolved here although no wrapper calls it in this class; keep the
 		// lookup if a wrapper is added.
-		NativeMethodInfoPtr_KeyCodeSetLanguage_Private_Static_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "KeyCodeSetLanguage", "System.Void", IL2CPP.RenderTypeName<int>(isRef: false));
+		NativeMethodInfoPtr_KeyCodeSetLanguage_Private_Static_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "KeyCodeSetLanguage", "System.Void", IL2CPP.RenderTypeName<int>());
 		NativeMethodInfoPtr_InitData_Private_Static_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "InitData", "System.Void");
 		NativeMethodInfoPtr_RevertSettingValueWithDevice_Public_Static_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "RevertSettingValueWithDevice", "System.Void");
 		// Argument order is int, bool in the native signature; a wrapper must pack its argument
 		// slots in that order.
-		NativeMethodInfoPtr_GetMySettingVal_Public_Static_Single_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "GetMySettingVal", IL2CPP.RenderTypeName<float>(isRef: false), IL2CPP.RenderTypeName<int>(isRef: false), IL2CPP.RenderTypeName<bool>(isRef: false));
+		NativeMethodInfoPtr_GetMySettingVal_Public_Static_Single_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "GetMySettingVal", IL2CPP.RenderTypeName<float>(), IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<bool>());
 		// Native order is int, float, bool; ForceSetMySettingVal below shares the same order.
-		NativeMethodInfoPtr_SetMySettingVal_Public_Static_Void_Int32_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "SetMySettingVal", "System.Void", IL2CPP.RenderTypeName<int>(isRef: false), IL2CPP.RenderTypeName<float>(isRef: false), IL2CPP.RenderTypeName<bool>(isRef: false));
-		NativeMethodInfoPtr_ForceSetMySettingVal_Public_Static_Void_Int32_Single_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "ForceSetMySettingVal", "System.Void", IL2CPP.RenderTypeName<int>(isRef: false), IL2CPP.RenderTypeName<float>(isRef: false), IL2CPP.RenderTypeName<bool>(isRef: false));
+		NativeMethodInfoPtr_SetMySettingVal_Public_Static_Void_Int32_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "SetMySettingVal", "System.Void", IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<float>(), IL2CPP.RenderTypeName<bool>());
+		NativeMethodInfoPtr_ForceSetMySettingVal_Public_Static_Void_Int32_Single_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "ForceSetMySettingVal", "System.Void", IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<float>(), IL2CPP.RenderTypeName<bool>());
 		// Both converters take an int key then a float and return a float; the pair must stay in
 		// step if either signature changes.
-		NativeMethodInfoPtr_ConvertToRealVal_Public_Static_Single_Int32_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "ConvertToRealVal", IL2CPP.RenderTypeName<float>(isRef: false), IL2CPP.RenderTypeName<int>(isRef: false), IL2CPP.RenderTypeName<float>(isRef: false));
-		NativeMethodInfoPtr_ConvertToUIVal_Public_Static_Single_Int32_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "ConvertToUIVal", IL2CPP.RenderTypeName<float>(isRef: false), IL2CPP.RenderTypeName<int>(isRef: false), IL2CPP.RenderTypeName<float>(isRef: false));
+		NativeMethodInfoPtr_ConvertToRealVal_Public_Static_Single_Int32_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "ConvertToRealVal", IL2CPP.RenderTypeName<float>(), IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<float>());
+		NativeMethodInfoPtr_ConvertToUIVal_Public_Static_Single_Int32_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "ConvertToUIVal", IL2CPP.RenderTypeName<float>(), IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<float>());
 		NativeMethodInfoPtr_SaveSettingFile_Public_Static_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "SaveSettingFile", "System.Void");
 		NativeMethodInfoPtr_CheckMouseSpeed_Public_Static_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "CheckMouseSpeed", "System.Void");
 		// The parameter type name comes from the managed wrapper of the section type, so both
 		// wrappers have to match the native assembly.
-		NativeMethodInfoPtr_SetMouseSpeed_Private_Static_Void_IniSection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "SetMouseSpeed", "System.Void", IL2CPP.RenderTypeName<IxvaRia.IniSection>(isRef: false));
-		NativeMethodInfoPtr_CanConvertToFloat_Public_Static_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "CanConvertToFloat", IL2CPP.RenderTypeName<bool>(isRef: false), IL2CPP.RenderTypeName<int>(isRef: false));
-		NativeMethodInfoPtr_IsInSection_Public_Static_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "IsInSection", IL2CPP.RenderTypeName<bool>(isRef: false), IL2CPP.RenderTypeName<int>(isRef: false), IL2CPP.RenderTypeName<int>(isRef: false));
-		NativeMethodInfoPtr_IsSettingShow_Public_Static_Boolean_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "IsSettingShow", IL2CPP.RenderTypeName<bool>(isRef: false), IL2CPP.RenderTypeName<int>(isRef: false));
-		NativeMethodInfoPtr_IsSettingAva_Public_Static_Boolean_Int32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "IsSettingAva", IL2CPP.RenderTypeName<bool>(isRef: false), IL2CPP.RenderTypeName<int>(isRef: false));
-		NativeMethodInfoPtr_CheckAndSetSettingShow_Public_Static_Boolean_Int32_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "CheckAndSetSettingShow", IL2CPP.RenderTypeName<bool>(isRef: false), IL2CPP.RenderTypeName<int>(isRef: false));
-		NativeMethodInfoPtr_CheckAndSetSettingAva_Public_Static_Boolean_Int32_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "CheckAndSetSettingAva", IL2CPP.RenderTypeName<bool>(isRef: false), IL2CPP.RenderTypeName<int>(isRef: false));
+		NativeMethodInfoPtr_SetMouseSpeed_Private_Static_Void_IniSection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "SetMouseSpeed", "System.Void", IL2CPP.RenderTypeName<IxvaRia.IniSection>());
+		NativeMethodInfoPtr_CanConvertToFloat_Public_Static_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "CanConvertToFloat", IL2CPP.RenderTypeName<bool>(), IL2CPP.RenderTypeName<int>());
+		NativeMethodInfoPtr_IsInSection_Public_Static_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "IsInSection", IL2CPP.RenderTypeName<bool>(), IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<int>());
+		NativeMethodInfoPtr_IsSettingShow_Public_Static_Boolean_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "IsSettingShow", IL2CPP.RenderTypeName<bool>(), IL2CPP.RenderTypeName<int>());
+		NativeMethodInfoPtr_IsSettingAva_Public_Static_Boolean_Int32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "IsSettingAva", IL2CPP.RenderTypeName<bool>(), IL2CPP.RenderTypeName<int>());
+		NativeMethodInfoPtr_CheckAndSetSettingShow_Public_Static_Boolean_Int32_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "CheckAndSetSettingShow", IL2CPP.RenderTypeName<bool>(), IL2CPP.RenderTypeName<int>());
+		NativeMethodInfoPtr_CheckAndSetSettingAva_Public_Static_Boolean_Int32_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "CheckAndSetSettingAva", IL2CPP.RenderTypeName<bool>(), IL2CPP.RenderTypeName<int>());
 		NativeMethodInfoPtr_SetGraphichSetting_Public_Static_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "SetGraphichSetting", "System.Void");
 		NativeMethodInfoPtr_SetInputSetting_Public_Static_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "SetInputSetting", "System.Void");
 		NativeMethodInfoPtr_SetGameSetting_Public_Static_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "SetGameSetting", "System.Void");
@@ -648,7 +648,7 @@ public sealed class SettingManager : Il2CppSystem.Object
 		NativeMethodInfoPtr_SetControllerKeySetting_Public_Static_Void_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "SetControllerKeySetting", "System.Void");
 		// Returns a native string; a wrapper would have to convert the returned pointer into a
 		// managed string.
-		NativeMethodInfoPtr_ReturnControllerKeyMeaning_Public_Static_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "ReturnControllerKeyMeaning", IL2CPP.RenderTypeName<string>(isRef: false), IL2CPP.RenderTypeName<int>(isRef: false));
+		NativeMethodInfoPtr_ReturnControllerKeyMeaning_Public_Static_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, isGeneric: false, "ReturnControllerKeyMeaning", IL2CPP.RenderTypeName<string>(), IL2CPP.RenderTypeName<int>());
 	}
 
 	/// <summary>

@@ -37,7 +37,7 @@ namespace SkillBolt
 		{
 			Il2CppClassPointerStore<CAction1640>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction1640");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction1640>.NativeClassPtr);
-			NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction1640>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isGenericArgument: false));
+			NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction1640>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>());
 		}
 
 		public CAction1640(IntPtr ptr)

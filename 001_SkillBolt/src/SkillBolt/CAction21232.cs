@@ -29,7 +29,7 @@ public sealed class CAction21232 : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<CAction21232>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction21232");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction21232>.NativeClassPtr);
-		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction21232>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
+		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction21232>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>());
 	}
 
 	public CAction21232(IntPtr a)

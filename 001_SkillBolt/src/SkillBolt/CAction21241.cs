@@ -31,7 +31,7 @@ public sealed class CAction21241 : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<CAction21241>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction21241");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction21241>.NativeClassPtr);
-		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction21241>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
+		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction21241>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>());
 	}
 
 	public CAction21241(IntPtr a)

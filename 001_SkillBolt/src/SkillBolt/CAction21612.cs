@@ -36,7 +36,7 @@ public sealed class CAction21612 : Il2CppSystem.Object
 		// needs the class pointer.
 		Il2CppClassPointerStore<CAction21612>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction21612");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction21612>.NativeClassPtr);
-		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction21612>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
+		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction21612>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>());
 	}
 
 	public CAction21612(IntPtr pointer)

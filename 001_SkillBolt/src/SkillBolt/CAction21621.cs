@@ -30,7 +30,7 @@ public sealed class CAction21621 : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<CAction21621>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction21621");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction21621>.NativeClassPtr);
-		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction21621>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false));
+		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction21621>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>());
 	}
 
 	public CAction21621(IntPtr pointer)

@@ -19,7 +19,7 @@ public sealed class CAction22032 : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<CAction22032>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction22032");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction22032>.NativeClassPtr);
-		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction22032>.NativeClassPtr, isGeneric: false, "Action", "System.Void", new string[1] { IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false) });
+		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction22032>.NativeClassPtr, isGeneric: false, "Action", "System.Void", new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
 	}
 
 	/// <summary>

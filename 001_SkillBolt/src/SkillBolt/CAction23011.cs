@@ -38,6 +38,6 @@ public sealed class CAction23011 : Il2CppSystem.Object
 		Il2CppClassPointerStore<CAction23011>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction23011");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction23011>.NativeClassPtr);
 		// Resolved once; the signature must match a void method taking one CSkillBase.
-		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction23011>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
+		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction23011>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>());
 	}
 }

@@ -29,7 +29,7 @@ namespace SkillBolt
 		{
 			Il2CppClassPointerStore<CAction32423>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction32423");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction32423>.NativeClassPtr);
-			NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction32423>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false));
+			NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction32423>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>());
 		}
 
 		/// <summary>

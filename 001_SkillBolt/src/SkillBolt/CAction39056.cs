@@ -35,7 +35,7 @@ public sealed class CAction39056 : Il2CppSystem.Object
     {
         UnhollowerBaseLib.Il2CppClassPointerStore<CAction39056>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction39056");
         UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<CAction39056>.NativeClassPtr);
-        CAction39056.NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<CAction39056>.NativeClassPtr, isGeneric: false, "Action", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
+        CAction39056.NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<CAction39056>.NativeClassPtr, isGeneric: false, "Action", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>());
     }
 
     public CAction39056(System.IntPtr pointer)

@@ -31,7 +31,7 @@ public sealed class CAction7143 : Il2CppSystem.Object
 		// The class pointer is resolved once here and then used to look up Action.
 		Il2CppClassPointerStore<CAction7143>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction7143");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction7143>.NativeClassPtr);
-		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction7143>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isParam: false));
+		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction7143>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>());
 	}
 
 	/// <summary>

@@ -33,7 +33,7 @@ public sealed class CAction7148 : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction7148>.NativeClassPtr);
 		// The match uses the name, the return type and the one CSkillBase parameter, so a changed
 		// native signature leaves the handle zero.
-		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction7148>.NativeClassPtr, isGeneric: false, "Action", "System.Void", new string[1] { IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false) });
+		NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction7148>.NativeClassPtr, isGeneric: false, "Action", "System.Void", new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
 	}
 
 	public CAction7148(IntPtr pointer)

@@ -39,6 +39,6 @@ public sealed class CAction7169 : Il2CppSystem.Object
         Il2CppClassPointerStore<CAction7169>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction7169");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction7169>.NativeClassPtr);
         // The lookup is for an Action method returning void and taking one CSkillBase argument.
-        NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction7169>.NativeClassPtr, isGeneric: false, "Action", "System.Void", new string[1] { IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false) });
+        NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction7169>.NativeClassPtr, isGeneric: false, "Action", "System.Void", new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
     }
 }

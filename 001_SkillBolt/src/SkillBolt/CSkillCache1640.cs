@@ -50,7 +50,7 @@ namespace SkillBolt
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache1640>.NativeClassPtr);
 			// The return type is part of the lookup signature, so a native signature change makes
 			// this lookup fail.
-			NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache1640>.NativeClassPtr, isGeneric: false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(isGenericArgument: false), IL2CPP.RenderTypeName<CSkillBase>(isGenericArgument: false));
+			NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache1640>.NativeClassPtr, isGeneric: false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(), IL2CPP.RenderTypeName<CSkillBase>());
 		}
 
 		public CSkillCache1640(IntPtr ptr)

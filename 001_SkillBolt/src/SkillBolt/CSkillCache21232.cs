@@ -35,7 +35,7 @@ public sealed class CSkillCache21232 : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache21232>.NativeClassPtr);
 		// The return type name is part of the match; a signature change on the native side makes
 		// the lookup fail.
-		NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache21232>.NativeClassPtr, isGeneric: false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(isArray: false), IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
+		NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache21232>.NativeClassPtr, isGeneric: false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(), IL2CPP.RenderTypeName<CSkillBase>());
 	}
 
 	public CSkillCache21232(IntPtr a)

@@ -51,7 +51,7 @@ public sealed class CSkillCache21611 : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache21611>.NativeClassPtr);
 		// The return type name is rendered from the generic list type, so the lookup only succeeds
 		// if the native method returns exactly this list type.
-		NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache21611>.NativeClassPtr, isGeneric: false, "Action", $"{IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(isArray: false)}", IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
+		NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache21611>.NativeClassPtr, isGeneric: false, "Action", $"{IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>()}", IL2CPP.RenderTypeName<CSkillBase>());
 	}
 
 	public CSkillCache21611(IntPtr pointer)

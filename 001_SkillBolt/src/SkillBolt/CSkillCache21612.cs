@@ -49,7 +49,7 @@ public sealed class CSkillCache21612 : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache21612>.NativeClassPtr);
 		// The return type name comes from the generic list type, so only a method returning
 		// exactly that list type matches.
-		NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache21612>.NativeClassPtr, isGeneric: false, "Action", $"{IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(isArray: false)}", IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
+		NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache21612>.NativeClassPtr, isGeneric: false, "Action", $"{IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>()}", IL2CPP.RenderTypeName<CSkillBase>());
 	}
 
 	public CSkillCache21612(IntPtr pointer)

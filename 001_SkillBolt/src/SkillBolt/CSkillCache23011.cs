@@ -55,6 +55,6 @@ public sealed class CSkillCache23011 : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache23011>.NativeClassPtr);
 		// The return type is part of the lookup, so it must render as the native generic list of
 		// SkillCacheIndex.
-		NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache23011>.NativeClassPtr, isGeneric: false, "Action", IL2CPP.RenderTypeName<List<ServerDefine.SkillCacheIndex>>(isArray: false), IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
+		NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache23011>.NativeClassPtr, isGeneric: false, "Action", IL2CPP.RenderTypeName<List<ServerDefine.SkillCacheIndex>>(), IL2CPP.RenderTypeName<CSkillBase>());
 	}
 }

@@ -32,7 +32,7 @@ namespace SkillBolt
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache32423>.NativeClassPtr);
 			// The return type is part of the lookup. Changing the managed list type here would
 			// break the match with the native method.
-			NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache32423>.NativeClassPtr, isGeneric: false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(isGeneric: false), IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false));
+			NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache32423>.NativeClassPtr, isGeneric: false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(), IL2CPP.RenderTypeName<CSkillBase>());
 		}
 
 		public CSkillCache32423(IntPtr a)

@@ -46,7 +46,7 @@ public sealed class CSkillCache39056 : Il2CppSystem.Object
         UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<CSkillCache39056>.NativeClassPtr);
         // The return type is part of the lookup signature, so a change to the native list's
         // element type stops this handle from resolving.
-        CSkillCache39056.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<CSkillCache39056>.NativeClassPtr, isGeneric: false, "Action", UnhollowerBaseLib.IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(isArray: false), UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
+        CSkillCache39056.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<CSkillCache39056>.NativeClassPtr, isGeneric: false, "Action", UnhollowerBaseLib.IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(), UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>());
     }
 
     public CSkillCache39056(System.IntPtr pointer)

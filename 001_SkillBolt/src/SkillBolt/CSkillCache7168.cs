@@ -45,6 +45,6 @@ public sealed class CSkillCache7168 : Il2CppSystem.Object
         // below, which searches this class pointer.
         Il2CppClassPointerStore<CSkillCache7168>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CSkillCache7168");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache7168>.NativeClassPtr);
-        NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache7168>.NativeClassPtr, isGeneric: false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(isGeneric: false), new string[1] { IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false) });
+        NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache7168>.NativeClassPtr, isGeneric: false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(), new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
     }
 }

@@ -44,6 +44,6 @@ public sealed class CSkillCache7169 : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache7169>.NativeClassPtr);
         // The return type is part of the lookup, so the native method must return a list of
         // SkillCacheIndex.
-        NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache7169>.NativeClassPtr, isGeneric: false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(isGeneric: false), new string[1] { IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false) });
+        NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache7169>.NativeClassPtr, isGeneric: false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(), new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
     }
 }

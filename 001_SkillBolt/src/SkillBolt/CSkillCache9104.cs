@@ -44,7 +44,7 @@ namespace SkillBolt
             // up when Action is first invoked.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache9104>.NativeClassPtr);
             NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache9104>.NativeClassPtr, isGeneric: false,
-                "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(isGeneric: false), new string[] { IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false) });
+                "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(), new string[] { IL2CPP.RenderTypeName<CSkillBase>() });
         }
         [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CSkillCache9104>.NativeClassPtr));

@@ -40,7 +40,7 @@ namespace SkillBolt
             // The lookup matches a void Action that takes a single CSkillBase.
             NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction9105>.NativeClassPtr, isGeneric: false, "Action", "System.Void", new string[1]
             {
-                IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false)
+                IL2CPP.RenderTypeName<CSkillBase>()
             });
         }
         [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -85,7 +85,7 @@ namespace SkillBolt
             // The return type is part of the match, so a native signature change breaks this
             // lookup.
             NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache9105>.NativeClassPtr, isGeneric: false,
-                "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(isGeneric: false), new string[] { IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false) });
+                "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<ServerDefine.SkillCacheIndex>>(), new string[] { IL2CPP.RenderTypeName<CSkillBase>() });
         }
         [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CSkillCache9105>.NativeClassPtr));

@@ -46,7 +46,7 @@ public sealed class CSkillCache9698 : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CSkillCache9698>.NativeClassPtr);
 		// The return type name is part of the lookup, so the list's element type must match the
 		// native signature.
-		NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache9698>.NativeClassPtr, isGeneric: false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<SkillCacheIndex>>(isGeneric: false), IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false));
+		NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CSkillCache9698>.NativeClassPtr, isGeneric: false, "Action", IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<SkillCacheIndex>>(), IL2CPP.RenderTypeName<CSkillBase>());
 	}
 
 	public CSkillCache9698(IntPtr pointer)

@@ -33,7 +33,7 @@ public class Cartoon2124102 : TimerCartoon
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Cartoon2124102>.NativeClassPtr);
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2124102>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", Array.Empty<string>());
 		// Stored for lookup only; nothing in this class calls it.
-		NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2124102>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isArray: false), IL2CPP.RenderTypeName<int>(isArray: false));
+		NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2124102>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(), IL2CPP.RenderTypeName<int>());
 	}
 
 	/// <summary>

@@ -49,7 +49,7 @@ public class Cartoon2161200 : TimerCartoon
 		// The native constructor is looked up under its runtime name .ctor.
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2161200>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
 		// Resolved so the pointer exists for this class, though nothing in this class calls it.
-		NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2161200>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isArray: false), IL2CPP.RenderTypeName<int>(isArray: false));
+		NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2161200>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(), IL2CPP.RenderTypeName<int>());
 	}
 
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -39,10 +39,10 @@ public class Cartoon2203202 : TimerCartoon
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2203202>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", Array.Empty<string>());
 		NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2203202>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", new string[2]
 		{
-			IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false),
-			IL2CPP.RenderTypeName<int>(isGeneric: false)
+			IL2CPP.RenderTypeName<CSkillBase>(),
+			IL2CPP.RenderTypeName<int>()
 		});
-		NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2203202>.NativeClassPtr, isGeneric: false, "Trigger", "System.Void", new string[1] { IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false) });
+		NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon2203202>.NativeClassPtr, isGeneric: false, "Trigger", "System.Void", new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
 	}
 
 	/// <summary>

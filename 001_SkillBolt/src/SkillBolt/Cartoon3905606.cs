@@ -88,9 +88,9 @@ public class Cartoon3905606 : TimerCartoon
         // call.
         UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905606>.NativeClassPtr);
         Cartoon3905606.NativeMethodInfoPtr_Method_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905606>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
-        Cartoon3905606.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905606>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(isArray: false), UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(isArray: false));
-        Cartoon3905606.NativeMethodInfoPtr_End_Public_Virtual_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905606>.NativeClassPtr, isGeneric: false, "End", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
-        Cartoon3905606.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905606>.NativeClassPtr, isGeneric: false, "Trigger", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
+        Cartoon3905606.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905606>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(), UnhollowerBaseLib.IL2CPP.RenderTypeName<int>());
+        Cartoon3905606.NativeMethodInfoPtr_End_Public_Virtual_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905606>.NativeClassPtr, isGeneric: false, "End", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>());
+        Cartoon3905606.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905606>.NativeClassPtr, isGeneric: false, "Trigger", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>());
     }
 
     public Cartoon3905606(System.IntPtr pointer)

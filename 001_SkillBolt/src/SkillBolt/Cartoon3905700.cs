@@ -64,8 +64,8 @@ public class Cartoon3905700 : TimerCartoon
         UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905700>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "Cartoon3905700");
         UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905700>.NativeClassPtr);
         Cartoon3905700.NativeMethodInfoPtr_Method_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905700>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
-        Cartoon3905700.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905700>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(isArray: false), UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(isArray: false));
-        Cartoon3905700.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905700>.NativeClassPtr, isGeneric: false, "Trigger", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
+        Cartoon3905700.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905700>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(), UnhollowerBaseLib.IL2CPP.RenderTypeName<int>());
+        Cartoon3905700.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905700>.NativeClassPtr, isGeneric: false, "Trigger", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>());
     }
 
     public Cartoon3905700(System.IntPtr pointer)

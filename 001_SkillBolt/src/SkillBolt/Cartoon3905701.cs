@@ -85,9 +85,9 @@ public class Cartoon3905701 : DirectPosCartoon
         // Runs the native static initialiser so that native static state exists before any call.
         UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905701>.NativeClassPtr);
         Cartoon3905701.NativeMethodInfoPtr_Method_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905701>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
-        Cartoon3905701.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905701>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(isArray: false), UnhollowerBaseLib.IL2CPP.RenderTypeName<int>(isArray: false));
-        Cartoon3905701.NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905701>.NativeClassPtr, isGeneric: false, "Active", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
-        Cartoon3905701.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905701>.NativeClassPtr, isGeneric: false, "Hit", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(isArray: false));
+        Cartoon3905701.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905701>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>(), UnhollowerBaseLib.IL2CPP.RenderTypeName<int>());
+        Cartoon3905701.NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905701>.NativeClassPtr, isGeneric: false, "Active", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>());
+        Cartoon3905701.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<Cartoon3905701>.NativeClassPtr, isGeneric: false, "Hit", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<CSkillBase>());
     }
 
     public Cartoon3905701(System.IntPtr pointer)

@@ -55,10 +55,10 @@ public class Cartoon714800 : TimerCartoon
 		// Resolved for lookup only; this proxy exposes no InitSuccess wrapper.
 		NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon714800>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", new string[2]
 		{
-			IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false),
-			IL2CPP.RenderTypeName<int>(isGeneric: false)
+			IL2CPP.RenderTypeName<CSkillBase>(),
+			IL2CPP.RenderTypeName<int>()
 		});
-		NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon714800>.NativeClassPtr, isGeneric: false, "Trigger", "System.Void", new string[1] { IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false) });
+		NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon714800>.NativeClassPtr, isGeneric: false, "Trigger", "System.Void", new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
 	}
 
 	public Cartoon714800(IntPtr pointer)

@@ -46,8 +46,8 @@ public class Cartoon716900 : TimerCartoon
         NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon716900>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
         NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon716900>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", new string[2]
         {
-            IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false),
-            IL2CPP.RenderTypeName<int>(isGeneric: false)
+            IL2CPP.RenderTypeName<CSkillBase>(),
+            IL2CPP.RenderTypeName<int>()
         });
     }
 }

@@ -58,11 +58,11 @@ public class Cartoon716902 : TimerCartoon
         // managed wrapper for it.
         NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon716902>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", new string[2]
         {
-            IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false),
-            IL2CPP.RenderTypeName<int>(isGeneric: false)
+            IL2CPP.RenderTypeName<CSkillBase>(),
+            IL2CPP.RenderTypeName<int>()
         });
         // The parameter type name must match the native signature exactly, or the lookup finds no
         // method.
-        NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon716902>.NativeClassPtr, isGeneric: false, "Trigger", "System.Void", new string[1] { IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false) });
+        NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon716902>.NativeClassPtr, isGeneric: false, "Trigger", "System.Void", new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
     }
 }

@@ -45,8 +45,8 @@ public class Cartoon717003 : MonsterJumpCartoon
         // managed wrapper for it.
         NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon717003>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void", new string[2]
         {
-            IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false),
-            IL2CPP.RenderTypeName<int>(isGeneric: false)
+            IL2CPP.RenderTypeName<CSkillBase>(),
+            IL2CPP.RenderTypeName<int>()
         });
     }
 }

@@ -73,16 +73,16 @@ namespace SkillBolt
             NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_CSkillBase_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon910601>.NativeClassPtr, isGeneric: false, "InitSuccess", "System.Void",
                 new string[2]
                 {
-                    IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false),
-                    IL2CPP.RenderTypeName<int>(isGeneric: false)
+                    IL2CPP.RenderTypeName<CSkillBase>(),
+                    IL2CPP.RenderTypeName<int>()
                 });
             NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon910601>.NativeClassPtr, isGeneric: false, "Hit", "System.Void", new string[1]
             {
-                IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false)
+                IL2CPP.RenderTypeName<CSkillBase>()
             });
             NativeMethodInfoPtr_HitStatic_Public_Virtual_Void_CSkillBase_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Cartoon910601>.NativeClassPtr, isGeneric: false, "HitStatic", "System.Void", new string[1]
             {
-                IL2CPP.RenderTypeName<CSkillBase>(isGeneric: false)
+                IL2CPP.RenderTypeName<CSkillBase>()
             });
         }
         [System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

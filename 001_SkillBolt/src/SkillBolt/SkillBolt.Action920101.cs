@@ -51,7 +51,7 @@ public sealed class CAction9201 : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<CAction9201>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SkillBolt", "CAction9201");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CAction9201>.NativeClassPtr);
-        NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction9201>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>(isGenericMethodArg: false));
+        NativeMethodInfoPtr_Action_Public_Static_Void_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CAction9201>.NativeClassPtr, isGeneric: false, "Action", "System.Void", IL2CPP.RenderTypeName<CSkillBase>());
     }
 
     public CAction9201(IntPtr ptr)

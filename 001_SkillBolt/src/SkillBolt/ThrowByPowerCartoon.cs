@@ -274,94 +274,94 @@ namespace SkillBolt
             NativeFieldInfoPtr_m_boomSignK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, "m_boomSignK");
             // Method lookups match on name, return type and rendered parameter type names. A
             // change in parameter order or type on the native side makes the lookup fail.
-            NativeMethodInfoPtr_Init_Public_Virtual_Void_CSkillBase_CCartoonBase_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "Init", "System.Void", new string[4] { IL2CPP.RenderTypeName<CSkillBase>(ptr: false), IL2CPP.RenderTypeName<CCartoonBase>(ptr: false), IL2CPP.RenderTypeName<int>(ptr: false), IL2CPP.RenderTypeName<int>(ptr: false) });
+            NativeMethodInfoPtr_Init_Public_Virtual_Void_CSkillBase_CCartoonBase_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "Init", "System.Void", new string[4] { IL2CPP.RenderTypeName<CSkillBase>(), IL2CPP.RenderTypeName<CCartoonBase>(), IL2CPP.RenderTypeName<int>(), IL2CPP.RenderTypeName<int>() });
             // Enable takes sixteen parameters. The array order here must match the native
             // declaration exactly, or the wrong overload or no method is found.
             NativeMethodInfoPtr_Enable_Public_Void_CSkillBase_Vector3_Vector3_Single_Vector3_Int32_Boolean_Boolean_Object_Single_Object_Single_Single_Int32_OBJ_TYPE_HIT_OVER_TYPE_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "Enable", "System.Void", new string[16]
             {
-                IL2CPP.RenderTypeName<CSkillBase>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Vector3>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Vector3>(ptr: false),
-                IL2CPP.RenderTypeName<float>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Vector3>(ptr: false),
-                IL2CPP.RenderTypeName<int>(ptr: false),
-                IL2CPP.RenderTypeName<bool>(ptr: false),
-                IL2CPP.RenderTypeName<bool>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Object>(ptr: false),
-                IL2CPP.RenderTypeName<float>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Object>(ptr: false),
-                IL2CPP.RenderTypeName<float>(ptr: false),
-                IL2CPP.RenderTypeName<float>(ptr: false),
-                IL2CPP.RenderTypeName<int>(ptr: false),
-                IL2CPP.RenderTypeName<GO_ENUM.OBJ_TYPE>(ptr: false),
-                IL2CPP.RenderTypeName<GO_ENUM.HIT_OVER_TYPE>(ptr: false)
+                IL2CPP.RenderTypeName<CSkillBase>(),
+                IL2CPP.RenderTypeName<UnityEngine.Vector3>(),
+                IL2CPP.RenderTypeName<UnityEngine.Vector3>(),
+                IL2CPP.RenderTypeName<float>(),
+                IL2CPP.RenderTypeName<UnityEngine.Vector3>(),
+                IL2CPP.RenderTypeName<int>(),
+                IL2CPP.RenderTypeName<bool>(),
+                IL2CPP.RenderTypeName<bool>(),
+                IL2CPP.RenderTypeName<UnityEngine.Object>(),
+                IL2CPP.RenderTypeName<float>(),
+                IL2CPP.RenderTypeName<UnityEngine.Object>(),
+                IL2CPP.RenderTypeName<float>(),
+                IL2CPP.RenderTypeName<float>(),
+                IL2CPP.RenderTypeName<int>(),
+                IL2CPP.RenderTypeName<GO_ENUM.OBJ_TYPE>(),
+                IL2CPP.RenderTypeName<GO_ENUM.HIT_OVER_TYPE>()
             });
             // EnableCtrl takes twenty parameters. It differs from Enable by an extra float,
             // Vector2, bool and Vector2, so it resolves to a different overload.
             NativeMethodInfoPtr_EnableCtrl_Public_Void_CSkillBase_Vector3_Vector3_Single_Single_Vector3_Vector2_Int32_Boolean_Boolean_Object_Single_Object_Single_Single_Int32_Boolean_Vector2_OBJ_TYPE_HIT_OVER_TYPE_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "EnableCtrl", "System.Void", new string[20]
             {
-                IL2CPP.RenderTypeName<CSkillBase>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Vector3>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Vector3>(ptr: false),
-                IL2CPP.RenderTypeName<float>(ptr: false),
-                IL2CPP.RenderTypeName<float>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Vector3>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Vector2>(ptr: false),
-                IL2CPP.RenderTypeName<int>(ptr: false),
-                IL2CPP.RenderTypeName<bool>(ptr: false),
-                IL2CPP.RenderTypeName<bool>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Object>(ptr: false),
-                IL2CPP.RenderTypeName<float>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Object>(ptr: false),
-                IL2CPP.RenderTypeName<float>(ptr: false),
-                IL2CPP.RenderTypeName<float>(ptr: false),
-                IL2CPP.RenderTypeName<int>(ptr: false),
-                IL2CPP.RenderTypeName<bool>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Vector2>(ptr: false),
-                IL2CPP.RenderTypeName<GO_ENUM.OBJ_TYPE>(ptr: false),
-                IL2CPP.RenderTypeName<GO_ENUM.HIT_OVER_TYPE>(ptr: false)
+                IL2CPP.RenderTypeName<CSkillBase>(),
+                IL2CPP.RenderTypeName<UnityEngine.Vector3>(),
+                IL2CPP.RenderTypeName<UnityEngine.Vector3>(),
+                IL2CPP.RenderTypeName<float>(),
+                IL2CPP.RenderTypeName<float>(),
+                IL2CPP.RenderTypeName<UnityEngine.Vector3>(),
+                IL2CPP.RenderTypeName<UnityEngine.Vector2>(),
+                IL2CPP.RenderTypeName<int>(),
+                IL2CPP.RenderTypeName<bool>(),
+                IL2CPP.RenderTypeName<bool>(),
+                IL2CPP.RenderTypeName<UnityEngine.Object>(),
+                IL2CPP.RenderTypeName<float>(),
+                IL2CPP.RenderTypeName<UnityEngine.Object>(),
+                IL2CPP.RenderTypeName<float>(),
+                IL2CPP.RenderTypeName<float>(),
+                IL2CPP.RenderTypeName<int>(),
+                IL2CPP.RenderTypeName<bool>(),
+                IL2CPP.RenderTypeName<UnityEngine.Vector2>(),
+                IL2CPP.RenderTypeName<GO_ENUM.OBJ_TYPE>(),
+                IL2CPP.RenderTypeName<GO_ENUM.HIT_OVER_TYPE>()
             });
             // EnableShow takes seventeen parameters and no leading Vector3 pair. Its order must
             // match the native signature exactly.
             NativeMethodInfoPtr_EnableShow_Public_Void_CSkillBase_Single_Vector3_Vector2_Int32_Boolean_Boolean_Object_Single_Object_Single_Single_Int32_Boolean_Vector2_OBJ_TYPE_HIT_OVER_TYPE_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "EnableShow", "System.Void", new string[17]
             {
-                IL2CPP.RenderTypeName<CSkillBase>(ptr: false),
-                IL2CPP.RenderTypeName<float>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Vector3>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Vector2>(ptr: false),
-                IL2CPP.RenderTypeName<int>(ptr: false),
-                IL2CPP.RenderTypeName<bool>(ptr: false),
-                IL2CPP.RenderTypeName<bool>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Object>(ptr: false),
-                IL2CPP.RenderTypeName<float>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Object>(ptr: false),
-                IL2CPP.RenderTypeName<float>(ptr: false),
-                IL2CPP.RenderTypeName<float>(ptr: false),
-                IL2CPP.RenderTypeName<int>(ptr: false),
-                IL2CPP.RenderTypeName<bool>(ptr: false),
-                IL2CPP.RenderTypeName<UnityEngine.Vector2>(ptr: false),
-                IL2CPP.RenderTypeName<GO_ENUM.OBJ_TYPE>(ptr: false),
-                IL2CPP.RenderTypeName<GO_ENUM.HIT_OVER_TYPE>(ptr: false)
+                IL2CPP.RenderTypeName<CSkillBase>(),
+                IL2CPP.RenderTypeName<float>(),
+                IL2CPP.RenderTypeName<UnityEngine.Vector3>(),
+                IL2CPP.RenderTypeName<UnityEngine.Vector2>(),
+                IL2CPP.RenderTypeName<int>(),
+                IL2CPP.RenderTypeName<bool>(),
+                IL2CPP.RenderTypeName<bool>(),
+                IL2CPP.RenderTypeName<UnityEngine.Object>(),
+                IL2CPP.RenderTypeName<float>(),
+                IL2CPP.RenderTypeName<UnityEngine.Object>(),
+                IL2CPP.RenderTypeName<float>(),
+                IL2CPP.RenderTypeName<float>(),
+                IL2CPP.RenderTypeName<int>(),
+                IL2CPP.RenderTypeName<bool>(),
+                IL2CPP.RenderTypeName<UnityEngine.Vector2>(),
+                IL2CPP.RenderTypeName<GO_ENUM.OBJ_TYPE>(),
+                IL2CPP.RenderTypeName<GO_ENUM.HIT_OVER_TYPE>()
             });
-            NativeMethodInfoPtr_hitPowerball_Private_Boolean_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "hitPowerball", IL2CPP.RenderTypeName<bool>(ptr: false), new string[1] { IL2CPP.RenderTypeName<CSkillBase>(ptr: false) });
+            NativeMethodInfoPtr_hitPowerball_Private_Boolean_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "hitPowerball", IL2CPP.RenderTypeName<bool>(), new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
             // An empty array means the parameterless overload. This distinguishes it from any
             // correctSpeed overload that takes arguments.
-            NativeMethodInfoPtr_correctSpeed_Private_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "correctSpeed", IL2CPP.RenderTypeName<UnityEngine.Vector3>(ptr: false), new string[0]);
+            NativeMethodInfoPtr_correctSpeed_Private_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "correctSpeed", IL2CPP.RenderTypeName<UnityEngine.Vector3>(), new string[0]);
             NativeMethodInfoPtr_correctDir_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "correctDir", "System.Void", new string[0]);
-            NativeMethodInfoPtr_calCorrectDir_Private_Vector3_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "calCorrectDir", IL2CPP.RenderTypeName<UnityEngine.Vector3>(ptr: false), new string[0]);
-            NativeMethodInfoPtr_OTCB_Public_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "OTCB", "System.Void", new string[1] { IL2CPP.RenderTypeName<Il2CppSystem.Object>(ptr: false) });
-            NativeMethodInfoPtr_HitTargetCtrl_Protected_Virtual_Boolean_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "HitTargetCtrl", IL2CPP.RenderTypeName<bool>(ptr: false), new string[1] { IL2CPP.RenderTypeName<CSkillBase>(ptr: false) });
+            NativeMethodInfoPtr_calCorrectDir_Private_Vector3_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "calCorrectDir", IL2CPP.RenderTypeName<UnityEngine.Vector3>(), new string[0]);
+            NativeMethodInfoPtr_OTCB_Public_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "OTCB", "System.Void", new string[1] { IL2CPP.RenderTypeName<Il2CppSystem.Object>() });
+            NativeMethodInfoPtr_HitTargetCtrl_Protected_Virtual_Boolean_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "HitTargetCtrl", IL2CPP.RenderTypeName<bool>(), new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
             // _UpdateHitInfo is resolved here, but no managed wrapper calls it in this class.
-            NativeMethodInfoPtr__UpdateHitInfo_Private_Boolean_CSkillBase_Int32_HitData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "_UpdateHitInfo", IL2CPP.RenderTypeName<bool>(ptr: false), new string[3]
+            NativeMethodInfoPtr__UpdateHitInfo_Private_Boolean_CSkillBase_Int32_HitData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "_UpdateHitInfo", IL2CPP.RenderTypeName<bool>(), new string[3]
             {
-                IL2CPP.RenderTypeName<CSkillBase>(ptr: false),
-                IL2CPP.RenderTypeName<int>(ptr: false),
-                IL2CPP.RenderTypeName<HitData>(ptr: false)
+                IL2CPP.RenderTypeName<CSkillBase>(),
+                IL2CPP.RenderTypeName<int>(),
+                IL2CPP.RenderTypeName<HitData>()
             });
-            NativeMethodInfoPtr_IsOverCtrl_Protected_Virtual_Boolean_CSkillBase_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "IsOverCtrl", IL2CPP.RenderTypeName<bool>(ptr: false), new string[1] { IL2CPP.RenderTypeName<CSkillBase>(ptr: false) });
-            NativeMethodInfoPtr_HitTargetShow_Protected_Virtual_Boolean_CSkillBase_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "HitTargetShow", IL2CPP.RenderTypeName<bool>(ptr: false), new string[1] { IL2CPP.RenderTypeName<CSkillBase>(ptr: false) });
+            NativeMethodInfoPtr_IsOverCtrl_Protected_Virtual_Boolean_CSkillBase_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "IsOverCtrl", IL2CPP.RenderTypeName<bool>(), new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
+            NativeMethodInfoPtr_HitTargetShow_Protected_Virtual_Boolean_CSkillBase_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "HitTargetShow", IL2CPP.RenderTypeName<bool>(), new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
             NativeMethodInfoPtr_RemoveRigidbody_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "RemoveRigidbody", "System.Void", new string[0]);
-            NativeMethodInfoPtr_IsOverShow_Protected_Virtual_Boolean_CSkillBase_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "IsOverShow", IL2CPP.RenderTypeName<bool>(ptr: false), new string[1] { IL2CPP.RenderTypeName<CSkillBase>(ptr: false) });
+            NativeMethodInfoPtr_IsOverShow_Protected_Virtual_Boolean_CSkillBase_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "IsOverShow", IL2CPP.RenderTypeName<bool>(), new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
             NativeMethodInfoPtr_Clear_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ThrowByPowerCartoon>.NativeClassPtr, false, "Clear", "System.Void", new string[0]);
             // The native parameterless constructor is resolved by the name ".ctor". The managed
             // default constructor invokes it after allocating the object.

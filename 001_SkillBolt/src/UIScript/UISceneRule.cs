@@ -288,7 +288,7 @@ public class UISceneRule : UIRuleBase
 		NativeFieldInfoPtr_ShowDead = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<UISceneRule>.NativeClassPtr, "ShowDead");
 		// The constructor is matched by its full signature, a string and a List of string, so a
 		// change to either parameter type needs the matching RenderTypeName arguments here.
-		NativeMethodInfoPtr_Method_Public_Void_String_List_1_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UISceneRule>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<string>(isArray: false), UnhollowerBaseLib.IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<string>>(isArray: false));
+		NativeMethodInfoPtr_Method_Public_Void_String_List_1_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UISceneRule>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<string>(), UnhollowerBaseLib.IL2CPP.RenderTypeName<Il2CppSystem.Collections.Generic.List<string>>());
 		NativeMethodInfoPtr_InitLoginUI_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UISceneRule>.NativeClassPtr, isGeneric: false, "InitLoginUI", "System.Void");
 		NativeMethodInfoPtr_ClearLoginUI_Public_Void_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UISceneRule>.NativeClassPtr, isGeneric: false, "ClearLoginUI", "System.Void");
 		NativeMethodInfoPtr_InitHomeUI_Public_Void_2 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UISceneRule>.NativeClassPtr, isGeneric: false, "InitHomeUI", "System.Void");
@@ -308,8 +308,8 @@ public class UISceneRule : UIRuleBase
 		NativeMethodInfoPtr_UIEnable_Public_Void_16 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UISceneRule>.NativeClassPtr, isGeneric: false, "UIEnable", "System.Void");
 		// Both boolean overloads are resolved by name plus a bool parameter, but no wrapper method
 		// in this class invokes these two pointers.
-		NativeMethodInfoPtr_SpecialUIEnable_Public_Void_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UISceneRule>.NativeClassPtr, isGeneric: false, "SpecialUIEnable", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<bool>(isArray: false));
-		NativeMethodInfoPtr_SetMainCanvasEnable_Public_Void_Boolean_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UISceneRule>.NativeClassPtr, isGeneric: false, "SetMainCanvasEnable", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<bool>(isArray: false));
+		NativeMethodInfoPtr_SpecialUIEnable_Public_Void_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UISceneRule>.NativeClassPtr, isGeneric: false, "SpecialUIEnable", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<bool>());
+		NativeMethodInfoPtr_SetMainCanvasEnable_Public_Void_Boolean_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<UISceneRule>.NativeClassPtr, isGeneric: false, "SetMainCanvasEnable", "System.Void", UnhollowerBaseLib.IL2CPP.RenderTypeName<bool>());
 	}
 
 	/// <summary>

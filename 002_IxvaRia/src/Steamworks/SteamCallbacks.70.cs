@@ -189,29 +189,29 @@ namespace Steamworks
 				NativeFieldInfoPtr__vtablePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, "_vtablePtr");
 				NativeFieldInfoPtr__callbackBase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, "_callbackBase");
 				NativeFieldInfoPtr__callbackBasePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, "_callbackBasePtr");
-				NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, isGeneric: false, "get_CallbackCount", IL2CPP.RenderTypeName<int>(isGeneric: false));
-				NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_MicroTxnAuthorizationResponse_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, isGeneric: false, "RegisterCallback", "System.Void", new string[1] { IL2CPP.RenderTypeName<Il2CppSystem.Action<Steamworks.MicroTxnAuthorizationResponse_t>>(isGeneric: false) });
-				NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_MicroTxnAuthorizationResponse_t_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, isGeneric: false, "UnregisterCallback", "System.Void", new string[1] { IL2CPP.RenderTypeName<Il2CppSystem.Action<Steamworks.MicroTxnAuthorizationResponse_t>>(isGeneric: false) });
+				NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, isGeneric: false, "get_CallbackCount", IL2CPP.RenderTypeName<int>());
+				NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_MicroTxnAuthorizationResponse_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, isGeneric: false, "RegisterCallback", "System.Void", new string[1] { IL2CPP.RenderTypeName<Il2CppSystem.Action<Steamworks.MicroTxnAuthorizationResponse_t>>() });
+				NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_MicroTxnAuthorizationResponse_t_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, isGeneric: false, "UnregisterCallback", "System.Void", new string[1] { IL2CPP.RenderTypeName<Il2CppSystem.Action<Steamworks.MicroTxnAuthorizationResponse_t>>() });
 				NativeMethodInfoPtr_RegisterCallResult_Public_Static_Void_Action_2_MicroTxnAuthorizationResponse_t_Boolean_SteamAPICall_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, isGeneric: false, "RegisterCallResult", "System.Void", new string[2]
 				{
-					IL2CPP.RenderTypeName<Il2CppSystem.Action<Steamworks.MicroTxnAuthorizationResponse_t, bool>>(isGeneric: false),
-					IL2CPP.RenderTypeName<SteamAPICall_t>(isGeneric: false)
+					IL2CPP.RenderTypeName<Il2CppSystem.Action<Steamworks.MicroTxnAuthorizationResponse_t, bool>>(),
+					IL2CPP.RenderTypeName<SteamAPICall_t>()
 				});
-				NativeMethodInfoPtr_UnregisterCallResult_Public_Static_Void_SteamAPICall_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, isGeneric: false, "UnregisterCallResult", "System.Void", new string[1] { IL2CPP.RenderTypeName<SteamAPICall_t>(isGeneric: false) });
+				NativeMethodInfoPtr_UnregisterCallResult_Public_Static_Void_SteamAPICall_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, isGeneric: false, "UnregisterCallResult", "System.Void", new string[1] { IL2CPP.RenderTypeName<SteamAPICall_t>() });
 				NativeMethodInfoPtr_BuildCallbackData_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, isGeneric: false, "BuildCallbackData", "System.Void");
 				NativeMethodInfoPtr_OnRunCallback_Private_Static_Void_IntPtr_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, isGeneric: false, "OnRunCallback", "System.Void", new string[2]
 				{
-					IL2CPP.RenderTypeName<System.IntPtr>(isGeneric: false),
-					IL2CPP.RenderTypeName<System.IntPtr>(isGeneric: false)
+					IL2CPP.RenderTypeName<System.IntPtr>(),
+					IL2CPP.RenderTypeName<System.IntPtr>()
 				});
 				NativeMethodInfoPtr_OnRunCallResult_Private_Static_Void_IntPtr_IntPtr_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, isGeneric: false, "OnRunCallResult", "System.Void", new string[4]
 				{
-					IL2CPP.RenderTypeName<System.IntPtr>(isGeneric: false),
-					IL2CPP.RenderTypeName<System.IntPtr>(isGeneric: false),
-					IL2CPP.RenderTypeName<bool>(isGeneric: false),
-					IL2CPP.RenderTypeName<ulong>(isGeneric: false)
+					IL2CPP.RenderTypeName<System.IntPtr>(),
+					IL2CPP.RenderTypeName<System.IntPtr>(),
+					IL2CPP.RenderTypeName<bool>(),
+					IL2CPP.RenderTypeName<ulong>()
 				});
-				NativeMethodInfoPtr_OnGetCallbackSizeBytes_Private_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, isGeneric: false, "OnGetCallbackSizeBytes", IL2CPP.RenderTypeName<int>(isGeneric: false), new string[1] { IL2CPP.RenderTypeName<System.IntPtr>(isGeneric: false) });
+				NativeMethodInfoPtr_OnGetCallbackSizeBytes_Private_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamCallbacks.MicroTxnAuthorizationResponse_t>.NativeClassPtr, isGeneric: false, "OnGetCallbackSizeBytes", IL2CPP.RenderTypeName<int>(), new string[1] { IL2CPP.RenderTypeName<System.IntPtr>() });
 			}
 
 			public MicroTxnAuthorizationResponse_t(System.IntPtr pointer)

@@ -524,12 +524,7 @@ namespace UnhollowerBaseLib
 
         // ---- type names ----------------------------------------------------------------------
 
-        /// <summary>The generated wrappers name the flag in several ways; each asks for the by-reference marker or is false.</summary>
-        public static string RenderTypeName<T>(bool addRefMarker = false, bool isRef = false, bool isGeneric = false, bool isArray = false, bool isInput = false,
-            bool isGenericMethodArg = false, bool isGenericArgument = false, bool isGenericParameter = false, bool requireFullArrayName = false,
-            bool isOut = false, bool isParam = false, bool ptr = false, bool isVoid = false, bool fullName = false, bool isNullable = false,
-            bool is_ref = false, bool byRef = false, bool isout = false, bool isValueType = false)
-            => RenderTypeName(typeof(T), addRefMarker || isRef || isOut || is_ref || byRef || isout);
+        public static string RenderTypeName<T>(bool addRefMarker = false) => RenderTypeName(typeof(T), addRefMarker);
 
         public static string RenderTypeName(Type t, bool addRefMarker = false)
         {

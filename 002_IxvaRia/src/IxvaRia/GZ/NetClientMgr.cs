@@ -61,9 +61,9 @@ public class NetClientMgr : Singleton<NetClientMgr>
 		// match the native signature exactly.
 		NativeMethodInfoPtr_SetNetInstance_Public_Void_NetInterface_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetClientMgr>.NativeClassPtr, isGeneric: false, "SetNetInstance", "System.Void", new string[1]
 		{
-			IL2CPP.RenderTypeName<NetInterface>(isInput: false)
+			IL2CPP.RenderTypeName<NetInterface>()
 		});
-		NativeMethodInfoPtr_GetNetInstance_Public_NetInterface_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetClientMgr>.NativeClassPtr, isGeneric: false, "GetNetInstance", IL2CPP.RenderTypeName<NetInterface>(isInput: false));
+		NativeMethodInfoPtr_GetNetInstance_Public_NetInterface_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetClientMgr>.NativeClassPtr, isGeneric: false, "GetNetInstance", IL2CPP.RenderTypeName<NetInterface>());
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetClientMgr>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
 	}
 

@@ -88,7 +88,7 @@ public class BririnexNetworkTest : MonoBehaviour
 		NativeFieldInfoPtr_m_oNetworkReceiveP2PTokenCB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BririnexNetworkTest>.NativeClassPtr, "m_oNetworkReceiveP2PTokenCB");
 		NativeFieldInfoPtr_m_oNetwork = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BririnexNetworkTest>.NativeClassPtr, "m_oNetwork");
 		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BririnexNetworkTest>.NativeClassPtr, isGeneric: false, "Start", "System.Void", new string[0]);
-		NativeMethodInfoPtr_OnNetworkReceiveP2PToken_Private_Void_NetworkReceiveP2PToken_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BririnexNetworkTest>.NativeClassPtr, isGeneric: false, "OnNetworkReceiveP2PToken", "System.Void", IL2CPP.RenderTypeName<NetworkReceiveP2PToken_t>(requireFullArrayName: false));
+		NativeMethodInfoPtr_OnNetworkReceiveP2PToken_Private_Void_NetworkReceiveP2PToken_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BririnexNetworkTest>.NativeClassPtr, isGeneric: false, "OnNetworkReceiveP2PToken", "System.Void", IL2CPP.RenderTypeName<NetworkReceiveP2PToken_t>());
 		NativeMethodInfoPtr_RenderOnGUI_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BririnexNetworkTest>.NativeClassPtr, isGeneric: false, "RenderOnGUI", "System.Void", new string[0]);
 		// The native parameterless constructor is looked up as ".ctor" and called by the managed
 		// parameterless constructor after allocation.

@@ -199,8 +199,8 @@ public class BririnexRemoteStorageTest : MonoBehaviour
 		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BririnexRemoteStorageTest>.NativeClassPtr, isGeneric: false, "Start", "System.Void", new string[0]);
 		// Overloads are told apart by the parameter type name, rendered here from the managed
 		// struct type.
-		NativeMethodInfoPtr_OnFileReadEnd_Private_Void_RemoteStorageFileReadAsyncComplete_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BririnexRemoteStorageTest>.NativeClassPtr, isGeneric: false, "OnFileReadEnd", "System.Void", IL2CPP.RenderTypeName<RemoteStorageFileReadAsyncComplete_t>(requireFullArrayName: false));
-		NativeMethodInfoPtr_OnFileWriteEnd_Private_Void_RemoteStorageFileWriteAsyncComplete_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BririnexRemoteStorageTest>.NativeClassPtr, isGeneric: false, "OnFileWriteEnd", "System.Void", IL2CPP.RenderTypeName<RemoteStorageFileWriteAsyncComplete_t>(requireFullArrayName: false));
+		NativeMethodInfoPtr_OnFileReadEnd_Private_Void_RemoteStorageFileReadAsyncComplete_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BririnexRemoteStorageTest>.NativeClassPtr, isGeneric: false, "OnFileReadEnd", "System.Void", IL2CPP.RenderTypeName<RemoteStorageFileReadAsyncComplete_t>());
+		NativeMethodInfoPtr_OnFileWriteEnd_Private_Void_RemoteStorageFileWriteAsyncComplete_t_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BririnexRemoteStorageTest>.NativeClassPtr, isGeneric: false, "OnFileWriteEnd", "System.Void", IL2CPP.RenderTypeName<RemoteStorageFileWriteAsyncComplete_t>());
 		NativeMethodInfoPtr_RenderOnGUI_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BririnexRemoteStorageTest>.NativeClassPtr, isGeneric: false, "RenderOnGUI", "System.Void", new string[0]);
 		NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BririnexRemoteStorageTest>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
 	}

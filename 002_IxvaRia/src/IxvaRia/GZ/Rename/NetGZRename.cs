@@ -283,36 +283,36 @@ public class NetGZRename : Singleton<NetGZRename>
 		NativeMethodInfoPtr_Init_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetGZRename>.NativeClassPtr, isGeneric: false, "Init", "System.Void");
 		NativeMethodInfoPtr_GS2CRename_Public_Void_NetInterface_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetGZRename>.NativeClassPtr, isGeneric: false, "GS2CRename", "System.Void", new string[1]
 		{
-			IL2CPP.RenderTypeName<NetInterface>(isInput: false)
+			IL2CPP.RenderTypeName<NetInterface>()
 		});
 		NativeMethodInfoPtr_SendAskRename_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetGZRename>.NativeClassPtr, isGeneric: false, "SendAskRename", "System.Void");
 		// Parameter type names are listed in declaration order: string, int, uint. Reordering them
 		// would match a different signature.
 		NativeMethodInfoPtr_SendRename_Public_Void_String_Int32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetGZRename>.NativeClassPtr, isGeneric: false, "SendRename", "System.Void", new string[3]
 		{
-			IL2CPP.RenderTypeName<string>(isInput: false),
-			IL2CPP.RenderTypeName<int>(isInput: false),
-			IL2CPP.RenderTypeName<uint>(isInput: false)
+			IL2CPP.RenderTypeName<string>(),
+			IL2CPP.RenderTypeName<int>(),
+			IL2CPP.RenderTypeName<uint>()
 		});
 		NativeMethodInfoPtr_SendLoginRename_Public_Void_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetGZRename>.NativeClassPtr, isGeneric: false, "SendLoginRename", "System.Void", new string[2]
 		{
-			IL2CPP.RenderTypeName<int>(isInput: false),
-			IL2CPP.RenderTypeName<string>(isInput: false)
+			IL2CPP.RenderTypeName<int>(),
+			IL2CPP.RenderTypeName<string>()
 		});
 		NativeMethodInfoPtr_SendAskCloseRename_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetGZRename>.NativeClassPtr, isGeneric: false, "SendAskCloseRename", "System.Void");
 		NativeMethodInfoPtr_OnAskrenameRsp_Private_Void_Int32_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetGZRename>.NativeClassPtr, isGeneric: false, "OnAskrenameRsp", "System.Void", new string[2]
 		{
-			IL2CPP.RenderTypeName<int>(isInput: false),
-			IL2CPP.RenderTypeName<uint>(isInput: false)
+			IL2CPP.RenderTypeName<int>(),
+			IL2CPP.RenderTypeName<uint>()
 		});
 		NativeMethodInfoPtr_OnRenameRsp_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetGZRename>.NativeClassPtr, isGeneric: false, "OnRenameRsp", "System.Void", new string[1]
 		{
-			IL2CPP.RenderTypeName<int>(isInput: false)
+			IL2CPP.RenderTypeName<int>()
 		});
 		NativeMethodInfoPtr_OnLoginrenameRsp_Private_Void_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetGZRename>.NativeClassPtr, isGeneric: false, "OnLoginrenameRsp", "System.Void", new string[2]
 		{
-			IL2CPP.RenderTypeName<int>(isInput: false),
-			IL2CPP.RenderTypeName<string>(isInput: false)
+			IL2CPP.RenderTypeName<int>(),
+			IL2CPP.RenderTypeName<string>()
 		});
 		NativeMethodInfoPtr_Method_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetGZRename>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
 	}

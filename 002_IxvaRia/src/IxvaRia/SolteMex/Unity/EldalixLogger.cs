@@ -94,10 +94,10 @@ public sealed class EldalixLogger : Il2CppSystem.Object
 			// is ready first.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DebugLogger>.NativeClassPtr);
 			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugLogger>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
-			NativeMethodInfoPtr_Log_Public_Virtual_Final_New_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugLogger>.NativeClassPtr, isGeneric: false, "Log", "System.Void", IL2CPP.RenderTypeName<string>(isArray: false));
-			NativeMethodInfoPtr_Info_Public_Virtual_Final_New_Void_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugLogger>.NativeClassPtr, isGeneric: false, "Info", "System.Void", IL2CPP.RenderTypeName<string>(isArray: false));
-			NativeMethodInfoPtr_Warn_Public_Virtual_Final_New_Void_String_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugLogger>.NativeClassPtr, isGeneric: false, "Warn", "System.Void", IL2CPP.RenderTypeName<string>(isArray: false));
-			NativeMethodInfoPtr_Error_Public_Virtual_Final_New_Void_String_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugLogger>.NativeClassPtr, isGeneric: false, "Error", "System.Void", IL2CPP.RenderTypeName<string>(isArray: false));
+			NativeMethodInfoPtr_Log_Public_Virtual_Final_New_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugLogger>.NativeClassPtr, isGeneric: false, "Log", "System.Void", IL2CPP.RenderTypeName<string>());
+			NativeMethodInfoPtr_Info_Public_Virtual_Final_New_Void_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugLogger>.NativeClassPtr, isGeneric: false, "Info", "System.Void", IL2CPP.RenderTypeName<string>());
+			NativeMethodInfoPtr_Warn_Public_Virtual_Final_New_Void_String_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugLogger>.NativeClassPtr, isGeneric: false, "Warn", "System.Void", IL2CPP.RenderTypeName<string>());
+			NativeMethodInfoPtr_Error_Public_Virtual_Final_New_Void_String_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugLogger>.NativeClassPtr, isGeneric: false, "Error", "System.Void", IL2CPP.RenderTypeName<string>());
 		}
 
 		/// <summary>
@@ -273,18 +273,18 @@ public sealed class EldalixLogger : Il2CppSystem.Object
 		Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.SolteMex.Unity", "EldalixLogger");
 		// The getter is looked up with its return type and no parameters. The setter below has a
 		// void return and one logger parameter.
-		NativeMethodInfoPtr_get_Instance_Private_Static_get_IEldalixLogger_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "get_Instance", IL2CPP.RenderTypeName<IEldalixLogger>(isArray: false));
-		NativeMethodInfoPtr_set_Instance_Internal_Static_set_Void_IEldalixLogger_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "set_Instance", "System.Void", IL2CPP.RenderTypeName<IEldalixLogger>(isArray: false));
-		NativeMethodInfoPtr_Log_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Log", "System.Void", IL2CPP.RenderTypeName<string>(isArray: false));
+		NativeMethodInfoPtr_get_Instance_Private_Static_get_IEldalixLogger_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "get_Instance", IL2CPP.RenderTypeName<IEldalixLogger>());
+		NativeMethodInfoPtr_set_Instance_Internal_Static_set_Void_IEldalixLogger_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "set_Instance", "System.Void", IL2CPP.RenderTypeName<IEldalixLogger>());
+		NativeMethodInfoPtr_Log_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Log", "System.Void", IL2CPP.RenderTypeName<string>());
 		// Overloads share a name and differ only in their parameter type lists. The order of type
 		// names must match the native declaration, or the lookup returns no method.
-		NativeMethodInfoPtr_Log_Public_Static_Void_String_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Log", "System.Void", IL2CPP.RenderTypeName<string>(isArray: false), IL2CPP.RenderTypeName<Il2CppStringArray>(isArray: false));
-		NativeMethodInfoPtr_Info_Public_Static_Void_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Info", "System.Void", IL2CPP.RenderTypeName<string>(isArray: false));
-		NativeMethodInfoPtr_Info_Public_Static_Void_String_ArrayOf_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Info", "System.Void", IL2CPP.RenderTypeName<string>(isArray: false), IL2CPP.RenderTypeName<Il2CppStringArray>(isArray: false));
-		NativeMethodInfoPtr_Warn_Public_Static_Void_String_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Warn", "System.Void", IL2CPP.RenderTypeName<string>(isArray: false));
-		NativeMethodInfoPtr_Warn_Public_Static_Void_String_ArrayOf_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Warn", "System.Void", IL2CPP.RenderTypeName<string>(isArray: false), IL2CPP.RenderTypeName<Il2CppStringArray>(isArray: false));
-		NativeMethodInfoPtr_Error_Public_Static_Void_String_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Error", "System.Void", IL2CPP.RenderTypeName<string>(isArray: false));
-		NativeMethodInfoPtr_Error_Public_Static_Void_String_ArrayOf_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Error", "System.Void", IL2CPP.RenderTypeName<string>(isArray: false), IL2CPP.RenderTypeName<Il2CppStringArray>(isArray: false));
+		NativeMethodInfoPtr_Log_Public_Static_Void_String_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Log", "System.Void", IL2CPP.RenderTypeName<string>(), IL2CPP.RenderTypeName<Il2CppStringArray>());
+		NativeMethodInfoPtr_Info_Public_Static_Void_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Info", "System.Void", IL2CPP.RenderTypeName<string>());
+		NativeMethodInfoPtr_Info_Public_Static_Void_String_ArrayOf_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Info", "System.Void", IL2CPP.RenderTypeName<string>(), IL2CPP.RenderTypeName<Il2CppStringArray>());
+		NativeMethodInfoPtr_Warn_Public_Static_Void_String_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Warn", "System.Void", IL2CPP.RenderTypeName<string>());
+		NativeMethodInfoPtr_Warn_Public_Static_Void_String_ArrayOf_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Warn", "System.Void", IL2CPP.RenderTypeName<string>(), IL2CPP.RenderTypeName<Il2CppStringArray>());
+		NativeMethodInfoPtr_Error_Public_Static_Void_String_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Error", "System.Void", IL2CPP.RenderTypeName<string>());
+		NativeMethodInfoPtr_Error_Public_Static_Void_String_ArrayOf_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EldalixLogger>.NativeClassPtr, isGeneric: false, "Error", "System.Void", IL2CPP.RenderTypeName<string>(), IL2CPP.RenderTypeName<Il2CppStringArray>());
 	}
 
 	/// <summary>

@@ -85,8 +85,8 @@ public sealed class ZMUnityUtility : Il2CppSystem.Object
 		// Field handle for the direct accessors. Its name must match the native field exactly, or
 		// the lookup yields no field.
 		NativeFieldInfoPtr_asyncRequestStringWrapper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZMUnityUtility>.NativeClassPtr, "asyncRequestStringWrapper");
-		NativeMethodInfoPtr_get_AsyncRequestStringWrapper_Public_Static_get_IAsyncRequestStringWrapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMUnityUtility>.NativeClassPtr, isGeneric: false, "get_AsyncRequestStringWrapper", IL2CPP.RenderTypeName<IAsyncRequestStringWrapper>(isArray: false));
-		NativeMethodInfoPtr_set_AsyncRequestStringWrapper_Public_Static_set_Void_IAsyncRequestStringWrapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMUnityUtility>.NativeClassPtr, isGeneric: false, "set_AsyncRequestStringWrapper", "System.Void", IL2CPP.RenderTypeName<IAsyncRequestStringWrapper>(isArray: false));
+		NativeMethodInfoPtr_get_AsyncRequestStringWrapper_Public_Static_get_IAsyncRequestStringWrapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMUnityUtility>.NativeClassPtr, isGeneric: false, "get_AsyncRequestStringWrapper", IL2CPP.RenderTypeName<IAsyncRequestStringWrapper>());
+		NativeMethodInfoPtr_set_AsyncRequestStringWrapper_Public_Static_set_Void_IAsyncRequestStringWrapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZMUnityUtility>.NativeClassPtr, isGeneric: false, "set_AsyncRequestStringWrapper", "System.Void", IL2CPP.RenderTypeName<IAsyncRequestStringWrapper>());
 	}
 
 	public ZMUnityUtility(IntPtr pointer)

@@ -124,7 +124,7 @@ public class ChangeAccountTW : ChangeAccountBase
 		ChangeAccountTW.NativeFieldInfoPtr_inputAccount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChangeAccountTW>.NativeClassPtr, "inputAccount");
 		// Overload resolution uses these eleven rendered type names in order, matching the
 		// argument array built in the constructor.
-		ChangeAccountTW.NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChangeAccountTW>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", IL2CPP.RenderTypeName<InputField>(isGeneric: false), IL2CPP.RenderTypeName<Dropdown>(isGeneric: false), IL2CPP.RenderTypeName<InputField>(isGeneric: false), IL2CPP.RenderTypeName<InputField>(isGeneric: false), IL2CPP.RenderTypeName<ButtonEmptyInput>(isGeneric: false), IL2CPP.RenderTypeName<ButtonEmptyInput>(isGeneric: false), IL2CPP.RenderTypeName<Button>(isGeneric: false), IL2CPP.RenderTypeName<Button>(isGeneric: false), IL2CPP.RenderTypeName<Button>(isGeneric: false), IL2CPP.RenderTypeName<Button>(isGeneric: false), IL2CPP.RenderTypeName<Button>(isGeneric: false));
+		ChangeAccountTW.NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChangeAccountTW>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", IL2CPP.RenderTypeName<InputField>(), IL2CPP.RenderTypeName<Dropdown>(), IL2CPP.RenderTypeName<InputField>(), IL2CPP.RenderTypeName<InputField>(), IL2CPP.RenderTypeName<ButtonEmptyInput>(), IL2CPP.RenderTypeName<ButtonEmptyInput>(), IL2CPP.RenderTypeName<Button>(), IL2CPP.RenderTypeName<Button>(), IL2CPP.RenderTypeName<Button>(), IL2CPP.RenderTypeName<Button>(), IL2CPP.RenderTypeName<Button>());
 		ChangeAccountTW.NativeMethodInfoPtr_OnBtnConfirmClick_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChangeAccountTW>.NativeClassPtr, isGeneric: false, "OnBtnConfirmClick", "System.Void");
 		ChangeAccountTW.NativeMethodInfoPtr_OnBtnFindPasswordClick_Protected_Virtual_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChangeAccountTW>.NativeClassPtr, isGeneric: false, "OnBtnFindPasswordClick", "System.Void");
 		ChangeAccountTW.NativeMethodInfoPtr_OnBtnRegAccountClick_Protected_Virtual_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChangeAccountTW>.NativeClassPtr, isGeneric: false, "OnBtnRegAccountClick", "System.Void");
@@ -209,7 +209,7 @@ public class ChangeAccountTW : ChangeAccountBase
 			// The method is resolved by its native name and by the rendered type name of its one
 			// parameter, so both must match the native signature exactly or the pointer stays
 			// unresolved and OnConversionResult fails when invoked.
-			StaticLambdas.NativeMethodInfoPtr_OnConversionResult = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StaticLambdas>.NativeClassPtr, isGeneric: false, "<OnBtnConfirmClick>b__2_0", "System.Void", IL2CPP.RenderTypeName<IConversionResult>(isGeneric: false));
+			StaticLambdas.NativeMethodInfoPtr_OnConversionResult = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StaticLambdas>.NativeClassPtr, isGeneric: false, "<OnBtnConfirmClick>b__2_0", "System.Void", IL2CPP.RenderTypeName<IConversionResult>());
 		}
 
 		public StaticLambdas(IntPtr A_2)

@@ -78,9 +78,9 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
 			NativeFieldInfoPtr_useScene = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RequestSmsCodeTW>.NativeClassPtr, "useScene");
 			// Overloads are told apart by their full parameter type list, so these type names must
 			// match the native constructor signatures one for one.
-			NativeMethodInfoPtr_CtorWithDropdown = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RequestSmsCodeTW>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", IL2CPP.RenderTypeName<UnityEngine.UI.Dropdown>(isGeneric: false), IL2CPP.RenderTypeName<UnityEngine.UI.InputField>(isGeneric: false), IL2CPP.RenderTypeName<string>(isGeneric: false), IL2CPP.RenderTypeName<IxvaRia.SolteMex.Unity.UI.Common.ResponseHandler>(isGeneric: false), IL2CPP.RenderTypeName<Il2CppSystem.Nullable<IxvaRia.SolteMex.Unity.UI.Common.SMSCode_UseScene>>(isGeneric: false));
-			NativeMethodInfoPtr_CtorWithInputAccount = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RequestSmsCodeTW>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", IL2CPP.RenderTypeName<IxvaRia.SolteMex.Unity.UI.Common.IInputAccount>(isGeneric: false), IL2CPP.RenderTypeName<string>(isGeneric: false), IL2CPP.RenderTypeName<IxvaRia.SolteMex.Unity.UI.Common.ResponseHandler>(isGeneric: false), IL2CPP.RenderTypeName<Il2CppSystem.Nullable<IxvaRia.SolteMex.Unity.UI.Common.SMSCode_UseScene>>(isGeneric: false));
-			NativeMethodInfoPtr_OnBtnRequestSmsCodeClick = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RequestSmsCodeTW>.NativeClassPtr, isGeneric: false, "OnBtnRequestSmsCodeClick", "System.Void", IL2CPP.RenderTypeName<Il2CppSystem.Action>(isGeneric: false));
+			NativeMethodInfoPtr_CtorWithDropdown = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RequestSmsCodeTW>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", IL2CPP.RenderTypeName<UnityEngine.UI.Dropdown>(), IL2CPP.RenderTypeName<UnityEngine.UI.InputField>(), IL2CPP.RenderTypeName<string>(), IL2CPP.RenderTypeName<IxvaRia.SolteMex.Unity.UI.Common.ResponseHandler>(), IL2CPP.RenderTypeName<Il2CppSystem.Nullable<IxvaRia.SolteMex.Unity.UI.Common.SMSCode_UseScene>>());
+			NativeMethodInfoPtr_CtorWithInputAccount = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RequestSmsCodeTW>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", IL2CPP.RenderTypeName<IxvaRia.SolteMex.Unity.UI.Common.IInputAccount>(), IL2CPP.RenderTypeName<string>(), IL2CPP.RenderTypeName<IxvaRia.SolteMex.Unity.UI.Common.ResponseHandler>(), IL2CPP.RenderTypeName<Il2CppSystem.Nullable<IxvaRia.SolteMex.Unity.UI.Common.SMSCode_UseScene>>());
+			NativeMethodInfoPtr_OnBtnRequestSmsCodeClick = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RequestSmsCodeTW>.NativeClassPtr, isGeneric: false, "OnBtnRequestSmsCodeClick", "System.Void", IL2CPP.RenderTypeName<Il2CppSystem.Action>());
 		}
 
 		public RequestSmsCodeTW(IntPtr intPtr) : base(intPtr)
@@ -176,7 +176,7 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
 				NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OnBtnRequestSmsCodeClickClosure>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void");
 				// The callback body is the generated lambda method; OnRequestResult is only a
 				// readable alias for it.
-				NativeMethodInfoPtr_OnRequestResult = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OnBtnRequestSmsCodeClickClosure>.NativeClassPtr, isGeneric: false, "<OnBtnRequestSmsCodeClick>b__0", "System.Void", IL2CPP.RenderTypeName<IRenraLin>(isGeneric: false));
+				NativeMethodInfoPtr_OnRequestResult = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OnBtnRequestSmsCodeClickClosure>.NativeClassPtr, isGeneric: false, "<OnBtnRequestSmsCodeClick>b__0", "System.Void", IL2CPP.RenderTypeName<IRenraLin>());
 			}
 
 			public OnBtnRequestSmsCodeClickClosure(IntPtr intPtr) : base(intPtr)
