@@ -27,8 +27,8 @@ namespace Bolt
         }
 
         /// <summary>
-        /// The unit's action runs in the runtime, resolved on the unit's own class; most units forward
-        /// their own DoAction there without overriding this one.
+        /// The unit's action runs in the runtime, resolved on the unit's own class; the units override
+        /// it with a DoAction that forwards their own bound method.
         /// </summary>
         public virtual unsafe void DoAction(Flow flow)
         {

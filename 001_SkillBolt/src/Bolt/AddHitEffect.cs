@@ -119,7 +119,7 @@ namespace Bolt
         /// Runs the native node body for the given flow; a native exception surfaces as a managed
         /// one after the call.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;

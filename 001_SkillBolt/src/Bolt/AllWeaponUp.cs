@@ -83,7 +83,7 @@ namespace Bolt
         /// Passes the flow as the only argument; a null flow goes through as a zero pointer and any
         /// failure surfaces as a rethrown native exception.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);

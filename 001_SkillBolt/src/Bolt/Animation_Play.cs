@@ -110,7 +110,7 @@ namespace Bolt
         /// Invokes the native action with the given flow as its only argument; failures arrive
         /// through exc and are rethrown here.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);

@@ -133,7 +133,7 @@ namespace Bolt
 		/// The flow is passed as a native pointer; a null flow is forwarded as zero rather than
 		/// rejected here.
 		/// </summary>
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ApplyBoomCameraShake.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0);

@@ -89,7 +89,7 @@ public class AddinAutoShootManager : ActionUnit
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public unsafe void DoAction(Flow flow)
+	public unsafe override void DoAction(Flow flow)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -225,7 +225,7 @@ public class AfterEAutoTriggerQBy206 : ActionUnit
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public unsafe void DoAction(Flow flow)
+	public unsafe override void DoAction(Flow flow)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

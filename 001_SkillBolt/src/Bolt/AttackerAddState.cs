@@ -197,7 +197,7 @@ namespace Bolt
         /// The unit's action runs natively with the given flow. A null flow is passed on as a zero
         /// pointer, and any failure surfaces as an exception from the check below.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;

@@ -430,7 +430,7 @@ namespace Bolt
     /// Runs the node's action for the given flow. The flow pointer is passed without a not-null
     /// check, so handling a null flow is left to native code.
     /// </summary>
-    public unsafe void DoAction(Flow flow)
+    public unsafe override void DoAction(Flow flow)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr intPtr = default(IntPtr);

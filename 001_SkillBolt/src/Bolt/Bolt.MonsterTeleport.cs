@@ -88,7 +88,7 @@ public class MonsterTeleport : ActionUnit
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public unsafe void DoAction(Flow flow)
+	public unsafe override void DoAction(Flow flow)
 	{
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(flow);

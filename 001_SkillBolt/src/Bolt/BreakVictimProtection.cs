@@ -142,7 +142,7 @@ namespace Bolt
         /// Runs the node's effect for the given flow; a null flow is passed through as a zero
         /// pointer and is not checked here.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;

@@ -231,7 +231,7 @@ public class CameraMotionRotationTo : ActionUnit
 	/// Performs the step for the given flow in native code. Passing a null flow sends a zero
 	/// pointer to the native method.
 	/// </summary>
-	public unsafe void DoAction(Flow flow)
+	public unsafe override void DoAction(Flow flow)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

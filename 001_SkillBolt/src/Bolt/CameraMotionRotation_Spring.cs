@@ -174,7 +174,7 @@ namespace Bolt
 		/// Forwards the flow's native pointer. The native DoAction is protected and virtual and is
 		/// dispatched on the runtime class.
 		/// </summary>
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;

@@ -87,7 +87,7 @@ namespace Bolt
         /// Executes the node for the given flow; a null flow is forwarded as a zero pointer without
         /// a check.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;

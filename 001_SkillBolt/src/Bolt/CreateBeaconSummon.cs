@@ -168,7 +168,7 @@ public class CreateBeaconSummon : ActionUnit
 	/// Runs the node's native action for the given flow, resolving the virtual method against this
 	/// object so overrides apply.
 	/// </summary>
-	public unsafe void DoAction(Flow flow)
+	public unsafe override void DoAction(Flow flow)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);

@@ -123,7 +123,7 @@ namespace Bolt
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;

@@ -116,7 +116,7 @@ namespace Bolt
         /// A null flow is forwarded to native code as a zero pointer; whether that is accepted is
         /// decided there.
         /// </summary>
-        public unsafe void DoAction(Flow flow) {
+        public unsafe override void DoAction(Flow flow) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* FLOW_ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(flow) };

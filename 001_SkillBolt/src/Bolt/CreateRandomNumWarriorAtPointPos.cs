@@ -127,7 +127,7 @@ namespace Bolt
         /// Runs the node's native action for the given flow. A null flow is passed to native code
         /// as a zero pointer.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];

@@ -170,7 +170,7 @@ namespace Bolt
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);

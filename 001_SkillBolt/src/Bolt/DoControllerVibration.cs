@@ -212,7 +212,7 @@ namespace Bolt
         /// Runs the vibration action for one flow, passing the flow's native pointer as the only
         /// argument.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 

@@ -55,7 +55,7 @@ namespace Bolt
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];

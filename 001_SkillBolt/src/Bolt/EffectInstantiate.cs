@@ -334,7 +334,7 @@ namespace Bolt
 		/// Run step for one execution of the node. The flow is handed to native code, which reads
 		/// the inputs from it and performs the spawn.
 		/// </summary>
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);

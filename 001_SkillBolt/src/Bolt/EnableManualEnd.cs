@@ -126,7 +126,7 @@ namespace Bolt
         /// Runs the native action for this unit. A null flow is passed as a zero pointer and left
         /// for the native code to handle.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);

@@ -122,7 +122,7 @@ namespace Bolt
         /// <summary>
         /// Executes the native action with the given flow. A null flow becomes a zero pointer.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);

@@ -96,7 +96,7 @@ namespace Bolt
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;

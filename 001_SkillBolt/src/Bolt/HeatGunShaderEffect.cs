@@ -114,7 +114,7 @@ public class HeatGunShaderEffect : ActionUnit
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
-    public unsafe void DoAction(Flow flow)
+    public unsafe override void DoAction(Flow flow)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);

@@ -87,7 +87,7 @@ namespace Bolt
         /// The flow is passed through as a native pointer, and the action runs on the object's own
         /// class implementation.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;

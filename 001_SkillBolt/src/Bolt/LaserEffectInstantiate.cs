@@ -286,7 +286,7 @@ namespace Bolt
 		/// Runs the node's action for the given flow through virtual dispatch. A null flow is
 		/// passed to native code as a zero pointer rather than rejected here.
 		/// </summary>
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);

@@ -69,7 +69,7 @@ namespace Bolt
 		/// <summary>
 		/// Runs the node's native action for the given flow, with virtual dispatch like Definition.
 		/// </summary>
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;

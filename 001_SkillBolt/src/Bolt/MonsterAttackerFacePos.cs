@@ -124,7 +124,7 @@ namespace Bolt
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IntPtr intPtr = default;
 			IntPtr* ptr = stackalloc IntPtr[1];

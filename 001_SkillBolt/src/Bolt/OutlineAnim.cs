@@ -68,7 +68,7 @@ namespace Bolt
 		/// <summary>
 		/// Runs the node's native action for the given flow through virtual dispatch.
 		/// </summary>
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;

@@ -354,7 +354,7 @@ namespace Bolt
 		/// Executes the node's action for the given flow. A null flow is passed as a zero pointer
 		/// rather than rejected here.
 		/// </summary>
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPointer = default(IntPtr);

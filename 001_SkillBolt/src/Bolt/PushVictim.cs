@@ -240,7 +240,7 @@ namespace Bolt
         /// Passes the flow pointer unchanged; a null flow reaches native code as a zero pointer and
         /// any error it raises comes back as an exception.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];

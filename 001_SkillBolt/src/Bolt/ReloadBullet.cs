@@ -60,7 +60,7 @@ namespace Bolt
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;

@@ -53,7 +53,7 @@ public class SaveStart : ActionUnit
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void DoAction(Flow flow)
+    public unsafe override void DoAction(Flow flow)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);

@@ -281,7 +281,7 @@ namespace Bolt
 		/// Runs the native action for one pass of the given flow. Flow may be null here, and the
 		/// native side decides how to handle that.
 		/// </summary>
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;

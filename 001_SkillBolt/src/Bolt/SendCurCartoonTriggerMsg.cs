@@ -81,7 +81,7 @@ namespace Bolt
         }
 
         // System.Void Bolt.SendCurCartoonTriggerMsg::DoAction(Flow flow)
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __args = stackalloc IntPtr[1];

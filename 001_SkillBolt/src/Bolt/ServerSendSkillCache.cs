@@ -109,7 +109,7 @@ namespace Bolt
         }
 
         // System.Void Bolt.ServerSendSkillCache::DoAction(Flow flow)
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __args = stackalloc IntPtr[1];

@@ -128,7 +128,7 @@ namespace Bolt
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IntPtr intPtr = default(IntPtr);
             void** ptr = stackalloc void*[1];

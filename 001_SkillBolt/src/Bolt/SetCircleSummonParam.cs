@@ -268,7 +268,7 @@ namespace Bolt
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;

@@ -86,7 +86,7 @@ public class SetCustomPos : ActionUnit
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public unsafe void DoAction(Flow flow)
+	public unsafe override void DoAction(Flow flow)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

@@ -117,7 +117,7 @@ namespace Bolt
         /// Runs the native action for the given flow. A null flow is passed through as a zero
         /// pointer, and any native exception is rethrown after the call.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);

@@ -142,7 +142,7 @@ namespace Bolt
         /// Forwards the flow to the native action, which applies the angle and distance. Native
         /// exceptions surface here as managed exceptions.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);

@@ -75,7 +75,7 @@ namespace Bolt {
 		/// The flow is passed as its native pointer; a null flow reaches the native method as zero
 		/// and any resulting native exception is rethrown below.
 		/// </summary>
-		public unsafe void DoAction(Flow flow) {
+		public unsafe override void DoAction(Flow flow) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];

@@ -123,7 +123,7 @@ namespace Bolt
         /// Forwards the running Flow to the native DoAction, which performs the action itself; a
         /// null flow reaches native code as a zero pointer.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;

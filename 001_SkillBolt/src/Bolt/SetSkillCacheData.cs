@@ -119,7 +119,7 @@ namespace Bolt
         /// skill cache; range checks on the index, if any, happen there and any failure is rethrown
         /// just below.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;

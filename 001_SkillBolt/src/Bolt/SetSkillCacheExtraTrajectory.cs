@@ -131,7 +131,7 @@ namespace Bolt
         /// Performs the node's native action for the given flow; a null flow is passed through as a
         /// zero pointer.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);

@@ -161,7 +161,7 @@ namespace Bolt
         /// Runs the native action for one flow step; any native exception during the action
         /// surfaces here as a managed throw.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);

@@ -129,7 +129,7 @@ public class ShowChainEffect : ActionUnit
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	public unsafe void DoAction(Flow flow)
+	public unsafe override void DoAction(Flow flow)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

@@ -248,7 +248,7 @@ namespace Bolt
         /// Runs the node's native action for the given flow; a null flow is passed through as a
         /// zero pointer.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SoundInstantiateNew.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0);

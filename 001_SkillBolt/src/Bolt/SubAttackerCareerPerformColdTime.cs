@@ -96,7 +96,7 @@ public class SubAttackerCareerPerformColdTime : ActionUnit
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public unsafe void DoAction(Flow flow)
+	public unsafe override void DoAction(Flow flow)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default;

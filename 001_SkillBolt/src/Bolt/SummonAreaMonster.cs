@@ -167,7 +167,7 @@ public class SummonAreaMonster : ActionUnit
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public unsafe void DoAction(Flow flow)
+	public unsafe override void DoAction(Flow flow)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default;

@@ -172,7 +172,7 @@ namespace Bolt
 		/// Runs the native action for one flow; the flow is passed as its native pointer, and a
 		/// null flow arrives as zero.
 		/// </summary>
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;

@@ -152,7 +152,7 @@ namespace Bolt
 		/// Runs the summon step natively for the given flow; a null flow is sent as a zero pointer
 		/// and any failure returns as a managed exception.
 		/// </summary>
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);

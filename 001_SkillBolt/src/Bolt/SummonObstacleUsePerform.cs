@@ -187,7 +187,7 @@ namespace Bolt
 		/// Runs the obstacle placement and performance natively for the given flow; a null flow
 		/// goes through as a zero pointer.
 		/// </summary>
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);

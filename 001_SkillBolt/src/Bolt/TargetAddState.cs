@@ -256,7 +256,7 @@ namespace Bolt
         /// Forwards the node's run step to native code; the flow passed here is the one the native
         /// action reads its inputs from.
         /// </summary>
-        public unsafe void DoAction(Flow flow)
+        public unsafe override void DoAction(Flow flow)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;

@@ -136,7 +136,7 @@ public class TargetRemoveState : ActionUnit
     /// <summary>
     /// Performs the removal for one flow through the runtime's DoAction.
     /// </summary>
-    public unsafe void DoAction(Flow flow)
+    public unsafe override void DoAction(Flow flow)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);

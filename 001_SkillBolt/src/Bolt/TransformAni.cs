@@ -75,7 +75,7 @@ namespace Bolt
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);

@@ -219,7 +219,7 @@ namespace Bolt
 		/// The flow is passed as a pointer; a null flow reaches native code as zero. Native
 		/// exceptions are rethrown after the call returns.
 		/// </summary>
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];

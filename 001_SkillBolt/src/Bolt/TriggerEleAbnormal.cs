@@ -133,7 +133,7 @@ namespace Bolt
 		/// <summary>
 		/// The flow pointer is passed through as is; a null flow reaches native code as zero.
 		/// </summary>
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);

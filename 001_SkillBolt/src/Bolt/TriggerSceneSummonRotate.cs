@@ -130,7 +130,7 @@ namespace Bolt
 		/// <summary>
 		/// A null flow is forwarded as a zero pointer without a managed check.
 		/// </summary>
-		public unsafe void DoAction(Flow flow)
+		public unsafe override void DoAction(Flow flow)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);

@@ -148,7 +148,7 @@ public class WeaponDamage : ActionUnit
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
-	public unsafe void DoAction(Flow flow)
+	public unsafe override void DoAction(Flow flow)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exception = default(IntPtr);
