@@ -106,11 +106,11 @@ namespace Bolt
             NativeFieldInfoPtr__summary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UnlockMonsterAttackerFace>.NativeClassPtr, "_summary");
             // Overloads are told apart by return type and parameter type names, so these strings
             // must match the native signatures exactly.
-            NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnlockMonsterAttackerFace>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>(), (string[])(object)new string[0]);
-            NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnlockMonsterAttackerFace>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", (string[])(object)new string[1] { IL2CPP.RenderTypeName<string>() });
-            NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnlockMonsterAttackerFace>.NativeClassPtr, isGeneric: false, "Definition", "System.Void", (string[])(object)new string[0]);
-            NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnlockMonsterAttackerFace>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", (string[])(object)new string[1] { IL2CPP.RenderTypeName<Flow>() });
-            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnlockMonsterAttackerFace>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", (string[])(object)new string[0]);
+            NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnlockMonsterAttackerFace>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>(), new string[0]);
+            NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnlockMonsterAttackerFace>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", new string[1] { IL2CPP.RenderTypeName<string>() });
+            NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnlockMonsterAttackerFace>.NativeClassPtr, isGeneric: false, "Definition", "System.Void", new string[0]);
+            NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnlockMonsterAttackerFace>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", new string[1] { IL2CPP.RenderTypeName<Flow>() });
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnlockMonsterAttackerFace>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
         }
 
         /// <summary>

@@ -222,22 +222,22 @@ namespace Bolt
             // used.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr);
             NativeFieldInfoPtr__summary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, "_summary");
-            NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>(), (string[])(object)new string[0]);
-            NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", (string[])(object)new string[1] { IL2CPP.RenderTypeName<string>() });
+            NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "get_summary", IL2CPP.RenderTypeName<string>(), new string[0]);
+            NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "set_summary", "System.Void", new string[1] { IL2CPP.RenderTypeName<string>() });
             // Getter and setter handles are matched by name plus ValueInput type name; a mismatch
             // with the native signature leaves the handle unresolved.
-            NativeMethodInfoPtr_get_viiState_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "get_viiState", IL2CPP.RenderTypeName<ValueInput>(), (string[])(object)new string[0]);
-            NativeMethodInfoPtr_set_viiState_Public_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "set_viiState", "System.Void", (string[])(object)new string[1] { IL2CPP.RenderTypeName<ValueInput>() });
-            NativeMethodInfoPtr_get_viiTime_Public_get_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "get_viiTime", IL2CPP.RenderTypeName<ValueInput>(), (string[])(object)new string[0]);
-            NativeMethodInfoPtr_set_viiTime_Public_set_Void_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "set_viiTime", "System.Void", (string[])(object)new string[1] { IL2CPP.RenderTypeName<ValueInput>() });
-            NativeMethodInfoPtr_get_viiWithPF_Public_get_ValueInput_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "get_viiWithPF", IL2CPP.RenderTypeName<ValueInput>(), (string[])(object)new string[0]);
-            NativeMethodInfoPtr_set_viiWithPF_Public_set_Void_ValueInput_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "set_viiWithPF", "System.Void", (string[])(object)new string[1] { IL2CPP.RenderTypeName<ValueInput>() });
-            NativeMethodInfoPtr_get_viargs_Public_get_ValueInput_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "get_viargs", IL2CPP.RenderTypeName<ValueInput>(), (string[])(object)new string[0]);
-            NativeMethodInfoPtr_set_viargs_Public_set_Void_ValueInput_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "set_viargs", "System.Void", (string[])(object)new string[1] { IL2CPP.RenderTypeName<ValueInput>() });
-            NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "Definition", "System.Void", (string[])(object)new string[0]);
-            NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", (string[])(object)new string[1] { IL2CPP.RenderTypeName<Flow>() });
+            NativeMethodInfoPtr_get_viiState_Public_get_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "get_viiState", IL2CPP.RenderTypeName<ValueInput>(), new string[0]);
+            NativeMethodInfoPtr_set_viiState_Public_set_Void_ValueInput_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "set_viiState", "System.Void", new string[1] { IL2CPP.RenderTypeName<ValueInput>() });
+            NativeMethodInfoPtr_get_viiTime_Public_get_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "get_viiTime", IL2CPP.RenderTypeName<ValueInput>(), new string[0]);
+            NativeMethodInfoPtr_set_viiTime_Public_set_Void_ValueInput_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "set_viiTime", "System.Void", new string[1] { IL2CPP.RenderTypeName<ValueInput>() });
+            NativeMethodInfoPtr_get_viiWithPF_Public_get_ValueInput_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "get_viiWithPF", IL2CPP.RenderTypeName<ValueInput>(), new string[0]);
+            NativeMethodInfoPtr_set_viiWithPF_Public_set_Void_ValueInput_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "set_viiWithPF", "System.Void", new string[1] { IL2CPP.RenderTypeName<ValueInput>() });
+            NativeMethodInfoPtr_get_viargs_Public_get_ValueInput_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "get_viargs", IL2CPP.RenderTypeName<ValueInput>(), new string[0]);
+            NativeMethodInfoPtr_set_viargs_Public_set_Void_ValueInput_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "set_viargs", "System.Void", new string[1] { IL2CPP.RenderTypeName<ValueInput>() });
+            NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "Definition", "System.Void", new string[0]);
+            NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, "DoAction", "System.Void", new string[1] { IL2CPP.RenderTypeName<Flow>() });
             // The parameterless native constructor handle used by the public constructor above.
-            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", (string[])(object)new string[0]);
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VictimAddState>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
         }
 
         /// <summary>

@@ -167,14 +167,14 @@ public class WinkPosCartoon : CCartoonBase
 		// Each type-name array must list the native parameters in their exact order and count, or
 		// the lookup will not match the overload. For example, Enable takes 10 arguments with a
 		// Vector3 second, while EnableShow takes 9 with no Vector3.
-		NativeMethodInfoPtr_Init_Public_Virtual_Void_CSkillBase_CCartoonBase_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "Init", "System.Void", (string[])(object)new string[4]
+		NativeMethodInfoPtr_Init_Public_Virtual_Void_CSkillBase_CCartoonBase_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "Init", "System.Void", new string[4]
 		{
 			IL2CPP.RenderTypeName<CSkillBase>(),
 			IL2CPP.RenderTypeName<CCartoonBase>(),
 			IL2CPP.RenderTypeName<int>(),
 			IL2CPP.RenderTypeName<int>()
 		});
-		NativeMethodInfoPtr_Enable_Public_Void_CSkillBase_Vector3_Single_Single_Single_Single_OBJ_TYPE_Boolean_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "Enable", "System.Void", (string[])(object)new string[10]
+		NativeMethodInfoPtr_Enable_Public_Void_CSkillBase_Vector3_Single_Single_Single_Single_OBJ_TYPE_Boolean_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "Enable", "System.Void", new string[10]
 		{
 			IL2CPP.RenderTypeName<CSkillBase>(),
 			IL2CPP.RenderTypeName<Vector3>(),
@@ -187,7 +187,7 @@ public class WinkPosCartoon : CCartoonBase
 			IL2CPP.RenderTypeName<bool>(),
 			IL2CPP.RenderTypeName<float>()
 		});
-		NativeMethodInfoPtr_EnableCtrl_Public_Void_CSkillBase_Vector3_Single_Single_Single_Single_OBJ_TYPE_Boolean_Boolean_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "EnableCtrl", "System.Void", (string[])(object)new string[10]
+		NativeMethodInfoPtr_EnableCtrl_Public_Void_CSkillBase_Vector3_Single_Single_Single_Single_OBJ_TYPE_Boolean_Boolean_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "EnableCtrl", "System.Void", new string[10]
 		{
 			IL2CPP.RenderTypeName<CSkillBase>(),
 			IL2CPP.RenderTypeName<Vector3>(),
@@ -200,7 +200,7 @@ public class WinkPosCartoon : CCartoonBase
 			IL2CPP.RenderTypeName<bool>(),
 			IL2CPP.RenderTypeName<float>()
 		});
-		NativeMethodInfoPtr_EnableShow_Public_Void_CSkillBase_Single_Single_Single_Single_OBJ_TYPE_Boolean_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "EnableShow", "System.Void", (string[])(object)new string[9]
+		NativeMethodInfoPtr_EnableShow_Public_Void_CSkillBase_Single_Single_Single_Single_OBJ_TYPE_Boolean_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "EnableShow", "System.Void", new string[9]
 		{
 			IL2CPP.RenderTypeName<CSkillBase>(),
 			IL2CPP.RenderTypeName<float>(),
@@ -212,21 +212,21 @@ public class WinkPosCartoon : CCartoonBase
 			IL2CPP.RenderTypeName<bool>(),
 			IL2CPP.RenderTypeName<float>()
 		});
-		NativeMethodInfoPtr__UpdateHitInfo_Private_Boolean_CSkillBase_RaycastHit_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "_UpdateHitInfo", IL2CPP.RenderTypeName<bool>(), (string[])(object)new string[2]
+		NativeMethodInfoPtr__UpdateHitInfo_Private_Boolean_CSkillBase_RaycastHit_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "_UpdateHitInfo", IL2CPP.RenderTypeName<bool>(), new string[2]
 		{
 			IL2CPP.RenderTypeName<CSkillBase>(),
 			IL2CPP.RenderTypeName<RaycastHit>()
 		});
-		NativeMethodInfoPtr__addHitInfo_Private_Boolean_CSkillBase_RaycastHit_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "_addHitInfo", IL2CPP.RenderTypeName<bool>(), (string[])(object)new string[2]
+		NativeMethodInfoPtr__addHitInfo_Private_Boolean_CSkillBase_RaycastHit_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "_addHitInfo", IL2CPP.RenderTypeName<bool>(), new string[2]
 		{
 			IL2CPP.RenderTypeName<CSkillBase>(),
 			IL2CPP.RenderTypeName<RaycastHit>()
 		});
-		NativeMethodInfoPtr_UpdateWink_Private_Boolean_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "UpdateWink", IL2CPP.RenderTypeName<bool>(), (string[])(object)new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
-		NativeMethodInfoPtr_HitTargetCtrl_Protected_Virtual_Boolean_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "HitTargetCtrl", IL2CPP.RenderTypeName<bool>(), (string[])(object)new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
-		NativeMethodInfoPtr_IsOverCtrl_Protected_Virtual_Boolean_CSkillBase_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "IsOverCtrl", IL2CPP.RenderTypeName<bool>(), (string[])(object)new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
-		NativeMethodInfoPtr_HitTargetShow_Protected_Virtual_Boolean_CSkillBase_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "HitTargetShow", IL2CPP.RenderTypeName<bool>(), (string[])(object)new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
-		NativeMethodInfoPtr_IsOverShow_Protected_Virtual_Boolean_CSkillBase_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "IsOverShow", IL2CPP.RenderTypeName<bool>(), (string[])(object)new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
+		NativeMethodInfoPtr_UpdateWink_Private_Boolean_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "UpdateWink", IL2CPP.RenderTypeName<bool>(), new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
+		NativeMethodInfoPtr_HitTargetCtrl_Protected_Virtual_Boolean_CSkillBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "HitTargetCtrl", IL2CPP.RenderTypeName<bool>(), new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
+		NativeMethodInfoPtr_IsOverCtrl_Protected_Virtual_Boolean_CSkillBase_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "IsOverCtrl", IL2CPP.RenderTypeName<bool>(), new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
+		NativeMethodInfoPtr_HitTargetShow_Protected_Virtual_Boolean_CSkillBase_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "HitTargetShow", IL2CPP.RenderTypeName<bool>(), new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
+		NativeMethodInfoPtr_IsOverShow_Protected_Virtual_Boolean_CSkillBase_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, "IsOverShow", IL2CPP.RenderTypeName<bool>(), new string[1] { IL2CPP.RenderTypeName<CSkillBase>() });
 		// The native constructor takes no arguments, so the parameter list is empty.
 		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WinkPosCartoon>.NativeClassPtr, isGeneric: false, ".ctor", "System.Void", new string[0]);
 	}
