@@ -30,7 +30,7 @@ public class MoveToGuide : GuideObject
 	private static readonly IntPtr NativeMethodInfoPtr_judgePos_Public_Boolean_0;
 
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type((IntPtr)Il2CppClassPointerStore<MoveToGuide>.NativeClassPtr));
+	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MoveToGuide>.NativeClassPtr));
 
 	public unsafe int PlayerID
 	{

@@ -29,7 +29,7 @@ public class MoveToGuideWithEffect : GuideObject
 	private static readonly IntPtr NativeMethodInfoPtr_HeroActionChange_Public_Void_ArrayOf_Object_0;
 
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type((IntPtr)Il2CppClassPointerStore<MoveToGuideWithEffect>.NativeClassPtr));
+	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MoveToGuideWithEffect>.NativeClassPtr));
 
 	public unsafe int PlayerID
 	{

@@ -81,7 +81,7 @@ public sealed class SettingManager : Il2CppSystem.Object
 		}
 
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.", false)]
-		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type((IntPtr)Il2CppClassPointerStore<SettingManager.AssignMethod>.NativeClassPtr));
+		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<SettingManager.AssignMethod>.NativeClassPtr));
 
 		/// <summary>
 		/// Lets a plain managed Action be assigned wherever an AssignMethod is expected; the
@@ -114,7 +114,7 @@ public sealed class SettingManager : Il2CppSystem.Object
 		/// the allocation alone leaves the object uninitialised.
 		/// </summary>
 		public unsafe LanguageSetHelpLambdas()
-			: this(IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr))
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr))
 		{
 			IntPtr exceptionPtr = default(IntPtr);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
@@ -128,7 +128,7 @@ public sealed class SettingManager : Il2CppSystem.Object
 			Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, "<>c");
 			// Forces the native static constructor to run so the cached lambda fields and the
 			// singleton exist before the getters read them.
-			IL2CPP.il2cpp_runtime_class_init((IntPtr)Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr);
 			// "<>9" is the single shared instance of the lambda holder; the "<>9__11_n" fields
 			// below are the cached delegates for lambdas 0 to 9 of the method with index 11.
 			NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr, "<>9");
@@ -163,7 +163,7 @@ public sealed class SettingManager : Il2CppSystem.Object
 		}
 
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.", false)]
-		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type((IntPtr)Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr));
+		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<SettingManager.LanguageSetHelpLambdas>.NativeClassPtr));
 
 		/// <summary>
 		/// Reads and writes the native static singleton; a zero pointer comes back as null, and
@@ -600,7 +600,7 @@ public sealed class SettingManager : Il2CppSystem.Object
 		Il2CppClassPointerStore<SettingManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Setting", "SettingManager");
 		// Runs the native static constructor so the static fields read below are initialised
 		// rather than left at their zero defaults.
-		IL2CPP.il2cpp_runtime_class_init((IntPtr)Il2CppClassPointerStore<SettingManager>.NativeClassPtr);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SettingManager>.NativeClassPtr);
 		// Field names are matched exactly; renaming a managed property does not change these
 		// strings.
 		NativeFieldInfoPtr_SettingSelectDict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SettingManager>.NativeClassPtr, "SettingSelectDict");
@@ -663,7 +663,7 @@ public sealed class SettingManager : Il2CppSystem.Object
 	/// Kept only for older callers; new code should use Il2CppType.Of&lt;T&gt;().
 	/// </summary>
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.", false)]
-	public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type((IntPtr)Il2CppClassPointerStore<SettingManager>.NativeClassPtr));
+	public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<SettingManager>.NativeClassPtr));
 
 	/// <summary>
 	/// Each call builds a new wrapper around the same native dictionary, so changes through one

@@ -22,7 +22,7 @@ namespace SkillBolt
 		{
 			get
 			{
-				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type((IntPtr)Il2CppClassPointerStore<MonsterMoveCartoon>.NativeClassPtr));
+				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MonsterMoveCartoon>.NativeClassPtr));
 			}
 		}
 

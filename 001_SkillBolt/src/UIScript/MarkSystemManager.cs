@@ -16,7 +16,7 @@ namespace UIScript
 		{
 			get
 			{
-				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type((IntPtr)Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr));
+				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr));
 			}
 		}
 
@@ -329,7 +329,7 @@ namespace UIScript
 		/// Allocates a new native object, then runs its native constructor; without the second step
 		/// the object's fields stay uninitialised.
 		/// </summary>
-		public unsafe MarkSystemManager() : this(IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr))
+		public unsafe MarkSystemManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MarkSystemManager>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
 			IL2CPP.il2cpp_runtime_invoke(MarkSystemManager.NativeMethodInfoPtr_Method_Public_Void_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
@@ -477,7 +477,7 @@ namespace UIScript
 		[ObfuscatedName("UIScript.MarkSystemManager/<>c__DisplayClass24_0")]
 		public sealed class ObjectCompilerGeneratedNPrivateSealedInmaMaUnique : Il2CppSystem.Object
 		{
-			public unsafe ObjectCompilerGeneratedNPrivateSealedInmaMaUnique() : this(IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<MarkSystemManager.ObjectCompilerGeneratedNPrivateSealedInmaMaUnique>.NativeClassPtr))
+			public unsafe ObjectCompilerGeneratedNPrivateSealedInmaMaUnique() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MarkSystemManager.ObjectCompilerGeneratedNPrivateSealedInmaMaUnique>.NativeClassPtr))
 			{
 				IntPtr exception = IntPtr.Zero;
 				IL2CPP.il2cpp_runtime_invoke(MarkSystemManager.ObjectCompilerGeneratedNPrivateSealedInmaMaUnique.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
@@ -525,7 +525,7 @@ namespace UIScript
 			{
 				get
 				{
-					return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type((IntPtr)Il2CppClassPointerStore<MarkSystemManager.ObjectCompilerGeneratedNPrivateSealedInmaMaUnique>.NativeClassPtr));
+					return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MarkSystemManager.ObjectCompilerGeneratedNPrivateSealedInmaMaUnique>.NativeClassPtr));
 				}
 			}
 

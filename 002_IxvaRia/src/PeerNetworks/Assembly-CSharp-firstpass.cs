@@ -90,26 +90,26 @@ namespace PeerNetworks
             // _buff exists when it is first read.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr);
             PacketHelper.NativeFieldInfoPtr__buff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, "_buff");
-            PacketHelper.NativeMethodInfoPtr_Ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
-            PacketHelper.NativeMethodInfoPtr_SetCmd_Public_Static_Void_IPacket_Int32_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "SetCmd", "System.Void", new string[2]
+            PacketHelper.NativeMethodInfoPtr_Ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            PacketHelper.NativeMethodInfoPtr_SetCmd_Public_Static_Void_IPacket_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "SetCmd", "System.Void", new string[2]
             {
                 IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false),
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PacketHelper.NativeMethodInfoPtr_GetCmd_Public_Static_Int32_IPacket_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetCmd", IL2CPP.RenderTypeName<int>(false), new string[1]
+            PacketHelper.NativeMethodInfoPtr_GetCmd_Public_Static_Int32_IPacket_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetCmd", IL2CPP.RenderTypeName<int>(false), new string[1]
             {
                 IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false)
             });
-            PacketHelper.NativeMethodInfoPtr_SetPingAck_Public_Static_Void_IPacket_Byte_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "SetPingAck", "System.Void", new string[2]
+            PacketHelper.NativeMethodInfoPtr_SetPingAck_Public_Static_Void_IPacket_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "SetPingAck", "System.Void", new string[2]
             {
                 IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false),
                 IL2CPP.RenderTypeName<byte>(false)
             });
-            PacketHelper.NativeMethodInfoPtr_GetPingAck_Public_Static_Byte_IPacket_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetPingAck", IL2CPP.RenderTypeName<byte>(false), new string[1]
+            PacketHelper.NativeMethodInfoPtr_GetPingAck_Public_Static_Byte_IPacket_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetPingAck", IL2CPP.RenderTypeName<byte>(false), new string[1]
             {
                 IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false)
             });
-            PacketHelper.NativeMethodInfoPtr_SetVoiceData_Public_Static_Void_IPacket_ArrayOf_Byte_UInt32_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "SetVoiceData", "System.Void", new string[3]
+            PacketHelper.NativeMethodInfoPtr_SetVoiceData_Public_Static_Void_IPacket_ArrayOf_Byte_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "SetVoiceData", "System.Void", new string[3]
             {
                 IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false),
                 IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false),
@@ -118,35 +118,35 @@ namespace PeerNetworks
             // The two GetVoiceData overloads share a name and are told apart only by parameter
             // count and which parameters are by reference (the true flag), so these signatures
             // must match the native ones exactly or the lookup fails.
-            PacketHelper.NativeMethodInfoPtr_GetVoiceData_Public_Static_Boolean_IPacket_ArrayOf_Byte_byref_UInt32_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetVoiceData", IL2CPP.RenderTypeName<bool>(false), new string[3]
+            PacketHelper.NativeMethodInfoPtr_GetVoiceData_Public_Static_Boolean_IPacket_ArrayOf_Byte_byref_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetVoiceData", IL2CPP.RenderTypeName<bool>(false), new string[3]
             {
                 IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false),
                 IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false),
                 IL2CPP.RenderTypeName<uint>(true)
             });
-            PacketHelper.NativeMethodInfoPtr_GetVoiceData_Public_Static_Boolean_IPacket_byref_ArrayOf_Byte_byref_UInt32_byref_UInt32_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetVoiceData", IL2CPP.RenderTypeName<bool>(false), new string[4]
+            PacketHelper.NativeMethodInfoPtr_GetVoiceData_Public_Static_Boolean_IPacket_byref_ArrayOf_Byte_byref_UInt32_byref_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetVoiceData", IL2CPP.RenderTypeName<bool>(false), new string[4]
             {
                 IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false),
                 IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(true),
                 IL2CPP.RenderTypeName<uint>(true),
                 IL2CPP.RenderTypeName<uint>(true)
             });
-            PacketHelper.NativeMethodInfoPtr_SetVoiceStat_Public_Static_Void_IPacket_Int32_1 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "SetVoiceStat", "System.Void", new string[2]
+            PacketHelper.NativeMethodInfoPtr_SetVoiceStat_Public_Static_Void_IPacket_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "SetVoiceStat", "System.Void", new string[2]
             {
                 IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false),
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PacketHelper.NativeMethodInfoPtr_GetVoiceStat_Public_Static_Boolean_IPacket_byref_Int32_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetVoiceStat", IL2CPP.RenderTypeName<bool>(false), new string[2]
+            PacketHelper.NativeMethodInfoPtr_GetVoiceStat_Public_Static_Boolean_IPacket_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetVoiceStat", IL2CPP.RenderTypeName<bool>(false), new string[2]
             {
                 IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(true),
                 IL2CPP.RenderTypeName<int>(true)
             });
-            PacketHelper.NativeMethodInfoPtr_SetVoiceMicpVolume_Public_Static_Void_IPacket_Int32_2 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "SetVoiceMicpVolume", "System.Void", new string[2]
+            PacketHelper.NativeMethodInfoPtr_SetVoiceMicpVolume_Public_Static_Void_IPacket_Int32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "SetVoiceMicpVolume", "System.Void", new string[2]
             {
                 IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false),
                 IL2CPP.RenderTypeName<int>(false)
             });
-            PacketHelper.NativeMethodInfoPtr_GetVoiceMicpVolume_Public_Static_Boolean_IPacket_byref_Int32_1 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetVoiceMicpVolume", IL2CPP.RenderTypeName<bool>(false), new string[2]
+            PacketHelper.NativeMethodInfoPtr_GetVoiceMicpVolume_Public_Static_Boolean_IPacket_byref_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetVoiceMicpVolume", IL2CPP.RenderTypeName<bool>(false), new string[2]
             {
                 IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(true),
                 IL2CPP.RenderTypeName<int>(true)
@@ -301,34 +301,34 @@ namespace PeerNetworks
             Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "PeerNetworks", "PeerPacketPoolAdapter");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr);
             PeerPacketPoolAdapter.NativeFieldInfoPtr__packetPool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, "_packetPool");
-            PeerPacketPoolAdapter.NativeMethodInfoPtr_Ctor_Public_Void_IPacketPool_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, ".ctor", "System.Void", new string[1]
+            PeerPacketPoolAdapter.NativeMethodInfoPtr_Ctor_Public_Void_IPacketPool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, ".ctor", "System.Void", new string[1]
             {
                 IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacketPool>(false)
             });
-            PeerPacketPoolAdapter.NativeMethodInfoPtr_Create_Public_Virtual_Final_New_IPacket_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "Create", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[0]);
+            PeerPacketPoolAdapter.NativeMethodInfoPtr_Create_Public_Virtual_Final_New_IPacket_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "Create", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[0]);
             // Create has three overloads; they are distinguished only by parameter list (none, a
             // uint, or a packet), so the type names must match the native signatures.
-            PeerPacketPoolAdapter.NativeMethodInfoPtr_Create_Public_Virtual_Final_New_IPacket_UInt32_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "Create", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[1] { IL2CPP.RenderTypeName<uint>(false) });
-            PeerPacketPoolAdapter.NativeMethodInfoPtr_Create_Public_Virtual_Final_New_IPacket_IPacket_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "Create", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[1]
+            PeerPacketPoolAdapter.NativeMethodInfoPtr_Create_Public_Virtual_Final_New_IPacket_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "Create", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[1] { IL2CPP.RenderTypeName<uint>(false) });
+            PeerPacketPoolAdapter.NativeMethodInfoPtr_Create_Public_Virtual_Final_New_IPacket_IPacket_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "Create", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[1]
             {
                 IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false)
             });
-            PeerPacketPoolAdapter.NativeMethodInfoPtr_Recycle_Public_Virtual_Final_New_Void_IPacket_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "Recycle", "System.Void", new string[1]
+            PeerPacketPoolAdapter.NativeMethodInfoPtr_Recycle_Public_Virtual_Final_New_Void_IPacket_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "Recycle", "System.Void", new string[1]
             {
                 IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false)
             });
-            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreateHello_Public_IPacket_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreateHello", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[0]);
-            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreatePing_Public_IPacket_Byte_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreatePing", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[1] { IL2CPP.RenderTypeName<byte>(false) });
-            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreatePingResponse_Public_IPacket_Byte_1 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreatePingResponse", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[1] { IL2CPP.RenderTypeName<byte>(false) });
-            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreateVoice_Public_IPacket_ArrayOf_Byte_UInt32_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreateVoice", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[2]
+            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreateHello_Public_IPacket_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreateHello", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[0]);
+            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreatePing_Public_IPacket_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreatePing", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[1] { IL2CPP.RenderTypeName<byte>(false) });
+            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreatePingResponse_Public_IPacket_Byte_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreatePingResponse", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[1] { IL2CPP.RenderTypeName<byte>(false) });
+            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreateVoice_Public_IPacket_ArrayOf_Byte_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreateVoice", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[2]
             {
                 IL2CPP.RenderTypeName<Il2CppStructArray<byte>>(false),
                 IL2CPP.RenderTypeName<uint>(false)
             });
-            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreateVoiceStat_Public_IPacket_Int32_0 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreateVoiceStat", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[1] { IL2CPP.RenderTypeName<int>(false) });
-            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreateVoiceMicpVolume_Public_IPacket_Int32_1 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreateVoiceMicpVolume", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[1] { IL2CPP.RenderTypeName<int>(false) });
-            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreateVoiceHeartbeat_Public_IPacket_1 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreateVoiceHeartbeat", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[0]);
-            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreateVoiceSync_Public_IPacket_2 = IL2CPP.GetIl2CppMethod((IntPtr)Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreateVoiceSync", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[0]);
+            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreateVoiceStat_Public_IPacket_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreateVoiceStat", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[1] { IL2CPP.RenderTypeName<int>(false) });
+            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreateVoiceMicpVolume_Public_IPacket_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreateVoiceMicpVolume", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[1] { IL2CPP.RenderTypeName<int>(false) });
+            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreateVoiceHeartbeat_Public_IPacket_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreateVoiceHeartbeat", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[0]);
+            PeerPacketPoolAdapter.NativeMethodInfoPtr_CreateVoiceSync_Public_IPacket_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr, false, "CreateVoiceSync", IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false), new string[0]);
         }
 
         public PeerPacketPoolAdapter(IntPtr a)

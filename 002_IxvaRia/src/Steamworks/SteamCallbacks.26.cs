@@ -188,7 +188,7 @@ namespace Steamworks
 				{
 					// Depends on the static constructor having stored the class pointer; reading
 					// this property triggers that constructor first.
-					return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type((IntPtr)Il2CppClassPointerStore<SteamCallbacks.HTML_SetCursor_t>.NativeClassPtr));
+					return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<SteamCallbacks.HTML_SetCursor_t>.NativeClassPtr));
 				}
 			}
 

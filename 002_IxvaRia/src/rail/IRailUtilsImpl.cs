@@ -117,7 +117,7 @@ namespace rail
 			{
 				// Builds the managed type object from the native class pointer registered for this
 				// wrapper type.
-				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type((IntPtr)Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr));
+				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<IRailUtilsImpl>.NativeClassPtr));
 			}
 		}
 	}

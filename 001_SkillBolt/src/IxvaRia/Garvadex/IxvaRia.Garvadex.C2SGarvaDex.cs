@@ -20,7 +20,7 @@ namespace IxvaRia.Garvadex
                 // The native class pointer is turned into a native type handle, and the handle is
                 // then wrapped as a managed Il2CppSystem.Type. TypeFromPointer performs both steps
                 // itself, so it takes the class pointer directly.
-                return UnhollowerRuntimeLib.Il2CppType.TypeFromPointer((IntPtr)Il2CppClassPointerStore<C2SGarvaDex>.NativeClassPtr);
+                return UnhollowerRuntimeLib.Il2CppType.TypeFromPointer(Il2CppClassPointerStore<C2SGarvaDex>.NativeClassPtr);
             }
         }
 
