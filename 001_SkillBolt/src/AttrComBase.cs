@@ -18,10 +18,10 @@ public class AttrComBase : Il2CppSystem.Object
     /// </summary>
     public unsafe void Destory()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), AttrComBase.NativeMethodInfoPtr_Destory_Public_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this),  null, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AttrComBase.NativeMethodInfoPtr_Destory_Public_Virtual_New_Void_0),
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this),  null, ref ptr);
         // A managed exception here is how a native failure reaches the caller; skipping this check
         // would let the error pass silently.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -39,7 +39,7 @@ public class AttrComBase : Il2CppSystem.Object
 	{
 		IntPtr ptr = default;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AttrComBase.NativeMethodInfoPtr_Method_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref ptr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

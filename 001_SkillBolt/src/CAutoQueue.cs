@@ -70,7 +70,7 @@ public class CAutoQueue : Il2CppSystem.Object
         ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)contentlist);
         // Any managed exception thrown natively comes back through intPtr instead of unwinding
         // through this frame.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAutoQueue.NativeMethodInfoPtr_Method_Public_Void_Transform_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAutoQueue.NativeMethodInfoPtr_Method_Public_Void_Transform_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         // Rethrows the native exception as a managed one, so callers see failures as ordinary
         // exceptions.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -80,69 +80,69 @@ public class CAutoQueue : Il2CppSystem.Object
     {
         // Called for its null check on this: the NotNull conversion throws before any native call
         // is attempted.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = (IntPtr)0;
         void** ptr = stackalloc void*[1];
         // The array is passed by reference, so the native list keeps the caller's array and does
         // not copy it. Later changes to its elements are seen by the list.
         ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)objList);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAutoQueue.NativeMethodInfoPtr_SetDataSource_Public_Void_ArrayOf_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAutoQueue.NativeMethodInfoPtr_SetDataSource_Public_Void_ArrayOf_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
     public unsafe void InitCellContent(Transform tran)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = (IntPtr)0;
         void** ptr = stackalloc void*[1];
         ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)tran);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAutoQueue.NativeMethodInfoPtr_InitCellContent_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAutoQueue.NativeMethodInfoPtr_InitCellContent_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
     public unsafe void UnityEngineMessageTransform(Il2CppSystem.Object infoobj, string MethodName)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = (IntPtr)0;
         void** ptr = stackalloc void*[2];
         ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)infoobj);
         // The managed string is converted into a new native string for each call. A null name
         // becomes a zero pointer.
         ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(MethodName);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAutoQueue.NativeMethodInfoPtr_UnityEngineMessageTransform_Public_Void_Object_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAutoQueue.NativeMethodInfoPtr_UnityEngineMessageTransform_Public_Void_Object_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
     public unsafe void Refresh()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = (IntPtr)0;
         // No arguments are needed, so a null argument block is passed instead of an empty
         // stackalloc.
         void** ptr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAutoQueue.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAutoQueue.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
     public unsafe void ClearAll()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = (IntPtr)0;
         // ClearAll takes no arguments either. Whether the data source survives clearing is decided
         // by the native method, not here.
         void** ptr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAutoQueue.NativeMethodInfoPtr_ClearAll_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAutoQueue.NativeMethodInfoPtr_ClearAll_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
     public unsafe void CheckBorder(Transform Background)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = (IntPtr)0;
         void** ptr = stackalloc void*[1];
         // The background transform is the only argument. A null is forwarded as a zero pointer.
         ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)Background);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAutoQueue.NativeMethodInfoPtr_CheckBorder_Public_Void_Transform_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(CAutoQueue.NativeMethodInfoPtr_CheckBorder_Public_Void_Transform_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -253,7 +253,7 @@ public class CAutoQueue : Il2CppSystem.Object
         {
             // The field offset is fetched on every access, not cached. Each read costs one native
             // call plus a pointer dereference.
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_PrefabTypeList));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_PrefabTypeList));
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
             Il2CppSystem.Collections.Generic.List<string> result;
             // A zero native pointer maps to null, so an unset list reads as null rather than as an
@@ -272,7 +272,7 @@ public class CAutoQueue : Il2CppSystem.Object
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_PrefabTypeList)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_PrefabTypeList)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
     }
 
@@ -280,7 +280,7 @@ public class CAutoQueue : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_PrefabNameDict));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_PrefabNameDict));
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
             Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
             if (intPtr == IntPtr.Zero)
@@ -297,7 +297,7 @@ public class CAutoQueue : Il2CppSystem.Object
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_PrefabNameDict)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_PrefabNameDict)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
     }
 
@@ -305,7 +305,7 @@ public class CAutoQueue : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_PoolInitedDict));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_PoolInitedDict));
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
             Il2CppSystem.Collections.Generic.Dictionary<string, bool> result;
             if (intPtr == IntPtr.Zero)
@@ -321,7 +321,7 @@ public class CAutoQueue : Il2CppSystem.Object
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_PoolInitedDict)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_PoolInitedDict)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
     }
 
@@ -329,7 +329,7 @@ public class CAutoQueue : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_DataSource));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_DataSource));
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
             Il2CppReferenceArray<Il2CppSystem.Object> result;
             if (intPtr == IntPtr.Zero)
@@ -346,7 +346,7 @@ public class CAutoQueue : Il2CppSystem.Object
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_DataSource)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_DataSource)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
     }
 
@@ -354,14 +354,14 @@ public class CAutoQueue : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_ContentNum));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_ContentNum));
             // Reads the int straight from native memory. The value is not checked against the
             // length of the data source.
             return *(int*)(void*)ptr;
         }
         set
         {
-            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_ContentNum)) = value;
+            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_ContentNum)) = value;
         }
     }
 
@@ -369,14 +369,14 @@ public class CAutoQueue : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_SingleBlockSize));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_SingleBlockSize));
             // A Vector2 is copied out by value. Changing the returned struct does not change the
             // native field; assign the property instead.
             return *(Vector2*)(void*)ptr;
         }
         set
         {
-            *(Vector2*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_SingleBlockSize)) = value;
+            *(Vector2*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_SingleBlockSize)) = value;
         }
     }
 
@@ -384,13 +384,13 @@ public class CAutoQueue : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_ContentSize));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_ContentSize));
             // This is a snapshot copy as well. It does not follow later layout passes.
             return *(Vector2*)(void*)ptr;
         }
         set
         {
-            *(Vector2*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_ContentSize)) = value;
+            *(Vector2*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_ContentSize)) = value;
         }
     }
 
@@ -398,7 +398,7 @@ public class CAutoQueue : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_Transform));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_Transform));
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
             Transform result;
             if (intPtr == IntPtr.Zero)
@@ -415,7 +415,7 @@ public class CAutoQueue : Il2CppSystem.Object
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_Transform)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_Transform)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
     }
 
@@ -423,7 +423,7 @@ public class CAutoQueue : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_U3DContentList));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_U3DContentList));
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
             Transform result;
             if (intPtr == IntPtr.Zero)
@@ -440,7 +440,7 @@ public class CAutoQueue : Il2CppSystem.Object
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_U3DContentList)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_U3DContentList)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
     }
 
@@ -448,7 +448,7 @@ public class CAutoQueue : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_ViewRect));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_ViewRect));
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
             RectTransform result;
             if (intPtr == IntPtr.Zero)
@@ -465,7 +465,7 @@ public class CAutoQueue : Il2CppSystem.Object
         }
         set
         {
-            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_ViewRect)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CAutoQueue.NativeFieldInfoPtr_m_ViewRect)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
     }
 }

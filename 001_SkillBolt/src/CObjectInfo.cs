@@ -26,7 +26,7 @@ public class CObjectInfo : Il2CppSystem.Object {
     
     // Methods
     public unsafe void AddOPForbid(string opkey, Il2CppSystem.Collections.Generic.List<int> rules) {
-        var __this = (UnhollowerBaseLib.Il2CppObjectBase)this;
+        var __this = this;
         var __thisPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
         var ex = default(nint);
         var temp = stackalloc nint[2];
@@ -39,7 +39,7 @@ public class CObjectInfo : Il2CppSystem.Object {
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
     public unsafe void DelOPForbid(string opkey) {
-        var __this = (UnhollowerBaseLib.Il2CppObjectBase)this;
+        var __this = this;
         var __thisPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
         var ex = default(nint);
         var temp = stackalloc nint[1];
@@ -49,7 +49,7 @@ public class CObjectInfo : Il2CppSystem.Object {
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
     public unsafe void ClearAll() {
-        var __this = (UnhollowerBaseLib.Il2CppObjectBase)this;
+        var __this = this;
         var __thisPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
         var ex = default(nint);
         // Takes no arguments, so null is passed for the argument array.

@@ -7,7 +7,7 @@ public class CameraData : Il2CppSystem.Object
     {
         get
         {
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ____exception = IntPtr.Zero;
             var ____result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurRecoilSave_X_Public_get_Single_0,UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,ref ____exception);
             Il2CppException.RaiseExceptionIfNecessary(____exception);
@@ -19,7 +19,7 @@ public class CameraData : Il2CppSystem.Object
     {
         get
         {
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ____exception = IntPtr.Zero;
             var ____result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurRecoilSave_Y_Public_get_Single_1,UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,ref ____exception);
             Il2CppException.RaiseExceptionIfNecessary(____exception);
@@ -31,7 +31,7 @@ public class CameraData : Il2CppSystem.Object
     {
         get
         {
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ____exception = IntPtr.Zero;
             var ____result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RecoverSave_X_Public_get_Single_2,UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,ref ____exception);
             Il2CppException.RaiseExceptionIfNecessary(____exception);
@@ -43,7 +43,7 @@ public class CameraData : Il2CppSystem.Object
     {
         get
         {
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ____exception = IntPtr.Zero;
             var ____result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RecoverSave_Y_Public_get_Single_3,UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,ref ____exception);
             Il2CppException.RaiseExceptionIfNecessary(____exception);
@@ -55,7 +55,7 @@ public class CameraData : Il2CppSystem.Object
     {
         get
         {
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ____exception = IntPtr.Zero;
             var ____result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DirectionX_Public_get_Int32_0,UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,ref ____exception);
             Il2CppException.RaiseExceptionIfNecessary(____exception);
@@ -73,7 +73,7 @@ public class CameraData : Il2CppSystem.Object
 
     public unsafe void AddEvent()
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ____exception = IntPtr.Zero;
         var ____result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEvent_Public_Void_0,UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,ref ____exception);
         Il2CppException.RaiseExceptionIfNecessary(____exception);
@@ -81,7 +81,7 @@ public class CameraData : Il2CppSystem.Object
 
     public unsafe void RemoveEvent()
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ____exception = IntPtr.Zero;
         var ____result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveEvent_Public_Void_1,UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),null,ref ____exception);
         Il2CppException.RaiseExceptionIfNecessary(____exception);
@@ -89,7 +89,7 @@ public class CameraData : Il2CppSystem.Object
 
     public unsafe void CalOpenTest(UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Object> args)
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ____args = stackalloc void*[1];
         ____args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(args);
         IntPtr ____exception = IntPtr.Zero;
@@ -99,7 +99,7 @@ public class CameraData : Il2CppSystem.Object
 
     public unsafe void RefreshData(UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Object> args)
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ____args = stackalloc void*[1];
         ____args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(args);
         IntPtr ____exception = IntPtr.Zero;
@@ -109,7 +109,7 @@ public class CameraData : Il2CppSystem.Object
 
     public unsafe void RefreshBySwitchWeapon(UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Object> args)
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ____args = stackalloc void*[1];
         ____args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(args);
         IntPtr ____exception = IntPtr.Zero;
@@ -119,7 +119,7 @@ public class CameraData : Il2CppSystem.Object
 
     public unsafe SettingData GetWeaponSettingData(string weaponName)
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ____args = stackalloc void*[1];
         ____args[0] = (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(weaponName);
         IntPtr ____exception = IntPtr.Zero;

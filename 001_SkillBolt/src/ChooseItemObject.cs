@@ -12,11 +12,11 @@ public class ChooseItemObject : Il2CppSystem.Object
         {
             // This local is never read; the invoke below converts this again and throws if the
             // wrapper no longer points at a native object.
-            var ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            var ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** param = default;
             // A null argument array is passed because the getter takes no parameters.
-            IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSID_Public_get_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), param, ref exc);
+            IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSID_Public_get_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the Int32 boxed, so it must be unboxed before reading; reading
             // ret directly would return pointer bits.

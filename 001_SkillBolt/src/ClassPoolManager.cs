@@ -195,7 +195,7 @@ public class ClassPoolManager : Il2CppSystem.Object
 	public unsafe ClassPoolManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ClassPoolManager>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ClassPoolManager.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ClassPoolManager.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

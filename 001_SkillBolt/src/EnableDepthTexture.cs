@@ -19,9 +19,9 @@ public class EnableDepthTexture : UnityEngine.MonoBehaviour
     public unsafe void OnEnable()
     {
         // Throws before the native call when this wrapper holds no native object.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnableDepthTexture.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnableDepthTexture.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         // Native exceptions come back through intPtr rather than being thrown. This check rethrows
         // them as managed exceptions, so it must stay directly after the invoke.
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -30,18 +30,18 @@ public class EnableDepthTexture : UnityEngine.MonoBehaviour
 
     public unsafe void OnDisable()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnableDepthTexture.NativeMethodInfoPtr_OnDisable_Private_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnableDepthTexture.NativeMethodInfoPtr_OnDisable_Private_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     
 
     public unsafe void Update()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnableDepthTexture.NativeMethodInfoPtr_Update_Private_Void_2, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnableDepthTexture.NativeMethodInfoPtr_Update_Private_Void_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     
@@ -52,7 +52,7 @@ public class EnableDepthTexture : UnityEngine.MonoBehaviour
     public unsafe EnableDepthTexture() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnableDepthTexture>.NativeClassPtr))
     {
         IntPtr intPtr = default;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnableDepthTexture.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnableDepthTexture.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -84,11 +84,11 @@ public class EnableDepthTexture : UnityEngine.MonoBehaviour
         {
             // Reads the field straight from native memory at its runtime offset, so no native code
             // runs.
-            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(EnableDepthTexture.NativeFieldInfoPtr_EnableInEditor));
+            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EnableDepthTexture.NativeFieldInfoPtr_EnableInEditor));
         }
         set
         {
-            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(EnableDepthTexture.NativeFieldInfoPtr_EnableInEditor)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EnableDepthTexture.NativeFieldInfoPtr_EnableInEditor)) = value;
         }
     }
 

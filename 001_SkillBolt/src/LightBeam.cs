@@ -34,11 +34,11 @@ public class Lightbeam : UnityEngine.MonoBehaviour
         get
         {
             // Throws before the native call when this wrapper holds no native object.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
             // The native getter returns its float boxed. It is unboxed only after the exception
             // check, so a native failure surfaces as a managed exception.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Lightbeam.NativeMethodInfoPtr_get_RadiusTop_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Lightbeam.NativeMethodInfoPtr_get_RadiusTop_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Reads the boxed value as a float. This relies on the native return type matching the
             // float type name used at lookup.
@@ -50,9 +50,9 @@ public class Lightbeam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Lightbeam.NativeMethodInfoPtr_get_RadiusBottom_Public_get_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Lightbeam.NativeMethodInfoPtr_get_RadiusBottom_Public_get_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)IL2CPP.il2cpp_object_unbox(num);
         }
@@ -62,9 +62,9 @@ public class Lightbeam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Lightbeam.NativeMethodInfoPtr_get_Length_Public_get_Single_2, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Lightbeam.NativeMethodInfoPtr_get_Length_Public_get_Single_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)IL2CPP.il2cpp_object_unbox(num);
         }
@@ -74,9 +74,9 @@ public class Lightbeam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Lightbeam.NativeMethodInfoPtr_get_Subdivisions_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Lightbeam.NativeMethodInfoPtr_get_Subdivisions_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Read as int, matching the Int32 return type given at lookup.
             return *(int*)IL2CPP.il2cpp_object_unbox(num);
@@ -87,9 +87,9 @@ public class Lightbeam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Lightbeam.NativeMethodInfoPtr_get_SubdivisionsHeight_Public_get_Int32_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(Lightbeam.NativeMethodInfoPtr_get_SubdivisionsHeight_Public_get_Int32_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)IL2CPP.il2cpp_object_unbox(num);
         }
@@ -101,9 +101,9 @@ public class Lightbeam : UnityEngine.MonoBehaviour
     /// </summary>
     public unsafe void GenerateBeam()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Lightbeam.NativeMethodInfoPtr_GenerateBeam_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Lightbeam.NativeMethodInfoPtr_GenerateBeam_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     
@@ -129,7 +129,7 @@ public class Lightbeam : UnityEngine.MonoBehaviour
     public unsafe Lightbeam() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Lightbeam>.NativeClassPtr))
     {
         IntPtr intPtr = default;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Lightbeam.NativeMethodInfoPtr_Method_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(Lightbeam.NativeMethodInfoPtr_Method_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -185,11 +185,11 @@ public class Lightbeam : UnityEngine.MonoBehaviour
         {
             // Raw field read at the runtime offset. No native accessor runs, so nothing on the
             // native side reacts to reads or writes.
-            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Lightbeam.NativeFieldInfoPtr_IsModifyingMesh));
+            return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Lightbeam.NativeFieldInfoPtr_IsModifyingMesh));
         }
         set
         {
-            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Lightbeam.NativeFieldInfoPtr_IsModifyingMesh)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Lightbeam.NativeFieldInfoPtr_IsModifyingMesh)) = value;
         }
     }
 
@@ -198,7 +198,7 @@ public class Lightbeam : UnityEngine.MonoBehaviour
         get
         {
             // The field holds a native reference, and a zero pointer maps to null.
-            IntPtr intPtr2 = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Lightbeam.NativeFieldInfoPtr_DefaultMaterial));
+            IntPtr intPtr2 = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Lightbeam.NativeFieldInfoPtr_DefaultMaterial));
             Material result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -215,7 +215,7 @@ public class Lightbeam : UnityEngine.MonoBehaviour
         // Writes the raw native pointer into the field. No native setter or validation runs.
         set
         {
-            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Lightbeam.NativeFieldInfoPtr_DefaultMaterial)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Lightbeam.NativeFieldInfoPtr_DefaultMaterial)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
     }
 
@@ -223,7 +223,7 @@ public class Lightbeam : UnityEngine.MonoBehaviour
     {
         get
         {
-            IntPtr intPtr2 = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Lightbeam.NativeFieldInfoPtr_Settings));
+            IntPtr intPtr2 = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Lightbeam.NativeFieldInfoPtr_Settings));
             LightbeamSettings result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -240,7 +240,7 @@ public class Lightbeam : UnityEngine.MonoBehaviour
         // Stores the raw native pointer directly, bypassing any native setter logic.
         set
         {
-            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Lightbeam.NativeFieldInfoPtr_Settings)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Lightbeam.NativeFieldInfoPtr_Settings)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
     }
 }

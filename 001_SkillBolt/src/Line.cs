@@ -9,13 +9,13 @@ public class Line : Il2CppSystem.Object
     public unsafe bool IsEnd()
     {
         // Throws here if the wrapper has no native object, before any native call is made.
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         // IsEnd takes no arguments, so a null argument array is passed to the runtime.
         IntPtr* intPtr2 = null;
         // Any exception thrown natively comes back through intPtr rather than unwinding into
         // managed code.
-        IntPtr intPtr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Line.NativeMethodInfoPtr_IsEnd_Public_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Line.NativeMethodInfoPtr_IsEnd_Public_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
         // Must run before the result is unboxed, since a failed call leaves no usable boxed return
         // value.
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -25,10 +25,10 @@ public class Line : Il2CppSystem.Object
 
     public unsafe UnityEngine.Vector3 GetLinePos()
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Line.NativeMethodInfoPtr_GetLinePos_Public_Vector3_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Line.NativeMethodInfoPtr_GetLinePos_Public_Vector3_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The Vector3 is copied out of the boxed return, so later changes to the native line do
         // not alter the returned value.
@@ -37,10 +37,10 @@ public class Line : Il2CppSystem.Object
 
     public unsafe UnityEngine.Vector3 GetEndPos()
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Line.NativeMethodInfoPtr_GetEndPos_Public_Vector3_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Line.NativeMethodInfoPtr_GetEndPos_Public_Vector3_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(UnityEngine.Vector3*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr3);
     }
@@ -53,7 +53,7 @@ public class Line : Il2CppSystem.Object
     {
         IntPtr intPtr = default(IntPtr);
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Line.NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Line.NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
         // A throwing native constructor surfaces here, after the native object has already been
         // allocated.
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -134,12 +134,12 @@ public class Line : Il2CppSystem.Object
         {
             // Field access goes straight to memory at the object address plus the field offset,
             // with no native call, so it bypasses any logic in native methods.
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Start));
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Start));
             return *(UnityEngine.Vector3*)intPtr;
         }
         set
         {
-            *(UnityEngine.Vector3*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Start)) = value;
+            *(UnityEngine.Vector3*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Start)) = value;
         }
     }
 
@@ -147,12 +147,12 @@ public class Line : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_End));
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_End));
             return *(UnityEngine.Vector3*)intPtr;
         }
         set
         {
-            *(UnityEngine.Vector3*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_End)) = value;
+            *(UnityEngine.Vector3*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_End)) = value;
         }
     }
 
@@ -160,12 +160,12 @@ public class Line : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Speed));
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Speed));
             return *(float*)intPtr;
         }
         set
         {
-            *(float*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Speed)) = value;
+            *(float*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Speed)) = value;
         }
     }
 
@@ -173,12 +173,12 @@ public class Line : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Distance));
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Distance));
             return *(float*)intPtr;
         }
         set
         {
-            *(float*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Distance)) = value;
+            *(float*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Distance)) = value;
         }
     }
 
@@ -186,12 +186,12 @@ public class Line : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_CurMoveDis));
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_CurMoveDis));
             return *(float*)intPtr;
         }
         set
         {
-            *(float*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_CurMoveDis)) = value;
+            *(float*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_CurMoveDis)) = value;
         }
     }
 
@@ -199,12 +199,12 @@ public class Line : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Forward));
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Forward));
             return *(UnityEngine.Vector3*)intPtr;
         }
         set
         {
-            *(UnityEngine.Vector3*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Forward)) = value;
+            *(UnityEngine.Vector3*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Forward)) = value;
         }
     }
 }

@@ -28,12 +28,12 @@ public class OCLookWar : OCPlayerBase {
     {
         // This call is made only to fail early if the native object pointer is null, before any
         // arguments are built.
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* intPtr = null;
         // Destroy is resolved through the object's virtual table, so a native subclass override
         // runs. Calling the stored method pointer directly would skip that override.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), OCLookWar.NativeMethodInfoPtr_Destroy_Public_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OCLookWar.NativeMethodInfoPtr_Destroy_Public_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         // A native exception comes back through exc instead of unwinding. This line rethrows it on
         // the managed side, so it must follow the invoke.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -41,52 +41,52 @@ public class OCLookWar : OCPlayerBase {
 
     public unsafe void GameEventChange(UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Object> msg)
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         // The argument block holds one pointer-sized slot for each native parameter, here only
         // msg.
         nint* voidPtr = stackalloc nint[1];
         *(nint*)((ulong)(nint)voidPtr + (ulong)0 * (ulong)sizeof(nint)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)msg);
         // GameEventChange is virtual, so it is dispatched through the runtime type like Destroy.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), OCLookWar.NativeMethodInfoPtr_GameEventChange_Public_Virtual_Void_ArrayOf_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)voidPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OCLookWar.NativeMethodInfoPtr_GameEventChange_Public_Virtual_Void_ArrayOf_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe void FakerDeadView()
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* intPtr = null;
         // The private view methods are not virtual, so their stored method pointers are invoked
         // directly on this instance.
-        IL2CPP.il2cpp_runtime_invoke(OCLookWar.NativeMethodInfoPtr_FakerDeadView_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(OCLookWar.NativeMethodInfoPtr_FakerDeadView_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe void DeadView()
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(OCLookWar.NativeMethodInfoPtr_DeadView_Private_Void_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(OCLookWar.NativeMethodInfoPtr_DeadView_Private_Void_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe void RelifeView()
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(OCLookWar.NativeMethodInfoPtr_RelifeView_Private_Void_2, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(OCLookWar.NativeMethodInfoPtr_RelifeView_Private_Void_2, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe void CloseLookView()
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(OCLookWar.NativeMethodInfoPtr_CloseLookView_Private_Void_3, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(OCLookWar.NativeMethodInfoPtr_CloseLookView_Private_Void_3, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -152,11 +152,11 @@ public class OCLookWar : OCPlayerBase {
         {
             // Reads the field directly from native memory at the object address plus the runtime
             // field offset. The offset is queried again on each access.
-            return *(bool*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_IsOpen));
+            return *(bool*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_IsOpen));
         }
         set
         {
-            *(bool*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_IsOpen)) = value;
+            *(bool*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_IsOpen)) = value;
         }
     }
 
@@ -164,11 +164,11 @@ public class OCLookWar : OCPlayerBase {
     {
         get
         {
-            return *(int*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_LookPlayer));
+            return *(int*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_LookPlayer));
         }
         set
         {
-            *(int*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_LookPlayer)) = value;
+            *(int*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_LookPlayer)) = value;
         }
     }
 
@@ -179,7 +179,7 @@ public class OCLookWar : OCPlayerBase {
             Transform transform;
             // A zero pointer means the native field is unset, and it maps to a managed null
             // instead of a wrapper around address 0.
-            nint intPtr = *(nint*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_LookRoot));
+            nint intPtr = *(nint*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_LookRoot));
             if (intPtr == 0)
             {
                 transform = (Transform)null;
@@ -194,7 +194,7 @@ public class OCLookWar : OCPlayerBase {
         }
         set
         {
-            *(nint*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_LookRoot)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+            *(nint*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_LookRoot)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
         }
     }
 
@@ -203,7 +203,7 @@ public class OCLookWar : OCPlayerBase {
         get
         {
             Transform transform;
-            nint intPtr = *(nint*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_MuzzleRoot));
+            nint intPtr = *(nint*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_MuzzleRoot));
             if (intPtr == 0)
             {
                 transform = (Transform)null;
@@ -216,7 +216,7 @@ public class OCLookWar : OCPlayerBase {
         }
         set
         {
-            *(nint*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_MuzzleRoot)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+            *(nint*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCLookWar.NativeFieldInfoPtr_MuzzleRoot)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
         }
     }
 }

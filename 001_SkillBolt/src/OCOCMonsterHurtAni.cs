@@ -15,25 +15,25 @@ public class OCOCMonsterHurtAni : LuaComBase {
 
     public unsafe void GameEventChange(UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Object> msg)
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* voidPtr = stackalloc nint[1];
         *(nint*)((ulong)(nint)voidPtr + (ulong)0 * (ulong)sizeof(nint)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)msg);
         // The call is dispatched virtually, so a native override of GameEventChange on the runtime
         // type is the one that runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), OCOCMonsterHurtAni.NativeMethodInfoPtr_GameEventChange_Public_Virtual_Void_ArrayOf_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)voidPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OCOCMonsterHurtAni.NativeMethodInfoPtr_GameEventChange_Public_Virtual_Void_ArrayOf_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public unsafe void SetHitAni(string hitpart)
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         nint* voidPtr = stackalloc nint[1];
         *(nint*)((ulong)(nint)voidPtr + (ulong)0 * (ulong)sizeof(nint)) = IL2CPP.ManagedStringToIl2Cpp(hitpart);
         // SetHitAni is private and non-virtual in native code, so its stored method pointer is
         // invoked directly.
-        IL2CPP.il2cpp_runtime_invoke(OCOCMonsterHurtAni.NativeMethodInfoPtr_SetHitAni_Private_Void_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)voidPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(OCOCMonsterHurtAni.NativeMethodInfoPtr_SetHitAni_Private_Void_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -90,7 +90,7 @@ public class OCOCMonsterHurtAni : LuaComBase {
             AnimCtrl animCtrl;
             // A zero native pointer is returned as null. Any other value is wrapped in a fresh
             // AnimCtrl proxy on each read.
-            nint intPtr = *(nint*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCOCMonsterHurtAni.NativeFieldInfoPtr_Ani));
+            nint intPtr = *(nint*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCOCMonsterHurtAni.NativeFieldInfoPtr_Ani));
             if (intPtr == 0)
             {
                 animCtrl = (AnimCtrl)null;
@@ -103,7 +103,7 @@ public class OCOCMonsterHurtAni : LuaComBase {
         }
         set
         {
-            *(nint*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCOCMonsterHurtAni.NativeFieldInfoPtr_Ani)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
+            *(nint*)((ulong)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(OCOCMonsterHurtAni.NativeFieldInfoPtr_Ani)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
         }
     }
 }

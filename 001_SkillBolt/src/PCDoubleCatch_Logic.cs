@@ -199,7 +199,7 @@ public unsafe class PCDoubleCatch_Logic : MonoBehaviour
     public PCDoubleCatch_Logic() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PCDoubleCatch_Logic>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCDoubleCatch_Logic.NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCDoubleCatch_Logic.NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -1068,7 +1068,7 @@ public unsafe class PCDoubleCatch_Logic : MonoBehaviour
         public WeaponIdClosure() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PCDoubleCatch_Logic.WeaponIdClosure>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCDoubleCatch_Logic.WeaponIdClosure.NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCDoubleCatch_Logic.WeaponIdClosure.NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -1150,7 +1150,7 @@ public unsafe class PCDoubleCatch_Logic : MonoBehaviour
         public DeputyWeaponIdClosure() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PCDoubleCatch_Logic.DeputyWeaponIdClosure>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCDoubleCatch_Logic.DeputyWeaponIdClosure.NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PCDoubleCatch_Logic.DeputyWeaponIdClosure.NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -49,14 +49,14 @@ public class TalentObject : Il2CppSystem.Object
             // Field address is object base plus the runtime-reported offset, so layout changes in
             // the native class need no edit here. A null native pointer throws before any memory
             // is touched.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_TalentID));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_TalentID));
             return *(int*)intPtr;
         }
         set
         {
             // Writes straight into native memory; no range check is made on the grade or ID
             // values.
-            IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_TalentID));
+            IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_TalentID));
             *(int*)value2 = value;
         }
     }
@@ -65,12 +65,12 @@ public class TalentObject : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_BaseGrade));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_BaseGrade));
             return *(int*)intPtr;
         }
         set
         {
-            IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_BaseGrade));
+            IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_BaseGrade));
             *(int*)value2 = value;
         }
     }
@@ -79,12 +79,12 @@ public class TalentObject : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_MaxGrade));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_MaxGrade));
             return *(int*)intPtr;
         }
         set
         {
-            IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_MaxGrade));
+            IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_MaxGrade));
             *(int*)value2 = value;
         }
     }
@@ -96,12 +96,12 @@ public class TalentObject : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_Lockable));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_Lockable));
             return *(int*)intPtr;
         }
         set
         {
-            IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_Lockable));
+            IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_Lockable));
             *(int*)value2 = value;
         }
     }
@@ -110,7 +110,7 @@ public class TalentObject : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_SubDesc));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_SubDesc));
             // Converts the native string to a managed copy on each read; changes to the returned
             // string do not reach the native field.
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
@@ -119,7 +119,7 @@ public class TalentObject : Il2CppSystem.Object
         {
             // Stores a newly allocated native string; the previous string pointer is simply
             // overwritten.
-            IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_SubDesc));
+            IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TalentObject.NativeFieldInfoPtr_SubDesc));
             *(IntPtr*)value2 = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }

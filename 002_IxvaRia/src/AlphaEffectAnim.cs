@@ -24,7 +24,7 @@ public class AlphaEffectAnim : BaseEffectAnim
 		IntPtr intPtr = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ctrl);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AlphaEffectAnim.NativeMethodInfoPtr_Method_Public_Void_MaterialCtrl_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AlphaEffectAnim.NativeMethodInfoPtr_Method_Public_Void_MaterialCtrl_0, (this).Pointer, (void**)ptr, ref intPtr);
 		// Rethrows as a managed exception anything the native constructor raised.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -33,7 +33,7 @@ public class AlphaEffectAnim : BaseEffectAnim
 	{
 		get
 		{
-			IntPtr value = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlphaEffectAnim.NativeFieldInfoPtr_m_speed);
+			IntPtr value = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlphaEffectAnim.NativeFieldInfoPtr_m_speed);
 			// Reads the float straight from native memory, so a value written from native code
 			// shows up here at once, with no copy kept on the managed side.
 			return *(float*)(void*)value;
@@ -41,7 +41,7 @@ public class AlphaEffectAnim : BaseEffectAnim
 
 		set
 		{
-			IntPtr value2 = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlphaEffectAnim.NativeFieldInfoPtr_m_speed);
+			IntPtr value2 = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlphaEffectAnim.NativeFieldInfoPtr_m_speed);
 			*(float*)(void*)value2 = value;
 		}
 	}
@@ -50,13 +50,13 @@ public class AlphaEffectAnim : BaseEffectAnim
 	{
 		get
 		{
-			IntPtr value = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlphaEffectAnim.NativeFieldInfoPtr_m_alpha);
+			IntPtr value = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlphaEffectAnim.NativeFieldInfoPtr_m_alpha);
 			return *(float*)(void*)value;
 		}
 
 		set
 		{
-			IntPtr value2 = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlphaEffectAnim.NativeFieldInfoPtr_m_alpha);
+			IntPtr value2 = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlphaEffectAnim.NativeFieldInfoPtr_m_alpha);
 			*(float*)(void*)value2 = value;
 		}
 	}

@@ -26,7 +26,7 @@ public class BaseEffectAnim : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ctrl);
 		// The argument array must hold exactly one pointer, matching the one-parameter constructor
 		// signature looked up in the static constructor.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BaseEffectAnim.NativeMethodInfoPtr_Method_Public_Void_MaterialCtrl_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BaseEffectAnim.NativeMethodInfoPtr_Method_Public_Void_MaterialCtrl_0, (this).Pointer, (void**)ptr, ref intPtr);
 		// Turns any exception thrown inside the native constructor into a managed one; without
 		// this a failed construction would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -36,7 +36,7 @@ public class BaseEffectAnim : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(BaseEffectAnim.NativeFieldInfoPtr_matCtrl);
+			IntPtr value = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(BaseEffectAnim.NativeFieldInfoPtr_matCtrl);
 			IntPtr intPtr = *(IntPtr*)(void*)value;
 			// A zero field value comes back as null rather than as a wrapper around a null
 			// pointer.
@@ -45,7 +45,7 @@ public class BaseEffectAnim : Il2CppSystem.Object
 
 		set
 		{
-			IntPtr value2 = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(BaseEffectAnim.NativeFieldInfoPtr_matCtrl);
+			IntPtr value2 = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(BaseEffectAnim.NativeFieldInfoPtr_matCtrl);
 			*(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}

@@ -26,26 +26,26 @@ public class BtnAniCtr : MonoBehaviour
 		public unsafe void Invoke()
 		{
 			// Throws early when the native pointer is gone, before any runtime call is attempted.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* ptr = null;
 			// The virtual method is resolved on the actual native instance, so an override in a
 			// native subclass runs instead of the base Invoke. A null argument pointer is passed
 			// because Invoke takes no parameters.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public unsafe Il2CppSystem.IAsyncResult BeginInvoke(Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			// Argument slots for the runtime invoke, one pointer per parameter in declaration
 			// order: callback first, then state object.
 			void** ptr = stackalloc void*[2];
 			*(nint*)((nuint)ptr + (nuint)0 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
 			*(nint*)((nuint)ptr + (nuint)1 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)@object);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero native result maps to null rather than to a wrapper around a null pointer.
 			return (num != IntPtr.Zero) ? new Il2CppSystem.IAsyncResult(num) : null;
@@ -53,12 +53,12 @@ public class BtnAniCtr : MonoBehaviour
 
 		public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			// Single slot for the async result; a null result is passed as a zero pointer.
 			void** ptr = stackalloc void*[1];
 			*(nint*)((nuint)ptr + (nuint)0 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)result);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -169,7 +169,7 @@ public class BtnAniCtr : MonoBehaviour
 		{
 			// Field access is base address plus the runtime-reported offset, so it stays correct
 			// even if the native layout changes, as long as the field name still resolves.
-			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useNormal));
+			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useNormal));
 			return *(bool*)(void*)a;
 		}
 		// Marshalled as one unsigned byte, matching the one-byte native bool that the getter
@@ -177,7 +177,7 @@ public class BtnAniCtr : MonoBehaviour
 		[param: MarshalAs(UnmanagedType.U1)]
 		set
 		{
-			*(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useNormal)) = value;
+			*(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useNormal)) = value;
 		}
 	}
 
@@ -185,14 +185,14 @@ public class BtnAniCtr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strNormal));
+			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strNormal));
 			// Each read copies the native string into a new managed string; edits to the returned
 			// value do not reach the component.
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)a);
 		}
 		set
 		{
-			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strNormal)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strNormal)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -200,13 +200,13 @@ public class BtnAniCtr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useHighlighted));
+			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useHighlighted));
 			return *(bool*)(void*)a;
 		}
 		[param: MarshalAs(UnmanagedType.U1)]
 		set
 		{
-			*(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useHighlighted)) = value;
+			*(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useHighlighted)) = value;
 		}
 	}
 
@@ -214,12 +214,12 @@ public class BtnAniCtr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strHighlighted));
+			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strHighlighted));
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)a);
 		}
 		set
 		{
-			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strHighlighted)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strHighlighted)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -227,13 +227,13 @@ public class BtnAniCtr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useDisable));
+			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useDisable));
 			return *(bool*)(void*)a;
 		}
 		[param: MarshalAs(UnmanagedType.U1)]
 		set
 		{
-			*(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useDisable)) = value;
+			*(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useDisable)) = value;
 		}
 	}
 
@@ -241,12 +241,12 @@ public class BtnAniCtr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strDisable));
+			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strDisable));
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)a);
 		}
 		set
 		{
-			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strDisable)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strDisable)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -254,13 +254,13 @@ public class BtnAniCtr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useBlend));
+			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useBlend));
 			return *(bool*)(void*)a;
 		}
 		[param: MarshalAs(UnmanagedType.U1)]
 		set
 		{
-			*(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useBlend)) = value;
+			*(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useBlend)) = value;
 		}
 	}
 
@@ -268,12 +268,12 @@ public class BtnAniCtr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strBlend));
+			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strBlend));
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)a);
 		}
 		set
 		{
-			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strBlend)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_strBlend)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -281,13 +281,13 @@ public class BtnAniCtr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isNormal));
+			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isNormal));
 			return *(bool*)(void*)a;
 		}
 		[param: MarshalAs(UnmanagedType.U1)]
 		set
 		{
-			*(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isNormal)) = value;
+			*(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isNormal)) = value;
 		}
 	}
 
@@ -295,14 +295,14 @@ public class BtnAniCtr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m1_Btn));
+			IntPtr intPtr = *(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m1_Btn));
 			// A zero pointer in the field comes back as null. Otherwise a new wrapper is created
 			// on every read, so two reads may not be the same managed object.
 			return (intPtr == IntPtr.Zero) ? null : new UnityEngine.UI.M1Button(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m1_Btn)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m1_Btn)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 		}
 	}
 
@@ -310,12 +310,12 @@ public class BtnAniCtr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scr_Btn));
+			IntPtr intPtr = *(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scr_Btn));
 			return (intPtr == IntPtr.Zero) ? null : new UnityEngine.UI.ScrollButton(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scr_Btn)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scr_Btn)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 		}
 	}
 
@@ -323,12 +323,12 @@ public class BtnAniCtr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selfAni));
+			IntPtr intPtr = *(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selfAni));
 			return (intPtr == IntPtr.Zero) ? null : new Animator(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selfAni)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selfAni)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 		}
 	}
 
@@ -336,13 +336,13 @@ public class BtnAniCtr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHighlighted));
+			IntPtr a = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHighlighted));
 			return *(bool*)(void*)a;
 		}
 		[param: MarshalAs(UnmanagedType.U1)]
 		set
 		{
-			*(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHighlighted)) = value;
+			*(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHighlighted)) = value;
 		}
 	}
 
@@ -350,7 +350,7 @@ public class BtnAniCtr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enterEvent));
+			IntPtr intPtr = *(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enterEvent));
 			// Returns the delegate currently stored in the field, which is null until a callback
 			// has been stored there. AddEnterCB is the intended way to register callbacks instead
 			// of writing this field directly.
@@ -358,7 +358,7 @@ public class BtnAniCtr : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enterEvent)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enterEvent)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 		}
 	}
 
@@ -366,12 +366,12 @@ public class BtnAniCtr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_exitEvent));
+			IntPtr intPtr = *(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_exitEvent));
 			return (intPtr == IntPtr.Zero) ? null : new BtnCB(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_exitEvent)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*(IntPtr*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_exitEvent)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 		}
 	}
 
@@ -381,30 +381,30 @@ public class BtnAniCtr : MonoBehaviour
 	/// </summary>
 	public unsafe void Awake()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
 		// Non-virtual call through the stored method handle; unlike the delegate's Invoke, no
 		// override lookup is done.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe void OnEnable()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe void OnDisable()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_2, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -413,11 +413,11 @@ public class BtnAniCtr : MonoBehaviour
 	/// </summary>
 	public unsafe void AddEnterCB(BtnCB enterFun)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(nint*)((nuint)ptr + (nuint)0 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)enterFun);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEnterCB_Public_Void_BtnCB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEnterCB_Public_Void_BtnCB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -426,11 +426,11 @@ public class BtnAniCtr : MonoBehaviour
 	/// </summary>
 	public unsafe void AddExitCB(BtnCB exitFun)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(nint*)((nuint)ptr + (nuint)0 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)exitFun);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddExitCB_Public_Void_BtnCB_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddExitCB_Public_Void_BtnCB_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -440,11 +440,11 @@ public class BtnAniCtr : MonoBehaviour
 	/// </summary>
 	public unsafe void EnterCB(Transform t)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(nint*)((nuint)ptr + (nuint)0 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)t);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterCB_Private_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterCB_Private_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -453,11 +453,11 @@ public class BtnAniCtr : MonoBehaviour
 	/// </summary>
 	public unsafe void ExitCB(Transform t)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(nint*)((nuint)ptr + (nuint)0 * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)t);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitCB_Private_Void_Transform_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitCB_Private_Void_Transform_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -466,10 +466,10 @@ public class BtnAniCtr : MonoBehaviour
 	/// </summary>
 	public unsafe void SelfExit()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelfExit_Private_Void_3, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelfExit_Private_Void_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -478,10 +478,10 @@ public class BtnAniCtr : MonoBehaviour
 	/// </summary>
 	public unsafe void SelfNormal()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelfNormal_Private_Void_4, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelfNormal_Private_Void_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -490,10 +490,10 @@ public class BtnAniCtr : MonoBehaviour
 	/// </summary>
 	public unsafe void SelfHighlighted()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelfHighlighted_Private_Void_5, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelfHighlighted_Private_Void_5, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -502,10 +502,10 @@ public class BtnAniCtr : MonoBehaviour
 	/// </summary>
 	public unsafe void SelfDisable()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelfDisable_Private_Void_6, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelfDisable_Private_Void_6, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -592,7 +592,7 @@ public class BtnAniCtr : MonoBehaviour
 	{
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		// A native exception caught by the runtime invoke is rethrown here as a managed exception,
 		// so construction fails instead of returning a half-built object.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

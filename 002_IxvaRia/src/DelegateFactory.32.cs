@@ -527,7 +527,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
 			void** ptr = null;
 			// The return value is unused because the native method returns void; only the
 			// exception slot is inspected afterwards.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_0, (this).Pointer, (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -538,7 +538,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_1, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_1, (this).Pointer, (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -552,7 +552,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
 			*(long*)(ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)param0);
 			// A null param0 is passed through as a zero pointer rather than rejected, since
 			// Il2CppObjectBaseToPtr is used here instead of the NotNull variant.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Boolean_ArrayOf_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref zero);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Boolean_ArrayOf_Object_0, (this).Pointer, (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// A boolean comes back boxed; the first byte of the unboxed payload is read, and any
 			// non-zero value counts as true.
@@ -564,7 +564,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref zero);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Boolean_0, (this).Pointer, (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// Same boxed-boolean unboxing as above: the result is valid only after the exception
 			// check, because a failed call leaves no boxed value to read.
@@ -578,7 +578,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_2, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_2, (this).Pointer, (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -587,7 +587,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_3, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_3, (this).Pointer, (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -602,7 +602,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
 			void** ptr = stackalloc void*[1];
 			*(long*)(ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)param0);
 			// The return value is discarded outright here since the native method returns void.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_UnityWebRequest_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_UnityWebRequest_0, (this).Pointer, (void**)ptr, ref zero);
 			// Any managed exception raised inside the native callback surfaces here as a managed
 			// exception on the caller's thread.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -613,7 +613,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_4, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_4, (this).Pointer, (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}

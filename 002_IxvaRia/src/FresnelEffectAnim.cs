@@ -24,7 +24,7 @@ public class FresnelEffectAnim : BaseEffectAnim
 		IntPtr intPtr = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ctrl);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FresnelEffectAnim.NativeMethodInfoPtr_Method_Public_Void_MaterialCtrl_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FresnelEffectAnim.NativeMethodInfoPtr_Method_Public_Void_MaterialCtrl_0, (this).Pointer, (void**)ptr, ref intPtr);
 		// Rethrows as a managed exception any failure inside the native constructor.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -33,7 +33,7 @@ public class FresnelEffectAnim : BaseEffectAnim
 	{
 		get
 		{
-			IntPtr value = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(FresnelEffectAnim.NativeFieldInfoPtr_m_animCurve);
+			IntPtr value = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(FresnelEffectAnim.NativeFieldInfoPtr_m_animCurve);
 			IntPtr intPtr = *(IntPtr*)(void*)value;
 			// An empty curve field comes back as null; otherwise a new wrapper is made around the
 			// same native curve, so changes to it affect the effect.
@@ -42,7 +42,7 @@ public class FresnelEffectAnim : BaseEffectAnim
 
 		set
 		{
-			IntPtr value2 = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(FresnelEffectAnim.NativeFieldInfoPtr_m_animCurve);
+			IntPtr value2 = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(FresnelEffectAnim.NativeFieldInfoPtr_m_animCurve);
 			*(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
@@ -51,13 +51,13 @@ public class FresnelEffectAnim : BaseEffectAnim
 	{
 		get
 		{
-			IntPtr value = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(FresnelEffectAnim.NativeFieldInfoPtr_m_curTime);
+			IntPtr value = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(FresnelEffectAnim.NativeFieldInfoPtr_m_curTime);
 			return *(float*)(void*)value;
 		}
 
 		set
 		{
-			IntPtr value2 = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(FresnelEffectAnim.NativeFieldInfoPtr_m_curTime);
+			IntPtr value2 = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(FresnelEffectAnim.NativeFieldInfoPtr_m_curTime);
 			*(float*)(void*)value2 = value;
 		}
 	}
@@ -66,13 +66,13 @@ public class FresnelEffectAnim : BaseEffectAnim
 	{
 		get
 		{
-			IntPtr value = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(FresnelEffectAnim.NativeFieldInfoPtr_m_endTime);
+			IntPtr value = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(FresnelEffectAnim.NativeFieldInfoPtr_m_endTime);
 			return *(float*)(void*)value;
 		}
 
 		set
 		{
-			IntPtr value2 = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(FresnelEffectAnim.NativeFieldInfoPtr_m_endTime);
+			IntPtr value2 = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(FresnelEffectAnim.NativeFieldInfoPtr_m_endTime);
 			*(float*)(void*)value2 = value;
 		}
 	}

@@ -10,7 +10,7 @@ public class GGPubInterfaceInstance : Il2CppSystem.Object {
 		IntPtr* arguments = null;
 		// The chained constructor has already allocated the native object; this runs its
 		// parameterless native constructor on it.
-		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(GGPubInterfaceInstance.NativeMethodInfoPtr_Ctor, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(GGPubInterfaceInstance.NativeMethodInfoPtr_Ctor, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		// Rethrows any native exception as a managed one.
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -22,11 +22,11 @@ public class M1ContentSizeFitter : ContentSizeFitter
             // A zero native pointer maps to null; otherwise each read wraps the pointer in a fresh
             // RectTransform, so the same native object may come back as different managed
             // instances.
-            return *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentRect)) == IntPtr.Zero ? (RectTransform)null : new RectTransform(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentRect)));
+            return *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentRect)) == IntPtr.Zero ? (RectTransform)null : new RectTransform(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentRect)));
         }
         set
         {
-            *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentRect)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_parentRect)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         }
     }
 
@@ -36,11 +36,11 @@ public class M1ContentSizeFitter : ContentSizeFitter
         {
             // The native field is one byte; any nonzero value reads as true, and writes store only
             // 0 or 1.
-            return *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAutoFitter)) != (sbyte)0;
+            return *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAutoFitter)) != (sbyte)0;
         }
         set
         {
-            *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAutoFitter)) = value ? (sbyte)1 : (sbyte)0;
+            *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAutoFitter)) = value ? (sbyte)1 : (sbyte)0;
         }
     }
 
@@ -66,7 +66,7 @@ public class M1ContentSizeFitter : ContentSizeFitter
     public unsafe void Start()
     {
         IntPtr exc2 = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc2);
         // A native exception comes back through exc2 and is rethrown here as a managed exception,
         // so callers see failures after the call returns.
         Il2CppException.RaiseExceptionIfNecessary(exc2);
@@ -77,14 +77,14 @@ public class M1ContentSizeFitter : ContentSizeFitter
         IntPtr exc2 = IntPtr.Zero;
         // OnEnable is resolved through the object's virtual table, so a native override of it runs
         // instead of this class's own entry.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc2);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc2);
         Il2CppException.RaiseExceptionIfNecessary(exc2);
     }
 
     public unsafe void ForceRebuild()
     {
         IntPtr exc2 = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceRebuild_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceRebuild_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc2);
         Il2CppException.RaiseExceptionIfNecessary(exc2);
     }
 
@@ -92,7 +92,7 @@ public class M1ContentSizeFitter : ContentSizeFitter
     {
         IntPtr exc2 = IntPtr.Zero;
         // Runs the native RefreshForceRebuild with no arguments on this object.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshForceRebuild_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshForceRebuild_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc2);
         Il2CppException.RaiseExceptionIfNecessary(exc2);
     }
 
@@ -104,7 +104,7 @@ public class M1ContentSizeFitter : ContentSizeFitter
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<M1ContentSizeFitter>.NativeClassPtr))
     {
         IntPtr exc2 = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_2, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc2);
         Il2CppException.RaiseExceptionIfNecessary(exc2);
     }
 

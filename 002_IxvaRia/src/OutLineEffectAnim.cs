@@ -24,7 +24,7 @@ public class OutLineEffectAnim : BaseEffectAnim
 		IntPtr intPtr = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ctrl);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutLineEffectAnim.NativeMethodInfoPtr_Method_Public_Void_MaterialCtrl_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OutLineEffectAnim.NativeMethodInfoPtr_Method_Public_Void_MaterialCtrl_0, (this).Pointer, (void**)ptr, ref intPtr);
 		// Rethrows as a managed exception any failure from the native constructor.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -33,7 +33,7 @@ public class OutLineEffectAnim : BaseEffectAnim
 	{
 		get
 		{
-			IntPtr value = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_animCurve);
+			IntPtr value = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_animCurve);
 			IntPtr intPtr = *(IntPtr*)(void*)value;
 			// A zero pointer comes back as null; otherwise the wrapper shares the native curve
 			// instead of copying it.
@@ -42,7 +42,7 @@ public class OutLineEffectAnim : BaseEffectAnim
 
 		set
 		{
-			IntPtr value2 = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_animCurve);
+			IntPtr value2 = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_animCurve);
 			*(IntPtr*)(void*)value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
@@ -51,7 +51,7 @@ public class OutLineEffectAnim : BaseEffectAnim
 	{
 		get
 		{
-			IntPtr value = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_Color);
+			IntPtr value = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_Color);
 			// Color is a value type, so the getter copies it; changing the copy leaves the effect
 			// as it was until it is assigned back through the setter.
 			return *(Color*)(void*)value;
@@ -59,7 +59,7 @@ public class OutLineEffectAnim : BaseEffectAnim
 
 		set
 		{
-			IntPtr value2 = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_Color);
+			IntPtr value2 = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_Color);
 			*(Color*)(void*)value2 = value;
 		}
 	}
@@ -68,13 +68,13 @@ public class OutLineEffectAnim : BaseEffectAnim
 	{
 		get
 		{
-			IntPtr value = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_curTime);
+			IntPtr value = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_curTime);
 			return *(float*)(void*)value;
 		}
 
 		set
 		{
-			IntPtr value2 = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_curTime);
+			IntPtr value2 = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_curTime);
 			*(float*)(void*)value2 = value;
 		}
 	}
@@ -83,13 +83,13 @@ public class OutLineEffectAnim : BaseEffectAnim
 	{
 		get
 		{
-			IntPtr value = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_endTime);
+			IntPtr value = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_endTime);
 			return *(float*)(void*)value;
 		}
 
 		set
 		{
-			IntPtr value2 = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_endTime);
+			IntPtr value2 = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(OutLineEffectAnim.NativeFieldInfoPtr_m_endTime);
 			*(float*)(void*)value2 = value;
 		}
 	}

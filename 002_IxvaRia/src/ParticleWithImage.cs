@@ -22,7 +22,7 @@ public class ParticleWithImage : UnityEngine.MonoBehaviour
     
     public unsafe void OnEnable()
     {
-        global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this);
+        global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr exception = default(global::System.IntPtr);
         global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::ParticleWithImage.NativeMethodInfoPtr_OnEnable_Public_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -30,7 +30,7 @@ public class ParticleWithImage : UnityEngine.MonoBehaviour
     
     public unsafe void Update()
     {
-        global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this);
+        global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr exception = default(global::System.IntPtr);
         global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::ParticleWithImage.NativeMethodInfoPtr_Update_Public_Void_1, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -76,14 +76,14 @@ public class ParticleWithImage : UnityEngine.MonoBehaviour
     {
         get
         {
-            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_effect));
+            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_effect));
             global::System.IntPtr intPtr = *(global::System.IntPtr*)fieldPtr;
             return (intPtr == global::System.IntPtr.Zero) ? null : new global::UnityEngine.Transform(intPtr);
         }
         
         set
         {
-            *(global::System.IntPtr*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_effect)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)value);
+            *(global::System.IntPtr*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_effect)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)value);
         }
     }
     
@@ -91,13 +91,13 @@ public class ParticleWithImage : UnityEngine.MonoBehaviour
     {
         get
         {
-            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_amount));
+            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_amount));
             return *(float*)fieldPtr;
         }
         
         set
         {
-            *(float*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_amount)) = value;
+            *(float*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_amount)) = value;
         }
     }
     
@@ -105,14 +105,14 @@ public class ParticleWithImage : UnityEngine.MonoBehaviour
     {
         get
         {
-            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_Image));
+            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_Image));
             global::System.IntPtr intPtr = *(global::System.IntPtr*)fieldPtr;
             return (intPtr == global::System.IntPtr.Zero) ? null : new global::UnityEngine.UI.Image(intPtr);
         }
         
         set
         {
-            *(global::System.IntPtr*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_Image)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)value);
+            *(global::System.IntPtr*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_Image)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)value);
         }
     }
     
@@ -120,14 +120,14 @@ public class ParticleWithImage : UnityEngine.MonoBehaviour
     {
         get
         {
-            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_StartPoint));
+            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_StartPoint));
             global::System.IntPtr intPtr = *(global::System.IntPtr*)fieldPtr;
             return (intPtr == global::System.IntPtr.Zero) ? null : new global::UnityEngine.Transform(intPtr);
         }
         
         set
         {
-            *(global::System.IntPtr*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_StartPoint)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)value);
+            *(global::System.IntPtr*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_StartPoint)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)value);
         }
     }
     
@@ -135,14 +135,14 @@ public class ParticleWithImage : UnityEngine.MonoBehaviour
     {
         get
         {
-            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_EndPoint));
+            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_EndPoint));
             global::System.IntPtr intPtr = *(global::System.IntPtr*)fieldPtr;
             return (intPtr == global::System.IntPtr.Zero) ? null : new global::UnityEngine.Transform(intPtr);
         }
         
         set
         {
-            *(global::System.IntPtr*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_EndPoint)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)value);
+            *(global::System.IntPtr*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_EndPoint)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)value);
         }
     }
     
@@ -150,13 +150,13 @@ public class ParticleWithImage : UnityEngine.MonoBehaviour
     {
         get
         {
-            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_length));
+            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_length));
             return *(float*)fieldPtr;
         }
         
         set
         {
-            *(float*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_length)) = value;
+            *(float*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_length)) = value;
         }
     }
     
@@ -164,13 +164,13 @@ public class ParticleWithImage : UnityEngine.MonoBehaviour
     {
         get
         {
-            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_ylength));
+            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_ylength));
             return *(float*)fieldPtr;
         }
         
         set
         {
-            *(float*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_ylength)) = value;
+            *(float*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::ParticleWithImage.NativeFieldInfoPtr_ylength)) = value;
         }
     }
 }

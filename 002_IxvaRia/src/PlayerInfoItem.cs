@@ -13,7 +13,7 @@ public partial class PlayerInfoItem : UnityEngine.MonoBehaviour
         get
         {
             global::System.IntPtr exception = default(global::System.IntPtr);
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this);
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::PlayerInfoItem.NativeMethodInfoPtr_get_title_Public_get_TextMeshProUGUI_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             return (intPtr == global::System.IntPtr.Zero) ? null : new global::TMPro.TextMeshProUGUI(intPtr);
@@ -25,7 +25,7 @@ public partial class PlayerInfoItem : UnityEngine.MonoBehaviour
         get
         {
             global::System.IntPtr exception = default(global::System.IntPtr);
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this);
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::PlayerInfoItem.NativeMethodInfoPtr_get_count_Public_get_TextMeshProUGUI_1, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             return (intPtr == global::System.IntPtr.Zero) ? null : new global::TMPro.TextMeshProUGUI(intPtr);
@@ -66,13 +66,13 @@ public partial class PlayerInfoItem : UnityEngine.MonoBehaviour
     {
         get
         {
-            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::PlayerInfoItem.NativeFieldInfoPtr_displayType));
+            global::System.IntPtr fieldPtr = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::PlayerInfoItem.NativeFieldInfoPtr_displayType));
             return *(global::PlayerInfoItem.ShowType*)fieldPtr;
         }
         
         set
         {
-            *(global::PlayerInfoItem.ShowType*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::PlayerInfoItem.NativeFieldInfoPtr_displayType)) = value;
+            *(global::PlayerInfoItem.ShowType*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::PlayerInfoItem.NativeFieldInfoPtr_displayType)) = value;
         }
     }
 }

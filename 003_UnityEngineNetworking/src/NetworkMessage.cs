@@ -24,7 +24,7 @@ namespace UnityEngine.Networking
         {
             IntPtr intPtr = default;
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -34,12 +34,12 @@ namespace UnityEngine.Networking
         /// </summary>
         public unsafe TMsg ReadMessage<TMsg>() where TMsg : MessageBase, new()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
             IntPtr* intPtr2 = null;
             // Uses a per-TMsg method pointer, because a generic native method must be instantiated
             // for each type argument before it can be invoked.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ReadMessage_Public_TMsg_0<TMsg>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ReadMessage_Public_TMsg_0<TMsg>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Wraps the returned native pointer as TMsg.
             return IL2CPP.PointerToValueGeneric<TMsg>(intPtr3, false, true);
@@ -89,7 +89,7 @@ namespace UnityEngine.Networking
             {
                 // Field offsets come from the native runtime at each access, so the layout is
                 // never fixed in managed code.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_msgType));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_msgType));
                 // Reads exactly two bytes, matching the short field; reading a wider type would
                 // take in the next field.
                 return *(short*)(void*)intPtr;
@@ -97,7 +97,7 @@ namespace UnityEngine.Networking
 
             set
             {
-                *(short*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_msgType)) = value;
+                *(short*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_msgType)) = value;
             }
         }
 
@@ -107,14 +107,14 @@ namespace UnityEngine.Networking
             {
                 // A zero stored pointer is returned as null; otherwise a new wrapper is made on
                 // each read.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conn));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conn));
                 IntPtr value = *(IntPtr*)(void*)intPtr;
                 return (value == IntPtr.Zero) ? null : new NetworkConnection(value);
             }
 
             set
             {
-                *(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conn)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conn)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -123,14 +123,14 @@ namespace UnityEngine.Networking
             get
             {
                 // Same as conn: null when unset, and a new wrapper on every read.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reader));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reader));
                 IntPtr value = *(IntPtr*)(void*)intPtr;
                 return (value == IntPtr.Zero) ? null : new NetworkReader(value);
             }
 
             set
             {
-                *(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reader)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reader)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -138,14 +138,14 @@ namespace UnityEngine.Networking
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channelId));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channelId));
                 // Four-byte read matching the int field width.
                 return *(int*)(void*)intPtr;
             }
 
             set
             {
-                *(int*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channelId)) = value;
+                *(int*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channelId)) = value;
             }
         }
 

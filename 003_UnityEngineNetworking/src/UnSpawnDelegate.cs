@@ -43,13 +43,13 @@ namespace UnityEngine.Networking
         {
             // Throws early if this wrapper has no native object behind it, before any argument is
             // marshalled.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
             // One slot per native parameter; a null GameObject is passed as a zero pointer rather
             // than rejected.
             IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
             *(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(spawned);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
             // Turns a native exception reported through the out pointer into a managed throw.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -60,13 +60,13 @@ namespace UnityEngine.Networking
         /// </summary>
         public unsafe Il2CppSystem.IAsyncResult BeginInvoke(GameObject spawned, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
             IntPtr* intPtr2 = stackalloc IntPtr[(int)3];
             *(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(spawned);
             *(IntPtr*)(intPtr2 + 1) = IL2CPP.Il2CppObjectBaseToPtr(callback);
             *(IntPtr*)(intPtr2 + 2) = IL2CPP.Il2CppObjectBaseToPtr(@object);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_GameObject_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_GameObject_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A zero result maps to null instead of a wrapper around a zero pointer.
             return (intPtr3 == IntPtr.Zero) ? null : new Il2CppSystem.IAsyncResult(intPtr3);
@@ -74,11 +74,11 @@ namespace UnityEngine.Networking
 
         public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
             IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
             *(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

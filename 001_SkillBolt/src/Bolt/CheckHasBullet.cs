@@ -33,7 +33,7 @@ public class CheckHasBullet : ArgUnit
             IntPtr intPtr = default(IntPtr);
             // Summary is virtual natively, so the method is resolved against this object's runtime
             // class first; a subclass override is called instead of the base getter.
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), (this).Pointer, (void**)null, ref intPtr);
             // A native exception only comes back through intPtr; this turns it into a managed
             // throw before the returned pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -48,7 +48,7 @@ public class CheckHasBullet : ArgUnit
 	*(IntPtr*)((byte*)ptr + 8 * 0) = IL2CPP.ManagedStringToIl2Cpp((String) value);
 	// The argument array holds pointers to arguments; for a reference type such as a string the
 	// slot holds the object pointer itself.
-	IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+	IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), (this).Pointer, (void**)ptr, ref intPtr);
 	Il2CppException.RaiseExceptionIfNecessary(intPtr);
 }
 	}
@@ -60,7 +60,7 @@ public class CheckHasBullet : ArgUnit
 	IntPtr intPtr = default(IntPtr);
 	IntPtr* ptr = null;
 	// Called directly, not through the virtual lookup, because the native accessor is not virtual.
-	IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vohasBullet_Public_get_ValueOutput_0, ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+	IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vohasBullet_Public_get_ValueOutput_0, (this).Pointer, (void**)ptr, ref intPtr);
 	Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	IntPtr val2 = val;
 	ValueOutput result;
@@ -81,7 +81,7 @@ public class CheckHasBullet : ArgUnit
 	IntPtr intPtr = default(IntPtr);
 	IntPtr* ptr = stackalloc IntPtr[1 * 8 / sizeof(IntPtr)];
 	*(IntPtr*)((byte*)ptr + 8 * 0) = ((value != null) ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero);
-	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vohasBullet_Public_set_Void_ValueOutput_0, ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vohasBullet_Public_set_Void_ValueOutput_0, (this).Pointer, (void**)ptr, ref intPtr);
 	Il2CppException.RaiseExceptionIfNecessary(intPtr);
 }
 	}
@@ -90,7 +90,7 @@ public class CheckHasBullet : ArgUnit
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), (this).Pointer, (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -104,7 +104,7 @@ public class CheckHasBullet : ArgUnit
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1 * 8 / sizeof(IntPtr)];
 		*(IntPtr*)((byte*)ptr + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(flow);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0), ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0), (this).Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr val2 = val;
 		Il2CppSystem.Object result;
@@ -127,7 +127,7 @@ public class CheckHasBullet : ArgUnit
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CheckHasBullet>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, (this).Pointer, (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -176,12 +176,12 @@ public class CheckHasBullet : ArgUnit
 		{
 			// Reads the backing field straight from native memory at its runtime offset, bypassing
 			// the summary accessors and any override.
-			IntPtr intPtr = ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
+			IntPtr intPtr = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
 		}
 		set{
 	// Writes the field directly, so no native setter logic runs.
-	IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
+	IntPtr intPtr = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
 	*(IntPtr*)(void*)intPtr = IL2CPP.ManagedStringToIl2Cpp((String) value);
 }
 	}

@@ -37,7 +37,7 @@ public class CheckHasInscription : ArgUnit
             IntPtr intPtr = default(IntPtr);
             // Resolved through the object's virtual table so an override in a native subclass is
             // honoured.
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), (this).Pointer, (void**)null, ref intPtr);
             // Must run before the returned pointer is converted, since after a native exception
             // that pointer is not meaningful.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -49,7 +49,7 @@ public class CheckHasInscription : ArgUnit
 	// Room for exactly one pointer-sized argument on a 64-bit process: 1 * 8 / 8 = 1.
 	IntPtr* ptr = stackalloc IntPtr[1 * 8 / sizeof(IntPtr)];
 	*(IntPtr*)((byte*)ptr + 8 * 0) = IL2CPP.ManagedStringToIl2Cpp((String) value);
-	IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+	IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), (this).Pointer, (void**)ptr, ref intPtr);
 	Il2CppException.RaiseExceptionIfNecessary(intPtr);
 }
 	}
@@ -61,7 +61,7 @@ public class CheckHasInscription : ArgUnit
 	IntPtr intPtr = default(IntPtr);
 	IntPtr* ptr = null;
 	// Non-virtual accessor, so the method pointer from the static constructor is invoked as is.
-	IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_visid_Public_get_ValueInput_0, ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+	IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_visid_Public_get_ValueInput_0, (this).Pointer, (void**)ptr, ref intPtr);
 	Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	IntPtr val2 = val;
 	ValueInput result;
@@ -82,7 +82,7 @@ public class CheckHasInscription : ArgUnit
 	IntPtr intPtr = default(IntPtr);
 	IntPtr* ptr = stackalloc IntPtr[1 * 8 / sizeof(IntPtr)];
 	*(IntPtr*)((byte*)ptr + 8 * 0) = ((value != null) ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero);
-	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_visid_Public_set_Void_ValueInput_0, ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_visid_Public_set_Void_ValueInput_0, (this).Pointer, (void**)ptr, ref intPtr);
 	Il2CppException.RaiseExceptionIfNecessary(intPtr);
 }
 	}
@@ -94,7 +94,7 @@ public class CheckHasInscription : ArgUnit
 	IntPtr intPtr = default(IntPtr);
 	IntPtr* ptr = null;
 	// Same non-virtual call pattern as visid, for the output port.
-	IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vores_Public_get_ValueOutput_0, ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+	IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vores_Public_get_ValueOutput_0, (this).Pointer, (void**)ptr, ref intPtr);
 	Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	IntPtr val2 = val;
 	ValueOutput result;
@@ -113,7 +113,7 @@ public class CheckHasInscription : ArgUnit
 	IntPtr intPtr = default(IntPtr);
 	IntPtr* ptr = stackalloc IntPtr[1 * 8 / sizeof(IntPtr)];
 	*(IntPtr*)((byte*)ptr + 8 * 0) = ((value != null) ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero);
-	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vores_Public_set_Void_ValueOutput_0, ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vores_Public_set_Void_ValueOutput_0, (this).Pointer, (void**)ptr, ref intPtr);
 	Il2CppException.RaiseExceptionIfNecessary(intPtr);
 }
 	}
@@ -122,7 +122,7 @@ public class CheckHasInscription : ArgUnit
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), (this).Pointer, (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -137,7 +137,7 @@ public class CheckHasInscription : ArgUnit
 		IntPtr* ptr = stackalloc IntPtr[1 * 8 / sizeof(IntPtr)];
 		*(IntPtr*)((byte*)ptr + 8 * 0) = IL2CPP.Il2CppObjectBaseToPtr(flow);
 		// Virtual lookup first, so the node type's own override produces the value.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0), ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0), (this).Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr val2 = val;
 		Il2CppSystem.Object result;
@@ -160,7 +160,7 @@ public class CheckHasInscription : ArgUnit
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CheckHasInscription>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, (this).Pointer, (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -212,12 +212,12 @@ public class CheckHasInscription : ArgUnit
 		{
 			// Offset is asked for on each access; adding it to the object pointer gives the
 			// field's address inside the native object.
-			IntPtr intPtr = ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
+			IntPtr intPtr = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
 		}
 		set{
 	// Stores a newly converted native string straight into the field, skipping the summary setter.
-	IntPtr intPtr = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
+	IntPtr intPtr = (this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
 	*(IntPtr*)(void*)intPtr = IL2CPP.ManagedStringToIl2Cpp((String) value);
 }
 	}

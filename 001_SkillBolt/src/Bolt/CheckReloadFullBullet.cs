@@ -31,11 +31,11 @@ public class CheckReloadFullBullet : ArgUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			// Resolved through the object's vtable so an override in a native subclass is the one
 			// called; the getter and setter of vofull below call their method directly instead.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
 			// Turns a native exception written into num into a managed throw; without it a failed
 			// call would return a zero result silently.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -43,13 +43,13 @@ public class CheckReloadFullBullet : ArgUnit
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			// The runtime takes arguments as an array of pointers; one slot holds the single
 			// argument.
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -58,39 +58,39 @@ public class CheckReloadFullBullet : ArgUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vofull_Public_get_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vofull_Public_get_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// A zero native pointer maps to null instead of a wrapper around nothing.
 			return (num2 == 0) ? null : new ValueOutput(num2);
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vofull_Public_set_Void_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vofull_Public_set_Void_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
 
 	public unsafe void Definition()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
 	public unsafe Il2CppSystem.Object GetValue(Flow flow)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)flow);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return (num2 == 0) ? null : new Il2CppSystem.Object(num2);
 	}
@@ -103,7 +103,7 @@ public class CheckReloadFullBullet : ArgUnit
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CheckReloadFullBullet>.NativeClassPtr))
 	{
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -148,11 +148,11 @@ public class CheckReloadFullBullet : ArgUnit
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary)));
 		}
 		set
 		{
-			*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 }

@@ -12,11 +12,11 @@ namespace Bolt
             get
             {
                 // Throws if this wrapper has no native object, before any native call is made.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 // The method is resolved against the object's runtime class, so a native override
                 // of get_summary runs instead of this class's own body.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ChooseNearestVIDByFilter.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChooseNearestVIDByFilter.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 // The native call reports failure through the out pointer, not by throwing, so
                 // this must run before the returned pointer is used.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -24,12 +24,12 @@ namespace Bolt
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 // Native invoke takes an array of argument pointers, one slot per parameter.
                 void** ptr = stackalloc void*[1];
                 ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ChooseNearestVIDByFilter.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChooseNearestVIDByFilter.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -38,11 +38,11 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 // Invoked through the stored method pointer with no virtual lookup, unlike
                 // summary, Definition and GetValue.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChooseNearestVIDByFilter.NativeMethodInfoPtr_get_vocount_Public_get_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChooseNearestVIDByFilter.NativeMethodInfoPtr_get_vocount_Public_get_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 // A zero native pointer maps to null; otherwise a new wrapper is made on each
@@ -51,35 +51,35 @@ namespace Bolt
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 void** ptr = stackalloc void*[1];
                 // A null value becomes a zero pointer, which is passed on as a null argument.
                 ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChooseNearestVIDByFilter.NativeMethodInfoPtr_set_vocount_Public_set_Void_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChooseNearestVIDByFilter.NativeMethodInfoPtr_set_vocount_Public_set_Void_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
 
         public unsafe void Definition()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             // Virtual lookup, so a subclass's Definition in the native runtime is the one that
             // runs.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ChooseNearestVIDByFilter.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChooseNearestVIDByFilter.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
         public unsafe Il2CppSystem.Object GetValue(Flow flow)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             // A null flow is passed on as a zero pointer; the native GetValue decides what that
             // means.
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)flow);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ChooseNearestVIDByFilter.NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChooseNearestVIDByFilter.NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             // Null result comes back as null; any other result is wrapped as a plain object, not
@@ -94,7 +94,7 @@ namespace Bolt
         public unsafe ChooseNearestVIDByFilter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChooseNearestVIDByFilter>.NativeClassPtr))
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ChooseNearestVIDByFilter.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ChooseNearestVIDByFilter.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

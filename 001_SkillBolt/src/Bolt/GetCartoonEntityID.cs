@@ -13,13 +13,13 @@ namespace Bolt
             {
                 // Throws early when the wrapper has no native object, before any native call is
                 // made.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
                 IntPtr* ptr = null;
                 // Virtual dispatch is resolved on the native object, so an override in a native
                 // subclass runs instead of this class's own get_summary. A null args pointer is
                 // passed because the getter takes no arguments.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), GetCartoonEntityID.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetCartoonEntityID.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
                 // The runtime reports a native exception through the out slot rather than by
                 // unwinding, so this check must follow every invoke or the failure is silently
                 // lost.
@@ -28,13 +28,13 @@ namespace Bolt
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 // One slot per native parameter; the runtime reads the arguments through this
                 // pointer array, so its length must match the setter's parameter count.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), GetCartoonEntityID.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetCartoonEntityID.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -43,12 +43,12 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
                 IntPtr* ptr = null;
                 // Called directly with no virtual lookup, unlike summary, so a native override of
                 // visid would not be reached through this wrapper.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetCartoonEntityID.NativeMethodInfoPtr_get_visid_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetCartoonEntityID.NativeMethodInfoPtr_get_visid_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 // A null native pointer maps to null instead of a wrapper around zero, so callers
                 // must check for null.
@@ -56,11 +56,11 @@ namespace Bolt
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-                IL2CPP.il2cpp_runtime_invoke(GetCartoonEntityID.NativeMethodInfoPtr_set_visid_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(GetCartoonEntityID.NativeMethodInfoPtr_set_visid_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -69,42 +69,42 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetCartoonEntityID.NativeMethodInfoPtr_get_voentity_Public_get_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetCartoonEntityID.NativeMethodInfoPtr_get_voentity_Public_get_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 return (intPtr == IntPtr.Zero) ? null : new ValueOutput(intPtr);
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-                IL2CPP.il2cpp_runtime_invoke(GetCartoonEntityID.NativeMethodInfoPtr_set_voentity_Public_set_Void_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(GetCartoonEntityID.NativeMethodInfoPtr_set_voentity_Public_set_Void_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
 
         public unsafe void Definition()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = null;
             // Definition is dispatched virtually so the native node declares its own ports; visid
             // and voentity are expected to be set by this call.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), GetCartoonEntityID.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetCartoonEntityID.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
         public unsafe Il2CppSystem.Object GetValue(Flow flow)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)flow);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), GetCartoonEntityID.NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetCartoonEntityID.NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The result is wrapped only as a base Il2CppSystem.Object, so callers must cast it to
             // the concrete entity type themselves.
@@ -119,7 +119,7 @@ namespace Bolt
         {
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(GetCartoonEntityID.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(GetCartoonEntityID.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -183,11 +183,11 @@ namespace Bolt
             {
                 // Reads the backing field straight from native memory at the runtime-reported
                 // offset, bypassing the summary accessors and any override.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(GetCartoonEntityID.NativeFieldInfoPtr__summary)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GetCartoonEntityID.NativeFieldInfoPtr__summary)));
             }
             set
             {
-                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(GetCartoonEntityID.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GetCartoonEntityID.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 

@@ -48,11 +48,11 @@ public class GetWeaponBulletSpeed : ArgUnit
 		{
 			// Called first so a collected or null native object throws here, before any pointer is
 			// passed to the runtime.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			// Resolves the override on the actual native object rather than calling the base slot,
 			// so a subclass's summary is honoured.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), GetWeaponBulletSpeed.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetWeaponBulletSpeed.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 			// The runtime reports managed exceptions through the out pointer instead of throwing;
 			// this rethrows them on the managed side.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -60,13 +60,13 @@ public class GetWeaponBulletSpeed : ArgUnit
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			// One-slot argument array on the stack; the runtime reads arguments as an array of
 			// pointers.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), GetWeaponBulletSpeed.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetWeaponBulletSpeed.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}
@@ -77,11 +77,11 @@ public class GetWeaponBulletSpeed : ArgUnit
 		{
 			// Reads the backing field directly at its native offset, skipping the virtual summary
 			// getter and any logic it holds.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(GetWeaponBulletSpeed.NativeFieldInfoPtr__summary)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GetWeaponBulletSpeed.NativeFieldInfoPtr__summary)));
 		}
 		set
 		{
-			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(GetWeaponBulletSpeed.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GetWeaponBulletSpeed.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -89,11 +89,11 @@ public class GetWeaponBulletSpeed : ArgUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			// Non-virtual call: the method handle is invoked as is, without looking up an override
 			// on the object.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetWeaponBulletSpeed.NativeMethodInfoPtr_get_vospeed_Public_get_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GetWeaponBulletSpeed.NativeMethodInfoPtr_get_vospeed_Public_get_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// A null native port maps to null rather than to a wrapper around a zero pointer.
 			if (intPtr == IntPtr.Zero)
@@ -104,11 +104,11 @@ public class GetWeaponBulletSpeed : ArgUnit
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IL2CPP.il2cpp_runtime_invoke(GetWeaponBulletSpeed.NativeMethodInfoPtr_set_vospeed_Public_set_Void_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(GetWeaponBulletSpeed.NativeMethodInfoPtr_set_vospeed_Public_set_Void_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}
@@ -119,9 +119,9 @@ public class GetWeaponBulletSpeed : ArgUnit
 	/// </summary>
 	public unsafe void Definition()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), GetWeaponBulletSpeed.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetWeaponBulletSpeed.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -131,11 +131,11 @@ public class GetWeaponBulletSpeed : ArgUnit
 	/// </summary>
 	public unsafe Il2CppSystem.Object GetValue(Flow flow)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)flow);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), GetWeaponBulletSpeed.NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GetWeaponBulletSpeed.NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		if (intPtr == IntPtr.Zero)
 		{
@@ -151,7 +151,7 @@ public class GetWeaponBulletSpeed : ArgUnit
 	public unsafe GetWeaponBulletSpeed() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetWeaponBulletSpeed>.NativeClassPtr))
 	{
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(GetWeaponBulletSpeed.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(GetWeaponBulletSpeed.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 		// A failing native constructor surfaces here after allocation, so the object exists but
 		// may be partly set up.
 		Il2CppException.RaiseExceptionIfNecessary(zero);

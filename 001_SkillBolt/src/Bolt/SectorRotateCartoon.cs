@@ -40,12 +40,12 @@ namespace Bolt
             {
                 // Throws before any native call if this wrapper has no native object behind it.
                 // The returned pointer is deliberately discarded; only the check matters.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
                 // The method is resolved against the runtime type of the object, so an override in
                 // a native subclass is the one that runs. The vi* accessors below call their
                 // handle directly, without this lookup.
-                nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)this)), NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((this)), NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)null, ref exception);
                 // A native exception is reported through the out pointer rather than thrown. It is
                 // rethrown here as a managed exception, so the result below is only read after a
                 // successful call.
@@ -56,13 +56,13 @@ namespace Bolt
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
                 // The argument block has one slot per native parameter, in declared order. It
                 // lives on the stack for the duration of the call only.
                 void** intPtr1 = stackalloc void*[1];
                 *intPtr1 = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)this)), NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr1, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((this)), NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)intPtr1, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
             }
         }
@@ -70,10 +70,10 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
                 // This is a direct, non-virtual call to the handle resolved for this class.
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vicasting_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vicasting_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)null, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
                 // A zero result is returned as null. Otherwise a new wrapper is built on every
                 // read, so two reads of the same input give distinct managed objects; compare
@@ -82,11 +82,11 @@ namespace Bolt
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
                 void** intPtr1 = stackalloc void*[1];
                 *intPtr1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vicasting_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr1, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vicasting_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)intPtr1, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
             }
         }
@@ -94,19 +94,19 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_viindex_Public_get_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_viindex_Public_get_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)null, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
                 return num == IntPtr.Zero ? null : new ValueInput(num);
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
                 void** intPtr1 = stackalloc void*[1];
                 *intPtr1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_viindex_Public_set_Void_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr1, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_viindex_Public_set_Void_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)intPtr1, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
             }
         }
@@ -114,19 +114,19 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vistart_Public_get_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vistart_Public_get_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)null, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
                 return num == IntPtr.Zero ? null : new ValueInput(num);
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
                 void** intPtr1 = stackalloc void*[1];
                 *intPtr1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vistart_Public_set_Void_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr1, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vistart_Public_set_Void_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)intPtr1, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
             }
         }
@@ -134,19 +134,19 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vidir_Public_get_ValueInput_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vidir_Public_get_ValueInput_3, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)null, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
                 return num == IntPtr.Zero ? null : new ValueInput(num);
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
                 void** intPtr1 = stackalloc void*[1];
                 *intPtr1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vidir_Public_set_Void_ValueInput_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr1, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vidir_Public_set_Void_ValueInput_3, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)intPtr1, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
             }
         }
@@ -154,19 +154,19 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vioffpos_Public_get_ValueInput_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vioffpos_Public_get_ValueInput_4, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)null, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
                 return num == IntPtr.Zero ? null : new ValueInput(num);
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
                 void** intPtr1 = stackalloc void*[1];
                 *intPtr1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vioffpos_Public_set_Void_ValueInput_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr1, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vioffpos_Public_set_Void_ValueInput_4, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)intPtr1, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
             }
         }
@@ -174,19 +174,19 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_viangle_Public_get_ValueInput_5, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_viangle_Public_get_ValueInput_5, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)null, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
                 return num == IntPtr.Zero ? null : new ValueInput(num);
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
                 void** intPtr1 = stackalloc void*[1];
                 *intPtr1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_viangle_Public_set_Void_ValueInput_5, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr1, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_viangle_Public_set_Void_ValueInput_5, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)intPtr1, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
             }
         }
@@ -194,19 +194,19 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_viangleSpeed_Public_get_ValueInput_6, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_viangleSpeed_Public_get_ValueInput_6, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)null, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
                 return num == IntPtr.Zero ? null : new ValueInput(num);
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
                 void** intPtr1 = stackalloc void*[1];
                 *intPtr1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_viangleSpeed_Public_set_Void_ValueInput_6, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr1, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_viangleSpeed_Public_set_Void_ValueInput_6, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)intPtr1, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
             }
         }
@@ -214,19 +214,19 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_viheight_Public_get_ValueInput_7, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_viheight_Public_get_ValueInput_7, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)null, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
                 return num == IntPtr.Zero ? null : new ValueInput(num);
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
                 void** intPtr1 = stackalloc void*[1];
                 *intPtr1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_viheight_Public_set_Void_ValueInput_7, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr1, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_viheight_Public_set_Void_ValueInput_7, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)intPtr1, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
             }
         }
@@ -234,19 +234,19 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_viradius_Public_get_ValueInput_8, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_viradius_Public_get_ValueInput_8, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)null, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
                 return num == IntPtr.Zero ? null : new ValueInput(num);
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
                 void** intPtr1 = stackalloc void*[1];
                 *intPtr1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_viradius_Public_set_Void_ValueInput_8, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr1, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_viradius_Public_set_Void_ValueInput_8, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)intPtr1, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
             }
         }
@@ -254,19 +254,19 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vitargettype_Public_get_ValueInput_9, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vitargettype_Public_get_ValueInput_9, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)null, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
                 return num == IntPtr.Zero ? null : new ValueInput(num);
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
                 void** intPtr1 = stackalloc void*[1];
                 *intPtr1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vitargettype_Public_set_Void_ValueInput_9, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr1, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vitargettype_Public_set_Void_ValueInput_9, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)intPtr1, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
             }
         }
@@ -274,19 +274,19 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vieffect_Public_get_ValueInput_10, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, ref exception);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vieffect_Public_get_ValueInput_10, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)null, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
                 return num == IntPtr.Zero ? null : new ValueInput(num);
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+                IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
                 nint exception = default;
                 void** intPtr1 = stackalloc void*[1];
                 *intPtr1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vieffect_Public_set_Void_ValueInput_10, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr1, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_vieffect_Public_set_Void_ValueInput_10, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)intPtr1, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
             }
         }
@@ -296,9 +296,9 @@ namespace Bolt
         /// </summary>
         public unsafe void Definition()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)this)), NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((this)), NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)null, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
         }
         /// <summary>
@@ -307,11 +307,11 @@ namespace Bolt
         /// </summary>
         public unsafe void CartoonEnable(Flow flow)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
             nint exception = default;
             void** intPtr1 = stackalloc void*[1];
             *intPtr1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)flow));
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)this)), NativeMethodInfoPtr_CartoonEnable_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr1, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((this)), NativeMethodInfoPtr_CartoonEnable_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)intPtr1, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
         }
         /// <summary>
@@ -319,14 +319,14 @@ namespace Bolt
         /// </summary>
         public unsafe void InitSuccess(Flow flow, SkillBolt.CCartoonBase oCartoon)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
             nint exception = default;
             // Two slots are filled in parameter order: the flow in slot 0 and the cartoon in slot
             // 1. Swapping them would hand each native parameter an object of the wrong type.
             void** intPtr1 = stackalloc void*[2];
             *intPtr1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)flow));
             intPtr1[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)oCartoon));
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)this)), NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_Flow_CCartoonBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr1, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((this)), NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_Flow_CCartoonBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)intPtr1, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
         }
         /// <summary>
@@ -338,7 +338,7 @@ namespace Bolt
           : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SectorRotateCartoon>.NativeClassPtr))
         {
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)null, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary((IntPtr)exception);
         }
         /// <summary>
@@ -468,13 +468,13 @@ namespace Bolt
             get
             {
                 // A zero field value is read back as null.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((this)) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary)));
             }
             // Stores a freshly converted native string straight into the field. The native
             // set_summary is never called here, so any logic it contains is skipped.
             set
             {
-                *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary)) = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((this)) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary)) = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
     }

@@ -30,12 +30,12 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr num = default(System.IntPtr);
                 System.IntPtr* intPtr = (System.IntPtr*)null;
                 // Virtual members are resolved against the object's actual native class, so a
                 // native override runs instead of the base method.
-                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), SetSkillVictim.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref num);
+                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetSkillVictim.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
                 // A native exception is only reported through num; this call rethrows it on the
                 // managed side, and it must come before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(num);
@@ -43,12 +43,12 @@ namespace Bolt
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr num = default(System.IntPtr);
                 // One-slot argument array on the stack, live only for the duration of the invoke.
                 System.IntPtr* intPtr = stackalloc System.IntPtr[1];
                 *intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-                System.IntPtr num4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), SetSkillVictim.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref num);
+                System.IntPtr num4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetSkillVictim.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -56,12 +56,12 @@ namespace Bolt
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr num = default(System.IntPtr);
                 System.IntPtr* intPtr = (System.IntPtr*)null;
                 // The vitarget accessors call the method handle directly, with no virtual lookup,
                 // because they are not declared virtual.
-                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(SetSkillVictim.NativeMethodInfoPtr_get_vitarget_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref num);
+                System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(SetSkillVictim.NativeMethodInfoPtr_get_vitarget_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 System.IntPtr value = num2;
                 // A zero pointer maps to null; otherwise a new wrapper is created on each read, so
@@ -70,29 +70,29 @@ namespace Bolt
             }
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr num = default(System.IntPtr);
                 System.IntPtr* intPtr = stackalloc System.IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)value);
-                System.IntPtr num4 = IL2CPP.il2cpp_runtime_invoke(SetSkillVictim.NativeMethodInfoPtr_set_vitarget_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref num);
+                System.IntPtr num4 = IL2CPP.il2cpp_runtime_invoke(SetSkillVictim.NativeMethodInfoPtr_set_vitarget_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
         public unsafe void Definition()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr num = default(System.IntPtr);
             System.IntPtr* intPtr = (System.IntPtr*)null;
-            System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), SetSkillVictim.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref num);
+            System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetSkillVictim.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
         public unsafe override void DoAction(Flow flow)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr num = default(System.IntPtr);
             System.IntPtr* intPtr = stackalloc System.IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)flow);
-            System.IntPtr num4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), SetSkillVictim.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref num);
+            System.IntPtr num4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetSkillVictim.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
         /// <summary>
@@ -105,7 +105,7 @@ namespace Bolt
         {
             System.IntPtr num = default(System.IntPtr);
             System.IntPtr* intPtr = (System.IntPtr*)null;
-            System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(SetSkillVictim.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)intPtr, ref num);
+            System.IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(SetSkillVictim.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
         static SetSkillVictim()
@@ -154,12 +154,12 @@ namespace Bolt
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(SetSkillVictim.NativeFieldInfoPtr__summary));
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SetSkillVictim.NativeFieldInfoPtr__summary));
             return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)intPtr);
         }
         set
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(SetSkillVictim.NativeFieldInfoPtr__summary));
+            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SetSkillVictim.NativeFieldInfoPtr__summary));
             *(System.IntPtr*)intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }

@@ -53,21 +53,21 @@ public class SinAngle : ArgUnit
 		{
 			// Throws early on a null or collected native object, before the virtual lookup below
 			// dereferences it.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			// Virtual dispatch on the live object, so an overriding summary in a native subclass
 			// is the one used.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SinAngle.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SinAngle.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SinAngle.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SinAngle.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}
@@ -78,11 +78,11 @@ public class SinAngle : ArgUnit
 		{
 			// Raw read at the field offset; it bypasses the summary property, and a null native
 			// string comes back as null.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinAngle.NativeFieldInfoPtr__summary)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SinAngle.NativeFieldInfoPtr__summary)));
 		}
 		set
 		{
-			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SinAngle.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SinAngle.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -93,9 +93,9 @@ public class SinAngle : ArgUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SinAngle.NativeMethodInfoPtr_get_viangle_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SinAngle.NativeMethodInfoPtr_get_viangle_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			if (intPtr == IntPtr.Zero)
 			{
@@ -105,11 +105,11 @@ public class SinAngle : ArgUnit
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IL2CPP.il2cpp_runtime_invoke(SinAngle.NativeMethodInfoPtr_set_viangle_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(SinAngle.NativeMethodInfoPtr_set_viangle_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}
@@ -121,9 +121,9 @@ public class SinAngle : ArgUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SinAngle.NativeMethodInfoPtr_get_voval_Public_get_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SinAngle.NativeMethodInfoPtr_get_voval_Public_get_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			if (intPtr == IntPtr.Zero)
 			{
@@ -133,11 +133,11 @@ public class SinAngle : ArgUnit
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IL2CPP.il2cpp_runtime_invoke(SinAngle.NativeMethodInfoPtr_set_voval_Public_set_Void_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(SinAngle.NativeMethodInfoPtr_set_voval_Public_set_Void_ValueOutput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}
@@ -147,9 +147,9 @@ public class SinAngle : ArgUnit
 	/// </summary>
 	public unsafe void Definition()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SinAngle.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SinAngle.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -159,11 +159,11 @@ public class SinAngle : ArgUnit
 	/// </summary>
 	public unsafe Il2CppSystem.Object GetValue(Flow flow)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)flow);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SinAngle.NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SinAngle.NativeMethodInfoPtr_GetValue_Protected_Virtual_Object_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 		// Rethrows any exception the native evaluation raised, for example when the input port has
 		// no value.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -181,7 +181,7 @@ public class SinAngle : ArgUnit
 	public unsafe SinAngle() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SinAngle>.NativeClassPtr))
 	{
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(SinAngle.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(SinAngle.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

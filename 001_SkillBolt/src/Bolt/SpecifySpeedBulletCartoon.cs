@@ -105,14 +105,14 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 			// Computes the field's address as the object's base pointer plus the offset the
 			// runtime reports for "_summary". The read goes straight to memory, so no getter or
 			// override runs, unlike the summary property.
-			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SpecifySpeedBulletCartoon.NativeFieldInfoPtr__summary));
+			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpecifySpeedBulletCartoon.NativeFieldInfoPtr__summary));
 			// The field holds a pointer to a native string, which is converted to a managed copy.
 			// Later changes to the returned string do not reach the native field.
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SpecifySpeedBulletCartoon.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpecifySpeedBulletCartoon.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -120,13 +120,13 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			void** intPtr = null;
 			// The summary accessors resolve the virtual method on the actual native object first,
 			// so an override in a native subclass is the one that runs. The vi* accessors below
 			// call their handle directly and so do not dispatch virtually.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 			// A native exception is reported through obj rather than thrown. It has to be checked
 			// before the return value is used, because after a failure that value has no meaning.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -134,11 +134,11 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -149,11 +149,11 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 		{
 			// Throws if this wrapper has no native object behind it, before anything is sent to
 			// the runtime. The returned pointer is discarded; only the check matters here.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			// A getter takes no arguments, so a null argument array is passed.
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vicasting_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vicasting_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// A zero pointer from the native side becomes null. Any other value gets a new wrapper
 			// object on every read, so two reads of the same port are not reference-equal even
@@ -162,13 +162,13 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 			// The native setter handle is called directly with the object as the instance and the
 			// one-slot argument array.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vicasting_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vicasting_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -177,20 +177,20 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_viindex_Public_get_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_viindex_Public_get_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return (intPtr2 == IntPtr.Zero) ? null : new ValueInput(intPtr2);
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_viindex_Public_set_Void_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_viindex_Public_set_Void_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -199,20 +199,20 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vistart_Public_get_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vistart_Public_get_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return (intPtr2 == IntPtr.Zero) ? null : new ValueInput(intPtr2);
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vistart_Public_set_Void_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vistart_Public_set_Void_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -221,20 +221,20 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vivSpeed_Public_get_ValueInput_3, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vivSpeed_Public_get_ValueInput_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return (intPtr2 == IntPtr.Zero) ? null : new ValueInput(intPtr2);
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vivSpeed_Public_set_Void_ValueInput_3, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vivSpeed_Public_set_Void_ValueInput_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -243,20 +243,20 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_viradius_Public_get_ValueInput_4, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_viradius_Public_get_ValueInput_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return (intPtr2 == IntPtr.Zero) ? null : new ValueInput(intPtr2);
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_viradius_Public_set_Void_ValueInput_4, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_viradius_Public_set_Void_ValueInput_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -265,20 +265,20 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_videlayTrigger_Public_get_ValueInput_5, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_videlayTrigger_Public_get_ValueInput_5, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return (intPtr2 == IntPtr.Zero) ? null : new ValueInput(intPtr2);
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_videlayTrigger_Public_set_Void_ValueInput_5, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_videlayTrigger_Public_set_Void_ValueInput_5, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -287,20 +287,20 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vihitOver_Public_get_ValueInput_6, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vihitOver_Public_get_ValueInput_6, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return (intPtr2 == IntPtr.Zero) ? null : new ValueInput(intPtr2);
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vihitOver_Public_set_Void_ValueInput_6, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vihitOver_Public_set_Void_ValueInput_6, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -309,20 +309,20 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vihitStaticOver_Public_get_ValueInput_7, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vihitStaticOver_Public_get_ValueInput_7, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return (intPtr2 == IntPtr.Zero) ? null : new ValueInput(intPtr2);
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vihitStaticOver_Public_set_Void_ValueInput_7, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vihitStaticOver_Public_set_Void_ValueInput_7, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -331,20 +331,20 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vigrenade_Public_get_ValueInput_8, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vigrenade_Public_get_ValueInput_8, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return (intPtr2 == IntPtr.Zero) ? null : new ValueInput(intPtr2);
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vigrenade_Public_set_Void_ValueInput_8, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vigrenade_Public_set_Void_ValueInput_8, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -353,20 +353,20 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_viliveTime_Public_get_ValueInput_9, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_viliveTime_Public_get_ValueInput_9, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return (intPtr2 == IntPtr.Zero) ? null : new ValueInput(intPtr2);
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_viliveTime_Public_set_Void_ValueInput_9, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_viliveTime_Public_set_Void_ValueInput_9, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -375,20 +375,20 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vigrenadeEffect_Public_get_ValueInput_10, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vigrenadeEffect_Public_get_ValueInput_10, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return (intPtr2 == IntPtr.Zero) ? null : new ValueInput(intPtr2);
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vigrenadeEffect_Public_set_Void_ValueInput_10, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vigrenadeEffect_Public_set_Void_ValueInput_10, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -397,20 +397,20 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vieffectLiveTime_Public_get_ValueInput_11, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vieffectLiveTime_Public_get_ValueInput_11, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return (intPtr2 == IntPtr.Zero) ? null : new ValueInput(intPtr2);
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vieffectLiveTime_Public_set_Void_ValueInput_11, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vieffectLiveTime_Public_set_Void_ValueInput_11, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -419,50 +419,50 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vitargettype_Public_get_ValueInput_12, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_get_vitargettype_Public_get_ValueInput_12, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return (intPtr2 == IntPtr.Zero) ? null : new ValueInput(intPtr2);
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vitargettype_Public_set_Void_ValueInput_12, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_set_vitargettype_Public_set_Void_ValueInput_12, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
 
 	public unsafe void Definition()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = default(IntPtr);
 		void** intPtr = null;
 		// Definition takes no arguments and is resolved virtually. It is called through the
 		// runtime like every other method and does no port setup in managed code.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SpecifySpeedBulletCartoon.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpecifySpeedBulletCartoon.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
 	public unsafe void CartoonEnable(Flow flow)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)flow);
 		// Dispatched virtually on the native object, so a native override of CartoonEnable runs
 		// instead of this class's version.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SpecifySpeedBulletCartoon.NativeMethodInfoPtr_CartoonEnable_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpecifySpeedBulletCartoon.NativeMethodInfoPtr_CartoonEnable_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
 	public unsafe void InitSuccess(Flow flow, CCartoonBase oCartoon)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = default(IntPtr);
 		// Two slots are used, and their order must match the native signature: flow first, then
 		// oCartoon. Swapping them passes each object in the other's place without any type check.
@@ -471,7 +471,7 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 		*(IntPtr*)((byte*)ptr + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)oCartoon);
 		// Virtual dispatch here too, so subclasses that override InitSuccess natively receive this
 		// call.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SpecifySpeedBulletCartoon.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_Flow_CCartoonBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpecifySpeedBulletCartoon.NativeMethodInfoPtr_InitSuccess_Public_Virtual_Void_Flow_CCartoonBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -488,7 +488,7 @@ public class SpecifySpeedBulletCartoon : CartoonUnit
 		// Runs the native parameterless constructor on the object just allocated. A failure there
 		// becomes a managed exception, and the wrapper object is left holding a partly built
 		// native object.
-		IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(SpecifySpeedBulletCartoon.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

@@ -29,12 +29,12 @@ public class SubAttackerCareerPerformColdTime : ActionUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			IntPtr* intPtr = null;
 			// Dispatch goes through the object's virtual table, so a native subclass override of
 			// get_summary runs rather than the base body.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SubAttackerCareerPerformColdTime.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SubAttackerCareerPerformColdTime.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			// Any exception thrown on the native side is rethrown here as a managed exception,
 			// after the call has already returned.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -44,11 +44,11 @@ public class SubAttackerCareerPerformColdTime : ActionUnit
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*(IntPtr*)(intPtr + (nuint)0 * (nuint)8) = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SubAttackerCareerPerformColdTime.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SubAttackerCareerPerformColdTime.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -57,12 +57,12 @@ public class SubAttackerCareerPerformColdTime : ActionUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			IntPtr* intPtr = null;
 			// Unlike summary, this accessor is called directly, without virtual lookup, because
 			// the native method is not virtual.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SubAttackerCareerPerformColdTime.NativeMethodInfoPtr_get_vipercent_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SubAttackerCareerPerformColdTime.NativeMethodInfoPtr_get_vipercent_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr obj = num;
 			ValueInput result;
@@ -78,33 +78,33 @@ public class SubAttackerCareerPerformColdTime : ActionUnit
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*(IntPtr*)(intPtr + (nuint)0 * (nuint)8) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SubAttackerCareerPerformColdTime.NativeMethodInfoPtr_set_vipercent_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SubAttackerCareerPerformColdTime.NativeMethodInfoPtr_set_vipercent_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
 	public unsafe void Definition()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
 		IntPtr* intPtr = null;
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SubAttackerCareerPerformColdTime.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SubAttackerCareerPerformColdTime.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe override void DoAction(Flow flow)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*(IntPtr*)(intPtr + (nuint)0 * (nuint)8) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)flow);
 		// The flow object is passed by pointer; the native override of DoAction decides what
 		// changes, so this wrapper adds no checks on flow.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SubAttackerCareerPerformColdTime.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SubAttackerCareerPerformColdTime.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -117,7 +117,7 @@ public class SubAttackerCareerPerformColdTime : ActionUnit
 	{
 		IntPtr exc = default;
 		IntPtr* intPtr = null;
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(SubAttackerCareerPerformColdTime.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(SubAttackerCareerPerformColdTime.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -162,12 +162,12 @@ public class SubAttackerCareerPerformColdTime : ActionUnit
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(SubAttackerCareerPerformColdTime.NativeFieldInfoPtr__summary));
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SubAttackerCareerPerformColdTime.NativeFieldInfoPtr__summary));
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(SubAttackerCareerPerformColdTime.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SubAttackerCareerPerformColdTime.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 }

@@ -37,12 +37,12 @@ public class SummonAreaMonster : ActionUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			IntPtr* intPtr = null;
 			// Virtual dispatch lets a native override of get_summary run instead of the base
 			// implementation.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SummonAreaMonster.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SummonAreaMonster.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Each read converts the native string into a new managed copy, so repeated reads
 			// allocate repeatedly.
@@ -50,11 +50,11 @@ public class SummonAreaMonster : ActionUnit
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*(IntPtr*)(intPtr + (nuint)0 * (nuint)8) = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SummonAreaMonster.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SummonAreaMonster.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -63,12 +63,12 @@ public class SummonAreaMonster : ActionUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			IntPtr* intPtr = null;
 			// These input accessors are invoked directly, since they are not virtual on the native
 			// side.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SummonAreaMonster.NativeMethodInfoPtr_get_vigroup_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SummonAreaMonster.NativeMethodInfoPtr_get_vigroup_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr obj = num;
 			ValueInput result;
@@ -85,11 +85,11 @@ public class SummonAreaMonster : ActionUnit
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*(IntPtr*)(intPtr + (nuint)0 * (nuint)8) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SummonAreaMonster.NativeMethodInfoPtr_set_vigroup_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SummonAreaMonster.NativeMethodInfoPtr_set_vigroup_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -98,10 +98,10 @@ public class SummonAreaMonster : ActionUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			IntPtr* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SummonAreaMonster.NativeMethodInfoPtr_get_viareaWeight_Public_get_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SummonAreaMonster.NativeMethodInfoPtr_get_viareaWeight_Public_get_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr obj = num;
 			ValueInput result;
@@ -116,11 +116,11 @@ public class SummonAreaMonster : ActionUnit
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*(IntPtr*)(intPtr + (nuint)0 * (nuint)8) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SummonAreaMonster.NativeMethodInfoPtr_set_viareaWeight_Public_set_Void_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SummonAreaMonster.NativeMethodInfoPtr_set_viareaWeight_Public_set_Void_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -129,10 +129,10 @@ public class SummonAreaMonster : ActionUnit
 	{
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			IntPtr* intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SummonAreaMonster.NativeMethodInfoPtr_get_vicountWeight_Public_get_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SummonAreaMonster.NativeMethodInfoPtr_get_vicountWeight_Public_get_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr obj = num;
 			ValueInput result;
@@ -147,35 +147,35 @@ public class SummonAreaMonster : ActionUnit
 		}
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*(IntPtr*)(intPtr + (nuint)0 * (nuint)8) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SummonAreaMonster.NativeMethodInfoPtr_set_vicountWeight_Public_set_Void_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(SummonAreaMonster.NativeMethodInfoPtr_set_vicountWeight_Public_set_Void_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 
 	public unsafe void Definition()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
 		IntPtr* intPtr = null;
 		// Definition is dispatched virtually, so the native override is the one that registers
 		// this unit's ports.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SummonAreaMonster.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SummonAreaMonster.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe override void DoAction(Flow flow)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*(IntPtr*)(intPtr + (nuint)0 * (nuint)8) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)flow);
 		// The flow pointer is handed to the native action without checks, and any native exception
 		// resurfaces on the next line.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), SummonAreaMonster.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SummonAreaMonster.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -188,7 +188,7 @@ public class SummonAreaMonster : ActionUnit
 	{
 		IntPtr exc = default;
 		IntPtr* intPtr = null;
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(SummonAreaMonster.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(SummonAreaMonster.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -234,12 +234,12 @@ public class SummonAreaMonster : ActionUnit
 		{
 			// The field offset is read at run time, so the access keeps working if the native
 			// layout shifts; it bypasses the summary accessors and any override of them.
-			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(SummonAreaMonster.NativeFieldInfoPtr__summary));
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SummonAreaMonster.NativeFieldInfoPtr__summary));
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(SummonAreaMonster.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(SummonAreaMonster.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 }

@@ -38,14 +38,14 @@ public class WeaponDamage : ActionUnit
 		{
 			// Fails early on a wrapper whose native pointer is zero, before any invoke is
 			// attempted.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** args = null;
 			// summary, Definition and DoAction are resolved through
 			// il2cpp_object_get_virtual_method against this object's native class. A native
 			// subclass override therefore runs in place of the WeaponDamage body. The ValueInput
 			// accessors invoke their method pointers directly.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Bolt.WeaponDamage.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bolt.WeaponDamage.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// A native exception is reported through the out pointer rather than thrown. It is
 			// rethrown here as a managed exception, so the conversion below runs only on success.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -54,11 +54,11 @@ public class WeaponDamage : ActionUnit
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			*(IntPtr*)((ulong)args + (ulong)((nint)0 * (nint)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Bolt.WeaponDamage.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bolt.WeaponDamage.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -68,10 +68,10 @@ public class WeaponDamage : ActionUnit
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bolt.WeaponDamage.NativeMethodInfoPtr_get_viweaponargs_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bolt.WeaponDamage.NativeMethodInfoPtr_get_viweaponargs_Public_get_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero native pointer maps to null, and otherwise a new wrapper is created on each
 			// read. Two reads are therefore separate managed objects over the same native port.
@@ -80,11 +80,11 @@ public class WeaponDamage : ActionUnit
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			*(IntPtr*)((ulong)args + (ulong)((nint)0 * (nint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bolt.WeaponDamage.NativeMethodInfoPtr_set_viweaponargs_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bolt.WeaponDamage.NativeMethodInfoPtr_set_viweaponargs_Public_set_Void_ValueInput_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -94,21 +94,21 @@ public class WeaponDamage : ActionUnit
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bolt.WeaponDamage.NativeMethodInfoPtr_get_viargs_Public_get_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bolt.WeaponDamage.NativeMethodInfoPtr_get_viargs_Public_get_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (result == IntPtr.Zero) ? null : new ValueInput(result);
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			*(IntPtr*)((ulong)args + (ulong)((nint)0 * (nint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bolt.WeaponDamage.NativeMethodInfoPtr_set_viargs_Public_set_Void_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bolt.WeaponDamage.NativeMethodInfoPtr_set_viargs_Public_set_Void_ValueInput_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -118,43 +118,43 @@ public class WeaponDamage : ActionUnit
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bolt.WeaponDamage.NativeMethodInfoPtr_get_visendPFMsg_Public_get_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bolt.WeaponDamage.NativeMethodInfoPtr_get_visendPFMsg_Public_get_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (result == IntPtr.Zero) ? null : new ValueInput(result);
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			*(IntPtr*)((ulong)args + (ulong)((nint)0 * (nint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bolt.WeaponDamage.NativeMethodInfoPtr_set_visendPFMsg_Public_set_Void_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bolt.WeaponDamage.NativeMethodInfoPtr_set_visendPFMsg_Public_set_Void_ValueInput_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
 	public unsafe void Definition()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = null;
 		// Runs the node's port definition on the native side. The three ValueInput properties are
 		// read back from native state and hold no managed copy.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Bolt.WeaponDamage.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bolt.WeaponDamage.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe override void DoAction(Flow flow)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*(IntPtr*)((ulong)args + (ulong)((nint)0 * (nint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)flow);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Bolt.WeaponDamage.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Bolt.WeaponDamage.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -168,7 +168,7 @@ public class WeaponDamage : ActionUnit
 	{
 		IntPtr exception = default(IntPtr);
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bolt.WeaponDamage.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(Bolt.WeaponDamage.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -222,13 +222,13 @@ public class WeaponDamage : ActionUnit
 			// Reads the native field in place at object base plus the field offset that the
 			// runtime reports, so no method is called and any native getter logic is bypassed. The
 			// offset is looked up again on every access.
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Bolt.WeaponDamage.NativeFieldInfoPtr__summary));
+			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bolt.WeaponDamage.NativeFieldInfoPtr__summary));
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)value);
 		}
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		set
 		{
-			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Bolt.WeaponDamage.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Bolt.WeaponDamage.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace DataHelper
             {
                 // The field address is the object's base pointer plus the offset the runtime
                 // reports for this field, and it is worked out again on every access.
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.DataBase.NativeFieldInfoPtr_WeaponMusic)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
@@ -40,7 +40,7 @@ namespace DataHelper
                 // native field.
                 IntPtr value2 =
                     IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.DataBase.NativeFieldInfoPtr_WeaponMusic)));
                 *(long*)((void*)intPtr) = (long)value2;
@@ -55,7 +55,7 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.DataBase.NativeFieldInfoPtr_SoundEffectInfo)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
@@ -75,7 +75,7 @@ namespace DataHelper
             {
                 IntPtr value2 =
                     IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.DataBase.NativeFieldInfoPtr_SoundEffectInfo)));
                 *(long*)((void*)intPtr) = (long)value2;
@@ -90,7 +90,7 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.DataBase.NativeFieldInfoPtr_SettingTagInfo)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
@@ -110,7 +110,7 @@ namespace DataHelper
             {
                 IntPtr value2 =
                     IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.DataBase.NativeFieldInfoPtr_SettingTagInfo)));
                 *(long*)((void*)intPtr) = (long)value2;
@@ -125,7 +125,7 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.DataBase.NativeFieldInfoPtr_ChallengePos)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
@@ -145,7 +145,7 @@ namespace DataHelper
             {
                 IntPtr value2 =
                     IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.DataBase.NativeFieldInfoPtr_ChallengePos)));
                 *(long*)((void*)intPtr) = (long)value2;

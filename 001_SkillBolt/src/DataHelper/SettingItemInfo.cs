@@ -99,7 +99,7 @@ namespace DataHelper
             IntPtr value =
                 IL2CPP.il2cpp_runtime_invoke(
                     DataHelper.SettingItemInfo.NativeMethodInfoPtr_Method_Public_Void_0,
-                    ((Il2CppObjectBase)this).Pointer,
+                    (this).Pointer,
                     array, ref exc);
             // Turns a native exception raised inside the constructor into a managed exception.
             // Without this call, a failed construction would go unnoticed.
@@ -120,14 +120,14 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_ID)));
                 return *(int*)((void*)intPtr);
             }
             set
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_ID)));
                 *(int*)((void*)intPtr) = value;
@@ -138,7 +138,7 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_Title)));
                 // Each read builds a new managed string from the native one, so editing the result
@@ -152,7 +152,7 @@ namespace DataHelper
                 IntPtr value2 =
                     IL2CPP.ManagedStringToIl2Cpp(
                         value);
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_Title)));
                 *(long*)((void*)intPtr) = (long)value2;
@@ -163,7 +163,7 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_Desc)));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
@@ -173,7 +173,7 @@ namespace DataHelper
                 IntPtr value2 =
                     IL2CPP.ManagedStringToIl2Cpp(
                         value);
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_Desc)));
                 *(long*)((void*)intPtr) = (long)value2;
@@ -184,7 +184,7 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_UnavailableDesc)));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
@@ -194,7 +194,7 @@ namespace DataHelper
                 IntPtr value2 =
                     IL2CPP.ManagedStringToIl2Cpp(
                         value);
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_UnavailableDesc)));
                 *(long*)((void*)intPtr) = (long)value2;
@@ -205,14 +205,14 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_DefaultValue)));
                 return *(int*)((void*)intPtr);
             }
             set
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_DefaultValue)));
                 *(int*)((void*)intPtr) = value;
@@ -227,7 +227,7 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_MultiDescList)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
@@ -247,7 +247,7 @@ namespace DataHelper
             {
                 IntPtr value2 =
                     IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_MultiDescList)));
                 *(long*)((void*)intPtr) = (long)value2;
@@ -262,7 +262,7 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_LogicList)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
@@ -283,7 +283,7 @@ namespace DataHelper
                 // Assigning null stores a zero pointer, and later reads then return null.
                 IntPtr value2 =
                     IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_LogicList)));
                 *(long*)((void*)intPtr) = (long)value2;
@@ -294,7 +294,7 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_ViewList)));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
@@ -314,7 +314,7 @@ namespace DataHelper
             {
                 IntPtr value2 =
                     IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_ViewList)));
                 *(long*)((void*)intPtr) = (long)value2;
@@ -330,14 +330,14 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_LogicLimit)));
                 return *(Vector2*)((void*)intPtr);
             }
             set
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_LogicLimit)));
                 *(Vector2*) ((void*)intPtr) = value;
@@ -352,14 +352,14 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_ViewLimit)));
                 return *(Vector2*)((void*)intPtr);
             }
             set
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SettingItemInfo.NativeFieldInfoPtr_ViewLimit)));
                 *(Vector2*) ((void*)intPtr) = value;

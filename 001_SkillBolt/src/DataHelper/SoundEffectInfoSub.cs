@@ -70,7 +70,7 @@ namespace DataHelper
             IntPtr value =
                 IL2CPP.il2cpp_runtime_invoke(
                     DataHelper.SoundEffectInfoSub.NativeMethodInfoPtr_Method_Public_Void_0,
-                    ((Il2CppObjectBase)this).Pointer,
+                    (this).Pointer,
                     array, ref exc);
             // Raises any exception from the native constructor in managed code, so that a
             // half-built object is not used silently.
@@ -91,7 +91,7 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SoundEffectInfoSub.NativeFieldInfoPtr_ModelJumpUp)));
                 // This depends on the converter's handling of a zero pointer when the field was
@@ -103,7 +103,7 @@ namespace DataHelper
                 IntPtr value2 =
                     IL2CPP.ManagedStringToIl2Cpp(
                         value);
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SoundEffectInfoSub.NativeFieldInfoPtr_ModelJumpUp)));
                 *(long*)((void*)intPtr) = (long)value2;
@@ -114,7 +114,7 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SoundEffectInfoSub.NativeFieldInfoPtr_ModelJumpDown)));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
@@ -124,7 +124,7 @@ namespace DataHelper
                 IntPtr value2 =
                     IL2CPP.ManagedStringToIl2Cpp(
                         value);
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SoundEffectInfoSub.NativeFieldInfoPtr_ModelJumpDown)));
                 *(long*)((void*)intPtr) = (long)value2;
@@ -135,7 +135,7 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SoundEffectInfoSub.NativeFieldInfoPtr_HeroJumpUp)));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
@@ -145,7 +145,7 @@ namespace DataHelper
                 IntPtr value2 =
                     IL2CPP.ManagedStringToIl2Cpp(
                         value);
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SoundEffectInfoSub.NativeFieldInfoPtr_HeroJumpUp)));
                 *(long*)((void*)intPtr) = (long)value2;
@@ -156,7 +156,7 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SoundEffectInfoSub.NativeFieldInfoPtr_HeroJumpDown)));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
@@ -166,7 +166,7 @@ namespace DataHelper
                 IntPtr value2 =
                     IL2CPP.ManagedStringToIl2Cpp(
                         value);
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(
                                              DataHelper.SoundEffectInfoSub.NativeFieldInfoPtr_HeroJumpDown)));
                 *(long*)((void*)intPtr) = (long)value2;
@@ -180,7 +180,7 @@ namespace DataHelper
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(DataHelper.SoundEffectInfoSub
                                              .NativeFieldInfoPtr_HeroMoveMentSound)));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
@@ -190,7 +190,7 @@ namespace DataHelper
                 IntPtr value2 =
                     IL2CPP.ManagedStringToIl2Cpp(
                         value);
-                IntPtr intPtr = (IntPtr)((long)((Il2CppObjectBase)this).Pointer +
+                IntPtr intPtr = (IntPtr)((long)(this).Pointer +
                                          (long)((ulong)IL2CPP.il2cpp_field_get_offset(DataHelper.SoundEffectInfoSub
                                              .NativeFieldInfoPtr_HeroMoveMentSound)));
                 *(long*)((void*)intPtr) = (long)value2;

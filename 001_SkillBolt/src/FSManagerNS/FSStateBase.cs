@@ -21,7 +21,7 @@ namespace FSManagerNS
             // The method is resolved through the object's own vtable rather than called directly,
             // so a native subclass that overrides Out runs its override; the same holds for every
             // hook below.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FSStateBase.NativeMethodInfoPtr_Out_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSStateBase.NativeMethodInfoPtr_Out_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
             // The native call reports failure through this out pointer instead of unwinding; it is
             // rethrown here as a managed exception, and a zero pointer means the call succeeded.
             Il2CppException.RaiseExceptionIfNecessary(empty);
@@ -32,7 +32,7 @@ namespace FSManagerNS
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr empty = IntPtr.Zero;
             IntPtr* param_values = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FSStateBase.NativeMethodInfoPtr_In_Public_Virtual_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSStateBase.NativeMethodInfoPtr_In_Public_Virtual_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
             Il2CppException.RaiseExceptionIfNecessary(empty);
         }
 
@@ -41,7 +41,7 @@ namespace FSManagerNS
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr empty = IntPtr.Zero;
             IntPtr* param_values = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FSStateBase.NativeMethodInfoPtr_OnDisconnect_Public_Virtual_New_Void_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSStateBase.NativeMethodInfoPtr_OnDisconnect_Public_Virtual_New_Void_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
             Il2CppException.RaiseExceptionIfNecessary(empty);
         }
 
@@ -50,7 +50,7 @@ namespace FSManagerNS
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr empty = IntPtr.Zero;
             IntPtr* param_values = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FSStateBase.NativeMethodInfoPtr_OnReConnect_Public_Virtual_New_Void_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSStateBase.NativeMethodInfoPtr_OnReConnect_Public_Virtual_New_Void_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
             Il2CppException.RaiseExceptionIfNecessary(empty);
         }
 
@@ -59,7 +59,7 @@ namespace FSManagerNS
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr empty = IntPtr.Zero;
             IntPtr* param_values = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FSStateBase.NativeMethodInfoPtr_OnConnectFail_Public_Virtual_New_Void_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSStateBase.NativeMethodInfoPtr_OnConnectFail_Public_Virtual_New_Void_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
             Il2CppException.RaiseExceptionIfNecessary(empty);
         }
 
@@ -68,7 +68,7 @@ namespace FSManagerNS
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr empty = IntPtr.Zero;
             IntPtr* param_values = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FSStateBase.NativeMethodInfoPtr_QuickFail_Public_Virtual_New_Void_5), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSStateBase.NativeMethodInfoPtr_QuickFail_Public_Virtual_New_Void_5), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
             Il2CppException.RaiseExceptionIfNecessary(empty);
         }
 
@@ -77,7 +77,7 @@ namespace FSManagerNS
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr empty = IntPtr.Zero;
             IntPtr* param_values = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FSStateBase.NativeMethodInfoPtr_FSConnectOK_Public_Virtual_New_Void_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSStateBase.NativeMethodInfoPtr_FSConnectOK_Public_Virtual_New_Void_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
             Il2CppException.RaiseExceptionIfNecessary(empty);
         }
 
@@ -86,7 +86,7 @@ namespace FSManagerNS
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr empty = IntPtr.Zero;
             IntPtr* param_values = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FSStateBase.NativeMethodInfoPtr_OnConnectSuccess_Public_Virtual_New_Void_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSStateBase.NativeMethodInfoPtr_OnConnectSuccess_Public_Virtual_New_Void_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
             Il2CppException.RaiseExceptionIfNecessary(empty);
         }
 
@@ -95,7 +95,7 @@ namespace FSManagerNS
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr empty = IntPtr.Zero;
             IntPtr* param_values = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FSStateBase.NativeMethodInfoPtr_Update_Public_Virtual_New_Void_8), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSStateBase.NativeMethodInfoPtr_Update_Public_Virtual_New_Void_8), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
             Il2CppException.RaiseExceptionIfNecessary(empty);
         }
 
@@ -104,7 +104,7 @@ namespace FSManagerNS
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr empty = IntPtr.Zero;
             IntPtr* param_values = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), FSStateBase.NativeMethodInfoPtr_Clear_Public_Virtual_New_Void_9), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSStateBase.NativeMethodInfoPtr_Clear_Public_Virtual_New_Void_9), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_values, ref empty);
             Il2CppException.RaiseExceptionIfNecessary(empty);
         }
 

@@ -113,7 +113,7 @@ namespace Guide
         /// Reads and writes the native int field in place at the object's address plus the field
         /// offset. No managed copy exists, so every write is seen by native code at once.
         /// </summary>
-        public unsafe int PlayerID { get { return *(int*)(((global::UnhollowerBaseLib.Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerID)); } set { *(int*)(((global::UnhollowerBaseLib.Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerID)) = value; } }
+        public unsafe int PlayerID { get { return *(int*)((this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerID)); } set { *(int*)((this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerID)) = value; } }
 
         /* Field info pointers */
         private static readonly nint NativeFieldInfoPtr_PlayerID;

@@ -94,7 +94,7 @@ namespace Guide
         /// Accesses the native field directly at the object's base pointer plus the field offset.
         /// Reads and writes always go straight to the live object.
         /// </summary>
-        public unsafe int PlayerID { get { return *(int*)(((global::UnhollowerBaseLib.Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerID)); } set { *(int*)(((global::UnhollowerBaseLib.Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerID)) = value; } }
+        public unsafe int PlayerID { get { return *(int*)((this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerID)); } set { *(int*)((this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerID)) = value; } }
 
         /* Field info pointers */
         private static readonly nint NativeFieldInfoPtr_PlayerID;

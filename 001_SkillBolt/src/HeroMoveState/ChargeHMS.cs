@@ -21,7 +21,7 @@ namespace HeroMoveState
             IntPtr intPtr = default(IntPtr);
             void**   ptr  = null;
             // A null argument array is enough here because Enter takes no parameters.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), (this).Pointer, ptr, ref intPtr);
             // Rethrows any exception raised inside the native call as a managed exception, after
             // the call has returned.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -36,7 +36,7 @@ namespace HeroMoveState
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void**   ptr  = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Exit_Public_Virtual_Void_1), ((Il2CppObjectBase)this).Pointer, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_Exit_Public_Virtual_Void_1), (this).Pointer, ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -48,7 +48,7 @@ namespace HeroMoveState
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void**   ptr  = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Update_Public_Virtual_Void_2), ((Il2CppObjectBase)this).Pointer, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_Update_Public_Virtual_Void_2), (this).Pointer, ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -60,7 +60,7 @@ namespace HeroMoveState
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void**   ptr  = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_FixedUpdate_Public_Virtual_Void_3), ((Il2CppObjectBase)this).Pointer, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_FixedUpdate_Public_Virtual_Void_3), (this).Pointer, ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -78,7 +78,7 @@ namespace HeroMoveState
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(skillchargekey);
             // Calls the method pointer directly without a vtable lookup, so no native override is
             // chosen here, unlike Enter, Exit, Update and FixedUpdate.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddChargeLimit_Public_Void_String_0, ((Il2CppObjectBase)this).Pointer, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddChargeLimit_Public_Void_String_0, (this).Pointer, ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -93,7 +93,7 @@ namespace HeroMoveState
             // Holds the single argument, converted to a native string.
             void**   ptr  = stackalloc void*[1];
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelChargeLimit_Public_Void_String_1, ((Il2CppObjectBase)this).Pointer, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelChargeLimit_Public_Void_String_1, (this).Pointer, ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -105,7 +105,7 @@ namespace HeroMoveState
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void**   ptr  = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckMoveLimitOver_Public_Void_0, ((Il2CppObjectBase)this).Pointer, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckMoveLimitOver_Public_Void_0, (this).Pointer, ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -135,7 +135,7 @@ namespace HeroMoveState
                 // The offset is fetched from the field info on every access and added to the
                 // object's base address. With an offset of 0x18, for example, the int is read from
                 // Pointer + 0x18.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActNum));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActNum));
                 // Reads native memory directly, so no native getter logic runs and no null check
                 // is made on Pointer.
                 return *(int*)(void*)intPtr;
@@ -145,7 +145,7 @@ namespace HeroMoveState
             {
                 // The value is written straight into native memory. Any native code that would
                 // normally react to this change is not triggered.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActNum));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActNum));
                 *(int*)(void*)intPtr = value;
             }
         }
@@ -157,13 +157,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeSpeed));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeSpeed));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeSpeed));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeSpeed));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -172,13 +172,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeMaxSpeed));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeMaxSpeed));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeMaxSpeed));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeMaxSpeed));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -190,7 +190,7 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeDir));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeDir));
                 // Returns a copy of the three floats, 12 bytes in all. Changing the returned
                 // Vector3 does not touch the native field, so assign the whole vector back through
                 // the setter.
@@ -199,7 +199,7 @@ namespace HeroMoveState
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeDir));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeDir));
                 *(Vector3*)(void*)intPtr = value;
             }
         }
@@ -208,13 +208,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeTime));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeTime));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -223,13 +223,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeMaxTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeMaxTime));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeMaxTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeMaxTime));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -238,13 +238,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Acceleration));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Acceleration));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Acceleration));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Acceleration));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -253,13 +253,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Decrease));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Decrease));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Decrease));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Decrease));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -268,13 +268,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeDis));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeDis));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeDis));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeDis));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -286,7 +286,7 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeLimitKey));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeLimitKey));
                 // The field holds a pointer to a native string, which is converted to a new
                 // managed string on each read.
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
@@ -294,7 +294,7 @@ namespace HeroMoveState
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeLimitKey));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChargeLimitKey));
                 *(IntPtr*)(void*)intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
@@ -306,14 +306,14 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hitOver));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hitOver));
                 // The native bool takes one byte at this offset.
                 return *(bool*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hitOver));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hitOver));
                 *(bool*)(void*)intPtr = value;
             }
         }
@@ -325,7 +325,7 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AccType));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AccType));
                 // The enum is reinterpreted from the raw field bytes. This relies on SpeedType
                 // having the same underlying size as the native enum.
                 return *(SpeedType*)(void*)intPtr;
@@ -333,7 +333,7 @@ namespace HeroMoveState
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AccType));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AccType));
                 *(SpeedType*)(void*)intPtr = value;
             }
         }
@@ -342,13 +342,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DecType));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DecType));
                 return *(SpeedType*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DecType));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DecType));
                 *(SpeedType*)(void*)intPtr = value;
             }
         }
@@ -357,13 +357,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlopeLimitValue));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlopeLimitValue));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlopeLimitValue));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlopeLimitValue));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -376,13 +376,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isJumpAttack));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isJumpAttack));
                 return *(bool*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isJumpAttack));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isJumpAttack));
                 *(bool*)(void*)intPtr = value;
             }
         }
@@ -394,13 +394,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsJumpAttackOver));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsJumpAttackOver));
                 return *(bool*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsJumpAttackOver));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsJumpAttackOver));
                 *(bool*)(void*)intPtr = value;
             }
         }
@@ -409,13 +409,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxConstantType));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxConstantType));
                 return *(SpeedType*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxConstantType));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxConstantType));
                 *(SpeedType*)(void*)intPtr = value;
             }
         }
@@ -424,13 +424,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minConstantType));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minConstantType));
                 return *(SpeedType*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minConstantType));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minConstantType));
                 *(SpeedType*)(void*)intPtr = value;
             }
         }
@@ -439,13 +439,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accelerateTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accelerateTime));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accelerateTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accelerateTime));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -454,13 +454,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_decelerateTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_decelerateTime));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_decelerateTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_decelerateTime));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -469,13 +469,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalTime));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalTime));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -484,13 +484,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxSpeed));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxSpeed));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxSpeed));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxSpeed));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -499,13 +499,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_finalSpeed));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_finalSpeed));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_finalSpeed));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_finalSpeed));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -514,13 +514,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxConstantVelocityTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxConstantVelocityTime));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxConstantVelocityTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxConstantVelocityTime));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -529,13 +529,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minConstantVelocityTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minConstantVelocityTime));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minConstantVelocityTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minConstantVelocityTime));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -544,13 +544,13 @@ namespace HeroMoveState
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxContinueTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxContinueTime));
                 return *(float*)(void*)intPtr;
             }
 
             set
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxContinueTime));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxContinueTime));
                 *(float*)(void*)intPtr = value;
             }
         }

@@ -20,12 +20,12 @@ namespace OCSound
 
         public unsafe void checkLandType()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             // Resolves the override on the live object's native class, so a subclass's
             // checkLandType runs instead of this class's slot. Passes no arguments because the
             // native method takes none.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), OCTeammateSound.NativeMethodInfoPtr_checkLandType_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OCTeammateSound.NativeMethodInfoPtr_checkLandType_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
             // Any managed exception thrown inside the native call comes back through the out
             // pointer and is rethrown here. Skipping this would swallow failures silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -38,11 +38,11 @@ namespace OCSound
                 // Reads the bool directly from native memory at the field's runtime offset.
                 // Null-checking the object pointer first turns a dead wrapper into a managed
                 // exception instead of a wild read.
-                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(OCTeammateSound.NativeFieldInfoPtr_Land));
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(OCTeammateSound.NativeFieldInfoPtr_Land));
             }
             set
             {
-                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(OCTeammateSound.NativeFieldInfoPtr_Land)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(OCTeammateSound.NativeFieldInfoPtr_Land)) = value;
             }
         }
 

@@ -44,7 +44,7 @@ namespace SkillBolt
             objArray0[0] = skill != null ? ((Il2CppObjectBase)skill).Pointer : System.IntPtr.Zero; 
             // Resolved per call on the object's runtime class, so an override in a native subclass
             // is what runs.
-            System.IntPtr retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objArray0, ref ex);
+            System.IntPtr retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objArray0, ref ex);
             // A native exception is rethrown here as Il2CppException.
             if (ex != IntPtr.Zero) throw new Il2CppException(ex);
         }

@@ -46,7 +46,7 @@ namespace SkillBolt
             // side.
             objArray0[0] = skill != null ? ((Il2CppObjectBase)skill).Pointer : System.IntPtr.Zero; 
             // Virtual dispatch through the object's own class lets native overrides of Hit run.
-            System.IntPtr retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objArray0, ref ex);
+            System.IntPtr retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objArray0, ref ex);
             if (ex != IntPtr.Zero) throw new Il2CppException(ex);
         }
         
@@ -58,7 +58,7 @@ namespace SkillBolt
             var objArray0 = stackalloc System.IntPtr[1];
             objArray0[0] = skill != null ? ((Il2CppObjectBase)skill).Pointer : System.IntPtr.Zero; 
             // Despite its name, HitStatic is an instance call dispatched virtually like Hit.
-            System.IntPtr retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_HitStatic_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objArray0, ref ex);
+            System.IntPtr retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_HitStatic_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objArray0, ref ex);
             if (ex != IntPtr.Zero) throw new Il2CppException(ex);
         }
         
@@ -71,7 +71,7 @@ namespace SkillBolt
             objArray0[0] = skill != null ? ((Il2CppObjectBase)skill).Pointer : System.IntPtr.Zero; 
             // Trigger is looked up on the runtime class of this object, so subclasses' versions
             // are used.
-            System.IntPtr retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objArray0, ref ex);
+            System.IntPtr retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) objArray0, ref ex);
             // A native exception is rethrown here as Il2CppException.
             if (ex != IntPtr.Zero) throw new Il2CppException(ex);
         }

@@ -25,7 +25,7 @@ namespace SkillBolt
         public unsafe Cartoon3021402() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon3021402>.NativeClassPtr))
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(Cartoon3021402.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Cartoon3021402.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             // Throws if the native constructor reported an exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -44,12 +44,12 @@ namespace SkillBolt
         public unsafe void Active(CSkillBase skill)
         {
             // Used only so that a detached wrapper throws.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
             // Virtual dispatch lets a native override win.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Cartoon3021402.NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon3021402.NativeMethodInfoPtr_Active_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -58,11 +58,11 @@ namespace SkillBolt
         /// </summary>
         public unsafe void Trigger(CSkillBase skill)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Cartoon3021402.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon3021402.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -35,7 +35,7 @@ namespace SkillBolt
         public unsafe Cartoon3021403() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon3021403>.NativeClassPtr))
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(Cartoon3021403.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Cartoon3021403.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             // Turns a native exception reported through intPtr into a managed throw; without it a
             // failed constructor would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -69,13 +69,13 @@ namespace SkillBolt
         public unsafe void Hit(CSkillBase skill)
         {
             // Called only for its null check: it throws if this wrapper has no native object.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
             // Resolves the method through the object's virtual table, so a native override in a
             // subclass runs instead of this class's entry.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Cartoon3021403.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon3021403.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -26,7 +26,7 @@ namespace SkillBolt
         public unsafe Cartoon3021405() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon3021405>.NativeClassPtr))
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(Cartoon3021405.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Cartoon3021405.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             // Surfaces any native constructor failure as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -41,13 +41,13 @@ namespace SkillBolt
         public unsafe void Hit(CSkillBase skill)
         {
             // Null check only; it throws if the native pointer is missing.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
             // Hit, HitStatic and Trigger differ only in the method handle they pass, so a wrong
             // handle would silently route the event to the wrong native method.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Cartoon3021405.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon3021405.NativeMethodInfoPtr_Hit_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -56,11 +56,11 @@ namespace SkillBolt
         /// </summary>
         public unsafe void HitStatic(CSkillBase skill)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Cartoon3021405.NativeMethodInfoPtr_HitStatic_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon3021405.NativeMethodInfoPtr_HitStatic_Public_Virtual_Void_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -69,11 +69,11 @@ namespace SkillBolt
         /// </summary>
         public unsafe void Trigger(CSkillBase skill)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Cartoon3021405.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon3021405.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

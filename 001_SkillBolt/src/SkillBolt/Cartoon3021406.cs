@@ -26,7 +26,7 @@ namespace SkillBolt
         public unsafe Cartoon3021406() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon3021406>.NativeClassPtr))
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(Cartoon3021406.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Cartoon3021406.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             // Rethrows any exception that the native constructor reported.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -40,12 +40,12 @@ namespace SkillBolt
         public unsafe void Trigger(CSkillBase skill)
         {
             // Throws early when the wrapper is detached from any native object.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(skill);
             // Virtual lookup means a native subclass's Trigger is the one that runs.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), Cartoon3021406.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cartoon3021406.NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -28,7 +28,7 @@ namespace SkillBolt
         public unsafe Cartoon3083103() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cartoon3083103>.NativeClassPtr))
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(Cartoon3083103.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Cartoon3083103.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             // Turns a native constructor exception into a managed one.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

@@ -43,7 +43,7 @@ public class Cartoon3905606 : TimerCartoon
     public void End(CSkillBase skill)
     {
         // Throws before any native call if this wrapper holds no native object.
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = default(System.IntPtr);
         unsafe
         {
@@ -62,7 +62,7 @@ public class Cartoon3905606 : TimerCartoon
     /// </summary>
     public void Trigger(CSkillBase skill)
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = default(System.IntPtr);
         unsafe
         {

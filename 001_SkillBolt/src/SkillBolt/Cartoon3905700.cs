@@ -38,7 +38,7 @@ public class Cartoon3905700 : TimerCartoon
     public void Trigger(CSkillBase skill)
     {
         // Throws before the native call if this wrapper holds no native object.
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = default(System.IntPtr);
         unsafe
         {

@@ -41,7 +41,7 @@ public class Cartoon3905701 : DirectPosCartoon
     public void Active(CSkillBase skill)
     {
         // Throws before the native call if this wrapper holds no native object.
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = default(System.IntPtr);
         unsafe
         {
@@ -60,7 +60,7 @@ public class Cartoon3905701 : DirectPosCartoon
     /// </summary>
     public void Hit(CSkillBase skill)
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = default(System.IntPtr);
         unsafe
         {

@@ -40,7 +40,7 @@ public class Cartoon3905702 : RayCastCartoon
     public void Hit(CSkillBase skill)
     {
         // Throws before the native call if this wrapper holds no native object.
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = default(System.IntPtr);
         unsafe
         {
@@ -58,7 +58,7 @@ public class Cartoon3905702 : RayCastCartoon
     /// </summary>
     public void HitStatic(CSkillBase skill)
     {
-        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+        UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = default(System.IntPtr);
         unsafe
         {

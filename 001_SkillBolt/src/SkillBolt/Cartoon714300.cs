@@ -22,7 +22,7 @@ public class Cartoon714300 : TimerCartoon
         IntPtr* num = null;
         // Runs the native parameterless constructor on the object just allocated. It passes no
         // argument array because the constructor takes none.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)num, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
         // Any exception thrown natively is reported through exc and rethrown here as a managed
         // exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -20,7 +20,7 @@ namespace SkillBolt
         {
             IntPtr ptr = IntPtr.Zero;
             var noArgs = ((void**)(null));
-            var returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)noArgs, ref ptr);
+            var returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArgs, ref ptr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -31,14 +31,14 @@ namespace SkillBolt
         public unsafe void Trigger(CSkillBase skill)
         {
             // Throws early when this wrapper's native object pointer is zero.
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = IntPtr.Zero;
             var args = stackalloc void*[1];
             var firstArg = ((void*)((nuint)((nint)args) + (nuint)0 * (nuint)sizeof(IntPtr)));
             *(IntPtr*)firstArg = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)skill);
             // The virtual lookup runs on every call rather than being cached, so the object's
             // runtime type always picks the method.
-            var returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)args, ref ptr);
+            var returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Trigger_Public_Virtual_Void_CSkillBase_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
             // Converts a native exception into a managed throw. Nothing after this point runs when
             // the native call fails.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);

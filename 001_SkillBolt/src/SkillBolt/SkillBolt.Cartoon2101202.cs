@@ -24,7 +24,7 @@ namespace SkillBolt
             var noArgs = ((void**)(null));
             // The native parameterless constructor takes no arguments, so a null argument array is
             // passed. It runs on the object just allocated by the chained constructor.
-            var returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)noArgs, ref ptr);
+            var returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArgs, ref ptr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

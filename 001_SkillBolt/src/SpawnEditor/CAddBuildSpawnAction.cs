@@ -43,7 +43,7 @@ namespace SpawnEditor
         public unsafe CAddBuildSpawnAction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CAddBuildSpawnAction>.NativeClassPtr))
         {
             IntPtr uintPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(CAddBuildSpawnAction.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref uintPtr);
+            IL2CPP.il2cpp_runtime_invoke(CAddBuildSpawnAction.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref uintPtr);
             // Turns a native exception that the constructor stored in uintPtr into a managed
             // throw; without it a failed construction would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(uintPtr);

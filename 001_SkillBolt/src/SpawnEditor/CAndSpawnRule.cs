@@ -34,7 +34,7 @@ namespace SpawnEditor
         public unsafe CAndSpawnRule() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CAndSpawnRule>.NativeClassPtr))
         {
             IntPtr uintPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(CAndSpawnRule.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref uintPtr);
+            IL2CPP.il2cpp_runtime_invoke(CAndSpawnRule.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref uintPtr);
             // Native constructor failures are rethrown as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(uintPtr);
         }

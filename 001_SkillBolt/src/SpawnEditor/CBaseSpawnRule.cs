@@ -34,7 +34,7 @@ namespace SpawnEditor
         public unsafe CBaseSpawnRule() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CBaseSpawnRule>.NativeClassPtr))
         {
             IntPtr uintPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(CBaseSpawnRule.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref uintPtr);
+            IL2CPP.il2cpp_runtime_invoke(CBaseSpawnRule.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref uintPtr);
             // Rethrows any exception from the native constructor.
             Il2CppException.RaiseExceptionIfNecessary(uintPtr);
         }

@@ -43,7 +43,7 @@ namespace SpawnEditor
         public unsafe CClientSpawnAction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CClientSpawnAction>.NativeClassPtr))
         {
             IntPtr uintPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(CClientSpawnAction.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref uintPtr);
+            IL2CPP.il2cpp_runtime_invoke(CClientSpawnAction.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref uintPtr);
             // Rethrows any exception the native constructor reported through uintPtr.
             Il2CppException.RaiseExceptionIfNecessary(uintPtr);
         }

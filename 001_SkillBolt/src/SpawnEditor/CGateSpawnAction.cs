@@ -42,7 +42,7 @@ namespace SpawnEditor
         public unsafe CGateSpawnAction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CGateSpawnAction>.NativeClassPtr))
         {
             IntPtr uintPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(CGateSpawnAction.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref uintPtr);
+            IL2CPP.il2cpp_runtime_invoke(CGateSpawnAction.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref uintPtr);
             // Surfaces a native constructor failure as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(uintPtr);
         }

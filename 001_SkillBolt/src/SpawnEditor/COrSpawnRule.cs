@@ -32,7 +32,7 @@ namespace SpawnEditor
         public unsafe COrSpawnRule() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<COrSpawnRule>.NativeClassPtr))
         {
             IntPtr uintPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(COrSpawnRule.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref uintPtr);
+            IL2CPP.il2cpp_runtime_invoke(COrSpawnRule.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref uintPtr);
             // Turns a failure reported natively into a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(uintPtr);
         }

@@ -41,7 +41,7 @@ namespace SpawnEditor
         public unsafe CRewardSpawnAction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CRewardSpawnAction>.NativeClassPtr))
         {
             IntPtr uintPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(CRewardSpawnAction.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref uintPtr);
+            IL2CPP.il2cpp_runtime_invoke(CRewardSpawnAction.NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref uintPtr);
             // Converts a native constructor exception into a managed one.
             Il2CppException.RaiseExceptionIfNecessary(uintPtr);
         }

@@ -43,7 +43,7 @@ namespace SpawnEditor
             // array lives only for this call.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(sTip);
-            IL2CPP.il2cpp_runtime_invoke(SpawnTip.NativeMethodInfoPtr_Method_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref uintPtr);
+            IL2CPP.il2cpp_runtime_invoke(SpawnTip.NativeMethodInfoPtr_Method_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref uintPtr);
             // Rethrows any exception the native constructor raised.
             Il2CppException.RaiseExceptionIfNecessary(uintPtr);
         }

@@ -113,7 +113,7 @@ namespace SteamMatchTogether
 		{
 			Il2CppObjectBase objectReference = this;
 			IntPtr a = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, MatchStepBase.NativeMethodInfoPtr_Enter_Public_Virtual_New_Void_0), objectReference.Pointer, null, ref a);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, MatchStepBase.NativeMethodInfoPtr_Enter_Public_Virtual_New_Void_0), objectReference.Pointer, null, ref a);
 			// Turns a native exception thrown inside the step into a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(a);
 		}
@@ -122,7 +122,7 @@ namespace SteamMatchTogether
 		{
 			Il2CppObjectBase objectReference = this;
 			IntPtr a = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, MatchStepBase.NativeMethodInfoPtr_Continue_Public_Abstract_Virtual_New_Void_0), objectReference.Pointer, null, ref a);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, MatchStepBase.NativeMethodInfoPtr_Continue_Public_Abstract_Virtual_New_Void_0), objectReference.Pointer, null, ref a);
 			Il2CppException.RaiseExceptionIfNecessary(a);
 		}
 
@@ -130,7 +130,7 @@ namespace SteamMatchTogether
 		{
 			Il2CppObjectBase objectReference = this;
 			IntPtr a = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, MatchStepBase.NativeMethodInfoPtr_Leave_Public_Virtual_New_Void_1), objectReference.Pointer, null, ref a);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, MatchStepBase.NativeMethodInfoPtr_Leave_Public_Virtual_New_Void_1), objectReference.Pointer, null, ref a);
 			Il2CppException.RaiseExceptionIfNecessary(a);
 		}
 
@@ -142,7 +142,7 @@ namespace SteamMatchTogether
 		{
 			Il2CppObjectBase objectReference = this;
 			IntPtr a = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, MatchStepBase.NativeMethodInfoPtr_Clear_Public_Abstract_Virtual_New_Void_1), objectReference.Pointer, null, ref a);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((this).Pointer, MatchStepBase.NativeMethodInfoPtr_Clear_Public_Abstract_Virtual_New_Void_1), objectReference.Pointer, null, ref a);
 			Il2CppException.RaiseExceptionIfNecessary(a);
 		}
 

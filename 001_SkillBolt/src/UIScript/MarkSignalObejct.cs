@@ -114,7 +114,7 @@ namespace UIScript
         {
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
                 // The one argument is a native string pointer, held in a one-slot stack array for
                 // the length of the call.
@@ -123,7 +123,7 @@ namespace UIScript
                 // object then holds only the converted copy.
                 _params[0] = IL2CPP.ManagedStringToIl2Cpp(value);
                 // The setter returns void, so the result pointer is not read.
-                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ObjectName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)_params, ref exc);
+                IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ObjectName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)_params, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             get

@@ -25,7 +25,7 @@ namespace VoiceTogether
             IntPtr intPtr = IntPtr.Zero;
             // The interface method pointer is swapped for the concrete implementation on this
             // object; invoking the interface pointer directly would not reach the actual code.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IVoiceDataCompressor.NativeMethodInfoPtr_Release_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IVoiceDataCompressor.NativeMethodInfoPtr_Release_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -19,12 +19,12 @@ namespace Game
         {
             // This first call only checks that the wrapper still points at a native object,
             // throwing before anything is invoked if it does not.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = (IntPtr*)null;
             // No arguments are passed, so the argument array is null; a native exception comes
             // back through exc rather than being thrown.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartPress_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartPress_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)ptr, ref exc);
             // Rethrows any native exception as a managed one, so callers see failures of the
             // native method directly.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -32,10 +32,10 @@ namespace Game
 
         public unsafe bool OnLongPress()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = (IntPtr*)null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLongPress_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLongPress_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed Boolean; unboxing yields a pointer to its single
             // byte, and any nonzero byte reads as true.
@@ -44,19 +44,19 @@ namespace Game
 
         public unsafe void EndPress()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = (IntPtr*)null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPress_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndPress_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public unsafe void Clear()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((this));
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = (IntPtr*)null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_2, IL2CPP.Il2CppObjectBaseToPtrNotNull((this)), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -99,7 +99,7 @@ namespace Game
             {
                 // Fields are read at the offset the runtime reports for this object, not at a
                 // fixed layout, so these accessors follow the native class as it is.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Func));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Func));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 // A zero pointer in the field means no callback is set and maps to null; otherwise
                 // a fresh wrapper is made on each read, so two reads are not the same managed
@@ -108,36 +108,36 @@ namespace Game
             }
             set
             {
-                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Func)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Func)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         public unsafe Single Time {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Time));
+                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Time));
                 // Time is a plain Single stored inline, so it is read by value with no null case.
                 return *(Single*)ptr;
             }
             set
             {
-                *(Single*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Time)) = value;
+                *(Single*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Time)) = value;
             }
         }
         public unsafe Int32 m_key {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_key));
+                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_key));
                 return *(Int32*)ptr;
             }
             set
             {
-                *(Int32*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_key)) = value;
+                *(Int32*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_key)) = value;
             }
         }
         public unsafe CTimerNode m_Timer {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Timer));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Timer));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 // As with m_Func, a zero pointer reads as null and each read builds a new
                 // CTimerNode wrapper.
@@ -145,7 +145,7 @@ namespace Game
             }
             set
             {
-                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Timer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Timer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
     }

@@ -28,7 +28,7 @@ namespace IxvaRia
             // a pointer to the value itself; a null wrapper is passed as a fresh zeroed value,
             // which holds no seed.
             __args[0] = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(seed != null ? UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)seed) : UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<Il2CppSystem.Nullable<long>>.NativeClassPtr));
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Nullable_1_Int64_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__args, ref __exception_local);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Nullable_1_Int64_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_local);
             // Any exception raised inside the native constructor is rethrown on the managed side,
             // so a failed construction does not return silently.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_local);
@@ -38,10 +38,10 @@ namespace IxvaRia
         {
             // Fails early with a managed error if this wrapper holds no native object, before any
             // native call is made.
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default(System.IntPtr);
             void** __args = null;
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BRandom_Private_Int64_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__args, ref __exception_local);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BRandom_Private_Int64_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_local);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             // The result comes back boxed; unboxing yields a pointer to the 64-bit payload, which
             // is read directly.
@@ -50,10 +50,10 @@ namespace IxvaRia
         
         public unsafe double Random()
         {
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default(System.IntPtr);
             void** __args = null;
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Random_Public_Double_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__args, ref __exception_local);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Random_Public_Double_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_local);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             // Same unboxing pattern as for the 64-bit result, read as a double instead.
             return *(double*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__ret);
@@ -101,7 +101,7 @@ namespace IxvaRia
         {
             get
             {
-                var __ptr = ((System.IntPtr)((byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buf)));
+                var __ptr = ((System.IntPtr)((byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buf)));
                 System.IntPtr __ret = *(System.IntPtr*) __ptr;
                 UnhollowerBaseLib.Il2CppStructArray<long> __result;
                 // A zero pointer in the field is returned as null rather than wrapped.
@@ -113,7 +113,7 @@ namespace IxvaRia
             {
                 // Setting null stores a zero pointer, because the conversion here does not require
                 // a non-null value.
-                var __ptr = ((System.IntPtr)((byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buf)));
+                var __ptr = ((System.IntPtr)((byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buf)));
                 *(System.IntPtr*) __ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value);
             }
         }

@@ -21,7 +21,7 @@ namespace JalmeNix
 		{
 			// The result of this call is discarded. It is there only to throw before any argument
 			// is converted, in case the wrapper no longer points at a native object.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			// The native invoke takes an array with one pointer-sized slot per parameter. Each
 			// slot is written as a long, so this layout assumes a 64-bit process.
@@ -30,7 +30,7 @@ namespace JalmeNix
 			// A native exception is reported through intPtr and not thrown, so the check on the
 			// next line is what turns it into a managed exception. Removing that check would make
 			// failures silent.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_add_onCommand_Private_add_Void_ServerCommandHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_add_onCommand_Private_add_Void_ServerCommandHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -41,77 +41,77 @@ namespace JalmeNix
 		[SpecialName]
 		public unsafe void remove_onCommand(NetClient.ServerCommandHandler value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_remove_onCommand_Private_rem_Void_ServerCommandHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_remove_onCommand_Private_rem_Void_ServerCommandHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[SpecialName]
 		public unsafe void add_onConnectFail(NetClient.ConnectFailHandler value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_add_onConnectFail_Private_add_Void_ConnectFailHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_add_onConnectFail_Private_add_Void_ConnectFailHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[SpecialName]
 		public unsafe void remove_onConnectFail(NetClient.ConnectFailHandler value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_remove_onConnectFail_Private_rem_Void_ConnectFailHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_remove_onConnectFail_Private_rem_Void_ConnectFailHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[SpecialName]
 		public unsafe void add_onDisconnect(NetClient.DisconnectHandler value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_add_onDisconnect_Private_add_Void_DisconnectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_add_onDisconnect_Private_add_Void_DisconnectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[SpecialName]
 		public unsafe void remove_onDisconnect(NetClient.DisconnectHandler value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_remove_onDisconnect_Private_rem_Void_DisconnectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_remove_onDisconnect_Private_rem_Void_DisconnectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[SpecialName]
 		public unsafe void add_onReConnect(NetPeerToPeer.ReConnectHandler value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_add_onReConnect_Private_add_Void_ReConnectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_add_onReConnect_Private_add_Void_ReConnectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[SpecialName]
 		public unsafe void remove_onReConnect(NetPeerToPeer.ReConnectHandler value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_remove_onReConnect_Private_rem_Void_ReConnectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_remove_onReConnect_Private_rem_Void_ReConnectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -121,7 +121,7 @@ namespace JalmeNix
 			{
 				// Field access reads raw memory at the object address plus the native field
 				// offset. No method runs, so native accessor logic and events are bypassed.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__packer));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__packer));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				GlobalPacker globalPacker;
 				// A zero pointer means the native field holds null. That case returns null and
@@ -144,7 +144,7 @@ namespace JalmeNix
 			// stores zero.
 			set
 			{
-				*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__packer)) = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+				*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__packer)) = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace JalmeNix
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__target));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__target));
 				// MixPeerID is a value type copied straight out of native memory. Its managed
 				// layout has to match the native struct exactly, or the read picks up the wrong
 				// bytes.
@@ -160,7 +160,7 @@ namespace JalmeNix
 			}
 			set
 			{
-				*(MixPeerID*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__target)) = value;
+				*(MixPeerID*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__target)) = value;
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace JalmeNix
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__sendQueue));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__sendQueue));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				Il2CppSystem.Collections.Generic.List<IPacket> list;
 				if (intPtr2 == IntPtr.Zero)
@@ -186,7 +186,7 @@ namespace JalmeNix
 			}
 			set
 			{
-				*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__sendQueue)) = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+				*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__sendQueue)) = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			}
 		}
 
@@ -194,7 +194,7 @@ namespace JalmeNix
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__endPoint));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__endPoint));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				IPeerEndPoint iPeerEndPoint;
 				if (intPtr2 == IntPtr.Zero)
@@ -210,7 +210,7 @@ namespace JalmeNix
 			}
 			set
 			{
-				*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__endPoint)) = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+				*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__endPoint)) = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			}
 		}
 
@@ -218,14 +218,14 @@ namespace JalmeNix
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__status));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__status));
 				// Status is read as raw memory, so its managed underlying type has to be the same
 				// size as the native field.
 				return *(Status*)(void*)intPtr;
 			}
 			set
 			{
-				*(Status*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__status)) = value;
+				*(Status*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr__status)) = value;
 			}
 		}
 
@@ -236,7 +236,7 @@ namespace JalmeNix
 				// This field holds the combined delegate. Assigning the property replaces every
 				// registered handler at once, while add_onCommand and remove_onCommand combine
 				// with or remove from what is already stored.
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onCommand));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onCommand));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				NetClient.ServerCommandHandler handler;
 				if (intPtr2 == IntPtr.Zero)
@@ -252,7 +252,7 @@ namespace JalmeNix
 			}
 			set
 			{
-				*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onCommand)) = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+				*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onCommand)) = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace JalmeNix
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onConnectFail));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onConnectFail));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				NetClient.ConnectFailHandler handler;
 				if (intPtr2 == IntPtr.Zero)
@@ -276,7 +276,7 @@ namespace JalmeNix
 			}
 			set
 			{
-				*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onConnectFail)) = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+				*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onConnectFail)) = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			}
 		}
 
@@ -284,7 +284,7 @@ namespace JalmeNix
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onDisconnect));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onDisconnect));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				NetClient.DisconnectHandler handler;
 				if (intPtr2 == IntPtr.Zero)
@@ -300,7 +300,7 @@ namespace JalmeNix
 			}
 			set
 			{
-				*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onDisconnect)) = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+				*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onDisconnect)) = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			}
 		}
 
@@ -308,7 +308,7 @@ namespace JalmeNix
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onReConnect));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onReConnect));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				NetPeerToPeer.ReConnectHandler handler;
 				if (intPtr2 == IntPtr.Zero)
@@ -324,7 +324,7 @@ namespace JalmeNix
 			}
 			set
 			{
-				*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onReConnect)) = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+				*(long*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NetPeerToPeer.NativeFieldInfoPtr_onReConnect)) = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			}
 		}
 
@@ -448,22 +448,22 @@ namespace JalmeNix
 
 		public unsafe void Release()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
 			// Release, ReleaseEndPoint, Update and DelaySendPacket are bound to this class's own
 			// method pointer with no virtual lookup, so a subclass override would not be reached
 			// through these wrappers.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_Release_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_Release_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		public unsafe void ReleaseEndPoint()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_ReleaseEndPoint_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_ReleaseEndPoint_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -473,7 +473,7 @@ namespace JalmeNix
 		/// </summary>
 		public unsafe void SetServerCommandHandler(NetClient.ServerCommandHandler h)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)h);
@@ -481,27 +481,27 @@ namespace JalmeNix
 			// override in a native subclass is the one that runs. The non-virtual calls such as
 			// Release, Update and the add/remove accessors invoke the stored method pointer
 			// directly.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.NativeMethodInfoPtr_SetServerCommandHandler_Public_Virtual_Final_New_Void_ServerCommandHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.NativeMethodInfoPtr_SetServerCommandHandler_Public_Virtual_Final_New_Void_ServerCommandHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		public unsafe void SetConnectFailHandler(NetClient.ConnectFailHandler h)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)h);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.NativeMethodInfoPtr_SetConnectFailHandler_Public_Virtual_Final_New_Void_ConnectFailHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.NativeMethodInfoPtr_SetConnectFailHandler_Public_Virtual_Final_New_Void_ConnectFailHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		public unsafe void SetDisconnectHandler(NetClient.DisconnectHandler h)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)h);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.NativeMethodInfoPtr_SetDisconnectHandler_Public_Virtual_Final_New_Void_DisconnectHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.NativeMethodInfoPtr_SetDisconnectHandler_Public_Virtual_Final_New_Void_DisconnectHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -510,11 +510,11 @@ namespace JalmeNix
 		/// </summary>
 		public unsafe void SetReConnectHandle(ReConnectHandler h)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)h);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_SetReConnectHandle_Public_Void_ReConnectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_SetReConnectHandle_Public_Void_ReConnectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -524,10 +524,10 @@ namespace JalmeNix
 		/// </summary>
 		public unsafe Il2CppStructArray<byte> GetPacketData()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.NativeMethodInfoPtr_GetPacketData_Public_Virtual_Final_New_ArrayOf_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.NativeMethodInfoPtr_GetPacketData_Public_Virtual_Final_New_ArrayOf_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr4 = intPtr3;
 			Il2CppStructArray<byte> il2CppStructArray;
@@ -545,10 +545,10 @@ namespace JalmeNix
 
 		public unsafe int UnpackVarInt()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.NativeMethodInfoPtr_UnpackVarInt_Public_Virtual_Final_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.NativeMethodInfoPtr_UnpackVarInt_Public_Virtual_Final_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Value-type results come back boxed. This unbox only runs after the exception check,
 			// so a failed call throws instead of reading from a null box.
@@ -560,19 +560,19 @@ namespace JalmeNix
 		/// </summary>
 		public unsafe void Disconnect()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.NativeMethodInfoPtr_Disconnect_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.NativeMethodInfoPtr_Disconnect_Public_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		public unsafe bool IsConnected()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.NativeMethodInfoPtr_IsConnected_Public_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.NativeMethodInfoPtr_IsConnected_Public_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The boxed bool is copied out here. When the call returns normally, the box is never
 			// null.
@@ -585,10 +585,10 @@ namespace JalmeNix
 		/// </summary>
 		public unsafe Il2CppStructArray<int> GetRttList()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.NativeMethodInfoPtr_GetRttList_Public_Virtual_Final_New_ArrayOf_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.NativeMethodInfoPtr_GetRttList_Public_Virtual_Final_New_ArrayOf_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr4 = intPtr3;
 			Il2CppStructArray<int> il2CppStructArray;
@@ -606,10 +606,10 @@ namespace JalmeNix
 
 		public unsafe void Update()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_Update_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_Update_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -619,29 +619,29 @@ namespace JalmeNix
 		/// </summary>
 		public unsafe void PacketSend()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.NativeMethodInfoPtr_PacketSend_Public_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.NativeMethodInfoPtr_PacketSend_Public_Virtual_Final_New_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		public unsafe void DelaySendPacket()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_DelaySendPacket_Private_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetPeerToPeer.NativeMethodInfoPtr_DelaySendPacket_Private_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		public unsafe void OnConnected(string reason)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*(long*)intPtr2 = (long)IL2CPP.ManagedStringToIl2Cpp(reason);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.NativeMethodInfoPtr_OnConnected_Public_Virtual_Final_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.NativeMethodInfoPtr_OnConnected_Public_Virtual_Final_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -651,11 +651,11 @@ namespace JalmeNix
 		/// </summary>
 		public unsafe void OnDisconnected(string reason)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*(long*)intPtr2 = (long)IL2CPP.ManagedStringToIl2Cpp(reason);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.NativeMethodInfoPtr_OnDisconnected_Public_Virtual_Final_New_Void_String_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.NativeMethodInfoPtr_OnDisconnected_Public_Virtual_Final_New_Void_String_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -665,10 +665,10 @@ namespace JalmeNix
 		/// </summary>
 		public unsafe void OnLosed()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.NativeMethodInfoPtr_OnLosed_Public_Virtual_Final_New_Void_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.NativeMethodInfoPtr_OnLosed_Public_Virtual_Final_New_Void_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -678,11 +678,11 @@ namespace JalmeNix
 		/// </summary>
 		public unsafe bool PacketPost(IPacket packet)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)packet);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.NativeMethodInfoPtr_PacketPost_Public_Virtual_Final_New_Boolean_IPacket_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.NativeMethodInfoPtr_PacketPost_Public_Virtual_Final_New_Boolean_IPacket_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The result says whether the native side accepted the packet. A false result is
 			// returned as it is and raises no exception here.
@@ -944,25 +944,25 @@ namespace JalmeNix
 
 			public unsafe void Invoke()
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
 				// Invoke is dispatched virtually on the delegate object, so the invocation list
 				// stored on the native side is the one that runs.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.ReConnectHandler.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.ReConnectHandler.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
 			public unsafe Il2CppSystem.IAsyncResult BeginInvoke(Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				// Two slots are used here, in parameter order: the callback first, then the state
 				// object. Either one may be null.
 				IntPtr* intPtr2 = stackalloc IntPtr[2];
 				*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callback);
 				*(long*)(intPtr2 + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)@object);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.ReConnectHandler.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.ReConnectHandler.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr4 = intPtr3;
 				Il2CppSystem.IAsyncResult asyncResult;
@@ -981,11 +981,11 @@ namespace JalmeNix
 
 			public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = stackalloc IntPtr[1];
 				*(long*)intPtr2 = (long)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)result);
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NetPeerToPeer.ReConnectHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetPeerToPeer.ReConnectHandler.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 

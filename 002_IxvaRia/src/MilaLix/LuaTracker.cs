@@ -67,11 +67,11 @@ public class LuaTracker : AutoTracker
 	{
 		get
 		{
-			return *(sbyte*)(ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_enabled)) != 0;
+			return *(sbyte*)(ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_enabled)) != 0;
 		}
 		set
 		{
-			*(sbyte*)((ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_enabled))) = (value ? ((sbyte)1) : ((sbyte)0));
+			*(sbyte*)((ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_enabled))) = (value ? ((sbyte)1) : ((sbyte)0));
 		}
 	}
 
@@ -81,7 +81,7 @@ public class LuaTracker : AutoTracker
 		{
 			// A zero pointer means the native field is null, so null is returned instead of
 			// wrapping address zero.
-			IntPtr intPtr = *(IntPtr*)((ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_luaWarpInst)));
+			IntPtr intPtr = *(IntPtr*)((ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_luaWarpInst)));
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -92,7 +92,7 @@ public class LuaTracker : AutoTracker
 		}
 		set
 		{
-			*(IntPtr*)((ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_luaWarpInst))) = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
+			*(IntPtr*)((ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_luaWarpInst))) = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
 		}
 	}
 
@@ -100,7 +100,7 @@ public class LuaTracker : AutoTracker
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_callMethod)));
+			IntPtr intPtr = *(IntPtr*)((ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_callMethod)));
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -109,7 +109,7 @@ public class LuaTracker : AutoTracker
 		}
 		set
 		{
-			*(IntPtr*)((ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_callMethod))) = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
+			*(IntPtr*)((ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_callMethod))) = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
 		}
 	}
 
@@ -117,7 +117,7 @@ public class LuaTracker : AutoTracker
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_getMethod)));
+			IntPtr intPtr = *(IntPtr*)((ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_getMethod)));
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -126,7 +126,7 @@ public class LuaTracker : AutoTracker
 		}
 		set
 		{
-			*(IntPtr*)((ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_getMethod))) = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
+			*(IntPtr*)((ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_getMethod))) = ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero;
 		}
 	}
 
@@ -138,11 +138,11 @@ public class LuaTracker : AutoTracker
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_ext))));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_ext))));
 		}
 		set
 		{
-			*(IntPtr*)((ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_ext))) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_ext))) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -150,11 +150,11 @@ public class LuaTracker : AutoTracker
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_curLogPath))));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_curLogPath))));
 		}
 		set
 		{
-			*(IntPtr*)((ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_curLogPath))) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_curLogPath))) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -166,11 +166,11 @@ public class LuaTracker : AutoTracker
 	{
 		get
 		{
-			return *(int*)((ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_nextRecFrame)));
+			return *(int*)((ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_nextRecFrame)));
 		}
 		set
 		{
-			*(int*)((ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_nextRecFrame))) = value;
+			*(int*)((ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_nextRecFrame))) = value;
 		}
 	}
 
@@ -181,11 +181,11 @@ public class LuaTracker : AutoTracker
 	{
 		get
 		{
-			return *(int*)((ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_trackFrameInterval)));
+			return *(int*)((ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_trackFrameInterval)));
 		}
 		set
 		{
-			*(int*)((ulong)((byte*)((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_trackFrameInterval))) = value;
+			*(int*)((ulong)((byte*)(this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(LuaTracker.NativeFieldInfoPtr_trackFrameInterval))) = value;
 		}
 	}
 

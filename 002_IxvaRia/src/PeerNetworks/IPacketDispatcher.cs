@@ -52,7 +52,7 @@ namespace PeerNetworks
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)packet);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IPacketDispatcher.NativeMethodInfoPtr_PacketPost_Public_Abstract_Virtual_New_Boolean_IPacket_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPacketDispatcher.NativeMethodInfoPtr_PacketPost_Public_Abstract_Virtual_New_Boolean_IPacket_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the bool boxed, so it is unboxed and read here; this line
             // runs only when no exception was raised.

@@ -65,7 +65,7 @@ namespace PeerNetworks
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(reason);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IPeerEndPointObserver.NativeMethodInfoPtr_OnConnected_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPeerEndPointObserver.NativeMethodInfoPtr_OnConnected_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -79,7 +79,7 @@ namespace PeerNetworks
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(reason);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IPeerEndPointObserver.NativeMethodInfoPtr_OnDisconnected_Public_Abstract_Virtual_New_Void_String_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPeerEndPointObserver.NativeMethodInfoPtr_OnDisconnected_Public_Abstract_Virtual_New_Void_String_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -88,7 +88,7 @@ namespace PeerNetworks
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // There are no arguments, so the argument array is null.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IPeerEndPointObserver.NativeMethodInfoPtr_OnLosed_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPeerEndPointObserver.NativeMethodInfoPtr_OnLosed_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -61,7 +61,7 @@ namespace PeerNetworks
             // The implementation is resolved on the concrete native object on each call, so
             // derived native handlers receive the callback; a null wrapper fails here before
             // invoking.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IPeerLinkHandler.NativeMethodInfoPtr_OnPeerRequested_Public_Abstract_Virtual_New_Void_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPeerLinkHandler.NativeMethodInfoPtr_OnPeerRequested_Public_Abstract_Virtual_New_Void_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             // A managed exception is raised only if the native call reported one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -75,7 +75,7 @@ namespace PeerNetworks
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = (IntPtr)(&peerId);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), IPeerLinkHandler.NativeMethodInfoPtr_OnPeerEstablished_Public_Abstract_Virtual_New_Void_UInt64_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPeerLinkHandler.NativeMethodInfoPtr_OnPeerEstablished_Public_Abstract_Virtual_New_Void_UInt64_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

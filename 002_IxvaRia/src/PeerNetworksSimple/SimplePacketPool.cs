@@ -13,13 +13,13 @@ namespace PeerNetworksSimple
     {
         public unsafe IPacket Create()
         {
-            var intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            var intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr2 = IntPtr.Zero;
             var intPtr3 = NativeMethodInfoPtr_Create_Public_Virtual_Final_New_IPacket_0;
             // The method is resolved against the object's runtime class, so an override in a
             // native subclass is the one that runs. No argument array is passed because this
             // overload takes no parameters.
-            var intPtr4 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+            var intPtr4 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this),
                 intPtr3), intPtr, null, ref intPtr2);
             // A native exception is reported through intPtr2 rather than thrown, so it must be
             // checked before the return value is used.
@@ -41,13 +41,13 @@ namespace PeerNetworksSimple
 
         public unsafe IPacket Create(uint size)
         {
-            var intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            var intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr2 = IntPtr.Zero;
             // Value-type arguments are passed by address. The slot points at the local copy of
             // size, which stays valid only for the duration of the call.
             var intPtr3 = stackalloc IntPtr[1];
             *intPtr3 = (IntPtr)(&size);
-            var intPtr4 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Create_Public_Virtual_Final_New_IPacket_UInt32_0), intPtr, (void**)intPtr3, ref intPtr2);
+            var intPtr4 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Create_Public_Virtual_Final_New_IPacket_UInt32_0), intPtr, (void**)intPtr3, ref intPtr2);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             var intPtr5 = intPtr4;
             IPacket result;
@@ -65,13 +65,13 @@ namespace PeerNetworksSimple
 
         public unsafe IPacket Create(IPacket packet)
         {
-            var intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            var intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr2 = IntPtr.Zero;
             var intPtr3 = NativeMethodInfoPtr_Create_Public_Virtual_Final_New_IPacket_IPacket_0;
 
             var intPtr4 = stackalloc IntPtr[1];
             *intPtr4 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(packet);
-            var intPtr5 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+            var intPtr5 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this),
                 intPtr3), intPtr, (void**)intPtr4, ref intPtr2);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             var intPtr6 = intPtr5;
@@ -90,13 +90,13 @@ namespace PeerNetworksSimple
 
         public unsafe void Recycle(IPacket packet)
         {
-            var intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            var intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr2 = IntPtr.Zero;
             var intPtr3 = NativeMethodInfoPtr_Recycle_Public_Virtual_Final_New_Void_IPacket_0;
 
             var intPtr4 = stackalloc IntPtr[1];
             *intPtr4 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(packet);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), intPtr3),
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), intPtr3),
                 intPtr, (void**)intPtr4, ref intPtr2);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }

@@ -22,7 +22,7 @@ namespace SimpleJson
 
         public unsafe Il2CppSystem.Object DeserializeObject(Il2CppSystem.Object value, Il2CppSystem.Type type)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             nint errorptr = default;
             // Order must match the native signature, value then type; null arguments pass as zero
@@ -34,7 +34,7 @@ namespace SimpleJson
             };
             // The native method is abstract, so the override on the object's runtime class is
             // looked up and invoked.
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_DeserializeObject_Public_Abstract_Virtual_New_Object_Object_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)array, ref errorptr);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DeserializeObject_Public_Abstract_Virtual_New_Object_Object_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref errorptr);
             // Native exceptions surface here, before the result is read.
             Il2CppException.RaiseExceptionIfNecessary(errorptr);
 

@@ -8,12 +8,12 @@ namespace Spine
             get
             {
                 // Throws before any native call when this wrapper has no native object behind it.
-                global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this);
+                global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr exception = default(global::System.IntPtr);
                 global::System.IntPtr* arguments = null;
                 // Resolves the override on the object's own runtime class, since the stored method
                 // handle is the abstract interface slot and cannot be invoked directly.
-                global::System.IntPtr returnedPointer = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)this), global::Spine.IHasRendererObject.NativeMethodInfoPtr_get_RendererObject_Public_Abstract_Virtual_New_get_Object_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+                global::System.IntPtr returnedPointer = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), global::Spine.IHasRendererObject.NativeMethodInfoPtr_get_RendererObject_Public_Abstract_Virtual_New_get_Object_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
                 // Must run before the returned pointer is used; a native exception leaves that
                 // pointer meaningless and is rethrown here as a managed exception.
                 global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);

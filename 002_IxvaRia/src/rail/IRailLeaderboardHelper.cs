@@ -12,13 +12,13 @@ namespace rail
         public unsafe rail.IRailLeaderboard OpenLeaderboard(System.String leaderboard_name)
         {
             // Throws if this wrapper holds no native object, before the name is converted.
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(leaderboard_name);
             // Resolves the override for this object's runtime class before invoking, so the
             // implementing native class's OpenLeaderboard runs rather than the abstract slot.
-            IntPtr retval_ = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), IRailLeaderboardHelper.NativeMethodInfoPtr_OpenLeaderboard_Public_Abstract_Virtual_New_IRailLeaderboard_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr retval_ = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IRailLeaderboardHelper.NativeMethodInfoPtr_OpenLeaderboard_Public_Abstract_Virtual_New_IRailLeaderboard_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // Rethrows any native exception before the return value is used.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer from native means no leaderboard, and it becomes null rather than a

@@ -41,7 +41,7 @@ namespace rail
             IntPtr exc = default(IntPtr);
             // The method is looked up through the object's own vtable, so an override in the
             // runtime class runs, not only the base definition.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
             // Any IL2CPP exception raised during the call is turned into a managed exception here;
             // without this step a native failure would go unnoticed and the return value would be
             // read from an invalid pointer.
@@ -52,7 +52,7 @@ namespace rail
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AlreadyLoggedIn_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AlreadyLoggedIn_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed bool; unboxing reads the value out of the IL2CPP
             // heap object, so a null result pointer here would fault rather than throw a managed
@@ -64,7 +64,7 @@ namespace rail
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetRailID_Public_Virtual_New_RailID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetRailID_Public_Virtual_New_RailID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr handle = intPtr;
             RailID result;
@@ -91,7 +91,7 @@ namespace rail
             // The managed string is copied into a new IL2CPP string before the call, so the native
             // side sees its own string object.
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(user_data);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AsyncAcquireSessionTicket_Public_Virtual_New_RailResult_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncAcquireSessionTicket_Public_Virtual_New_RailResult_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result enum is unboxed from the returned object; for the Async methods this
             // reports only whether the request was started, not its final outcome.
@@ -111,7 +111,7 @@ namespace rail
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)player_ticket);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)player_rail_id);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(user_data);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AsyncStartSessionWithPlayer_Public_Virtual_New_RailResult_RailSessionTicket_RailID_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncStartSessionWithPlayer_Public_Virtual_New_RailResult_RailSessionTicket_RailID_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(RailResult*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -124,7 +124,7 @@ namespace rail
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)player_rail_id);
             // The returned pointer is unused because the native method returns void; the exception
             // check on the next line is still required.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_TerminateSessionOfPlayer_Public_Virtual_New_Void_RailID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TerminateSessionOfPlayer_Public_Virtual_New_Void_RailID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -134,7 +134,7 @@ namespace rail
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)session_ticket);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AbandonSessionTicket_Public_Virtual_New_Void_RailSessionTicket_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AbandonSessionTicket_Public_Virtual_New_Void_RailSessionTicket_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -142,7 +142,7 @@ namespace rail
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetPlayerOwnershipType_Public_Virtual_New_EnumRailPlayerOwnershipType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPlayerOwnershipType_Public_Virtual_New_EnumRailPlayerOwnershipType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Read as the enum's underlying value; the enum layout must match the native
             // definition or the wrong member is returned.
@@ -155,7 +155,7 @@ namespace rail
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(user_data);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AsyncGetGamePurchaseKey_Public_Virtual_New_RailResult_String_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncGetGamePurchaseKey_Public_Virtual_New_RailResult_String_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(RailResult*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -164,7 +164,7 @@ namespace rail
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_IsGameRevenueLimited_Public_Virtual_New_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsGameRevenueLimited_Public_Virtual_New_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -173,7 +173,7 @@ namespace rail
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetRateOfGameRevenue_Public_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetRateOfGameRevenue_Public_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The revenue rate comes back as a boxed single-precision float and is read with a
             // float cast.
@@ -186,7 +186,7 @@ namespace rail
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(user_data);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AsyncQueryPlayerBannedStatus_Public_Virtual_New_RailResult_String_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncQueryPlayerBannedStatus_Public_Virtual_New_RailResult_String_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(RailResult*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -200,7 +200,7 @@ namespace rail
             // string, matching the two-argument native signature.
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)options);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(user_data);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AsyncGetAuthenticateURL_Public_Virtual_New_RailResult_RailGetAuthenticateURLOptions_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncGetAuthenticateURL_Public_Virtual_New_RailResult_RailGetAuthenticateURLOptions_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(RailResult*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -214,7 +214,7 @@ namespace rail
             // only its native pointer is passed.
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)keys);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(user_data);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AsyncGetPlayerMetadata_Public_Virtual_New_RailResult_List_1_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncGetPlayerMetadata_Public_Virtual_New_RailResult_List_1_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(RailResult*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -228,7 +228,7 @@ namespace rail
             // user data, in that order.
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(set_metadata);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(user_data);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_AsyncGetEncryptedGameTicket_Public_Virtual_New_RailResult_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AsyncGetEncryptedGameTicket_Public_Virtual_New_RailResult_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(RailResult*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }

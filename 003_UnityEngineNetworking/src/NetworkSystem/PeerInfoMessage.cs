@@ -51,7 +51,7 @@ namespace UnityEngine.Networking.NetworkSystem
             unsafe {
                 var __exception = default(IntPtr);
                 var __params = stackalloc IntPtr[0];
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)__params, ref __exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, (this).Pointer, (void**)__params, ref __exception);
                 // A native exception thrown by the constructor comes back as a pointer and is
                 // rethrown here as a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -63,42 +63,42 @@ namespace UnityEngine.Networking.NetworkSystem
         public unsafe Int32 connectionId {
             // The field offset is asked of the runtime on every read and write, and the value
             // lives only in native memory.
-            get => *(Int32*)((byte*)((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_connectionId));
-            set => *(Int32*)((byte*)((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_connectionId)) = value;
+            get => *(Int32*)((byte*)(this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_connectionId));
+            set => *(Int32*)((byte*)(this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_connectionId)) = value;
         }
         
         public unsafe string address {
             // Each read builds a new managed string from the native one, so two reads give equal
             // but separate strings.
-            get => IL2CPP.Il2CppStringToManaged((IntPtr) (*(IntPtr*)((byte*)((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_address))));
+            get => IL2CPP.Il2CppStringToManaged((IntPtr) (*(IntPtr*)((byte*)(this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_address))));
             // Each write allocates a new native string and stores its pointer in the field.
-            set => *(IntPtr*)((byte*)((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_address)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            set => *(IntPtr*)((byte*)(this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_address)) = IL2CPP.ManagedStringToIl2Cpp(value);
         }
         
         public unsafe Int32 port {
-            get => *(Int32*)((byte*)((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_port));
-            set => *(Int32*)((byte*)((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_port)) = value;
+            get => *(Int32*)((byte*)(this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_port));
+            set => *(Int32*)((byte*)(this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_port)) = value;
         }
         
         public unsafe Boolean isHost {
-            get => *(Boolean*)((byte*)((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHost));
-            set => *(Boolean*)((byte*)((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHost)) = value;
+            get => *(Boolean*)((byte*)(this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHost));
+            set => *(Boolean*)((byte*)(this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isHost)) = value;
         }
         
         public unsafe Boolean isYou {
-            get => *(Boolean*)((byte*)((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isYou));
-            set => *(Boolean*)((byte*)((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isYou)) = value;
+            get => *(Boolean*)((byte*)(this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isYou));
+            set => *(Boolean*)((byte*)(this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isYou)) = value;
         }
         
         public unsafe Il2CppStructArray<PeerInfoPlayer> playerIds {
             get {
                 // Reads the stored array pointer; the wrapper returned below shares that native
                 // array, so writes to its elements change this message.
-                var __ret = *(IntPtr*)((byte*)((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerIds));
+                var __ret = *(IntPtr*)((byte*)(this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerIds));
                 // A zero native pointer yields null rather than a wrapper around nothing.
                 return (__ret == IntPtr.Zero) ? null : new Il2CppStructArray<PeerInfoPlayer>(__ret);
             }
-            set => *(IntPtr*)((byte*)((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerIds)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            set => *(IntPtr*)((byte*)(this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerIds)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
         
         public unsafe void Deserialize(NetworkReader reader) {
@@ -108,7 +108,7 @@ namespace UnityEngine.Networking.NetworkSystem
             // subclass runs instead of this class's body.
             var __methodInfoPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_NetworkReader_0);
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(reader);
-            IL2CPP.il2cpp_runtime_invoke(__methodInfoPointer, ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)__params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(__methodInfoPointer, (this).Pointer, (void**)__params, ref __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
@@ -119,7 +119,7 @@ namespace UnityEngine.Networking.NetworkSystem
             // subclass is the one that writes the fields.
             var __methodInfoPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_NetworkWriter_0);
             __params[0] = IL2CPP.Il2CppObjectBaseToPtr(writer);
-            IL2CPP.il2cpp_runtime_invoke(__methodInfoPointer, ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)__params, ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(__methodInfoPointer, (this).Pointer, (void**)__params, ref __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
@@ -132,7 +132,7 @@ namespace UnityEngine.Networking.NetworkSystem
             var __exception = default(IntPtr);
             var __params = stackalloc IntPtr[0];
             var __methodInfoPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0);
-            var __returnVal = IL2CPP.il2cpp_runtime_invoke(__methodInfoPointer, ((UnhollowerBaseLib.Il2CppObjectBase)this).Pointer, (void**)__params, ref __exception);
+            var __returnVal = IL2CPP.il2cpp_runtime_invoke(__methodInfoPointer, (this).Pointer, (void**)__params, ref __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The returned native string pointer is turned into a new managed string.
             return IL2CPP.Il2CppStringToManaged(__returnVal);

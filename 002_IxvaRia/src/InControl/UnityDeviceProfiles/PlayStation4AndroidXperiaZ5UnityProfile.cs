@@ -11,11 +11,11 @@ namespace InControl.UnityDeviceProfiles
         // Metadata: System.Void InControl.UnityDeviceProfiles.PlayStation4AndroidXperiaZ5UnityProfile::Define()
         public unsafe void Define()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             // Looks up the override on the object's actual native class, so a subclass's Define
             // runs instead of this class's own.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Define_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref intPtr);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Define_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             // A native exception comes back through the out pointer and is rethrown here as a
             // managed one.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -28,7 +28,7 @@ namespace InControl.UnityDeviceProfiles
             IntPtr exc = default(IntPtr);
             // The chained constructor only allocates the native object; this call then runs the
             // native constructor body on it.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -26,7 +26,7 @@ namespace IxvaRia.FeedBack
 			args[(ulong)IntPtr.Size * (ulong)((long)0) / (ulong)IntPtr.Size] = (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr(gameServer);
 			// A native exception does not unwind through here. It is written into exception, and
 			// the returned pointer is ignored for void methods.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_SetGameServerAPI_Public_Void_GameServerAPI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_SetGameServerAPI_Public_Void_GameServerAPI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// Must follow the invoke directly. This turns the captured native exception into a
 			// managed throw, and without it failures would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -38,7 +38,7 @@ namespace IxvaRia.FeedBack
 			IntPtr exception = default(IntPtr);
 			void** args = stackalloc void*[1];
 			args[(ulong)IntPtr.Size * (ulong)((long)0) / (ulong)IntPtr.Size] = (void*)IL2CPP.Il2CppObjectBaseToPtr(upLoad);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_SetUploadFileAction_Public_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_SetUploadFileAction_Public_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -48,7 +48,7 @@ namespace IxvaRia.FeedBack
 			IntPtr exception = default(IntPtr);
 			void** args = stackalloc void*[1];
 			args[(ulong)IntPtr.Size * (ulong)((long)0) / (ulong)IntPtr.Size] = (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr(feedBack);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_SetFeedBackAction_Public_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_SetFeedBackAction_Public_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -56,7 +56,7 @@ namespace IxvaRia.FeedBack
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_GetGameServerAPI_Public_GameServerAPI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_GetGameServerAPI_Public_GameServerAPI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer comes back as null. Otherwise a new wrapper is built on every call,
 			// so two calls can return different managed objects for the same native object.
@@ -69,7 +69,7 @@ namespace IxvaRia.FeedBack
 			IntPtr exception = default(IntPtr);
 			void** args = stackalloc void*[1];
 			args[(ulong)IntPtr.Size * (ulong)((long)0) / (ulong)IntPtr.Size] = (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr(dQuestion);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_FeedBackQuestion_Public_Void_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_FeedBackQuestion_Public_Void_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -87,7 +87,7 @@ namespace IxvaRia.FeedBack
 			// constructor.
 			args[(ulong)IntPtr.Size * (ulong)((long)0) / (ulong)IntPtr.Size] = (void*)IL2CPP.ManagedStringToIl2Cpp(sFile);
 			args[(ulong)IntPtr.Size * (ulong)((long)1) / (ulong)IntPtr.Size] = (void*)IL2CPP.ManagedStringToIl2Cpp(sNumber);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_UploadFile_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_UploadFile_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -97,7 +97,7 @@ namespace IxvaRia.FeedBack
 			IntPtr exception = default(IntPtr);
 			void** args = stackalloc void*[1];
 			args[(ulong)IntPtr.Size * (ulong)((long)0) / (ulong)IntPtr.Size] = (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr(www);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_OnUploadFile_Private_Void_UnityWebRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_OnUploadFile_Private_Void_UnityWebRequest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -107,7 +107,7 @@ namespace IxvaRia.FeedBack
 			IntPtr exception = default(IntPtr);
 			void** args = stackalloc void*[1];
 			args[(ulong)IntPtr.Size * (ulong)((long)0) / (ulong)IntPtr.Size] = (void*)IL2CPP.ManagedStringToIl2Cpp(sUrl);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_OnFeedBackQuestion_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FeedBack.NativeMethodInfoPtr_OnFeedBackQuestion_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -75,7 +75,7 @@ namespace IxvaRia.Bririnex.Example
 			{
 				// Copies the Vector2 by value from the field's offset within the native object;
 				// changing the result does not touch the native field.
-				return *(UnityEngine.Vector2*)(((long)(((Il2CppObjectBase)this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_ScrollPos));
+				return *(UnityEngine.Vector2*)(((long)((this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_ScrollPos));
 			}
 		}
 
@@ -85,11 +85,11 @@ namespace IxvaRia.Bririnex.Example
 			{
 				// Reads four bytes at the field offset; the managed type must stay uint to match
 				// the native field size.
-				return *(uint*)(((long)(((Il2CppObjectBase)this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_Friend));
+				return *(uint*)(((long)((this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_Friend));
 			}
 			set
 			{
-				*(uint*)(((long)(((Il2CppObjectBase)this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_Friend)) = value;
+				*(uint*)(((long)((this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_Friend)) = value;
 			}
 		}
 
@@ -100,14 +100,14 @@ namespace IxvaRia.Bririnex.Example
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)(((long)(((Il2CppObjectBase)this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_pFriends));
+				IntPtr pointer = *(IntPtr*)(((long)((this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_pFriends));
 				// A zero native pointer becomes null; any other value gets a fresh wrapper on
 				// every read, so two reads do not give the same managed reference.
 				return pointer == IntPtr.Zero ? null : new IBririnexFriends(pointer);
 			}
 			set
 			{
-				*(IntPtr*)(((long)(((Il2CppObjectBase)this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_pFriends)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(((long)((this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_pFriends)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -119,12 +119,12 @@ namespace IxvaRia.Bririnex.Example
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)(((long)(((Il2CppObjectBase)this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oDeleteFriendCB));
+				IntPtr pointer = *(IntPtr*)(((long)((this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oDeleteFriendCB));
 				return pointer == IntPtr.Zero ? null : new CCallBack<DeleteFriend_t>(pointer);
 			}
 			set
 			{
-				*(IntPtr*)(((long)(((Il2CppObjectBase)this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oDeleteFriendCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(((long)((this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oDeleteFriendCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -132,12 +132,12 @@ namespace IxvaRia.Bririnex.Example
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)(((long)(((Il2CppObjectBase)this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oAddFriendCB));
+				IntPtr pointer = *(IntPtr*)(((long)((this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oAddFriendCB));
 				return pointer == IntPtr.Zero ? null : new CCallBack<AddFriend_t>(pointer);
 			}
 			set
 			{
-				*(IntPtr*)(((long)(((Il2CppObjectBase)this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oAddFriendCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(((long)((this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oAddFriendCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -145,12 +145,12 @@ namespace IxvaRia.Bririnex.Example
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)(((long)(((Il2CppObjectBase)this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oUpdateFriendDataCB));
+				IntPtr pointer = *(IntPtr*)(((long)((this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oUpdateFriendDataCB));
 				return pointer == IntPtr.Zero ? null : new CCallBack<UpdateFriendData_t>(pointer);
 			}
 			set
 			{
-				*(IntPtr*)(((long)(((Il2CppObjectBase)this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oUpdateFriendDataCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(((long)((this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oUpdateFriendDataCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -158,12 +158,12 @@ namespace IxvaRia.Bririnex.Example
 		{
 			get
 			{
-				IntPtr pointer = *(IntPtr*)(((long)(((Il2CppObjectBase)this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oReceiveInviteToGameCB));
+				IntPtr pointer = *(IntPtr*)(((long)((this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oReceiveInviteToGameCB));
 				return pointer == IntPtr.Zero ? null : new CCallBack<ReceiveInviteToGame_t>(pointer);
 			}
 			set
 			{
-				*(IntPtr*)(((long)(((Il2CppObjectBase)this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oReceiveInviteToGameCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(((long)((this).Pointer)) + (long)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_m_oReceiveInviteToGameCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 

@@ -47,12 +47,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe T Load<T>(string assetPath) where T : UnityEngine.Object
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(assetPath);
             // Virtual dispatch uses the T-specific instantiation of the generic method info.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ABLoadAsset.MethodInfoStoreGeneric_Load_Public_Virtual_Final_New_T_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ABLoadAsset.MethodInfoStoreGeneric_Load_Public_Virtual_Final_New_T_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Converts the returned native pointer into a managed T wrapper of the requested type.
             return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);

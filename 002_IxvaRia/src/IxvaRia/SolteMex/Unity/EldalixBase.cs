@@ -55,7 +55,7 @@ namespace IxvaRia.SolteMex.Unity
             IntPtr* handle_PtrOutHeap_0 = null;
             // The native constructor takes no arguments, so the argument pointer is null. A
             // pending native exception is written into handle_PtrOut_0 rather than thrown.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)handle_PtrOutHeap_0, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)handle_PtrOutHeap_0, ref handle_PtrOut_0);
             // Turns a native exception raised during construction into a managed one. Without this
             // check, a failed construction would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
@@ -64,13 +64,13 @@ namespace IxvaRia.SolteMex.Unity
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr handle_PtrOut_0 = IntPtr.Zero;
                 IntPtr* handle_PtrOut_1 = null;
                 // The method is resolved against the object's own class, so a subclass override of
                 // get_SDKName runs instead of the base slot. Calling the stored pointer directly
                 // would skip overrides, and for an abstract member there may be no body to call.
-                IntPtr handle_inputParamValue0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_SDKName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)handle_PtrOut_1, ref handle_PtrOut_0);
+                IntPtr handle_inputParamValue0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SDKName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)handle_PtrOut_1, ref handle_PtrOut_0);
                 Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
                 // The native string is converted into a new managed string. A zero native pointer
                 // comes back as null.
@@ -81,12 +81,12 @@ namespace IxvaRia.SolteMex.Unity
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr handle_PtrOut_0 = IntPtr.Zero;
                 IntPtr* handle_PtrOut_1 = null;
                 // Dispatched virtually for the same reason as SDKName: the concrete subclass
                 // supplies the value.
-                IntPtr handle_inputParamValue0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_SDKVersion_Public_Abstract_Virtual_New_get_String_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)handle_PtrOut_1, ref handle_PtrOut_0);
+                IntPtr handle_inputParamValue0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SDKVersion_Public_Abstract_Virtual_New_get_String_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)handle_PtrOut_1, ref handle_PtrOut_0);
                 Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
                 return IL2CPP.Il2CppStringToManaged(handle_inputParamValue0);
             }
@@ -100,7 +100,7 @@ namespace IxvaRia.SolteMex.Unity
         {
             // Fails fast when this wrapper's native pointer is zero, before any argument is
             // prepared.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             // The argument array lives on the stack only for the duration of this call. Native
             // code must not keep the array itself, only the objects it points to.
@@ -108,7 +108,7 @@ namespace IxvaRia.SolteMex.Unity
             // A null delegate becomes a zero pointer instead of throwing. How a null callback is
             // handled is decided by the native side.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)onInitComplete);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Init_Public_Virtual_New_Void_InitDelegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_New_Void_InitDelegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -117,7 +117,7 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void RequestSMSCode(IDictionary<string, Object> scope, EldalixDelegate<IRenraLin> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             // There are two slots, and the order must match the native signature: scope first,
             // then callback.
@@ -126,7 +126,7 @@ namespace IxvaRia.SolteMex.Unity
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
             // Virtual dispatch lets the concrete SDK subclass provide the abstract implementation.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RequestSMSCode_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RequestSMSCode_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             // Exceptions thrown synchronously by the native method surface here. Failures reported
             // later through the callback do not.
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
@@ -136,12 +136,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void RequestVoiceCode(IDictionary<string, Object> scope, EldalixDelegate<IRenraLin> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RequestVoiceCode_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RequestVoiceCode_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -149,11 +149,11 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void RequestImgCode(EldalixDelegate<IRenraLin> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RequestImgCode_Public_Abstract_Virtual_New_Void_EldalixDelegate_1_IRenraLin_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RequestImgCode_Public_Abstract_Virtual_New_Void_EldalixDelegate_1_IRenraLin_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -161,12 +161,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void ResendActivateMail(IDictionary<string, Object> scope, EldalixDelegate<IRenraLin> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ResendActivateMail_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResendActivateMail_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -174,12 +174,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void RequestResettingMethod(IDictionary<string, Object> scope, EldalixDelegate<IRenraLin> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RequestResettingMethod_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_3), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RequestResettingMethod_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -187,12 +187,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void RequestModifyPasswordByMobile(IDictionary<string, Object> scope, EldalixDelegate<IRenraLin> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RequestModifyPasswordByMobile_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_4), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RequestModifyPasswordByMobile_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -200,12 +200,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void MailAccountBindPhone(IDictionary<string, Object> scope, EldalixDelegate<IRenraLin> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_MailAccountBindPhone_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_5), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MailAccountBindPhone_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_5), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -213,12 +213,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void CheckAccountState(IDictionary<string, Object> scope, EldalixDelegate<IRenraLin> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_CheckAccountState_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_6), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckAccountState_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -226,12 +226,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void ResetEldaLixPasswordWithMail(IDictionary<string, Object> scope, EldalixDelegate<IRenraLin> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ResetEldaLixPasswordWithMail_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_7), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetEldaLixPasswordWithMail_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -239,12 +239,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void CheckSms(IDictionary<string, Object> scope, EldalixDelegate<IRenraLin> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_CheckSms_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_8), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckSms_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_8), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -253,12 +253,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void ConvertEldalixToMobile(IDictionary<string, Object> scope, EldalixDelegate<IConversionResult> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_ConvertEldalixToMobile_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IConversionResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ConvertEldalixToMobile_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IConversionResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -268,12 +268,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void BindEldaLixToCurMoible(IDictionary<string, Object> scope, EldalixDelegate<IBindResult> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_BindEldaLixToCurMoible_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IBindResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BindEldaLixToCurMoible_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IBindResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -281,12 +281,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void RecheckEldalixPassword(IDictionary<string, Object> scope, EldalixDelegate<IRenraLin> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RecheckEldalixPassword_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_9), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RecheckEldalixPassword_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_9), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -294,12 +294,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void SignUpAndBindMail(IDictionary<string, Object> scope, EldalixDelegate<IRenraLin> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_SignUpAndBindMail_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_10), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SignUpAndBindMail_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_10), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -307,12 +307,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void RequestMailInfo(IDictionary<string, Object> scope, EldalixDelegate<IGetMailInfoResult> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RequestMailInfo_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IGetMailInfoResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RequestMailInfo_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IGetMailInfoResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -320,12 +320,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void CheckAccountBindState(IDictionary<string, Object> scope, EldalixDelegate<IRenraLin> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_CheckAccountBindState_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_11), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckAccountBindState_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_11), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -333,12 +333,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void SignUpAndBindMailWithPhone(IDictionary<string, Object> scope, EldalixDelegate<IRenraLin> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_SignUpAndBindMailWithPhone_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_12), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SignUpAndBindMailWithPhone_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IRenraLin_12), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -346,12 +346,12 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void QueryRoleInfo(IDictionary<string, Object> scope, EldalixDelegate<IQueryRoleInfoResult> callback)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)scope);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)callback);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_QueryRoleInfo_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IQueryRoleInfoResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_QueryRoleInfo_Public_Abstract_Virtual_New_Void_IDictionary_2_String_Object_EldalixDelegate_1_IQueryRoleInfoResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         /// <summary>
@@ -359,22 +359,22 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void LogOut()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* handle_PtrOut_1 = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_LogOut_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)handle_PtrOut_1, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LogOut_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)handle_PtrOut_1, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
         public unsafe bool LoggedIn
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr handle_PtrOut_0 = IntPtr.Zero;
 				IntPtr* handle_PtrOut_1 = null;
                 // The native getter returns a boxed bool, so the result is an object pointer
                 // rather than the value itself.
-                IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_LoggedIn_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)handle_PtrOut_1, ref handle_PtrOut_0);
+                IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LoggedIn_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)handle_PtrOut_1, ref handle_PtrOut_0);
                 Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
                 // Unboxing gives the address of the value inside the box, and the bool is read
                 // from there. Reading val itself as a bool would read the pointer instead.
@@ -419,11 +419,11 @@ namespace IxvaRia.SolteMex.Unity
         {
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr handle_PtrOut_0 = IntPtr.Zero;
 				IntPtr* handle_PtrOut_1 = null;
                 // The value is boxed the same way as LoggedIn, and is unboxed below.
-                IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Initialized_Public_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)handle_PtrOut_1, ref handle_PtrOut_0);
+                IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Initialized_Public_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)handle_PtrOut_1, ref handle_PtrOut_0);
                 Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
                 return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(val)).ToPointer();
             }
@@ -434,11 +434,11 @@ namespace IxvaRia.SolteMex.Unity
         /// </summary>
         public unsafe void OnInitComplete(ResultContainer resultContainer)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr handle_PtrOut_0 = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)resultContainer);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnInitComplete_Public_Virtual_New_Void_ResultContainer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref handle_PtrOut_0);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInitComplete_Public_Virtual_New_Void_ResultContainer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref handle_PtrOut_0);
             Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
         }
 		static EldalixBase()

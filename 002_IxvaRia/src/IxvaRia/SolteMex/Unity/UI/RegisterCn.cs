@@ -30,7 +30,7 @@ public class RegisterCn : RegisterBase
         ptr[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)btnClose);
         // The native constructor runs on the object allocated by the chained constructor, so the
         // managed wrapper and native instance are tied before any field is set.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_RegisterPanelPhoneRegister_RegisterPanelMailRegister_Button_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_RegisterPanelPhoneRegister_RegisterPanelMailRegister_Button_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         // A native exception is captured in exc rather than thrown, so it must be rethrown here or
         // it would be silently lost.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -38,12 +38,12 @@ public class RegisterCn : RegisterBase
     
     public unsafe void RegisterByMobile()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = (IntPtr*)0;
         // Resolved through the object's virtual table, so a native subclass override of
         // RegisterByMobile runs instead of this class's version.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_RegisterByMobile_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RegisterByMobile_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

@@ -39,12 +39,12 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
         public unsafe string AreCode
         {
             get {
-                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* arguments = null;
                 // Each call finds the implementing class's method through the object's own vtable,
                 // because the interface declares no body.
-                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), IInputPhone.NativeMethodInfoPtr_get_AreCode_Public_Abstract_Virtual_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IInputPhone.NativeMethodInfoPtr_get_AreCode_Public_Abstract_Virtual_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(returned);
             }
@@ -53,10 +53,10 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
         public unsafe Text AreaCodeComponet
         {
             get {
-                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* arguments = null;
-                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), IInputPhone.NativeMethodInfoPtr_get_AreaCodeComponet_Public_Abstract_Virtual_New_get_Text_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IInputPhone.NativeMethodInfoPtr_get_AreaCodeComponet_Public_Abstract_Virtual_New_get_Text_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint pointer = returned;
                 Text component;
@@ -77,22 +77,22 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
         public unsafe string PhoneNumber
         {
             get {
-                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* arguments = null;
-                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), IInputPhone.NativeMethodInfoPtr_get_PhoneNumber_Public_Abstract_Virtual_New_get_String_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IInputPhone.NativeMethodInfoPtr_get_PhoneNumber_Public_Abstract_Virtual_New_get_String_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(returned);
             }
             set {
-                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 // One argument slot for the single string parameter of the setter.
                 nint* arguments = stackalloc nint[1];
                 *(nint*)((nuint)arguments + (nuint)0u * (nuint)sizeof(nint)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
                 // The setter is dispatched virtually like the getters, so the implementing class
                 // decides how the number is stored.
-                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), IInputPhone.NativeMethodInfoPtr_set_PhoneNumber_Public_Abstract_Virtual_New_set_Void_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IInputPhone.NativeMethodInfoPtr_set_PhoneNumber_Public_Abstract_Virtual_New_set_Void_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

@@ -41,7 +41,7 @@ public class NoGetSmsCodeBase : Il2CppSystem.Object
         {
             // Field address is the native object's base plus the runtime-reported field offset;
             // the NotNull call throws if this proxy wraps no native object.
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defalutMobile));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defalutMobile));
             // The slot holds a native string reference, converted into a new managed string on
             // each read.
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
@@ -50,7 +50,7 @@ public class NoGetSmsCodeBase : Il2CppSystem.Object
         {
             // Writing stores a freshly allocated native string; the managed value passed in is not
             // kept.
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defalutMobile));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defalutMobile));
             *(nint*)intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }
@@ -61,7 +61,7 @@ public class NoGetSmsCodeBase : Il2CppSystem.Object
         {
             // A zero slot means the native field is null, so the getter returns null instead of
             // wrapping a zero pointer.
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_responseHandler));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_responseHandler));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             // Each read creates a new wrapper, so two reads are not reference-equal even when they
             // point at the same native object.
@@ -69,7 +69,7 @@ public class NoGetSmsCodeBase : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_responseHandler));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_responseHandler));
             *(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
         }
     }
@@ -78,7 +78,7 @@ public class NoGetSmsCodeBase : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btnReqSmsCode));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btnReqSmsCode));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             // Same null rule as responseHandler: a zero slot yields null, otherwise a fresh
             // wrapper.
@@ -86,7 +86,7 @@ public class NoGetSmsCodeBase : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btnReqSmsCode));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_btnReqSmsCode));
             *(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
         }
     }
@@ -98,7 +98,7 @@ public class NoGetSmsCodeBase : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_smsCodeUseScene));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_smsCodeUseScene));
             // The inline Nullable is boxed into a new native object, so changes to the returned
             // value never reach the field.
             return new Il2CppSystem.Nullable<SMSCode_UseScene>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<SMSCode_UseScene>>.NativeClassPtr, intPtr));
@@ -109,13 +109,13 @@ public class NoGetSmsCodeBase : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_autoFillMode));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_autoFillMode));
             // The field is one byte; any nonzero value reads as true.
             return *(byte*)intPtr != 0;
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_autoFillMode));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_autoFillMode));
             *(byte*)intPtr = (value ? ((byte)1) : ((byte)0));
         }
     }
@@ -145,19 +145,19 @@ public class NoGetSmsCodeBase : Il2CppSystem.Object
 
     public unsafe void OnBtnNoGetSMSClick()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
         // Resolved through the object's virtual table, so a derived native type's override runs
         // rather than this abstract slot.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnBtnNoGetSMSClick_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBtnNoGetSMSClick_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
     public unsafe void OnConfirm()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnConfirm_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnConfirm_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -167,9 +167,9 @@ public class NoGetSmsCodeBase : Il2CppSystem.Object
     /// </summary>
     public unsafe void OnCancle()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCancle_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCancle_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

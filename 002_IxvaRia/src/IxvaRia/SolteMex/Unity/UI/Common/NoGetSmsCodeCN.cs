@@ -32,14 +32,14 @@ public class NoGetSmsCodeCN : NoGetSmsCodeBase
         {
             // Same layout rule as the base class: field offset added to the native object's
             // address.
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ifMobile));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ifMobile));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             // A zero slot returns null; otherwise each read builds a new InputField wrapper.
             return (intPtr2 == IntPtr.Zero) ? null : new InputField(intPtr2);
         }
         set
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ifMobile));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ifMobile));
             *(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
         }
     }
@@ -72,17 +72,17 @@ public class NoGetSmsCodeCN : NoGetSmsCodeBase
     /// </summary>
     public unsafe new void OnBtnNoGetSMSClick()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnBtnNoGetSMSClick_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBtnNoGetSMSClick_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
     public unsafe new void OnConfirm()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnConfirm_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnConfirm_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -92,7 +92,7 @@ public class NoGetSmsCodeCN : NoGetSmsCodeBase
     /// </summary>
     public unsafe void Method_Private_Void_IRenraLin_0(IRenraLin result)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
         void** ptrs = stackalloc void*[1]
         {
@@ -100,7 +100,7 @@ public class NoGetSmsCodeCN : NoGetSmsCodeBase
         };
         // Called directly on this instance, with the result passed as a reference that may be zero
         // if result is null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_IRenraLin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrs, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_IRenraLin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

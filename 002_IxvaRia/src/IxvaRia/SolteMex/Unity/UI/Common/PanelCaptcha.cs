@@ -78,13 +78,13 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
             {
                 // Field address = object base + offset from the field handle; for example a base
                 // of 0x1000 and an offset of 0x48 gives 0x1048.
-                nint fieldAddress = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PanelCaptcha.NativeFieldInfoPtr_imgCodeKey));
+                nint fieldAddress = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PanelCaptcha.NativeFieldInfoPtr_imgCodeKey));
                 // A native null pointer comes back as a managed null rather than an empty string.
                 return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
             }
             set
             {
-                *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PanelCaptcha.NativeFieldInfoPtr_imgCodeKey)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
+                *(nint*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PanelCaptcha.NativeFieldInfoPtr_imgCodeKey)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -101,10 +101,10 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
         {
             get {
                 // Throws before the invoke if this wrapper holds no native object.
-                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* arguments = null;
-                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_get_inputVerficationCode_Private_get_InputField_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_get_inputVerficationCode_Private_get_InputField_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
                 // A native exception is rethrown here as a managed exception, so no component is
                 // built after a failed call.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -126,10 +126,10 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
         public unsafe Button btnChangeVerficationCode
         {
             get {
-                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* arguments = null;
-                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_get_btnChangeVerficationCode_Private_get_Button_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_get_btnChangeVerficationCode_Private_get_Button_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint pointer = returned;
                 Button component;
@@ -148,10 +148,10 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
         public unsafe Image imgVerficationCode
         {
             get {
-                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* arguments = null;
-                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_get_imgVerficationCode_Private_get_Image_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_get_imgVerficationCode_Private_get_Image_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint pointer = returned;
                 Image component;
@@ -175,28 +175,28 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
         {
             nint exception = default;
             nint* arguments = null;
-            nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_Constructor, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+            nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_Constructor, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public unsafe void Open()
         {
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             nint* arguments = null;
             // Resolves the override on the object's actual native class, so a subclass's Open runs
             // instead of this class's.
-            nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), PanelCaptcha.NativeMethodInfoPtr_Open_Public_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+            nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PanelCaptcha.NativeMethodInfoPtr_Open_Public_Virtual_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public unsafe void Close()
         {
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             nint* arguments = null;
             // Looked up virtually like Open, so an override of Close on a subclass is honoured.
-            nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), PanelCaptcha.NativeMethodInfoPtr_Close_Public_Virtual_Void_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+            nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), PanelCaptcha.NativeMethodInfoPtr_Close_Public_Virtual_Void_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -206,13 +206,13 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
         /// </summary>
         public unsafe void SetImgCode(Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> data)
         {
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             // The argument block holds one slot per parameter, so its length must match the
             // one-parameter signature.
             nint* arguments = stackalloc nint[1];
             *(nint*)((nuint)arguments + (nuint)0u * (nuint)sizeof(nint)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)data);
-            nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_SetImgCode_Public_Void_Dictionary_2_String_Object_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+            nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_SetImgCode_Public_Void_Dictionary_2_String_Object_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -221,10 +221,10 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
         /// </summary>
         public unsafe void Start()
         {
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             nint* arguments = null;
-            nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_Start_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+            nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_Start_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -232,10 +232,10 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
         {
             get
             {
-                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* arguments = null;
-                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_get_ImgCodeKey_Public_get_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_get_ImgCodeKey_Public_get_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Goes through the native getter, unlike imgCodeKey, which reads the field
                 // directly.
@@ -246,10 +246,10 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
         public unsafe string InputImgCode
         {
             get {
-                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* arguments = null;
-                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_get_InputImgCode_Public_get_String_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+                nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_get_InputImgCode_Public_get_String_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(returned);
             }
@@ -260,10 +260,10 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
         /// </summary>
         public unsafe void OnBtnChangeVerificationCodeClick()
         {
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             nint* arguments = null;
-            nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_OnBtnChangeVerificationCodeClick_Private_Void_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+            nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_OnBtnChangeVerificationCodeClick_Private_Void_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -273,11 +273,11 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
         /// </summary>
         public unsafe void OnOpenActionResult(IRenraLin result)
         {
-            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             nint* arguments = stackalloc nint[1];
             *(nint*)((nuint)arguments + (nuint)0u * (nuint)sizeof(nint)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)result);
-            nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_OnOpenActionResult, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)arguments, ref exception);
+            nint returned = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PanelCaptcha.NativeMethodInfoPtr_OnOpenActionResult, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
