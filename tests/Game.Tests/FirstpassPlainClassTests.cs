@@ -24,7 +24,7 @@ namespace Game.Tests
     {
         private static string NewFolder()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "p8-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(Path.GetTempPath(), "firstpass-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             return dir;
         }

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>002's top-level wrappers (the top-level slice) on the runtime stand-in.</summary>
+    /// <summary>002's top-level wrappers on the runtime stand-in.</summary>
     public class FirstpassTopLevelTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>002's own wrappers (the IxvaRia slice) on the runtime stand-in.</summary>
+    /// <summary>002's own wrappers of namespace IxvaRia on the runtime stand-in.</summary>
     public class FirstpassWrapperTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>002's platform and peer-network wrappers (the Steam slice) on the runtime stand-in.</summary>
+    /// <summary>002's platform and peer-network wrappers on the runtime stand-in.</summary>
     public class PlatformSdkTests
     {
         [Fact]
