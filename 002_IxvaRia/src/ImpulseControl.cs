@@ -118,9 +118,8 @@ public sealed class ImpulseControl : Il2CppSystem.Object
 
     static ImpulseControl()
     {
-        // Unlike the other two wrappers, this constructor does not call il2cpp_runtime_class_init
-        // after resolving the class pointer.
         Il2CppClassPointerStore<ImpulseControl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "ImpulseControl");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ImpulseControl>.NativeClassPtr);
         ImpulseControl.NativeFieldInfoPtr_impulsecontrol = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ImpulseControl>.NativeClassPtr, "impulsecontrol");
         ImpulseControl.NativeMethodInfoPtr_DoImpulseOnLeftPad_Public_Static_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ImpulseControl>.NativeClassPtr, false, "DoImpulseOnLeftPad", "System.Void", new string[]
         {

@@ -40,6 +40,7 @@ namespace GM
         static GMDefine()
         {
             Il2CppClassPointerStore<GMDefine>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "GM", "GMDefine");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GMDefine>.NativeClassPtr);
             GMDefine.NativeFieldInfoPtr_GM_TYPE_CONSOLE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GMDefine>.NativeClassPtr, "GM_TYPE_CONSOLE");
             GMDefine.NativeFieldInfoPtr_GM_TYPE_NORMAL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GMDefine>.NativeClassPtr, "GM_TYPE_NORMAL");
             GMDefine.NativeFieldInfoPtr_GM_TYPE_CAMERA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GMDefine>.NativeClassPtr, "GM_TYPE_CAMERA");

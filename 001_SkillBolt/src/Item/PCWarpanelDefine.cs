@@ -89,6 +89,7 @@ namespace Item
 		static PCWarpanelDefine()
 		{
 			Il2CppClassPointerStore<PCWarpanelDefine>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Item", "PCWarpanelDefine");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PCWarpanelDefine>.NativeClassPtr);
 			PCWarpanelDefine.NativeFieldInfoPtr_WarPanelTalentList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWarpanelDefine>.NativeClassPtr, "WarPanelTalentList");
 			PCWarpanelDefine.NativeFieldInfoPtr_InscriptionList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PCWarpanelDefine>.NativeClassPtr, "InscriptionList");
 		}

@@ -22,6 +22,7 @@ namespace IxvaRia.SolteMex.Unity
         static AssetLoader()
         {
             Il2CppClassPointerStore<AssetLoader>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.SolteMex.Unity", "AssetLoader");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AssetLoader>.NativeClassPtr);
             // Binds the static field loadAsset, which holds the replaceable loader.
             AssetLoader.NativeFieldInfoPtr_loadAsset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssetLoader>.NativeClassPtr, "loadAsset");
             AssetLoader.NativeMethodInfoPtr_SetLoadAsset_Private_Static_Void_ILoadAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetLoader>.NativeClassPtr, false, "SetLoadAsset", "System.Void", new string[]

@@ -182,6 +182,7 @@ namespace IxvaRia.SolteMex.Unity
         static CountryNameHelper()
         {
             Il2CppClassPointerStore<CountryNameHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "IxvaRia.SolteMex.Unity", "CountryNameHelper");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CountryNameHelper>.NativeClassPtr);
             // Only the field handle is resolved here. Reading dict goes straight to the native
             // static storage.
             NativeFieldInfoPtr_dict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CountryNameHelper>.NativeClassPtr, "dict");
