@@ -138,7 +138,7 @@ namespace PeerNetworks
             });
             PacketHelper.NativeMethodInfoPtr_GetVoiceStat_Public_Static_Boolean_IPacket_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetVoiceStat", IL2CPP.RenderTypeName<bool>(false), new string[2]
             {
-                IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(true),
+                IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false),
                 IL2CPP.RenderTypeName<int>(true)
             });
             PacketHelper.NativeMethodInfoPtr_SetVoiceMicpVolume_Public_Static_Void_IPacket_Int32_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "SetVoiceMicpVolume", "System.Void", new string[2]
@@ -148,7 +148,7 @@ namespace PeerNetworks
             });
             PacketHelper.NativeMethodInfoPtr_GetVoiceMicpVolume_Public_Static_Boolean_IPacket_byref_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr, false, "GetVoiceMicpVolume", IL2CPP.RenderTypeName<bool>(false), new string[2]
             {
-                IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(true),
+                IL2CPP.RenderTypeName<IxvaRia.NetPacketInterface.IPacket>(false),
                 IL2CPP.RenderTypeName<int>(true)
             });
         }
