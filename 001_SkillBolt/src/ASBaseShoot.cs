@@ -42,7 +42,7 @@ public class ASBaseShoot : AttackSkillBase
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxes the native result and reads the bool stored inside it. This only runs after the
 		// exception check has passed.
-		return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
 	}
 
 	public unsafe string GetAttPerformIdx()
@@ -65,7 +65,7 @@ public class ASBaseShoot : AttackSkillBase
 		// methods.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ASBaseShoot.NativeMethodInfoPtr_ShootCanAttack_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
 	}
 
 	public unsafe void AddTimer(CTimerNode firetimer)
@@ -105,7 +105,7 @@ public class ASBaseShoot : AttackSkillBase
 		// Dispatched virtually, so a subclass's reload logic decides the returned bool.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ASBaseShoot.NativeMethodInfoPtr_OnReload_Public_Virtual_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
 	}
 
 	public unsafe void SetMainPerformCD()

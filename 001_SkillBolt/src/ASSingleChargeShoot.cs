@@ -77,7 +77,7 @@ public class ASSingleChargeShoot : ASBaseShoot
 		}
 		// The runtime returns the bool boxed, so it has to be unboxed before reading. If the
 		// native call threw, we have already left by the throw above.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	public unsafe void OnUp()
@@ -163,7 +163,7 @@ public class ASSingleChargeShoot : ASBaseShoot
 		}
 		// The boxed bool result is unboxed here. The exception check before it ensures a result
 		// exists.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	static ASSingleChargeShoot()

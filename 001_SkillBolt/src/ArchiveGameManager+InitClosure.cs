@@ -54,7 +54,7 @@ public partial class ArchiveGameManager
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.InitClosure.NativeFieldInfoPtr_steamRemote));
+                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.InitClosure.NativeFieldInfoPtr_steamRemote));
                 IntPtr intPtr = *(IntPtr*)(void*)num;
                 SteamRemoteStorageDispatch result;
                 if (intPtr == (IntPtr)0)
@@ -69,7 +69,7 @@ public partial class ArchiveGameManager
             }
             set
             {
-                IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.InitClosure.NativeFieldInfoPtr_steamRemote));
+                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArchiveGameManager.InitClosure.NativeFieldInfoPtr_steamRemote));
                 // Null is allowed here and stored as a null pointer.
                 IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
                 *(IntPtr*)(void*)num = value2;

@@ -35,7 +35,7 @@ public sealed class AttackPerformType : Il2CppSystem.Object
 		{
 			// The setter allocates a new native string and writes its pointer into the static
 			// field, changing the value for all game code that reads it.
-			IL2CPP.il2cpp_field_static_set_value(AttackPerformType.NativeFieldInfoPtr_PF_TYPE_SHOOT, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(AttackPerformType.NativeFieldInfoPtr_PF_TYPE_SHOOT, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -49,7 +49,7 @@ public sealed class AttackPerformType : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(AttackPerformType.NativeFieldInfoPtr_PF_TYPE_CONSHOOT, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(AttackPerformType.NativeFieldInfoPtr_PF_TYPE_CONSHOOT, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -63,7 +63,7 @@ public sealed class AttackPerformType : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(AttackPerformType.NativeFieldInfoPtr_PF_TYPE_CHARGE, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(AttackPerformType.NativeFieldInfoPtr_PF_TYPE_CHARGE, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

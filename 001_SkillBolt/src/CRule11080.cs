@@ -66,7 +66,7 @@ public class CRule11080 : CRuleBase
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native call returns the int boxed, so it is unboxed and read in place; reading the
         // returned pointer directly would give the box address, not the value.
-        return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+        return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
     }
 
     public unsafe override string Name()
@@ -85,7 +85,7 @@ public class CRule11080 : CRuleBase
         IntPtr intPtr = default(IntPtr);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CRule11080.NativeMethodInfoPtr_MaxLevel_Public_Virtual_Int32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+        return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
     }
 
     public unsafe override Il2CppSystem.Collections.Generic.Dictionary<int, BulletChangeAction> GetEnableFunc()

@@ -75,7 +75,7 @@ public class CRule11084 : CRuleBase
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns the int boxed, so it is unboxed and read in place; a null return
         // would fault here rather than yield zero.
-        return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+        return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr));
     }
 
     public unsafe string Name()
@@ -94,7 +94,7 @@ public class CRule11084 : CRuleBase
         IntPtr exception = IntPtr.Zero;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MaxLevel_Public_Virtual_Int32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+        return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr));
     }
 
     public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, BulletChangeAction> GetEnableFunc()

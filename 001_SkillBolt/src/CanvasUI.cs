@@ -120,7 +120,7 @@ public class CanvasUI : MonoBehaviour
 		{
 			// Writes the native pointer of the given Transform into the static field. Every
 			// CanvasUI sees the change.
-			IL2CPP.il2cpp_field_static_set_value(CanvasUI.NativeFieldInfoPtr_PanelMenu, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(CanvasUI.NativeFieldInfoPtr_PanelMenu, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -148,7 +148,7 @@ public class CanvasUI : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(CanvasUI.NativeFieldInfoPtr_PanelDialog, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(CanvasUI.NativeFieldInfoPtr_PanelDialog, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -176,7 +176,7 @@ public class CanvasUI : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(CanvasUI.NativeFieldInfoPtr_PanelPopup, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(CanvasUI.NativeFieldInfoPtr_PanelPopup, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -204,7 +204,7 @@ public class CanvasUI : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(CanvasUI.NativeFieldInfoPtr_PanelMessage, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(CanvasUI.NativeFieldInfoPtr_PanelMessage, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	

@@ -20,7 +20,7 @@ public class ChooseItemObject : Il2CppSystem.Object
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the Int32 boxed, so it must be unboxed before reading; reading
             // ret directly would return pointer bits.
-            return *(Int32*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ret);
+            return *(Int32*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ret);
         }
     }
     /// <summary>

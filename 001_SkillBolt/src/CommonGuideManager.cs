@@ -132,7 +132,7 @@ public sealed class CommonGuideManager : Il2CppSystem.Object
 		set
 		{
 			// Each assignment allocates a new native string and stores its pointer in the field.
-			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_CGUIDE_FILE_NAME, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_CGUIDE_FILE_NAME, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -146,7 +146,7 @@ public sealed class CommonGuideManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_CGUIDE_FILE_SECTION_NAME, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_CGUIDE_FILE_SECTION_NAME, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -177,7 +177,7 @@ public sealed class CommonGuideManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_AcountID, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_AcountID, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -191,7 +191,7 @@ public sealed class CommonGuideManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_SectionName, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_SectionName, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -205,7 +205,7 @@ public sealed class CommonGuideManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_NewSectionName, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_NewSectionName, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -264,7 +264,7 @@ public sealed class CommonGuideManager : Il2CppSystem.Object
 		{
 			// Stores only the pointer of the given wrapper, so the native field and the caller
 			// then share one list.
-			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_WaitGuideLst, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_WaitGuideLst, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -291,7 +291,7 @@ public sealed class CommonGuideManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_XXX, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_XXX, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -319,7 +319,7 @@ public sealed class CommonGuideManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_HasGuideDict, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(CommonGuideManager.NativeFieldInfoPtr_HasGuideDict, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -85,7 +85,7 @@ public class CtrlSideStateManager : Il2CppSystem.Object
 		set
 		{
 			// Assigning null stores a zero pointer and clears the native field.
-			IL2CPP.il2cpp_field_static_set_value(CtrlSideStateManager.NativeFieldInfoPtr_m_instance, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(CtrlSideStateManager.NativeFieldInfoPtr_m_instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -112,7 +112,7 @@ public class CtrlSideStateManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(CtrlSideStateManager.NativeFieldInfoPtr_m_dStateName, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(CtrlSideStateManager.NativeFieldInfoPtr_m_dStateName, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -136,7 +136,7 @@ public class CtrlSideStateManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(CtrlSideStateManager.NativeFieldInfoPtr_m_dStateAddRule, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(CtrlSideStateManager.NativeFieldInfoPtr_m_dStateAddRule, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -46,7 +46,7 @@ public sealed partial class DebugDY : Il2CppSystem.Object
 			// This stores only the native pointer of the given object and does not copy its
 			// contents. A null value is written as a zero pointer, which later getters report as
 			// null.
-			IL2CPP.il2cpp_field_static_set_value(DebugDY.NativeFieldInfoPtr_DebugTypeDict, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(DebugDY.NativeFieldInfoPtr_DebugTypeDict, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -66,7 +66,7 @@ public sealed partial class DebugDY : Il2CppSystem.Object
 		{
 			// Replacing the list swaps the whole shared reference. Entries added to the old
 			// wrapper afterwards no longer reach the native field.
-			IL2CPP.il2cpp_field_static_set_value(DebugDY.NativeFieldInfoPtr_NetWorkLimitLst, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(DebugDY.NativeFieldInfoPtr_NetWorkLimitLst, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -86,7 +86,7 @@ public sealed partial class DebugDY : Il2CppSystem.Object
 		{
 			// Assigning null clears the shared builder, so later readers must handle a null
 			// result.
-			IL2CPP.il2cpp_field_static_set_value(DebugDY.NativeFieldInfoPtr_showMsg, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(DebugDY.NativeFieldInfoPtr_showMsg, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -104,7 +104,7 @@ public sealed partial class DebugDY : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(DebugDY.NativeFieldInfoPtr_debugColorDict, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(DebugDY.NativeFieldInfoPtr_debugColorDict, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -124,7 +124,7 @@ public sealed partial class DebugDY : Il2CppSystem.Object
 		{
 			// Stores the pointer as is; ownership of the native object stays with the runtime's
 			// garbage collector.
-			IL2CPP.il2cpp_field_static_set_value(DebugDY.NativeFieldInfoPtr_resul, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(DebugDY.NativeFieldInfoPtr_resul, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

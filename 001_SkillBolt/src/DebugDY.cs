@@ -30,7 +30,7 @@ public sealed partial class DebugDY : Il2CppSystem.Object
 			// The native call hands back a boxed bool, so the value is read through the pointer
 			// from il2cpp_object_unbox. This runs only after the exception check, because a call
 			// that threw may return no usable object.
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj));
+			return *(bool*)(IL2CPP.il2cpp_object_unbox(obj));
 		}
 	}
 
@@ -45,7 +45,7 @@ public sealed partial class DebugDY : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DebugDY.NativeMethodInfoPtr_get_CanLogOnRunLua_Public_Static_get_Boolean_1, IntPtr.Zero, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj));
+			return *(bool*)(IL2CPP.il2cpp_object_unbox(obj));
 		}
 	}
 
@@ -60,7 +60,7 @@ public sealed partial class DebugDY : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DebugDY.NativeMethodInfoPtr_get_CanLogOnNoEditor_Public_Static_get_Boolean_2, IntPtr.Zero, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj));
+			return *(bool*)(IL2CPP.il2cpp_object_unbox(obj));
 		}
 	}
 
@@ -75,7 +75,7 @@ public sealed partial class DebugDY : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// This is the same unbox step as the property getters: a boxed bool comes back and is read
 		// only after the exception check.
-		return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj));
+		return *(bool*)(IL2CPP.il2cpp_object_unbox(obj));
 	}
 
 	/// <summary>
@@ -151,7 +151,7 @@ public sealed partial class DebugDY : Il2CppSystem.Object
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DebugDY.NativeMethodInfoPtr_HaveNetWorkLimit_Private_Static_Boolean_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result is unboxed only after the exception check, as in the flag getters.
-		return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj));
+		return *(bool*)(IL2CPP.il2cpp_object_unbox(obj));
 	}
 
 	/// <summary>

@@ -53,7 +53,7 @@ public sealed class DropAniDefine : Il2CppSystem.Object
 		{
 			// Converts the managed string to a new native string and stores its pointer. Later
 			// changes to value do not reach the game.
-			IL2CPP.il2cpp_field_static_set_value(DropAniDefine.NativeFieldInfoPtr_Warcash, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(DropAniDefine.NativeFieldInfoPtr_Warcash, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -67,7 +67,7 @@ public sealed class DropAniDefine : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(DropAniDefine.NativeFieldInfoPtr_cash, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(DropAniDefine.NativeFieldInfoPtr_cash, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

@@ -95,7 +95,7 @@ public sealed class DropAnimationManager : Il2CppSystem.Object
 		{
 			// Stores only the native pointer of value, so the game and the caller then share the
 			// same list.
-			IL2CPP.il2cpp_field_static_set_value(DropAnimationManager.NativeFieldInfoPtr_m_AnimStack, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(DropAnimationManager.NativeFieldInfoPtr_m_AnimStack, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

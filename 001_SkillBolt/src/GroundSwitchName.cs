@@ -74,7 +74,7 @@ public sealed class GroundSwitchName : Il2CppSystem.Object
 		{
 			// Converts to a runtime string on each set; the runtime field then holds that new
 			// object, not the managed one.
-			IL2CPP.il2cpp_field_static_set_value(GroundSwitchName.NativeFieldInfoPtr_SwitchName, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(GroundSwitchName.NativeFieldInfoPtr_SwitchName, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -88,7 +88,7 @@ public sealed class GroundSwitchName : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(GroundSwitchName.NativeFieldInfoPtr_FS_Grass, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(GroundSwitchName.NativeFieldInfoPtr_FS_Grass, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -102,7 +102,7 @@ public sealed class GroundSwitchName : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(GroundSwitchName.NativeFieldInfoPtr_FS_Ground, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(GroundSwitchName.NativeFieldInfoPtr_FS_Ground, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -116,7 +116,7 @@ public sealed class GroundSwitchName : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(GroundSwitchName.NativeFieldInfoPtr_FS_Sand, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(GroundSwitchName.NativeFieldInfoPtr_FS_Sand, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -130,7 +130,7 @@ public sealed class GroundSwitchName : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(GroundSwitchName.NativeFieldInfoPtr_FS_Steel, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(GroundSwitchName.NativeFieldInfoPtr_FS_Steel, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -144,7 +144,7 @@ public sealed class GroundSwitchName : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(GroundSwitchName.NativeFieldInfoPtr_FS_Water, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(GroundSwitchName.NativeFieldInfoPtr_FS_Water, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -158,7 +158,7 @@ public sealed class GroundSwitchName : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(GroundSwitchName.NativeFieldInfoPtr_FS_Wood, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(GroundSwitchName.NativeFieldInfoPtr_FS_Wood, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

@@ -140,7 +140,7 @@ public sealed class HeroCtrlMgr : Il2CppSystem.Object
 		// stores a zero pointer.
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(HeroCtrlMgr.NativeFieldInfoPtr_HeroObj, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(HeroCtrlMgr.NativeFieldInfoPtr_HeroObj, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -229,7 +229,7 @@ public sealed class HeroCtrlMgr : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(HeroCtrlMgr.NativeFieldInfoPtr_asyncLoadUIList, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(HeroCtrlMgr.NativeFieldInfoPtr_asyncLoadUIList, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -253,7 +253,7 @@ public sealed class HeroCtrlMgr : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(HeroCtrlMgr.NativeFieldInfoPtr_async1BossLoadList, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(HeroCtrlMgr.NativeFieldInfoPtr_async1BossLoadList, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -277,7 +277,7 @@ public sealed class HeroCtrlMgr : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(HeroCtrlMgr.NativeFieldInfoPtr_async2BossLoadList, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(HeroCtrlMgr.NativeFieldInfoPtr_async2BossLoadList, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -301,7 +301,7 @@ public sealed class HeroCtrlMgr : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(HeroCtrlMgr.NativeFieldInfoPtr_async3BossLoadList, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(HeroCtrlMgr.NativeFieldInfoPtr_async3BossLoadList, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -325,7 +325,7 @@ public sealed class HeroCtrlMgr : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(HeroCtrlMgr.NativeFieldInfoPtr_async3LayerLoadList, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(HeroCtrlMgr.NativeFieldInfoPtr_async3LayerLoadList, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -351,7 +351,7 @@ public sealed class HeroCtrlMgr : Il2CppSystem.Object
 		// The native invoke hands back a boxed value type, so the int is read out of the box. This
 		// assumes a non-null box, which holds whenever no exception was raised for an
 		// int-returning method.
-		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	public unsafe static int GetHeroSide()
@@ -360,7 +360,7 @@ public sealed class HeroCtrlMgr : Il2CppSystem.Object
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(HeroCtrlMgr.NativeMethodInfoPtr_GetHeroSide_Public_Static_Int32_1, IntPtr.Zero, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The side is returned as a raw int, with no enum mapping on the managed side.
-		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	public unsafe static PlayerProp GetHeroProp()
@@ -389,7 +389,7 @@ public sealed class HeroCtrlMgr : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Unboxed the same way as the int getters; the result is a copy, not a live view of native
 		// state.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	public unsafe static bool CheckInscription()
@@ -397,7 +397,7 @@ public sealed class HeroCtrlMgr : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(HeroCtrlMgr.NativeMethodInfoPtr_CheckInscription_Public_Static_Boolean_1, IntPtr.Zero, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	/// <summary>
@@ -455,7 +455,7 @@ public sealed class HeroCtrlMgr : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(HeroCtrlMgr.NativeMethodInfoPtr_GetLookPlayerID_Public_Static_Int32_2, IntPtr.Zero, null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	/// <summary>

@@ -585,7 +585,7 @@ public sealed class HeroEquipWeapon : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// Unboxing reads the int in place. This assumes the native return type stays a 32-bit int,
 		// as the lookup signature requires.
-		return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj));
+		return *(int*)(IL2CPP.il2cpp_object_unbox(obj));
 	}
 
 	/// <summary>

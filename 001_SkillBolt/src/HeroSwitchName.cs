@@ -62,7 +62,7 @@ public sealed class HeroSwitchName : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(HeroSwitchName.NativeFieldInfoPtr_SwitchName, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(HeroSwitchName.NativeFieldInfoPtr_SwitchName, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -76,7 +76,7 @@ public sealed class HeroSwitchName : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(HeroSwitchName.NativeFieldInfoPtr_cat, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(HeroSwitchName.NativeFieldInfoPtr_cat, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -90,7 +90,7 @@ public sealed class HeroSwitchName : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(HeroSwitchName.NativeFieldInfoPtr_dog, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(HeroSwitchName.NativeFieldInfoPtr_dog, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -104,7 +104,7 @@ public sealed class HeroSwitchName : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(HeroSwitchName.NativeFieldInfoPtr_falcon, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(HeroSwitchName.NativeFieldInfoPtr_falcon, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

@@ -33,7 +33,7 @@ public sealed class ITEM_QUALITY : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(ITEM_QUALITY.NativeFieldInfoPtr_QualityDict, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(ITEM_QUALITY.NativeFieldInfoPtr_QualityDict, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

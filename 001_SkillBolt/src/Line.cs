@@ -20,7 +20,7 @@ public class Line : Il2CppSystem.Object
         // value.
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native bool comes back boxed; it is unboxed and read in place.
-        return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr3);
+        return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr3);
     }
 
     public unsafe UnityEngine.Vector3 GetLinePos()
@@ -32,7 +32,7 @@ public class Line : Il2CppSystem.Object
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The Vector3 is copied out of the boxed return, so later changes to the native line do
         // not alter the returned value.
-        return *(UnityEngine.Vector3*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr3);
+        return *(UnityEngine.Vector3*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr3);
     }
 
     public unsafe UnityEngine.Vector3 GetEndPos()
@@ -42,7 +42,7 @@ public class Line : Il2CppSystem.Object
         IntPtr* intPtr2 = null;
         IntPtr intPtr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Line.NativeMethodInfoPtr_GetEndPos_Public_Vector3_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return *(UnityEngine.Vector3*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr3);
+        return *(UnityEngine.Vector3*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr3);
     }
 
     /// <summary>
@@ -134,12 +134,12 @@ public class Line : Il2CppSystem.Object
         {
             // Field access goes straight to memory at the object address plus the field offset,
             // with no native call, so it bypasses any logic in native methods.
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Start));
+            IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Start));
             return *(UnityEngine.Vector3*)intPtr;
         }
         set
         {
-            *(UnityEngine.Vector3*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Start)) = value;
+            *(UnityEngine.Vector3*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Start)) = value;
         }
     }
 
@@ -147,12 +147,12 @@ public class Line : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_End));
+            IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_End));
             return *(UnityEngine.Vector3*)intPtr;
         }
         set
         {
-            *(UnityEngine.Vector3*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_End)) = value;
+            *(UnityEngine.Vector3*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_End)) = value;
         }
     }
 
@@ -160,12 +160,12 @@ public class Line : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Speed));
+            IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Speed));
             return *(float*)intPtr;
         }
         set
         {
-            *(float*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Speed)) = value;
+            *(float*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Speed)) = value;
         }
     }
 
@@ -173,12 +173,12 @@ public class Line : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Distance));
+            IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Distance));
             return *(float*)intPtr;
         }
         set
         {
-            *(float*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Distance)) = value;
+            *(float*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Distance)) = value;
         }
     }
 
@@ -186,12 +186,12 @@ public class Line : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_CurMoveDis));
+            IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_CurMoveDis));
             return *(float*)intPtr;
         }
         set
         {
-            *(float*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_CurMoveDis)) = value;
+            *(float*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_CurMoveDis)) = value;
         }
     }
 
@@ -199,12 +199,12 @@ public class Line : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Forward));
+            IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Forward));
             return *(UnityEngine.Vector3*)intPtr;
         }
         set
         {
-            *(UnityEngine.Vector3*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Forward)) = value;
+            *(UnityEngine.Vector3*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Line.NativeFieldInfoPtr_m_Forward)) = value;
         }
     }
 }

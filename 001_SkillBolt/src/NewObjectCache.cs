@@ -85,7 +85,7 @@ using UnhollowerBaseLib;
 			set
 			{
 				// Replaces the cache for every caller in the process, not just this wrapper.
-				IL2CPP.il2cpp_field_static_set_value(NewObjectCache.NativeFieldInfoPtr_m_PlayerPropDict, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NewObjectCache.NativeFieldInfoPtr_m_PlayerPropDict, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -93,7 +93,7 @@ public class NpcEventChooseObject : Il2CppSystem.Object
             // call never reaches the unbox.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
             // The int result comes back boxed and is unboxed in place to a 32-bit value.
-            return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
     
@@ -109,7 +109,7 @@ public class NpcEventChooseObject : Il2CppSystem.Object
             void** value2 = null;
             IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NpcEventChooseObject.NativeMethodInfoPtr_get_Count_Public_get_Int32_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref value);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
-            return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
     
@@ -125,7 +125,7 @@ public class NpcEventChooseObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             IntPtr intPtr2 = *(IntPtr*)value;
             Il2CppSystem.Collections.Generic.List<int> result;
@@ -146,7 +146,7 @@ public class NpcEventChooseObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(IntPtr*)value2 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         }
@@ -164,7 +164,7 @@ public class NpcEventChooseObject : Il2CppSystem.Object
             void** value2 = null;
             IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NpcEventChooseObject.NativeMethodInfoPtr_get_Type_Public_get_Int32_2, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref value);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
-            return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
     

@@ -120,7 +120,7 @@ public class NpcEventObject : Il2CppSystem.Object
             // unrelated address.
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             return *(int*)value;
         }
@@ -130,7 +130,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(int*)value2 = value;
         }
@@ -147,7 +147,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             return *(int*)value;
         }
@@ -157,7 +157,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(int*)value2 = value;
         }
@@ -174,7 +174,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             return *(int*)value;
         }
@@ -184,7 +184,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(int*)value2 = value;
         }
@@ -201,7 +201,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             return *(int*)value;
         }
@@ -211,7 +211,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(int*)value2 = value;
         }
@@ -229,7 +229,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             // The conversion takes the stored pointer as it is, including a zero pointer when the
             // field is unset.
@@ -241,7 +241,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(IntPtr*)value2 = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
         }
@@ -258,7 +258,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             return *(int*)value;
         }
@@ -268,7 +268,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(int*)value2 = value;
         }
@@ -285,7 +285,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
         }
@@ -295,7 +295,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(IntPtr*)value2 = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
         }
@@ -312,7 +312,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             return *(int*)value;
         }
@@ -322,7 +322,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(int*)value2 = value;
         }
@@ -339,7 +339,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             return *(int*)value;
         }
@@ -349,7 +349,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(int*)value2 = value;
         }
@@ -366,7 +366,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             return *(int*)value;
         }
@@ -376,7 +376,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(int*)value2 = value;
         }
@@ -393,7 +393,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(IntPtr*)value);
         }
@@ -403,7 +403,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(IntPtr*)value2 = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
         }
@@ -420,7 +420,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             return *(int*)value;
         }
@@ -430,7 +430,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(int*)value2 = value;
         }
@@ -447,7 +447,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             return *(int*)value;
         }
@@ -457,7 +457,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(int*)value2 = value;
         }
@@ -474,7 +474,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             return *(bool*)value;
         }
@@ -484,7 +484,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(bool*)value2 = value;
         }
@@ -501,7 +501,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             return *(bool*)value;
         }
@@ -511,7 +511,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(bool*)value2 = value;
         }
@@ -529,7 +529,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value;
             checked
             {
-                value = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             IntPtr intPtr2 = *(IntPtr*)value;
             Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> result;
@@ -550,7 +550,7 @@ public class NpcEventObject : Il2CppSystem.Object
             void* value2;
             checked
             {
-                value2 = (void*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
+                value2 = (void*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(intPtr));
             }
             *(IntPtr*)value2 = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         }

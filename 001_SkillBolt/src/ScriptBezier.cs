@@ -92,12 +92,12 @@ public class ScriptBezier : Il2CppSystem.Object
         {
             // Reads the field by raw offset; the Vector3 is copied, so changing the returned value
             // does not change the native field.
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_StartPos));
+            IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_StartPos));
             return *(UnityEngine.Vector3*)intPtr;
         }
         set
         {
-            *(UnityEngine.Vector3*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_StartPos)) = value;
+            *(UnityEngine.Vector3*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_StartPos)) = value;
         }
     }
 
@@ -105,12 +105,12 @@ public class ScriptBezier : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_MidPos));
+            IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_MidPos));
             return *(UnityEngine.Vector3*)intPtr;
         }
         set
         {
-            *(UnityEngine.Vector3*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_MidPos)) = value;
+            *(UnityEngine.Vector3*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_MidPos)) = value;
         }
     }
 
@@ -118,12 +118,12 @@ public class ScriptBezier : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_EndPos));
+            IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_EndPos));
             return *(UnityEngine.Vector3*)intPtr;
         }
         set
         {
-            *(UnityEngine.Vector3*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_EndPos)) = value;
+            *(UnityEngine.Vector3*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_EndPos)) = value;
         }
     }
 
@@ -133,12 +133,12 @@ public class ScriptBezier : Il2CppSystem.Object
         {
             // A is held natively alongside the control points; writing it directly can leave it
             // inconsistent with StartPos, MidPos and EndPos.
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_A));
+            IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_A));
             return *(UnityEngine.Vector3*)intPtr;
         }
         set
         {
-            *(UnityEngine.Vector3*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_A)) = value;
+            *(UnityEngine.Vector3*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_A)) = value;
         }
     }
 
@@ -147,12 +147,12 @@ public class ScriptBezier : Il2CppSystem.Object
         get
         {
             // B is read the same way as A, from its own field offset.
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_B));
+            IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_B));
             return *(UnityEngine.Vector3*)intPtr;
         }
         set
         {
-            *(UnityEngine.Vector3*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_B)) = value;
+            *(UnityEngine.Vector3*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ScriptBezier.NativeFieldInfoPtr_B)) = value;
         }
     }
 }

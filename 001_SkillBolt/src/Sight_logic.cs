@@ -41,11 +41,11 @@ public class Sight_logic : MonoBehaviour
 			// The value lives in the native object, not in this wrapper. Each access adds the
 			// field's runtime offset to the object's address, so a write is seen by native code at
 			// once and there is no managed copy to keep in sync.
-			return *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_StartDis));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_StartDis));
 		}
 		set
 		{
-			*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_StartDis)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_StartDis)) = value;
 		}
 	}
 
@@ -53,11 +53,11 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightStartDis));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightStartDis));
 		}
 		set
 		{
-			*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightStartDis)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightStartDis)) = value;
 		}
 	}
 
@@ -65,11 +65,11 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_RecoilDis));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_RecoilDis));
 		}
 		set
 		{
-			*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_RecoilDis)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_RecoilDis)) = value;
 		}
 	}
 
@@ -77,11 +77,11 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_RecoilTime));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_RecoilTime));
 		}
 		set
 		{
-			*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_RecoilTime)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_RecoilTime)) = value;
 		}
 	}
 
@@ -89,11 +89,11 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_RecoverSpeed));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_RecoverSpeed));
 		}
 		set
 		{
-			*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_RecoverSpeed)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_RecoverSpeed)) = value;
 		}
 	}
 
@@ -101,11 +101,11 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_MinDIs));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_MinDIs));
 		}
 		set
 		{
-			*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_MinDIs)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_MinDIs)) = value;
 		}
 	}
 
@@ -113,11 +113,11 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_MaxDis));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_MaxDis));
 		}
 		set
 		{
-			*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_MaxDis)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_MaxDis)) = value;
 		}
 	}
 
@@ -128,12 +128,12 @@ public class Sight_logic : MonoBehaviour
 			// A zero pointer maps to null. Otherwise a new wrapper is built on every get, so two
 			// reads give distinct wrapper objects over the same native list. Compare them by their
 			// native pointer, not by reference.
-			IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightFollowCurDisList));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightFollowCurDisList));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Transform>(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightFollowCurDisList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightFollowCurDisList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -141,12 +141,12 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightFollowMaxDisList));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightFollowMaxDisList));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Transform>(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightFollowMaxDisList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightFollowMaxDisList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -154,12 +154,12 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightScaleCurDisList));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightScaleCurDisList));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<RectTransform>(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightScaleCurDisList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightScaleCurDisList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -167,12 +167,12 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightScaleMaxDisList));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightScaleMaxDisList));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<RectTransform>(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightScaleMaxDisList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightScaleMaxDisList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -180,12 +180,12 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightImageList));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightImageList));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Image>(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightImageList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_SightImageList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -194,11 +194,11 @@ public class Sight_logic : MonoBehaviour
 		get
 		{
 			// The field is read as a one-byte bool at its native offset.
-			return *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_bHasHero));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_bHasHero));
 		}
 		set
 		{
-			*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_bHasHero)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_bHasHero)) = value;
 		}
 	}
 
@@ -208,11 +208,11 @@ public class Sight_logic : MonoBehaviour
 		{
 			// The field is read as a 4-byte int at its native offset. The setter writes straight
 			// into the native object.
-			return *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_HeroID));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_HeroID));
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_HeroID)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_HeroID)) = value;
 		}
 	}
 
@@ -220,11 +220,11 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_weapon_pos));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_weapon_pos));
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_weapon_pos)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_weapon_pos)) = value;
 		}
 	}
 
@@ -232,11 +232,11 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_weapon_shape));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_weapon_shape));
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_weapon_shape)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_weapon_shape)) = value;
 		}
 	}
 
@@ -247,11 +247,11 @@ public class Sight_logic : MonoBehaviour
 			// Strings cross as copies both ways. The getter builds a new managed string from the
 			// native one, and the setter makes a new native string from value. Changing the
 			// returned string never changes the field.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_sight_name)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_sight_name)));
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_sight_name)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_sight_name)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -259,14 +259,14 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_animator));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_animator));
 			// A zero pointer means no Animator is assigned, and the getter returns null. Otherwise
 			// a new wrapper is built on every read.
 			return (intPtr == IntPtr.Zero) ? null : new Animator(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_animator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_animator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -274,12 +274,12 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_hitAnimatorList));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_hitAnimatorList));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Animator>(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_hitAnimatorList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_hitAnimatorList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -287,12 +287,12 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_hitAnimator));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_hitAnimator));
 			return (intPtr == IntPtr.Zero) ? null : new Animator(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_hitAnimator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_hitAnimator)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -300,11 +300,11 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_hitAnimatorIndex));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_hitAnimatorIndex));
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_hitAnimatorIndex)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_hitAnimatorIndex)) = value;
 		}
 	}
 
@@ -324,12 +324,12 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_weaponSkillTips));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_weaponSkillTips));
 			return (intPtr == IntPtr.Zero) ? null : new Transform(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_weaponSkillTips)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_weaponSkillTips)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -337,12 +337,12 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_skillNumAni));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_skillNumAni));
 			return (intPtr == IntPtr.Zero) ? null : new Animator(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_skillNumAni)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_skillNumAni)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -350,14 +350,14 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_skillNumAniDict));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_skillNumAniDict));
 			// A zero pointer gives null. Otherwise the wrapper shares the native dictionary, so
 			// adding or removing entries through it changes the field's contents directly.
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, Animator>(intPtr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_skillNumAniDict)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_skillNumAniDict)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -365,11 +365,11 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_curHasNum));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_curHasNum));
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_curHasNum)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_curHasNum)) = value;
 		}
 	}
 
@@ -377,11 +377,11 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_curShowNum));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_curShowNum));
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_curShowNum)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_curShowNum)) = value;
 		}
 	}
 
@@ -389,11 +389,11 @@ public class Sight_logic : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_curWeaponPFID));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_curWeaponPFID));
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_curWeaponPFID)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Sight_logic.NativeFieldInfoPtr_curWeaponPFID)) = value;
 		}
 	}
 

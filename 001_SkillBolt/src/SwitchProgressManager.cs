@@ -45,7 +45,7 @@ public class SwitchProgressManager : Il2CppSystem.Object
 		set
 		{
 			// Assigning null stores a zero pointer, which clears the native static field.
-			IL2CPP.il2cpp_field_static_set_value(SwitchProgressManager.NativeFieldInfoPtr_instance, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(SwitchProgressManager.NativeFieldInfoPtr_instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -278,7 +278,7 @@ public class WarShopObject : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The invoker returns value types boxed, so the result is unboxed and read as int.
 			// Reading it with the wrong width would return the wrong value.
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -289,7 +289,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_Shape_Public_get_Int32_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -300,7 +300,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_Amount_Public_get_Int32_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -311,7 +311,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_Grade_Public_get_Int32_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -322,7 +322,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_AttSpeed_Public_get_Int32_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -337,7 +337,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_Att_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -348,7 +348,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_ElementType_Public_get_Int32_5, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -359,7 +359,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_Accuracy_Public_get_Int32_6, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -370,7 +370,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_Stability_Public_get_Int32_7, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -381,7 +381,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_CrazyEff_Public_get_Int32_8, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -392,7 +392,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_CurBullet_Public_get_Int32_9, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -403,7 +403,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_MaxBullet_Public_get_Int32_10, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -414,7 +414,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_FillTime_Public_get_Int32_11, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -425,7 +425,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_FillPerform_Public_get_Int32_12, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -436,7 +436,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_Radius_Public_get_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -447,7 +447,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_Quality_Public_get_Int32_13, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -458,7 +458,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_UnwieldTime_Public_get_Int32_14, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -469,7 +469,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_WieldTime_Public_get_Int32_15, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -480,7 +480,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_AttDis_Public_get_Single_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -491,7 +491,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_BulletSpeed_Public_get_Single_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -502,7 +502,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_RShield_Public_get_Single_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -513,7 +513,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_ShieldMax_Public_get_Single_5, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -524,7 +524,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_ShieldStatus_Public_get_Int32_16, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -535,7 +535,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_ThrowInterval_Public_get_Int32_17, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -546,7 +546,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_ExplodeDelay_Public_get_Int32_18, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -557,7 +557,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_SnipeFov_Public_get_Int32_19, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -568,7 +568,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_SnipeTime_Public_get_Int32_20, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -579,7 +579,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_Trajectory_Public_get_Int32_21, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -590,7 +590,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_BulletVerticalAcc_Public_get_Single_6, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -601,7 +601,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_ShieldRecoverFrame_Public_get_Single_7, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -612,7 +612,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_ColdTime_Public_get_Int32_22, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -623,7 +623,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_Pierce_Public_get_Int32_23, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -634,7 +634,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_BulletUse_Public_get_Int32_24, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -645,7 +645,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_BulletSID_Public_get_Int32_25, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -656,7 +656,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_AddStateTime_Public_get_Int32_26, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -667,7 +667,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_MaxCover_Public_get_Int32_27, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -678,7 +678,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_BallisticType_Public_get_Int32_28, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -714,7 +714,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_MaxGrade_Public_get_Int32_29, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -725,7 +725,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_AttDistance_Public_get_Single_8, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -736,7 +736,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_AttPerformIdx_Public_get_Int32_30, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -747,7 +747,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_HPConsumption_Public_get_Int32_31, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -758,7 +758,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_FillPerformID_Public_get_Int32_32, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -769,7 +769,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_DebuffProb_Public_get_Int32_33, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -780,7 +780,7 @@ public class WarShopObject : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(WarShopObject.NativeMethodInfoPtr_get_LuckyHit_Public_get_Int32_34, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

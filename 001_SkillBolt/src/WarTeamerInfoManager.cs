@@ -437,13 +437,13 @@ public class WarTeamerInfoManager : Il2CppSystem.Object
 		{
 			// Instance fields are reached at the object pointer plus the field offset reported by
 			// the runtime. The offset is fetched again on every access.
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_openCB));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_openCB));
 			// A zero slot means no callback is set and reads as null.
 			return (*(IntPtr*)intPtr == IntPtr.Zero) ? null : new WarTeamerInfoManager.HandleTeamerInfoCB(*(IntPtr*)intPtr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_openCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_openCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -453,12 +453,12 @@ public class WarTeamerInfoManager : Il2CppSystem.Object
 		{
 			// The native field is a one-byte bool, read in place. Writing through this property
 			// bypasses set_IsShow and anything that setter does.
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_isShow));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_isShow));
 			return *(bool*)intPtr;
 		}
 		set
 		{
-			*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_isShow)) = *(bool*)(&value);
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_isShow)) = *(bool*)(&value);
 		}
 	}
 
@@ -467,12 +467,12 @@ public class WarTeamerInfoManager : Il2CppSystem.Object
 		get
 		{
 			// Read in place. No native logic runs on get or set.
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_needSetTrans));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_needSetTrans));
 			return *(bool*)intPtr;
 		}
 		set
 		{
-			*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_needSetTrans)) = *(bool*)(&value);
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_needSetTrans)) = *(bool*)(&value);
 		}
 	}
 
@@ -482,12 +482,12 @@ public class WarTeamerInfoManager : Il2CppSystem.Object
 		{
 			// Stored as a 32-bit int. Writes go straight to the field, and no native key binding
 			// is updated by them.
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_showID_keycode));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_showID_keycode));
 			return *(int*)intPtr;
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_showID_keycode)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_showID_keycode)) = value;
 		}
 	}
 
@@ -495,12 +495,12 @@ public class WarTeamerInfoManager : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_backID_keycode));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_backID_keycode));
 			return *(int*)intPtr;
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_backID_keycode)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_backID_keycode)) = value;
 		}
 	}
 
@@ -508,12 +508,12 @@ public class WarTeamerInfoManager : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_backID_Ctrl));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_backID_Ctrl));
 			return *(int*)intPtr;
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_backID_Ctrl)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_backID_Ctrl)) = value;
 		}
 	}
 
@@ -522,12 +522,12 @@ public class WarTeamerInfoManager : Il2CppSystem.Object
 		get
 		{
 			// Raw 32-bit field, written without any native call.
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_keyEventID));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_keyEventID));
 			return *(int*)intPtr;
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_keyEventID)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_keyEventID)) = value;
 		}
 	}
 
@@ -536,12 +536,12 @@ public class WarTeamerInfoManager : Il2CppSystem.Object
 		get
 		{
 			// Raw 32-bit field, written without any native call.
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_ctrlEventID));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_ctrlEventID));
 			return *(int*)intPtr;
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_ctrlEventID)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_ctrlEventID)) = value;
 		}
 	}
 
@@ -549,14 +549,14 @@ public class WarTeamerInfoManager : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_curOPMode));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_curOPMode));
 			// Read with the width of TeamerInfoMode. That width must match the underlying type of
 			// the native enum, or neighbouring bytes are read.
 			return *(TeamerInfoMode*)intPtr;
 		}
 		set
 		{
-			*(TeamerInfoMode*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_curOPMode)) = value;
+			*(TeamerInfoMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_curOPMode)) = value;
 		}
 	}
 
@@ -564,13 +564,13 @@ public class WarTeamerInfoManager : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_panelTrans));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_panelTrans));
 			// Zero reads as null. Otherwise a new Transform wrapper is built on each read.
 			return (*(IntPtr*)intPtr == IntPtr.Zero) ? null : new Transform(*(IntPtr*)intPtr);
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_panelTrans)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WarTeamerInfoManager.NativeFieldInfoPtr_panelTrans)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 }

@@ -103,7 +103,7 @@ public class netfactory : Il2CppSystem.Object
 		{
 			// Stores the native pointer of the given dictionary, so the native side and this
 			// wrapper share one instance.
-			IL2CPP.il2cpp_field_static_set_value(netfactory.NativeFieldInfoPtr_connectDict, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(netfactory.NativeFieldInfoPtr_connectDict, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	

@@ -184,7 +184,7 @@ public class BundleAesStream : Il2CppSystem.IO.Stream
             // The field address is the object base plus the field offset, recomputed on each
             // access. A null object is rejected by the NotNull conversion before any memory is
             // touched.
-            IntPtr address = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_rdStream));
+            IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_rdStream));
             IntPtr ret = *(IntPtr*)address;
             // A zero reference maps to null. Otherwise each get creates a new wrapper, so two
             // reads compare equal only by native pointer, not by managed reference.
@@ -192,7 +192,7 @@ public class BundleAesStream : Il2CppSystem.IO.Stream
         }
         set
         {
-            *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_rdStream)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_rdStream)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     private static readonly IntPtr NativeFieldInfoPtr_m_BaseInfo;
@@ -202,13 +202,13 @@ public class BundleAesStream : Il2CppSystem.IO.Stream
         {
             // The byte array is returned as a wrapper over native memory. Changes made through it
             // alter the native object's buffer directly.
-            IntPtr address = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_BaseInfo));
+            IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_BaseInfo));
             IntPtr ret = *(IntPtr*)address;
             return (ret == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(ret);
         }
         set
         {
-            *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_BaseInfo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_BaseInfo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     private static readonly IntPtr NativeFieldInfoPtr_m_Length;
@@ -216,14 +216,14 @@ public class BundleAesStream : Il2CppSystem.IO.Stream
     {
         get
         {
-            IntPtr address = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_Length));
+            IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_Length));
             // Value-type fields are read in place with no boxing. The read is not synchronised
             // with native code that may write the same field.
             return *(long*)address;
         }
         set
         {
-            *(long*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_Length)) = value;
+            *(long*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_Length)) = value;
         }
     }
     private static readonly IntPtr NativeFieldInfoPtr_m_mixSrc;
@@ -231,13 +231,13 @@ public class BundleAesStream : Il2CppSystem.IO.Stream
     {
         get
         {
-            IntPtr address = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_mixSrc));
+            IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_mixSrc));
             IntPtr ret = *(IntPtr*)address;
             return (ret == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(ret);
         }
         set
         {
-            *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_mixSrc)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_mixSrc)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
     private static readonly IntPtr NativeFieldInfoPtr_m_bAllLoad;
@@ -245,13 +245,13 @@ public class BundleAesStream : Il2CppSystem.IO.Stream
     {
         get
         {
-            IntPtr address = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_bAllLoad));
+            IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_bAllLoad));
             // The field is read as a one-byte bool straight from native memory.
             return *(bool*)address;
         }
         set
         {
-            *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_bAllLoad)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_bAllLoad)) = value;
         }
     }
     private static readonly IntPtr NativeFieldInfoPtr_m_curPos;
@@ -261,12 +261,12 @@ public class BundleAesStream : Il2CppSystem.IO.Stream
         {
             // This is the raw field and is not routed through the virtual Position getter. An
             // override of Position would not affect what is read here.
-            IntPtr address = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_curPos));
+            IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_curPos));
             return *(long*)address;
         }
         set
         {
-            *(long*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_curPos)) = value;
+            *(long*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BundleAesStream.NativeFieldInfoPtr_m_curPos)) = value;
         }
     }
     /// <summary>

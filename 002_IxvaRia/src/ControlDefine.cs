@@ -80,7 +80,7 @@ public sealed class ControlDefine : Il2CppSystem.Object
 		{
 			// Native code that reads Ctr_Select sees the new value, so assigning here changes the
 			// name that the native side uses.
-			IL2CPP.il2cpp_field_static_set_value(ControlDefine.NativeFieldInfoPtr_Ctr_Select, (void*)((IntPtr)IL2CPP.ManagedStringToIl2Cpp(value)));
+			IL2CPP.il2cpp_field_static_set_value(ControlDefine.NativeFieldInfoPtr_Ctr_Select, (void*)(IL2CPP.ManagedStringToIl2Cpp(value)));
 		}
 	}
 
@@ -94,7 +94,7 @@ public sealed class ControlDefine : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(ControlDefine.NativeFieldInfoPtr_Ctr_ResetState, (void*)((IntPtr)IL2CPP.ManagedStringToIl2Cpp(value)));
+			IL2CPP.il2cpp_field_static_set_value(ControlDefine.NativeFieldInfoPtr_Ctr_ResetState, (void*)(IL2CPP.ManagedStringToIl2Cpp(value)));
 		}
 	}
 
@@ -108,7 +108,7 @@ public sealed class ControlDefine : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(ControlDefine.NativeFieldInfoPtr_Ctr_CursorState, (void*)((IntPtr)IL2CPP.ManagedStringToIl2Cpp(value)));
+			IL2CPP.il2cpp_field_static_set_value(ControlDefine.NativeFieldInfoPtr_Ctr_CursorState, (void*)(IL2CPP.ManagedStringToIl2Cpp(value)));
 		}
 	}
 
@@ -126,7 +126,7 @@ public sealed class ControlDefine : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(ControlDefine.NativeFieldInfoPtr_Ctr_RemoveCurUI, (void*)((IntPtr)IL2CPP.ManagedStringToIl2Cpp(value)));
+			IL2CPP.il2cpp_field_static_set_value(ControlDefine.NativeFieldInfoPtr_Ctr_RemoveCurUI, (void*)(IL2CPP.ManagedStringToIl2Cpp(value)));
 		}
 	}
 
@@ -140,7 +140,7 @@ public sealed class ControlDefine : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(ControlDefine.NativeFieldInfoPtr_Ctr_AddCurUI, (void*)((IntPtr)IL2CPP.ManagedStringToIl2Cpp(value)));
+			IL2CPP.il2cpp_field_static_set_value(ControlDefine.NativeFieldInfoPtr_Ctr_AddCurUI, (void*)(IL2CPP.ManagedStringToIl2Cpp(value)));
 		}
 	}
 
@@ -154,7 +154,7 @@ public sealed class ControlDefine : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(ControlDefine.NativeFieldInfoPtr_Ctr_Back, (void*)((IntPtr)IL2CPP.ManagedStringToIl2Cpp(value)));
+			IL2CPP.il2cpp_field_static_set_value(ControlDefine.NativeFieldInfoPtr_Ctr_Back, (void*)(IL2CPP.ManagedStringToIl2Cpp(value)));
 		}
 	}
 

@@ -118,7 +118,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
             // The native call returns the bool boxed as an object; unboxing gives a pointer into
             // it, so the value is read through a bool pointer rather than taken from the returned
             // handle.
-            return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe bool CallWithSelf(UnityEngine.Collider param0)
@@ -131,7 +131,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
             // construction is held by the native object, not passed again here.
             IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallWithSelf_Public_Boolean_Collider_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
 
         static System_Predicate_UnityEngine_Collider_Event()
@@ -325,7 +325,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
             // The native int result comes back boxed; il2cpp_object_unbox yields a pointer to the
             // payload, read here as a 32-bit int. A negative, zero or positive value orders param0
             // before, equal to or after param1.
-            return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe int CallWithSelf(UnityEngine.Collider param0, UnityEngine.Collider param1)
@@ -337,7 +337,7 @@ public partial class DelegateFactory : Il2CppSystem.Object
             args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(param1);
             IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallWithSelf_Public_Int32_Collider_Collider_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
 
         static System_Comparison_UnityEngine_Collider_Event()

@@ -27,7 +27,7 @@ public class ED_HUDNewTextInfo : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The runtime returns the float boxed, and unbox gives a pointer to its payload. For
 			// example, a stored 0.5 comes back as 0.5f.
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -41,7 +41,7 @@ public class ED_HUDNewTextInfo : MonoBehaviour
 			// OneMoveTime.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ED_HUDNewTextInfo.NativeMethodInfoPtr_get_Angle_Public_get_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

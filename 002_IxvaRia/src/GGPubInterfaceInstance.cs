@@ -31,7 +31,7 @@ public class GGPubInterfaceInstance : Il2CppSystem.Object {
 			return result;
 		}
 		set {
-			UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(GGPubInterfaceInstance.NativeFieldInfoPtr_Instance, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value));
+			UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(GGPubInterfaceInstance.NativeFieldInfoPtr_Instance, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value));
 		}
 	}
 

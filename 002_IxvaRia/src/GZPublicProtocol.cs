@@ -144,7 +144,7 @@ public class GZPublicProtocol : Singleton<GZPublicProtocol>
         // Writes the raw pointer with no write barrier. Assigning null stores zero.
         set
         {
-            *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__netMsgHandlers)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__netMsgHandlers)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 

@@ -122,7 +122,7 @@ public class HeroMotionCtrl : UnityEngine.MonoBehaviour {
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(val);
             // Value-type results come back boxed. Unboxing yields a pointer to the float inside
             // the box, and the dereference copies it out.
-            return *(float*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -137,7 +137,7 @@ public class HeroMotionCtrl : UnityEngine.MonoBehaviour {
             IntPtr* ptr = null;
             IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_liftingState_Public_get_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(object)this)), (void**)ptr, ref val);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(val);
-            return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -152,7 +152,7 @@ public class HeroMotionCtrl : UnityEngine.MonoBehaviour {
             IntPtr* ptr = null;
             IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_fallingState_Public_get_Boolean_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(object)this)), (void**)ptr, ref val);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(val);
-            return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -169,7 +169,7 @@ public class HeroMotionCtrl : UnityEngine.MonoBehaviour {
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(val);
             // The struct is copied out of the box. The box belongs to the runtime, and its memory
             // is not held past this line.
-            return *(UnityEngine.Vector3*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(UnityEngine.Vector3*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -184,7 +184,7 @@ public class HeroMotionCtrl : UnityEngine.MonoBehaviour {
             IntPtr* ptr = null;
             IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FixedVelocity_Public_get_Vector3_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(object)this)), (void**)ptr, ref val);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(val);
-            return *(UnityEngine.Vector3*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(UnityEngine.Vector3*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -198,7 +198,7 @@ public class HeroMotionCtrl : UnityEngine.MonoBehaviour {
             IntPtr* ptr = null;
             IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StepElevating_Public_get_Boolean_2, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(object)this)), (void**)ptr, ref val);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(val);
-            return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -521,7 +521,7 @@ public class HeroMotionCtrl : UnityEngine.MonoBehaviour {
         IntPtr* ptr = null;
         IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurWeaponPos_Public_Int32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(object)this)), (void**)ptr, ref val);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(val);
-        return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     /// <summary>
@@ -535,7 +535,7 @@ public class HeroMotionCtrl : UnityEngine.MonoBehaviour {
             IntPtr* ptr = null;
             IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FallDistance_Private_get_Single_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(object)this)), (void**)ptr, ref val);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(val);
-            return *(float*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(float*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 

@@ -129,7 +129,7 @@ public class MonoSingleton<T> : MonoBehaviour where T : Component
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native method returns a boxed bool. It must be unboxed and not cast; a null box here
 		// would dereference a null address.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	public unsafe void Init()

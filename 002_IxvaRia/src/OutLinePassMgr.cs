@@ -55,11 +55,11 @@ public class OutLinePassMgr : MonoBehaviour
         {
             // Zero becomes null. Any other value gets a new OutLinePass wrapper on each read, so
             // two reads give distinct wrapper objects.
-            IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutLinePassMgr.NativeFieldInfoPtr_outlinePass));
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutLinePassMgr.NativeFieldInfoPtr_outlinePass));
             return fieldValue == IntPtr.Zero ? null : new OutLinePass(fieldValue);
         }
         // Writes the native pointer of value straight into the field at its offset.
-        set => *(IntPtr*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutLinePassMgr.NativeFieldInfoPtr_outlinePass)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+        set => *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OutLinePassMgr.NativeFieldInfoPtr_outlinePass)) = IL2CPP.Il2CppObjectBaseToPtr(value);
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_outlinePass;

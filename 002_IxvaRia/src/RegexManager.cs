@@ -72,7 +72,7 @@ public class RegexManager : Il2CppSystem.Object
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(RegexManager.NativeMethodInfoPtr_IsNumber_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed native bool is unboxed. A null result would fault instead of returning false.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	public unsafe static bool ContainChinese(string input)
@@ -82,7 +82,7 @@ public class RegexManager : Il2CppSystem.Object
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(input);
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(RegexManager.NativeMethodInfoPtr_ContainChinese_Public_Static_Boolean_String_1, IntPtr.Zero, (void**)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	public unsafe static string GetStringNum(string str)

@@ -74,10 +74,10 @@ public class ReporterGUI : MonoBehaviour
         {
             // Reads the reference at the object address plus the field offset. Zero becomes null;
             // any other value gets a new wrapper on each read.
-            IntPtr fieldValue = *(IntPtr*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReporterGUI.NativeFieldInfoPtr_reporter));
+            IntPtr fieldValue = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReporterGUI.NativeFieldInfoPtr_reporter));
             return fieldValue == IntPtr.Zero ? null : new Reporter(fieldValue);
         }
-        set => *(IntPtr*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReporterGUI.NativeFieldInfoPtr_reporter)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+        set => *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ReporterGUI.NativeFieldInfoPtr_reporter)) = IL2CPP.Il2CppObjectBaseToPtr(value);
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_reporter;

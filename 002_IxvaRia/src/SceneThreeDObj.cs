@@ -183,7 +183,7 @@ public class SceneThreeDObj : MonoBehaviour
         set
         {
             // The static field is written in place, so later reads of _Instance see the new value.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

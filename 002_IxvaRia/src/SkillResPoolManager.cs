@@ -169,7 +169,7 @@ public class SkillResPoolManager : Il2CppSystem.Object
 		{
 			// Replaces the native static reference itself rather than copying entries into the
 			// existing dictionary.
-			IL2CPP.il2cpp_field_static_set_value(SkillResPoolManager.NativeFieldInfoPtr_originalPosDict, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(SkillResPoolManager.NativeFieldInfoPtr_originalPosDict, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -201,7 +201,7 @@ public class SkillResPoolManager : Il2CppSystem.Object
 		{
 			// Assigning changes which list the native side uses. A wrapper obtained earlier still
 			// points to the old list.
-			IL2CPP.il2cpp_field_static_set_value(SkillResPoolManager.NativeFieldInfoPtr_fstPlayerHitEffectContainer, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(SkillResPoolManager.NativeFieldInfoPtr_fstPlayerHitEffectContainer, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -227,7 +227,7 @@ public class SkillResPoolManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(SkillResPoolManager.NativeFieldInfoPtr_trdPlayerHitEffectContainer, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(SkillResPoolManager.NativeFieldInfoPtr_trdPlayerHitEffectContainer, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -253,7 +253,7 @@ public class SkillResPoolManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(SkillResPoolManager.NativeFieldInfoPtr_fstPlayerBulletEffectContainer, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(SkillResPoolManager.NativeFieldInfoPtr_fstPlayerBulletEffectContainer, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -279,7 +279,7 @@ public class SkillResPoolManager : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(SkillResPoolManager.NativeFieldInfoPtr_trdPlayerBulletEffectContainer, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(SkillResPoolManager.NativeFieldInfoPtr_trdPlayerBulletEffectContainer, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	

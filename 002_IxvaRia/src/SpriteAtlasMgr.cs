@@ -62,7 +62,7 @@ public class SpriteAtlasMgr : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(SpriteAtlasMgr.NativeFieldInfoPtr_SA_PATH, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(SpriteAtlasMgr.NativeFieldInfoPtr_SA_PATH, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 	

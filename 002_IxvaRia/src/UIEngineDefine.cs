@@ -53,7 +53,7 @@ public class UIEngineDefine : Il2CppSystem.Object
 		{
 			// Writing stores a newly created native string, so the change is visible to native
 			// code that reads the same static field.
-			IL2CPP.il2cpp_field_static_set_value(UIEngineDefine.NativeFieldInfoPtr_JOYSTICK_PANEL, (void*)((IntPtr)IL2CPP.ManagedStringToIl2Cpp(value)));
+			IL2CPP.il2cpp_field_static_set_value(UIEngineDefine.NativeFieldInfoPtr_JOYSTICK_PANEL, (void*)(IL2CPP.ManagedStringToIl2Cpp(value)));
 		}
 	}
 
@@ -71,7 +71,7 @@ public class UIEngineDefine : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(UIEngineDefine.NativeFieldInfoPtr_TIMELINE_END, (void*)((IntPtr)IL2CPP.ManagedStringToIl2Cpp(value)));
+			IL2CPP.il2cpp_field_static_set_value(UIEngineDefine.NativeFieldInfoPtr_TIMELINE_END, (void*)(IL2CPP.ManagedStringToIl2Cpp(value)));
 		}
 	}
 

@@ -10,7 +10,7 @@ public class UnityEngine_EventSystems_UIBehaviourWrap : Il2CppSystem.Object
         // One slot holds the native pointer of L; the method is static, so the instance argument
         // is IntPtr.Zero.
         System.IntPtr* arguments = stackalloc System.IntPtr[1];
-        arguments[0] = (System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)L);
+        arguments[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)L);
         IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnityEngine_EventSystems_UIBehaviourWrap.NativeMethodInfoPtr_Register_Public_Static_Void_LuaState_0, IntPtr.Zero, (void**)arguments, ref exception);
         // Rethrows any native exception as a managed one; the returned pointer carries nothing for
         // a void method.

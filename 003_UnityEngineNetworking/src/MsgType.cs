@@ -51,7 +51,7 @@ namespace UnityEngine.Networking
             set
             {
                 // Assigning null stores a zero pointer in the native field.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_msgLabels, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_msgLabels, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

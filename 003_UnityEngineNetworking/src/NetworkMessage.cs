@@ -89,7 +89,7 @@ namespace UnityEngine.Networking
             {
                 // Field offsets come from the native runtime at each access, so the layout is
                 // never fixed in managed code.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_msgType));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_msgType));
                 // Reads exactly two bytes, matching the short field; reading a wider type would
                 // take in the next field.
                 return *(short*)(void*)intPtr;
@@ -97,7 +97,7 @@ namespace UnityEngine.Networking
 
             set
             {
-                *(short*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_msgType)) = value;
+                *(short*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_msgType)) = value;
             }
         }
 
@@ -107,14 +107,14 @@ namespace UnityEngine.Networking
             {
                 // A zero stored pointer is returned as null; otherwise a new wrapper is made on
                 // each read.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conn));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conn));
                 IntPtr value = *(IntPtr*)(void*)intPtr;
                 return (value == IntPtr.Zero) ? null : new NetworkConnection(value);
             }
 
             set
             {
-                *(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conn)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conn)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -123,14 +123,14 @@ namespace UnityEngine.Networking
             get
             {
                 // Same as conn: null when unset, and a new wrapper on every read.
-                IntPtr intPtr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reader));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reader));
                 IntPtr value = *(IntPtr*)(void*)intPtr;
                 return (value == IntPtr.Zero) ? null : new NetworkReader(value);
             }
 
             set
             {
-                *(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reader)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reader)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -138,14 +138,14 @@ namespace UnityEngine.Networking
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channelId));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channelId));
                 // Four-byte read matching the int field width.
                 return *(int*)(void*)intPtr;
             }
 
             set
             {
-                *(int*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channelId)) = value;
+                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channelId)) = value;
             }
         }
 

@@ -214,12 +214,12 @@ namespace Bolt
 				// Reads the native field directly at the offset reported by the runtime; this
 				// bypasses the virtual summary getter, so an override of get_summary in the
 				// runtime is not applied here.
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ApplyBoomCameraShake.NativeFieldInfoPtr__summary));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ApplyBoomCameraShake.NativeFieldInfoPtr__summary));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 			}
 			set
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ApplyBoomCameraShake.NativeFieldInfoPtr__summary));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ApplyBoomCameraShake.NativeFieldInfoPtr__summary));
 				*(IntPtr*)intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}

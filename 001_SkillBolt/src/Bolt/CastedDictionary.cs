@@ -222,7 +222,7 @@ namespace Bolt
 				// Unlike keyType, this reads the stored field directly at object pointer plus
 				// field offset, and no native method runs. For example, with an offset of 0x20 the
 				// pointer is read at object + 0x20.
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr__keyType)));
+				IntPtr intPtr = (IntPtr)((byte*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr__keyType)));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				return (intPtr2 != IntPtr.Zero) ? new global::Il2CppSystem.Type(intPtr2) : null;
 			}
@@ -230,7 +230,7 @@ namespace Bolt
 			{
 				// Writes the raw object pointer in place without calling set_keyType. A null value
 				// is stored as a zero pointer.
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr__keyType)));
+				IntPtr intPtr = (IntPtr)((byte*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr__keyType)));
 				*(IntPtr*)((void*)intPtr) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -239,13 +239,13 @@ namespace Bolt
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr__valueType)));
+				IntPtr intPtr = (IntPtr)((byte*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr__valueType)));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				return (intPtr2 != IntPtr.Zero) ? new global::Il2CppSystem.Type(intPtr2) : null;
 			}
 			set
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr__valueType)));
+				IntPtr intPtr = (IntPtr)((byte*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr__valueType)));
 				*(IntPtr*)((void*)intPtr) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -254,13 +254,13 @@ namespace Bolt
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr__count)));
+				IntPtr intPtr = (IntPtr)((byte*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr__count)));
 				// Reads the 4-byte int stored in place, with no boxing, unlike count.
 				return *(int*)((void*)intPtr);
 			}
 			set
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr__count)));
+				IntPtr intPtr = (IntPtr)((byte*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr__count)));
 				*(int*)((void*)intPtr) = value;
 			}
 		}
@@ -273,13 +273,13 @@ namespace Bolt
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr_keys)));
+				IntPtr intPtr = (IntPtr)((byte*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr_keys)));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				return (intPtr2 != IntPtr.Zero) ? new global::Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<global::Bolt.ValueInput>(intPtr2) : null;
 			}
 			set
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr_keys)));
+				IntPtr intPtr = (IntPtr)((byte*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr_keys)));
 				*(IntPtr*)((void*)intPtr) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -288,13 +288,13 @@ namespace Bolt
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr_values)));
+				IntPtr intPtr = (IntPtr)((byte*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr_values)));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				return (intPtr2 != IntPtr.Zero) ? new global::Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<global::Bolt.ValueInput>(intPtr2) : null;
 			}
 			set
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr_values)));
+				IntPtr intPtr = (IntPtr)((byte*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr_values)));
 				*(IntPtr*)((void*)intPtr) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
@@ -307,13 +307,13 @@ namespace Bolt
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr_dictionary)));
+				IntPtr intPtr = (IntPtr)((byte*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr_dictionary)));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				return (intPtr2 != IntPtr.Zero) ? new global::Bolt.ValueOutput(intPtr2) : null;
 			}
 			set
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((IntPtr)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr_dictionary)));
+				IntPtr intPtr = (IntPtr)((byte*)(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (long)((ulong)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::Bolt.CastedDictionary.NativeFieldInfoPtr_dictionary)));
 				*(IntPtr*)((void*)intPtr) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}

@@ -30,12 +30,12 @@ namespace Bolt
 			{
 				// Reads the field directly at its native offset, bypassing the virtual summary
 				// accessor.
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChoosePosFromListNear.NativeFieldInfoPtr__summary));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChoosePosFromListNear.NativeFieldInfoPtr__summary));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChoosePosFromListNear.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChoosePosFromListNear.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 

@@ -373,12 +373,12 @@ namespace Bolt
                 // The field offset comes from the native field info and is added to the native
                 // object address, so this reads the string reference straight out of the native
                 // object without running the native getter or setter.
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChooseSectorList.NativeFieldInfoPtr__summary));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChooseSectorList.NativeFieldInfoPtr__summary));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set
             {
-                *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChooseSectorList.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChooseSectorList.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 

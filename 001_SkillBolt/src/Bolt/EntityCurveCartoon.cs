@@ -168,7 +168,7 @@ namespace Bolt
             // the old reference.
             set
             {
-                *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+ (int)IL2CPP.il2cpp_field_get_offset(EntityCurveCartoon.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+ (int)IL2CPP.il2cpp_field_get_offset(EntityCurveCartoon.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 

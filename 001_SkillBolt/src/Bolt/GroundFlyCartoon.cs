@@ -560,11 +560,11 @@ namespace Bolt
                 // This reads the backing field straight from native memory at object pointer plus
                 // field offset. It bypasses get_summary, so an override of the summary property
                 // has no effect on what is returned here.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((ulong)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(GroundFlyCartoon.NativeFieldInfoPtr__summary)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(GroundFlyCartoon.NativeFieldInfoPtr__summary)));
             }
             set
             {
-                *(IntPtr*)((ulong)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(GroundFlyCartoon.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(GroundFlyCartoon.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
     }

@@ -23,7 +23,7 @@ namespace Bolt
 				IntPtr exception = default(IntPtr);
 				IntPtr* args = null;
 				// No arguments, so a null argument array is passed.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LaserEffectInstantiate.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LaserEffectInstantiate.NativeMethodInfoPtr_get_summary_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				// Turns a native exception raised by the call into a managed throw; without it, a
 				// failed call would return whatever the result pointer holds.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -37,7 +37,7 @@ namespace Bolt
 				// the static constructor.
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LaserEffectInstantiate.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LaserEffectInstantiate.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -278,7 +278,7 @@ namespace Bolt
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LaserEffectInstantiate.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LaserEffectInstantiate.NativeMethodInfoPtr_Definition_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -292,7 +292,7 @@ namespace Bolt
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(flow);
-			IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LaserEffectInstantiate.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LaserEffectInstantiate.NativeMethodInfoPtr_DoAction_Protected_Virtual_Void_Flow_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -83,7 +83,7 @@ namespace Bolt
                 // Native invoke takes an array of argument pointers with one slot per parameter.
                 // The setter has one string parameter, so it needs one slot.
                 IntPtr* intPtr = stackalloc IntPtr[1];
-                *(IntPtr*)((long)intPtr + (nint)0 * (nint)sizeof(IntPtr)) = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)((long)intPtr + (nint)0 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(value);
                 IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ModelEffectActive.NativeMethodInfoPtr_set_summary_Public_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -172,7 +172,7 @@ namespace Bolt
         {
             get
             {
-                return Il2CppSystem.Type.internal_from_handle((IntPtr)IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ModelEffectActive>.NativeClassPtr));
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ModelEffectActive>.NativeClassPtr));
             }
         }
 
@@ -189,7 +189,7 @@ namespace Bolt
             // is bypassed.
             set
             {
-                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ModelEffectActive.NativeFieldInfoPtr__summary)) = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ModelEffectActive.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
     }

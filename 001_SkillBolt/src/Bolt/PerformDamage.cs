@@ -76,11 +76,11 @@ namespace Bolt
 			{
 				// Reads the backing field directly at its native offset, skipping the virtual
 				// getter, so any override of summary does not take part in this read.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PerformDamage.NativeFieldInfoPtr__summary)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PerformDamage.NativeFieldInfoPtr__summary)));
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PerformDamage.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PerformDamage.NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 

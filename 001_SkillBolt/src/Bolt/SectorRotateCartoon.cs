@@ -474,7 +474,7 @@ namespace Bolt
             // set_summary is never called here, so any logic it contains is skipped.
             set
             {
-                *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((this)) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary)) = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((this)) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary)) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
     }

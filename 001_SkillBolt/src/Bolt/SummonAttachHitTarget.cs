@@ -272,14 +272,14 @@ namespace Bolt
 			{
 				// Address is the object base plus the field offset from the runtime; this reads
 				// the slot directly without going through a getter, so no native logic runs.
-				IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)pointer);
 			}
 			set
 			{
 				// Writes the new string pointer straight into the field slot, bypassing the
 				// summary setter and any native logic it may have.
-				IntPtr pointer = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__summary);
 				*(IntPtr*)pointer = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}

@@ -48,7 +48,7 @@ namespace DataHelper
             // A native argument array of one slot is built on the stack; il2cpp_runtime_invoke
             // takes a pointer to this array.
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(multilanguage);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(multilanguage);
             IL2CPP.il2cpp_runtime_invoke(LevelInfoData.NativeMethodInfoPtr_SetLanguageVersion_Public_Void_MultilanguageData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }

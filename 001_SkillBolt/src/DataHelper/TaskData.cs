@@ -34,13 +34,13 @@ public class TaskData : Il2CppSystem.Object
 	{
 		get
 		{
-			System.IntPtr intPtr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TodayDataDict));
+			System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TodayDataDict));
 			System.IntPtr obj = *(System.IntPtr*)(void*)intPtr;
 			return (!(obj == System.IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.Dictionary<string, DataBase>(obj) : null;
 		}
 		set
 		{
-			*(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TodayDataDict)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TodayDataDict)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -51,13 +51,13 @@ public class TaskData : Il2CppSystem.Object
 	{
 		get
 		{
-			System.IntPtr intPtr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_WeekDataDict));
+			System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_WeekDataDict));
 			System.IntPtr obj = *(System.IntPtr*)(void*)intPtr;
 			return (!(obj == System.IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.Dictionary<string, DataBase>(obj) : null;
 		}
 		set
 		{
-			*(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_WeekDataDict)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_WeekDataDict)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 

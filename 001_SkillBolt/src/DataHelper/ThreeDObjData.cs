@@ -29,7 +29,7 @@ public class ThreeDObjData : Il2CppSystem.Object
 			// The field offset is looked up at runtime on each access, so the property keeps
 			// working if the native field layout moves. Il2CppObjectBaseToPtrNotNull throws when
 			// this proxy has no native object.
-			System.IntPtr intPtr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ThreeDObjData));
+			System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ThreeDObjData));
 			System.IntPtr obj = *(System.IntPtr*)(void*)intPtr;
 			// A zero pointer in the native field comes back as null. Any other value is wrapped in
 			// a new DataBase proxy on every read, so two reads give different managed objects for
@@ -38,7 +38,7 @@ public class ThreeDObjData : Il2CppSystem.Object
 		}
 		set
 		{
-			*(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ThreeDObjData)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ThreeDObjData)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 

@@ -35,13 +35,13 @@ public class ThrowHitData : Il2CppSystem.Object
 	{
 		get
 		{
-			System.IntPtr intPtr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TempData));
+			System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TempData));
 			System.IntPtr obj = *(System.IntPtr*)(void*)intPtr;
 			return (!(obj == System.IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.Dictionary<string, DataBase>(obj) : null;
 		}
 		set
 		{
-			*(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TempData)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TempData)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -53,13 +53,13 @@ public class ThrowHitData : Il2CppSystem.Object
 	{
 		get
 		{
-			System.IntPtr intPtr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ThrowHitData));
+			System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ThrowHitData));
 			System.IntPtr obj = *(System.IntPtr*)(void*)intPtr;
 			return (!(obj == System.IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.Dictionary<string, DataBase>(obj) : null;
 		}
 		set
 		{
-			*(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ThrowHitData)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ThrowHitData)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 

@@ -34,13 +34,13 @@ public class ThrowSkillData : Il2CppSystem.Object
 	{
 		get
 		{
-			System.IntPtr intPtr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Data));
+			System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Data));
 			System.IntPtr obj = *(System.IntPtr*)(void*)intPtr;
 			return (!(obj == System.IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.Dictionary<string, DataBase>(obj) : null;
 		}
 		set
 		{
-			*(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Data)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Data)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -53,14 +53,14 @@ public class ThrowSkillData : Il2CppSystem.Object
 	{
 		get
 		{
-			System.IntPtr intPtr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultSID));
+			System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultSID));
 			// A zero native string pointer is expected to map to null here, not to an empty
 			// string.
 			return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)intPtr);
 		}
 		set
 		{
-			*(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultSID)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(System.IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultSID)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 

@@ -54,7 +54,7 @@ namespace Game
             {
                 // The managed string is converted to a native string first, and only then is its
                 // pointer stored in the field. The field must never receive a managed reference.
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Temp_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Temp_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -72,7 +72,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GMTEST, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GMTEST, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -90,7 +90,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Event_Fire, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Event_Fire, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -108,7 +108,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Event_ReloadBullet, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Event_ReloadBullet, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -126,7 +126,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Event_Ammo, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Event_Ammo, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -144,7 +144,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ReloadTips_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ReloadTips_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -162,7 +162,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Break_Skill, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Break_Skill, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -180,7 +180,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Event_Injured, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Event_Injured, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -197,7 +197,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_sGameCourse, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_sGameCourse, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -215,7 +215,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Hero_Enter_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Hero_Enter_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -232,7 +232,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MapSceneEnter_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MapSceneEnter_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -249,7 +249,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UpdateLanguage_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UpdateLanguage_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -266,7 +266,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UpdateMoveData_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UpdateMoveData_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -283,7 +283,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UpdateBlood_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UpdateBlood_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -300,7 +300,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CloseMarkSignalPanel_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CloseMarkSignalPanel_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -317,7 +317,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MarkWheelGetValue_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MarkWheelGetValue_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -334,7 +334,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CodeShield_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CodeShield_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -351,7 +351,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OutOnePass_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OutOnePass_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -368,7 +368,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LevelNodeLoadOk_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LevelNodeLoadOk_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -385,7 +385,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OutWar_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OutWar_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -402,7 +402,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_EnterWar_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_EnterWar_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -419,7 +419,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SwitchScene_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SwitchScene_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -436,7 +436,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Ping_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Ping_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -453,7 +453,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LoadingCGEnd_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LoadingCGEnd_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -470,7 +470,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WarSaved_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WarSaved_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -487,7 +487,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SelectArchiveRes, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SelectArchiveRes, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -504,7 +504,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ArchiveDesc, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ArchiveDesc, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -521,7 +521,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_RefreshArchiveLoopScroll, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_RefreshArchiveLoopScroll, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -538,7 +538,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ArchiveFailTips, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ArchiveFailTips, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -556,7 +556,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ShowAchiveTips, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ShowAchiveTips, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -573,7 +573,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DeleteAchive, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DeleteAchive, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -590,7 +590,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Wheel, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Wheel, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -607,7 +607,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PassLevel_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PassLevel_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -624,7 +624,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MsgPanel_FloatMiddleTop_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MsgPanel_FloatMiddleTop_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -641,7 +641,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MessageBox_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MessageBox_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -658,7 +658,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PCConfirm_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PCConfirm_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -675,7 +675,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CommonNotify_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CommonNotify_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -692,7 +692,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GMPanel_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GMPanel_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -709,7 +709,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GMBtn_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GMBtn_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -726,7 +726,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GMEffectBtn_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GMEffectBtn_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -743,7 +743,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GMLimit_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GMLimit_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -760,7 +760,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SliderSwitch_ETC, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SliderSwitch_ETC, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -777,7 +777,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HpInfoPanel_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HpInfoPanel_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -794,7 +794,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WarPanel_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WarPanel_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -811,7 +811,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WeaponShowInfo_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WeaponShowInfo_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -828,7 +828,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WeaponShowModelInfo_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WeaponShowModelInfo_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -845,7 +845,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PackageWeaponInfo_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PackageWeaponInfo_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -862,7 +862,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_EffectPanel_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_EffectPanel_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -879,7 +879,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UIPanelClick_Event, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UIPanelClick_Event, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -897,7 +897,7 @@ namespace Game
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Common_Clicking_Info, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Common_Clicking_Info, (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
     }

@@ -35,7 +35,7 @@ namespace Game
 			{
 				// The managed string is converted to a new native string first, and the pointer to
 				// that native string is what gets stored in the static field.
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_BossHandPanel_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_BossHandPanel_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Player_Info_Item_Tips, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Player_Info_Item_Tips, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -71,7 +71,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_TargerPoint_Tips, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_TargerPoint_Tips, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_WarShopSetPropActive, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_WarShopSetPropActive, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_WarShopSetItemActive, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_WarShopSetItemActive, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -121,7 +121,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Camera_ETC, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Camera_ETC, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -138,7 +138,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CGExit_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CGExit_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -156,7 +156,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CameraChanged_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CameraChanged_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -173,7 +173,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ItemEvent, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ItemEvent, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Check_OP_Drop_Item, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Check_OP_Drop_Item, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_AddWeapon_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_AddWeapon_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -224,7 +224,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_TestLogin, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_TestLogin, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -241,7 +241,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ServerCloseMsg, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ServerCloseMsg, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -259,7 +259,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_GraphEvent, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_GraphEvent, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -273,7 +273,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_OPGraphEvent, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_OPGraphEvent, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -287,7 +287,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_OPGraphItemEvent, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_OPGraphItemEvent, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -304,7 +304,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_TalentEvent, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_TalentEvent, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -322,7 +322,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_HomeTalent_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_HomeTalent_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -336,7 +336,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_HomeTalent_Event_UpResult, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_HomeTalent_Event_UpResult, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -353,7 +353,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Charater_SelectTalent_DownEvent, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Charater_SelectTalent_DownEvent, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -367,7 +367,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Charater_SelectTalent_UpEvent, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Charater_SelectTalent_UpEvent, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -381,7 +381,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Charater_SelectTalent, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Charater_SelectTalent, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -398,7 +398,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_RelicEvent, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_RelicEvent, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -415,7 +415,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_PanelToUnit, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_PanelToUnit, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -432,7 +432,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Hero_Change, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Hero_Change, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -446,7 +446,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Player_Change, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Player_Change, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -464,7 +464,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Item_Prop_Change_Base, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Item_Prop_Change_Base, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -478,7 +478,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_New_Player_Prop_Change_Base, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_New_Player_Prop_Change_Base, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -495,7 +495,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Game_Event_Base, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Game_Event_Base, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -512,7 +512,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_All_Player_Create_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_All_Player_Create_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -526,7 +526,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_All_Player_Del_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_All_Player_Del_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -540,7 +540,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_All_Player_Dead_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_All_Player_Dead_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -557,7 +557,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CollectionRelic, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CollectionRelic, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -571,7 +571,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CollectionWeapon, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CollectionWeapon, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -585,7 +585,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CollectionMonster, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CollectionMonster, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -602,7 +602,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Setting_Change_Base, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Setting_Change_Base, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -616,7 +616,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Setting_Modify_UI, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Setting_Modify_UI, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -630,7 +630,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Setting_Panel, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Setting_Panel, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -647,7 +647,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Game_Continue, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Game_Continue, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -661,7 +661,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Setting_Toggle_Group, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Setting_Toggle_Group, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -675,7 +675,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Setting_Special, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Setting_Special, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -692,7 +692,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_State_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_State_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -706,7 +706,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_State_DoubleCatch, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_State_DoubleCatch, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -724,7 +724,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Charater_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Charater_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -738,7 +738,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CharaterPanel_SelectHero_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CharaterPanel_SelectHero_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -752,7 +752,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CharaterClosePanel_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CharaterClosePanel_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -769,7 +769,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Open_Windows_Charnnel, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Open_Windows_Charnnel, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -783,7 +783,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Open_Windows_Buy, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Open_Windows_Buy, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -800,7 +800,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Res_Hero_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Res_Hero_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -817,7 +817,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Player_Achievement_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Player_Achievement_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -831,7 +831,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Player_RecordInfo_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Player_RecordInfo_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 	}

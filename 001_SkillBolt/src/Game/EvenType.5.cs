@@ -32,7 +32,7 @@ namespace Game
 				// becomes the field's new value. The change is process-wide: any native or managed
 				// code that registered a listener under the old key will no longer match events
 				// raised under the new one.
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Record_Button_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Record_Button_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -51,7 +51,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_WeaponDescEvent, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_WeaponDescEvent, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -69,7 +69,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_HeroIcon_Mouse, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_HeroIcon_Mouse, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -83,7 +83,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CheckHeroInfo, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_CheckHeroInfo, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ShowSkillInfo, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ShowSkillInfo, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -111,7 +111,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ShowLevelLockTips, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ShowLevelLockTips, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -125,7 +125,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ShowWeaponInfo, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ShowWeaponInfo, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -143,7 +143,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Open_Windows_Reward, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Open_Windows_Reward, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Open_Windows_Nottifiy, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Open_Windows_Nottifiy, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -179,7 +179,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Team_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Team_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Team_Button_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Team_Button_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -211,7 +211,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Steam_Team_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Steam_Team_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Steam_Notify_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Steam_Notify_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -243,7 +243,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ZM_Team_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ZM_Team_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -257,7 +257,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ZM_Notify_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ZM_Notify_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -271,7 +271,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Team_Pattern_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Team_Pattern_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -289,7 +289,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Team_Pattern_Event_PatternID, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Team_Pattern_Event_PatternID, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -303,7 +303,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Team_Model_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Team_Model_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -317,7 +317,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Salva_Team_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Salva_Team_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -335,7 +335,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Faker_Dead_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Faker_Dead_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -349,7 +349,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ChoseTeamerModel, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ChoseTeamerModel, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -363,7 +363,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ShowCanNotStartInfo, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ShowCanNotStartInfo, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -377,7 +377,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ShowTeamMate, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ShowTeamMate, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -391,7 +391,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ArchiveState_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ArchiveState_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -409,7 +409,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Start_War_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Start_War_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -423,7 +423,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Voice_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Voice_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -441,7 +441,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Chat_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Chat_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -455,7 +455,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Task_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Task_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -469,7 +469,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_RewardInfo_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_RewardInfo_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -483,7 +483,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Engine_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Engine_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -501,7 +501,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Friend_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Friend_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -515,7 +515,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_OPFriend_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_OPFriend_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -529,7 +529,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ZMFriend_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ZMFriend_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -543,7 +543,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Invite_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Invite_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -557,7 +557,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ZM_Invite_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ZM_Invite_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -575,7 +575,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Common_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Common_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -589,7 +589,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_SHOWDETAILINFO_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_SHOWDETAILINFO_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -603,7 +603,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_War_Shop_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_War_Shop_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -621,7 +621,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_War_Shop_Refreash_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_War_Shop_Refreash_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -635,7 +635,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_HomeUI_Shop_Event, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_HomeUI_Shop_Event, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -649,7 +649,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_HomeUI_Shop_WeaponCase, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_HomeUI_Shop_WeaponCase, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -663,7 +663,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Show_Goods, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_Show_Goods, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -681,7 +681,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_WeaponCameraData, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_WeaponCameraData, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -699,7 +699,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_OpenSight, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_OpenSight, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -713,7 +713,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_AxisByOpenSight, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_AxisByOpenSight, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -727,7 +727,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ChangeAxis, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_ChangeAxis, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -745,7 +745,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_NPC_Protal, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_NPC_Protal, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -759,7 +759,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_NPC_LEVEL_INFO, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_NPC_LEVEL_INFO, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -773,7 +773,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_NPC_EVENT, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_NPC_EVENT, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -791,7 +791,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_NPC_EVENT_PASUE, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_NPC_EVENT_PASUE, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -809,7 +809,7 @@ namespace Game
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_NPC_CHOOSE_EVENT, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(EvenType.NativeFieldInfoPtr_NPC_CHOOSE_EVENT, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 	}

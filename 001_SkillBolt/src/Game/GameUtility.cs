@@ -66,7 +66,7 @@ namespace Game
 			set
 			{
 				// Assigning null stores a zero pointer in the native static field.
-				IL2CPP.il2cpp_field_static_set_value(GameUtility.NativeFieldInfoPtr_m_instance, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(GameUtility.NativeFieldInfoPtr_m_instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -103,7 +103,7 @@ namespace Guide
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // The invoke returns a boxed value, and the bool is read out of the box. If the native
             // return type changed, this read would be wrong.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(num);
         }
 
         public unsafe int UpdateActive()
@@ -114,7 +114,7 @@ namespace Guide
             IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeHaveGunGuide.NativeMethodInfoPtr_UpdateActive_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // The boxed int is unboxed the same way judgeGun unboxes its bool.
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(num);
+            return *(int*)IL2CPP.il2cpp_object_unbox(num);
         }
 
         // Constructors

@@ -494,21 +494,21 @@ namespace HeadBar {
 		/// </summary>
 		public unsafe System.Int32 PlayerID {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_PlayerID));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_PlayerID));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_PlayerID)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_PlayerID)) = (value);
 			}
 		}
 
 		public unsafe System.Int32 HurtType {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HurtType));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HurtType));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HurtType)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HurtType)) = (value);
 			}
 		}
 
@@ -519,91 +519,91 @@ namespace HeadBar {
 		/// </summary>
 		public unsafe UnityEngine.Transform m_HPTran {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_HPTran));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_HPTran));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			// Assigning null stores a zero pointer, because Il2CppObjectBaseToPtr is used here
 			// rather than the NotNull variant.
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_HPTran)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_HPTran)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform m_Parent {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_Parent));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_Parent));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_Parent)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_Parent)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform m_AniTran {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_AniTran));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_AniTran));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_AniTran)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_AniTran)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform m_NameTran {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_NameTran));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_NameTran));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_NameTran)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_NameTran)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform m_IntensifyNameTran {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_IntensifyNameTran));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_IntensifyNameTran));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_IntensifyNameTran)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_IntensifyNameTran)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform m_HolaName {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_HolaName));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_HolaName));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_HolaName)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_HolaName)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform HPLossTrans {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPLossTrans));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPLossTrans));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPLossTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPLossTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform HPHurtAniTrans {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtAniTrans));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtAniTrans));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtAniTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtAniTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
@@ -613,188 +613,188 @@ namespace HeadBar {
 		/// </summary>
 		public unsafe UnityEngine.RectTransform HPBarRect {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPBarRect));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPBarRect));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.RectTransform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPBarRect)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPBarRect)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.RectTransform HPHurtAniRect {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtAniRect));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtAniRect));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.RectTransform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtAniRect)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtAniRect)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform SHTrans {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_SHTrans));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_SHTrans));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_SHTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_SHTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform ARTrans {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ARTrans));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ARTrans));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ARTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ARTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform HPTrans {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPTrans));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPTrans));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform SHHurtEffTrans {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_SHHurtEffTrans));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_SHHurtEffTrans));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_SHHurtEffTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_SHHurtEffTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform ARHurtEffTrans {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ARHurtEffTrans));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ARHurtEffTrans));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ARHurtEffTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ARHurtEffTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform HPHurtEffTrans {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtEffTrans));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtEffTrans));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtEffTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtEffTrans)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform MonsterHPShine {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_MonsterHPShine));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_MonsterHPShine));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_MonsterHPShine)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_MonsterHPShine)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform MonsterSHShine {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_MonsterSHShine));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_MonsterSHShine));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_MonsterSHShine)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_MonsterSHShine)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform MonsterArmShine {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_MonsterArmShine));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_MonsterArmShine));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_MonsterArmShine)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_MonsterArmShine)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.UI.Image SHImage {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_SHImage));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_SHImage));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.UI.Image(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_SHImage)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_SHImage)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.UI.Image ARImage {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ARImage));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ARImage));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.UI.Image(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ARImage)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ARImage)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.UI.Image HPImage {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPImage));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPImage));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.UI.Image(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPImage)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPImage)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.UI.Image HPLossImage {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPLossImage));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPLossImage));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.UI.Image(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPLossImage)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPLossImage)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.UI.Image HPHurtAniImg {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtAniImg));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtAniImg));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.UI.Image(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtAniImg)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HPHurtAniImg)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UIScript.BloodBarAniMgr m_bloodBarAniMgr {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_bloodBarAniMgr));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_bloodBarAniMgr));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UIScript.BloodBarAniMgr(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_bloodBarAniMgr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_bloodBarAniMgr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
@@ -804,45 +804,45 @@ namespace HeadBar {
 		/// </summary>
 		public unsafe LossBloodBar lossBloodBar {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lossBloodBar));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lossBloodBar));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new LossBloodBar(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lossBloodBar)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lossBloodBar)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UIScript.BarHurtEffectController m_bloodBarHurtEffectController {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_bloodBarHurtEffectController));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_bloodBarHurtEffectController));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UIScript.BarHurtEffectController(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_bloodBarHurtEffectController)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_bloodBarHurtEffectController)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UIScript.BarHurtEffectController m_shieldBarHurtEffectController {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_shieldBarHurtEffectController));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_shieldBarHurtEffectController));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UIScript.BarHurtEffectController(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_shieldBarHurtEffectController)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_shieldBarHurtEffectController)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UIScript.BarHurtEffectController m_armorBarHurtEffectController {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_armorBarHurtEffectController));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_armorBarHurtEffectController));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UIScript.BarHurtEffectController(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_armorBarHurtEffectController)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_armorBarHurtEffectController)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
@@ -852,91 +852,91 @@ namespace HeadBar {
 		/// </summary>
 		public unsafe System.Int32 hp {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_hp));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_hp));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_hp)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_hp)) = (value);
 			}
 		}
 
 		public unsafe System.Int32 show_hp {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_show_hp));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_show_hp));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_show_hp)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_show_hp)) = (value);
 			}
 		}
 
 		public unsafe System.Int32 hp_max {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_hp_max));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_hp_max));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_hp_max)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_hp_max)) = (value);
 			}
 		}
 
 		public unsafe System.Int32 ar {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ar));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ar));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ar)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ar)) = (value);
 			}
 		}
 
 		public unsafe System.Int32 show_ar {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_show_ar));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_show_ar));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_show_ar)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_show_ar)) = (value);
 			}
 		}
 
 		public unsafe System.Int32 ar_max {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ar_max));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ar_max));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ar_max)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_ar_max)) = (value);
 			}
 		}
 
 		public unsafe System.Int32 sh {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_sh));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_sh));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_sh)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_sh)) = (value);
 			}
 		}
 
 		public unsafe System.Int32 show_sh {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_show_sh));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_show_sh));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_show_sh)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_show_sh)) = (value);
 			}
 		}
 
 		public unsafe System.Int32 sh_max {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_sh_max));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_sh_max));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_sh_max)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_sh_max)) = (value);
 			}
 		}
 
@@ -946,61 +946,61 @@ namespace HeadBar {
 		/// </summary>
 		public unsafe System.Int32 lastHP {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lastHP));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lastHP));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lastHP)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lastHP)) = (value);
 			}
 		}
 
 		public unsafe System.Int32 lastSH {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lastSH));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lastSH));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lastSH)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lastSH)) = (value);
 			}
 		}
 
 		public unsafe System.Int32 lastAR {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lastAR));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lastAR));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lastAR)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_lastAR)) = (value);
 			}
 		}
 
 		public unsafe System.Int32 all_value {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_all_value));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_all_value));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_all_value)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_all_value)) = (value);
 			}
 		}
 
 		public unsafe System.Int32 grid_value {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_grid_value));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_grid_value));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_grid_value)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_grid_value)) = (value);
 			}
 		}
 
 		public unsafe System.Int32 grid_num {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_grid_num));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_grid_num));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_grid_num)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_grid_num)) = (value);
 			}
 		}
 
@@ -1010,21 +1010,21 @@ namespace HeadBar {
 		/// </summary>
 		public unsafe System.Single grid_rad {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_grid_rad));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_grid_rad));
 				return *(System.Single*)fieldPtr;
 			}
 			set {
-				*(System.Single*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_grid_rad)) = (value);
+				*(System.Single*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_grid_rad)) = (value);
 			}
 		}
 
 		public unsafe System.Single hprad {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_hprad));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_hprad));
 				return *(System.Single*)fieldPtr;
 			}
 			set {
-				*(System.Single*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_hprad)) = (value);
+				*(System.Single*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_hprad)) = (value);
 			}
 		}
 
@@ -1033,31 +1033,31 @@ namespace HeadBar {
 		/// </summary>
 		public unsafe System.Boolean IsShow {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_IsShow));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_IsShow));
 				return *(System.Boolean*)fieldPtr;
 			}
 			set {
-				*(System.Boolean*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_IsShow)) = (value);
+				*(System.Boolean*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_IsShow)) = (value);
 			}
 		}
 
 		public unsafe System.Boolean IsDead {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_IsDead));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_IsDead));
 				return *(System.Boolean*)fieldPtr;
 			}
 			set {
-				*(System.Boolean*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_IsDead)) = (value);
+				*(System.Boolean*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_IsDead)) = (value);
 			}
 		}
 
 		public unsafe System.Int32 intensify {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_intensify));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_intensify));
 				return *(System.Int32*)fieldPtr;
 			}
 			set {
-				*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_intensify)) = (value);
+				*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_intensify)) = (value);
 			}
 		}
 
@@ -1067,12 +1067,12 @@ namespace HeadBar {
 		/// </summary>
 		public unsafe Il2CppSystem.Collections.Generic.List<System.Int32> IndexPlayLst {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_IndexPlayLst));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_IndexPlayLst));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<System.Int32>(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_IndexPlayLst)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_IndexPlayLst)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
@@ -1081,23 +1081,23 @@ namespace HeadBar {
 		/// </summary>
 		public unsafe Game.CTimerNode DelayHideTimer {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_DelayHideTimer));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_DelayHideTimer));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new Game.CTimerNode(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_DelayHideTimer)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_DelayHideTimer)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe Game.CTimerNode DelayHideBlood {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_DelayHideBlood));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_DelayHideBlood));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new Game.CTimerNode(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_DelayHideBlood)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_DelayHideBlood)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
@@ -1107,34 +1107,34 @@ namespace HeadBar {
 		/// </summary>
 		public unsafe Il2CppSystem.Collections.Generic.Dictionary<System.Int32, Game.CTimerNode> BuffHideTimerDict {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_BuffHideTimerDict));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_BuffHideTimerDict));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<System.Int32, Game.CTimerNode>(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_BuffHideTimerDict)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_BuffHideTimerDict)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform OneState {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_OneState));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_OneState));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_OneState)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_OneState)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe Il2CppSystem.Collections.Generic.Dictionary<System.Int32, UnityEngine.Transform> StateDict {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_StateDict));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_StateDict));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<System.Int32, UnityEngine.Transform>(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_StateDict)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_StateDict)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
@@ -1144,45 +1144,45 @@ namespace HeadBar {
 		/// </summary>
 		public unsafe Il2CppSystem.Collections.Generic.Dictionary<System.Int32, Il2CppSystem.Collections.Generic.List<System.Int32>> StackNumDict {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_StackNumDict));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_StackNumDict));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<System.Int32, Il2CppSystem.Collections.Generic.List<System.Int32>>(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_StackNumDict)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_StackNumDict)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe Il2CppSystem.Collections.Generic.Dictionary<System.Int32, UnityEngine.Transform> BuffTimeDict {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_BuffTimeDict));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_BuffTimeDict));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<System.Int32, UnityEngine.Transform>(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_BuffTimeDict)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_BuffTimeDict)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform OneHolaM {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_OneHolaM));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_OneHolaM));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_OneHolaM)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_OneHolaM)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Transform OneHolaR {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_OneHolaR));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_OneHolaR));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Transform(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_OneHolaR)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_OneHolaR)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
@@ -1191,56 +1191,56 @@ namespace HeadBar {
 		/// </summary>
 		public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Transform> HolaMainDict {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HolaMainDict));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HolaMainDict));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<UnityEngine.Transform>(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HolaMainDict)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HolaMainDict)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe Il2CppSystem.Collections.Generic.Dictionary<System.Int32, UnityEngine.Transform> HolaReciDict {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HolaReciDict));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HolaReciDict));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<System.Int32, UnityEngine.Transform>(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HolaReciDict)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_HolaReciDict)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.Animator m_UIPanelAnim {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_UIPanelAnim));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_UIPanelAnim));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.Animator(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_UIPanelAnim)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_m_UIPanelAnim)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe UnityEngine.CanvasGroup CGObj {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_CGObj));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_CGObj));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new UnityEngine.CanvasGroup(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_CGObj)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_CGObj)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
 		public unsafe PlayerProp playerProp {
 			get {
-				System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_playerProp));
+				System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_playerProp));
 				System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 				return objectPointer == System.IntPtr.Zero ? null : new PlayerProp(objectPointer);
 			}
 			set {
-				*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_playerProp)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+				*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.NativeFieldInfoPtr_playerProp)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 			}
 		}
 
@@ -1314,22 +1314,22 @@ namespace HeadBar {
 			/// </summary>
 			public unsafe PCMonsterBloodBar owner {
 				get {
-					System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.BuffHideTimerClosure.NativeFieldInfoPtr_owner));
+					System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.BuffHideTimerClosure.NativeFieldInfoPtr_owner));
 					System.IntPtr objectPointer = *(System.IntPtr*)fieldPtr;
 					return objectPointer == System.IntPtr.Zero ? null : new PCMonsterBloodBar(objectPointer);
 				}
 				set {
-					*(System.IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.BuffHideTimerClosure.NativeFieldInfoPtr_owner)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
+					*(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.BuffHideTimerClosure.NativeFieldInfoPtr_owner)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)((value)));
 				}
 			}
 
 			public unsafe System.Int32 id {
 				get {
-					System.IntPtr fieldPtr = (System.IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.BuffHideTimerClosure.NativeFieldInfoPtr_id));
+					System.IntPtr fieldPtr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.BuffHideTimerClosure.NativeFieldInfoPtr_id));
 					return *(System.Int32*)fieldPtr;
 				}
 				set {
-					*(System.Int32*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.BuffHideTimerClosure.NativeFieldInfoPtr_id)) = (value);
+					*(System.Int32*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCMonsterBloodBar.BuffHideTimerClosure.NativeFieldInfoPtr_id)) = (value);
 				}
 			}
 		}

@@ -85,7 +85,7 @@ public class HeroMoveData : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the float boxed in a native object; unboxing yields a
 			// pointer to its payload, which is copied out here.
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(float*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -97,7 +97,7 @@ public class HeroMoveData : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AcceleratedVelocity_Public_get_Single_1, obj, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(float*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -109,7 +109,7 @@ public class HeroMoveData : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubVelocity_Public_get_Single_2, obj, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(float*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -121,7 +121,7 @@ public class HeroMoveData : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SubScale_Public_get_Single_3, obj, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(float*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -137,7 +137,7 @@ public class HeroMoveData : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Direction_Public_get_Vector3_0, obj, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -149,7 +149,7 @@ public class HeroMoveData : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OPUpdateMoveV_Public_get_Vector3_1, obj, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -161,7 +161,7 @@ public class HeroMoveData : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OPFixedUpdateMoveV_Public_get_Vector3_2, obj, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -173,7 +173,7 @@ public class HeroMoveData : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MoveDirection_Public_get_Vector3_3, obj, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -185,7 +185,7 @@ public class HeroMoveData : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastDirection_Public_get_Vector3_4, obj, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -197,7 +197,7 @@ public class HeroMoveData : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurDownSpeed_Public_get_Single_4, obj, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(float*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -214,7 +214,7 @@ public class HeroMoveData : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Here the unboxed payload is read as a managed bool, unlike m_isJump, which reads the
 			// raw byte and compares with zero.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -291,12 +291,12 @@ public class HeroMoveData : Il2CppSystem.Object
 		{
 			// A field's position is its native byte offset added to the object's address, read on
 			// every access, so this tracks the game's real layout rather than a fixed managed one.
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_acceleratedVelocity));
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_acceleratedVelocity));
 			return *(float*)value;
 		}
 		set
 		{
-			*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_acceleratedVelocity)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_acceleratedVelocity)) = value;
 		}
 	}
 
@@ -304,12 +304,12 @@ public class HeroMoveData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_subVelocity));
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_subVelocity));
 			return *(float*)value;
 		}
 		set
 		{
-			*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_subVelocity)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_subVelocity)) = value;
 		}
 	}
 
@@ -317,12 +317,12 @@ public class HeroMoveData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_subScale));
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_subScale));
 			return *(float*)value;
 		}
 		set
 		{
-			*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_subScale)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_subScale)) = value;
 		}
 	}
 
@@ -334,12 +334,12 @@ public class HeroMoveData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MovePositionOffset));
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MovePositionOffset));
 			return *(float*)value;
 		}
 		set
 		{
-			*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MovePositionOffset)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MovePositionOffset)) = value;
 		}
 	}
 
@@ -351,14 +351,14 @@ public class HeroMoveData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isJump));
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isJump));
 			// Comparing with zero rather than casting the byte keeps a stored value such as 2
 			// reading as true.
 			return *(byte*)value != 0;
 		}
 		set
 		{
-			*(byte*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isJump)) = (value ? ((byte)1) : ((byte)0));
+			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isJump)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 }

@@ -156,7 +156,7 @@ namespace HeroMoveState
             set
             {
                 // Storing null writes a zero pointer, which later reads turn back into null.
-                IL2CPP.il2cpp_field_static_set_value(HeroMoveStateBase.NativeFieldInfoPtr_HeroObj, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(HeroMoveStateBase.NativeFieldInfoPtr_HeroObj, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

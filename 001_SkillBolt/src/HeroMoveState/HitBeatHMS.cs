@@ -69,7 +69,7 @@ namespace HeroMoveState
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 // The native invoke returns a boxed float; unboxing yields a pointer to its
                 // payload, which is copied out here.
-                return *(float*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3)).ToPointer();
+                return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3).ToPointer();
             }
         }
 
@@ -85,7 +85,7 @@ namespace HeroMoveState
                 IntPtr intPtr2 = default(IntPtr);
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(HitBeatHMS.NativeMethodInfoPtr_get_BeatBackSpeed_Public_get_Vector3_0, intPtr, null, ref intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-                return *(Vector3*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3)).ToPointer();
+                return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr3).ToPointer();
             }
         }
 
@@ -101,7 +101,7 @@ namespace HeroMoveState
                 IntPtr intPtr2 = default(IntPtr);
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(HitBeatHMS.NativeMethodInfoPtr_get_BeatBackStartSpeed_Public_get_Vector3_1, intPtr, null, ref intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-                return *(Vector3*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3)).ToPointer();
+                return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr3).ToPointer();
             }
         }
 
@@ -117,7 +117,7 @@ namespace HeroMoveState
                 IntPtr intPtr2 = default(IntPtr);
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(HitBeatHMS.NativeMethodInfoPtr_get_BeatBackSecond_Public_get_Single_1, intPtr, null, ref intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-                return *(float*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3)).ToPointer();
+                return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3).ToPointer();
             }
         }
 

@@ -41,7 +41,7 @@ namespace MatchTogether {
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Value-type results come back boxed. Unboxing yields a pointer to the stored bool,
             // which is then read.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe bool DirectWar(MatchWarData warData) {
@@ -54,7 +54,7 @@ namespace MatchTogether {
                     NativeMethodInfoPtr_DirectWar_Public_Abstract_Virtual_New_Boolean_MatchWarData_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace MatchTogether {
                     NativeMethodInfoPtr_LeaveLobby_Public_Abstract_Virtual_New_Boolean_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe bool QuitLobby() {
@@ -82,7 +82,7 @@ namespace MatchTogether {
                     NativeMethodInfoPtr_QuitLobby_Public_Abstract_Virtual_New_Boolean_1),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe bool StartMatch() {
@@ -94,7 +94,7 @@ namespace MatchTogether {
                     NativeMethodInfoPtr_StartMatch_Public_Abstract_Virtual_New_Boolean_2),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe bool CancelMatch() {
@@ -106,7 +106,7 @@ namespace MatchTogether {
                     NativeMethodInfoPtr_CancelMatch_Public_Abstract_Virtual_New_Boolean_3),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe bool StartWar() {
@@ -118,7 +118,7 @@ namespace MatchTogether {
                     NativeMethodInfoPtr_StartWar_Public_Abstract_Virtual_New_Boolean_4),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe bool SendTextMsg(string msg) {
@@ -131,7 +131,7 @@ namespace MatchTogether {
                     NativeMethodInfoPtr_SendTextMsg_Public_Abstract_Virtual_New_Boolean_String_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe bool OpenFriendListDialog() {
@@ -143,7 +143,7 @@ namespace MatchTogether {
                     NativeMethodInfoPtr_OpenFriendListDialog_Public_Abstract_Virtual_New_Boolean_5),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe bool OpenFriendInviteDialog() {
@@ -155,7 +155,7 @@ namespace MatchTogether {
                     NativeMethodInfoPtr_OpenFriendInviteDialog_Public_Abstract_Virtual_New_Boolean_6),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         static IMatchTogetherOperator() {

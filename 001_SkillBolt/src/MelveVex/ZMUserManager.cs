@@ -164,7 +164,7 @@ namespace MelveVex
             IntPtr num = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(_fieldname);
-            ptr[1] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_value);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(_value);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ZMUserManager.NativeMethodInfoPtr_OnUserDataModify_Private_Void_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }

@@ -40,7 +40,7 @@ namespace OCNpc
 			// must therefore come before the unbox below.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The unbox gives a pointer into the box, and the int is copied out of it here.
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		public unsafe int GetUnInteractMsg()
@@ -50,7 +50,7 @@ namespace OCNpc
 			*(long*)(&intPtr) = 0L;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OCElevatorNpc.NativeMethodInfoPtr_GetUnInteractMsg_Public_Virtual_Int32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		public unsafe int GetCanTrigger()
@@ -60,7 +60,7 @@ namespace OCNpc
 			*(long*)(&intPtr) = 0L;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OCElevatorNpc.NativeMethodInfoPtr_GetCanTrigger_Public_Virtual_Int32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		public unsafe void LookAtView()
@@ -114,7 +114,7 @@ namespace OCNpc
 			*(long*)(&intPtr) = 0L;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OCElevatorNpc.NativeMethodInfoPtr_DelayDown_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		public unsafe void addUpTimer()
@@ -145,7 +145,7 @@ namespace OCNpc
 			*(long*)(&intPtr) = 0L;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OCElevatorNpc.NativeMethodInfoPtr_DownOver_Private_Boolean_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		public unsafe void addDownTimer()
@@ -257,7 +257,7 @@ namespace OCNpc
 			{
 				// The offset is added to the object's base address, and the slot holds a raw
 				// pointer to a native timer node.
-				IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_delayUpTimer));
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_delayUpTimer));
 				// A zero pointer maps to null instead of a wrapper around nothing. Each non-null
 				// read builds a new wrapper, so two reads are equal only by pointer, not by
 				// reference.
@@ -267,7 +267,7 @@ namespace OCNpc
 			// one that owns the timer.
 			set
 			{
-				*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_delayUpTimer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_delayUpTimer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -278,12 +278,12 @@ namespace OCNpc
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_delayDownTimer));
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_delayDownTimer));
 				return (intPtr == IntPtr.Zero) ? null : new Game.CTimerNode(intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_delayDownTimer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_delayDownTimer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -295,11 +295,11 @@ namespace OCNpc
 		{
 			get
 			{
-				return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_waittime));
+				return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_waittime));
 			}
 			set
 			{
-				*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_waittime)) = value;
+				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_waittime)) = value;
 			}
 		}
 
@@ -307,11 +307,11 @@ namespace OCNpc
 		{
 			get
 			{
-				return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_downtime));
+				return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_downtime));
 			}
 			set
 			{
-				*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_downtime)) = value;
+				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_downtime)) = value;
 			}
 		}
 
@@ -324,13 +324,13 @@ namespace OCNpc
 		{
 			get
 			{
-				return *(OCElevatorNpc.ElevatorState*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_elestate));
+				return *(OCElevatorNpc.ElevatorState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_elestate));
 			}
 			// This writes the field directly and does not go through the native ChangeState
 			// method.
 			set
 			{
-				*(OCElevatorNpc.ElevatorState*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_elestate)) = value;
+				*(OCElevatorNpc.ElevatorState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OCElevatorNpc.NativeFieldInfoPtr_elestate)) = value;
 			}
 		}
 

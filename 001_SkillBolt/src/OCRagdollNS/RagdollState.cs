@@ -160,7 +160,7 @@ namespace OCRagdollNS
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // For a value-type return, il2cpp_runtime_invoke hands back a boxed object, so the int
             // is read from the unboxed payload and not from the returned pointer itself.
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 }

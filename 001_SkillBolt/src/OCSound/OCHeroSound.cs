@@ -21,7 +21,7 @@ namespace OCSound
 			IntPtr exc = default(IntPtr);
 			// The native method takes no arguments, so a null argument block is passed.
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)OCHeroSound.NativeMethodInfoPtr_GetMusicPath_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)OCHeroSound.NativeMethodInfoPtr_GetMusicPath_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			// A native exception is reported through exc rather than thrown, and this line turns
 			// it into a managed throw; without it a native failure would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -37,7 +37,7 @@ namespace OCSound
 			// A null msg becomes a zero pointer here, so the native handler receives null rather
 			// than the call failing on the managed side.
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(msg);
-			IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)OCHeroSound.NativeMethodInfoPtr_MoveEventChange_Public_Virtual_Void_ArrayOf_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)OCHeroSound.NativeMethodInfoPtr_MoveEventChange_Public_Virtual_Void_ArrayOf_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -50,7 +50,7 @@ namespace OCSound
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(msg);
-			IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)OCHeroSound.NativeMethodInfoPtr_GameEventChange_Public_Virtual_Void_ArrayOf_Object_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)OCHeroSound.NativeMethodInfoPtr_GameEventChange_Public_Virtual_Void_ArrayOf_Object_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -62,7 +62,7 @@ namespace OCSound
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)OCHeroSound.NativeMethodInfoPtr_CreateSoundEffect_Public_Virtual_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)OCHeroSound.NativeMethodInfoPtr_CreateSoundEffect_Public_Virtual_Void_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -20,7 +20,7 @@ namespace OCSound
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(Status);
 			// Virtual dispatch through the instance's vtable, so a native override of
 			// SetCurrentMovingStatus is the method that runs.
-			IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)OCMonsterSound.NativeMethodInfoPtr_SetCurrentMovingStatus_Public_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)OCMonsterSound.NativeMethodInfoPtr_SetCurrentMovingStatus_Public_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			// Turns a native exception captured in exc into a managed throw.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -31,7 +31,7 @@ namespace OCSound
 			IntPtr exc = default(IntPtr);
 			// DeadView takes no arguments, so the argument block is null.
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)OCMonsterSound.NativeMethodInfoPtr_DeadView_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)OCMonsterSound.NativeMethodInfoPtr_DeadView_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -324,7 +324,7 @@ namespace OCSound
             // The runtime returns value-type results boxed, so the bool is read from the unboxed
             // payload. This read happens only after the exception check, because a failed call
             // returns no usable box.
-            return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         public unsafe void InitMoveState()
@@ -344,7 +344,7 @@ namespace OCSound
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The MoveState result arrives boxed and is read from the unboxed data. Its layout
             // must match the native enum.
-            return *(MoveState*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(MoveState*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         public unsafe void ClearPreviousSound()

@@ -49,7 +49,7 @@ namespace Setting
 			set
 			{
 				// Assigning null stores a zero pointer into the native static field.
-				IL2CPP.il2cpp_field_static_set_value(PCGamePlayManager.NativeFieldInfoPtr_m_instance, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(PCGamePlayManager.NativeFieldInfoPtr_m_instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -104,14 +104,14 @@ namespace Setting
 			{
 				// The field offset is measured from the start of the native object, so the int is
 				// read in place. Nothing is copied and nothing is cached.
-				IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCGamePlayManager.NativeFieldInfoPtr_serverPosOffset));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCGamePlayManager.NativeFieldInfoPtr_serverPosOffset));
 				return *(int*)((void*)ptr);
 			}
 			set
 			{
 				// Writes straight into the native object's memory. The game sees the new value on
 				// its next read, with no setter or notification run.
-				IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCGamePlayManager.NativeFieldInfoPtr_serverPosOffset));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCGamePlayManager.NativeFieldInfoPtr_serverPosOffset));
 				*(int*)((void*)ptr) = value;
 			}
 		}

@@ -19,7 +19,7 @@ public sealed class CSkillCache39056 : Il2CppSystem.Object
             void** ptr = stackalloc void*[1];
             *ptr = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)skill);
             // The native return value is an object pointer to the list, not a value.
-            System.IntPtr intPtr2 = (System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(CSkillCache39056.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, System.IntPtr.Zero, ptr, ref intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(CSkillCache39056.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, System.IntPtr.Zero, ptr, ref intPtr);
             // Checked before wrapping, so no wrapper is ever built around the result of a failed
             // call.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);

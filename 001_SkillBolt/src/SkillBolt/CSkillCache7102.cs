@@ -18,7 +18,7 @@ namespace SkillBolt
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(skill);
 			// The return value is a raw object pointer that must be wrapped before managed use.
-			IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_runtime_invoke(CSkillCache7102.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CSkillCache7102.NativeMethodInfoPtr_Action_Public_Static_List_1_SkillCacheIndex_CSkillBase_0, IntPtr.Zero, (void**)ptr, ref exception);
 			// Checked before the result is used, so a thrown exception never yields a half-wrapped
 			// list.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

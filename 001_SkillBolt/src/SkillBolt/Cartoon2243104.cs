@@ -16,7 +16,7 @@ namespace SkillBolt
             {
                 // Converts the cached native class pointer into a runtime Type object each time it
                 // is read.
-                return Il2CppSystem.Type.internal_from_handle((IntPtr)IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Cartoon2243104>.NativeClassPtr));
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Cartoon2243104>.NativeClassPtr));
             }
         }
 

@@ -14,7 +14,7 @@ namespace SkillBolt
         {
             get
             {
-                return Il2CppSystem.Type.internal_from_handle((IntPtr)IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Cartoon2243106>.NativeClassPtr));
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Cartoon2243106>.NativeClassPtr));
             }
         }
 

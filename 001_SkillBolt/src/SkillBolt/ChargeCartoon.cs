@@ -82,7 +82,7 @@ public class ChargeCartoon : CCartoonBase
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The runtime hands back a boxed bool. Unboxing gives a pointer to its payload, which
 			// is read as the result.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 
 		/// <summary>

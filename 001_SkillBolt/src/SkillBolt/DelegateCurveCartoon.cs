@@ -42,7 +42,7 @@ namespace SkillBolt
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Value-type results come back boxed from the native invoke. Unboxing yields a pointer
 			// to the Vector3, which is then copied out.
-			return *(Vector3*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(Vector3*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
 
 		public unsafe void ModifiedBulletForward()
@@ -79,7 +79,7 @@ namespace SkillBolt
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The boolean result is unboxed in the same way as GetEndPos. It is read only after
 			// the exception check has passed.
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
 
 		public unsafe bool HitTargetShow(CSkillBase skill)
@@ -93,7 +93,7 @@ namespace SkillBolt
 			// class's own body.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DelegateCurveCartoon.NativeMethodInfoPtr_HitTargetShow_Protected_Virtual_Boolean_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
 
 		/// <summary>
@@ -107,7 +107,7 @@ namespace SkillBolt
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DelegateCurveCartoon.NativeMethodInfoPtr_DelegateHitCheck_Private_Boolean_CSkillBase_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
 
 		/// <summary>
@@ -122,7 +122,7 @@ namespace SkillBolt
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(skill);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DelegateCurveCartoon.NativeMethodInfoPtr_HitTargetOther_Private_Boolean_CSkillBase_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
 
 		/// <summary>
@@ -138,7 +138,7 @@ namespace SkillBolt
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(recv);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DelegateCurveCartoon.NativeMethodInfoPtr__addServerHitInfo_Private_Boolean_CSkillBase_CartoonData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
 
 		public unsafe bool IsOverShow(CSkillBase skill)
@@ -151,7 +151,7 @@ namespace SkillBolt
 			// subclass's override is the one called.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DelegateCurveCartoon.NativeMethodInfoPtr_IsOverShow_Protected_Virtual_Boolean_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
 
 		/// <summary>
@@ -337,11 +337,11 @@ namespace SkillBolt
 				// Value-type fields are copied on read. Writing a member of the returned value
 				// does not reach the native object; assign the whole value back through the
 				// setter.
-				return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_StartTime));
+				return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_StartTime));
 			}
 			set
 			{
-				*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_StartTime)) = value;
+				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_StartTime)) = value;
 			}
 		}
 
@@ -349,11 +349,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_TargetID));
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_TargetID));
 			}
 			set
 			{
-				*(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_TargetID)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_TargetID)) = value;
 			}
 		}
 
@@ -361,11 +361,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(GO_ENUM.OBJ_TYPE*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_targetType));
+				return *(GO_ENUM.OBJ_TYPE*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_targetType));
 			}
 			set
 			{
-				*(GO_ENUM.OBJ_TYPE*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_targetType)) = value;
+				*(GO_ENUM.OBJ_TYPE*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_targetType)) = value;
 			}
 		}
 
@@ -373,11 +373,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_pierce));
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_pierce));
 			}
 			set
 			{
-				*(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_pierce)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_pierce)) = value;
 			}
 		}
 
@@ -385,11 +385,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_distance));
+				return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_distance));
 			}
 			set
 			{
-				*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_distance)) = value;
+				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_distance)) = value;
 			}
 		}
 
@@ -397,11 +397,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_speed));
+				return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_speed));
 			}
 			set
 			{
-				*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_speed)) = value;
+				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_speed)) = value;
 			}
 		}
 
@@ -409,11 +409,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_angle));
+				return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_angle));
 			}
 			set
 			{
-				*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_angle)) = value;
+				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_angle)) = value;
 			}
 		}
 
@@ -421,11 +421,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_rate));
+				return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_rate));
 			}
 			set
 			{
-				*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_rate)) = value;
+				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_rate)) = value;
 			}
 		}
 
@@ -433,11 +433,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_offhight));
+				return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_offhight));
 			}
 			set
 			{
-				*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_offhight)) = value;
+				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_offhight)) = value;
 			}
 		}
 
@@ -448,7 +448,7 @@ namespace SkillBolt
 				// A zero pointer in the field is reported as null. Otherwise a new wrapper is
 				// created on every read, so two reads give different managed objects for the same
 				// native object.
-				IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_bulleteffect));
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_bulleteffect));
 				Transform result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -462,7 +462,7 @@ namespace SkillBolt
 			}
 			set
 			{
-				*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_bulleteffect)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_bulleteffect)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -470,7 +470,7 @@ namespace SkillBolt
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_traileffect));
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_traileffect));
 				Transform result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -484,7 +484,7 @@ namespace SkillBolt
 			}
 			set
 			{
-				*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_traileffect)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_traileffect)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -496,11 +496,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_End));
+				return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_End));
 			}
 			set
 			{
-				*(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_End)) = value;
+				*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_End)) = value;
 			}
 		}
 
@@ -508,11 +508,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_StartDir));
+				return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_StartDir));
 			}
 			set
 			{
-				*(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_StartDir)) = value;
+				*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_StartDir)) = value;
 			}
 		}
 
@@ -520,11 +520,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_NeedModified));
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_NeedModified));
 			}
 			set
 			{
-				*(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_NeedModified)) = value;
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_NeedModified)) = value;
 			}
 		}
 
@@ -532,11 +532,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulletpos));
+				return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulletpos));
 			}
 			set
 			{
-				*(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulletpos)) = value;
+				*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulletpos)) = value;
 			}
 		}
 
@@ -550,7 +550,7 @@ namespace SkillBolt
 			{
 				// A new wrapper is made on each read, so compare lists by their contents or native
 				// pointer, not by managed reference.
-				IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_Hits));
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_Hits));
 				Il2CppSystem.Collections.Generic.List<Transform> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -564,7 +564,7 @@ namespace SkillBolt
 			}
 			set
 			{
-				*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_Hits)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_Hits)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -572,11 +572,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_buseIK));
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_buseIK));
 			}
 			set
 			{
-				*(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_buseIK)) = value;
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_buseIK)) = value;
 			}
 		}
 
@@ -584,11 +584,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_useIKDelay));
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_useIKDelay));
 			}
 			set
 			{
-				*(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_useIKDelay)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_useIKDelay)) = value;
 			}
 		}
 
@@ -596,11 +596,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_maxIKDelay));
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_maxIKDelay));
 			}
 			set
 			{
-				*(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_maxIKDelay)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_maxIKDelay)) = value;
 			}
 		}
 
@@ -612,7 +612,7 @@ namespace SkillBolt
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_AttAnimCtrl));
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_AttAnimCtrl));
 				AnimCtrl result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -626,7 +626,7 @@ namespace SkillBolt
 			}
 			set
 			{
-				*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_AttAnimCtrl)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_AttAnimCtrl)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -634,11 +634,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_bdelegateover));
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_bdelegateover));
 			}
 			set
 			{
-				*(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_bdelegateover)) = value;
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_bdelegateover)) = value;
 			}
 		}
 
@@ -646,11 +646,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulletnowpos));
+				return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulletnowpos));
 			}
 			set
 			{
-				*(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulletnowpos)) = value;
+				*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulletnowpos)) = value;
 			}
 		}
 
@@ -658,11 +658,11 @@ namespace SkillBolt
 		{
 			get
 			{
-				return *(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulletattdir));
+				return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulletattdir));
 			}
 			set
 			{
-				*(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulletattdir)) = value;
+				*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulletattdir)) = value;
 			}
 		}
 
@@ -675,7 +675,7 @@ namespace SkillBolt
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulleteffect));
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulleteffect));
 				UnityEngine.Object result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -689,7 +689,7 @@ namespace SkillBolt
 			}
 			set
 			{
-				*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulleteffect)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showbulleteffect)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -697,7 +697,7 @@ namespace SkillBolt
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showtraileffect));
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showtraileffect));
 				UnityEngine.Object result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -711,7 +711,7 @@ namespace SkillBolt
 			}
 			set
 			{
-				*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showtraileffect)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DelegateCurveCartoon.NativeFieldInfoPtr_m_showtraileffect)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 

@@ -547,7 +547,7 @@ public class RayCastCartoon : CCartoonBase
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool. Unboxing reads its payload, and a null result here
 		// would be dereferenced.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -562,7 +562,7 @@ public class RayCastCartoon : CCartoonBase
 		// This is a private native method, so it is invoked directly without virtual lookup.
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateRay_Private_Boolean_CSkillBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -576,7 +576,7 @@ public class RayCastCartoon : CCartoonBase
 		*(IntPtr*)((nuint)args + 0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(skill);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCheckRay_Private_Boolean_CSkillBase_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -602,7 +602,7 @@ public class RayCastCartoon : CCartoonBase
 		// finished.
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsOverCtrl_Protected_Virtual_Boolean_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	public unsafe bool HitTargetShow(CSkillBase skill)
@@ -615,7 +615,7 @@ public class RayCastCartoon : CCartoonBase
 		// to HitTargetCtrl for the controlling copy.
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitTargetShow_Protected_Virtual_Boolean_CSkillBase_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -660,7 +660,7 @@ public class RayCastCartoon : CCartoonBase
 		*(IntPtr*)((nuint)args + 1 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(recv);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__addServerHitInfo_Private_Boolean_CSkillBase_CartoonData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	public unsafe bool IsOverShow(CSkillBase skill)
@@ -672,7 +672,7 @@ public class RayCastCartoon : CCartoonBase
 		// This is a virtual end test for the visual copy, dispatched the same way as IsOverCtrl.
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsOverShow_Protected_Virtual_Boolean_CSkillBase_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>

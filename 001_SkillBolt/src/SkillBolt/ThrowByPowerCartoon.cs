@@ -94,7 +94,7 @@ namespace SkillBolt
             // A boolean return comes back boxed, and it is unboxed here to read the value. The
             // invoke only returns when no exception was raised, because RaiseExceptionIfNecessary
             // throws first.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr1);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr1);
         }
 
         public unsafe Vector3 correctSpeed()
@@ -105,7 +105,7 @@ namespace SkillBolt
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The Vector3 result is boxed by the runtime and copied out by value. Changing the
             // returned vector does not affect native state.
-            return *(UnityEngine.Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr1);
+            return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(intPtr1);
         }
 
         public unsafe void correctDir()
@@ -126,7 +126,7 @@ namespace SkillBolt
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // This reads the same way as correctSpeed: the boxed Vector3 is copied out, and later
             // changes do not write back.
-            return *(UnityEngine.Vector3*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr1);
+            return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(intPtr1);
         }
 
         public unsafe void OTCB(Il2CppSystem.Object noev)
@@ -153,7 +153,7 @@ namespace SkillBolt
             // above call their method pointer directly.
             IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitTargetCtrl_Protected_Virtual_Boolean_CSkillBase_0), intPtr, (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr1);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr1);
         }
 
         public unsafe bool IsOverCtrl(CSkillBase skill)
@@ -166,7 +166,7 @@ namespace SkillBolt
             // IsOverCtrl is what actually runs.
             IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsOverCtrl_Protected_Virtual_Boolean_CSkillBase_1), intPtr, (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr1);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr1);
         }
 
         public unsafe bool HitTargetShow(CSkillBase skill)
@@ -178,7 +178,7 @@ namespace SkillBolt
             // HitTargetShow is dispatched virtually too, so it honours native overrides.
             IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitTargetShow_Protected_Virtual_Boolean_CSkillBase_2), intPtr, (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr1);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr1);
         }
 
         public unsafe void RemoveRigidbody()
@@ -201,7 +201,7 @@ namespace SkillBolt
             // exists.
             IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsOverShow_Protected_Virtual_Boolean_CSkillBase_3), intPtr, (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr1);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr1);
         }
 
         /// <summary>

@@ -63,7 +63,7 @@ namespace SkillBolt
             // The result comes back as a boxed runtime object and is unboxed to read the bool. If
             // the call raised, the line above has already thrown, so this never reads a null
             // result.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe Int32 CurTriggerTimes()
@@ -75,7 +75,7 @@ namespace SkillBolt
             // kept in the fields.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TimerCartoon.NativeMethodInfoPtr_CurTriggerTimes_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe void OnArrive(CSkillBase skill)
@@ -101,7 +101,7 @@ namespace SkillBolt
             // has none to find.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(TimerCartoon.NativeMethodInfoPtr_needCheck_Private_Boolean_CSkillBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe Boolean _OverTime()
@@ -113,7 +113,7 @@ namespace SkillBolt
             // lookup.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(TimerCartoon.NativeMethodInfoPtr__OverTime_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe Boolean HitTargetCtrl(CSkillBase skill)
@@ -126,7 +126,7 @@ namespace SkillBolt
             // the display-side one.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TimerCartoon.NativeMethodInfoPtr_HitTargetCtrl_Protected_Virtual_Boolean_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe Boolean IsOverCtrl(CSkillBase skill)
@@ -139,7 +139,7 @@ namespace SkillBolt
             // two may disagree for the same skill.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TimerCartoon.NativeMethodInfoPtr_IsOverCtrl_Protected_Virtual_Boolean_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe Boolean HitTargetShow(CSkillBase skill)
@@ -152,7 +152,7 @@ namespace SkillBolt
             // HitTargetCtrl for the same skill.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TimerCartoon.NativeMethodInfoPtr_HitTargetShow_Protected_Virtual_Boolean_CSkillBase_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe Boolean IsOverShow(CSkillBase skill)
@@ -163,7 +163,7 @@ namespace SkillBolt
             *(IntPtr*)(arguments + (nint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(skill);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TimerCartoon.NativeMethodInfoPtr_IsOverShow_Protected_Virtual_Boolean_CSkillBase_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -185,14 +185,14 @@ namespace SkillBolt
             {
                 // The field lives inside the runtime object: its address is the object pointer
                 // plus the field offset. A disposed or null wrapper throws before the read.
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_startSecond));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_startSecond));
                 // startSecond is read as a 4-byte float, matching the Single the runtime stores;
                 // reading it with another width would mix in neighbouring bytes.
                 return *(float*)fieldAddress;
             }
             set
             {
-                *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_startSecond)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_startSecond)) = value;
             }
         }
 
@@ -200,12 +200,12 @@ namespace SkillBolt
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_waitSecond));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_waitSecond));
                 return *(float*)fieldAddress;
             }
             set
             {
-                *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_waitSecond)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_waitSecond)) = value;
             }
         }
 
@@ -214,12 +214,12 @@ namespace SkillBolt
             get
             {
                 // m_triggerTimes is stored as a 4-byte int in the runtime object.
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_m_triggerTimes));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_m_triggerTimes));
                 return *(int*)fieldAddress;
             }
             set
             {
-                *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_m_triggerTimes)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_m_triggerTimes)) = value;
             }
         }
 
@@ -229,12 +229,12 @@ namespace SkillBolt
             {
                 // m_curTimes is read straight from runtime memory, so it reflects changes the
                 // runtime code has made since the last read.
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_m_curTimes));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_m_curTimes));
                 return *(int*)fieldAddress;
             }
             set
             {
-                *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_m_curTimes)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_m_curTimes)) = value;
             }
         }
 
@@ -244,12 +244,12 @@ namespace SkillBolt
             {
                 // The field name m_maxTims must match the runtime name exactly, including its
                 // spelling, or the handle lookup in the static constructor finds nothing.
-                IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_m_maxTims));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_m_maxTims));
                 return *(int*)fieldAddress;
             }
             set
             {
-                *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_m_maxTims)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TimerCartoon.NativeFieldInfoPtr_m_maxTims)) = value;
             }
         }
 

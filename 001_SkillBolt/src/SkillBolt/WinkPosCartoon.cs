@@ -77,7 +77,7 @@ public class WinkPosCartoon : CCartoonBase
 		// object is not usable when the call failed.
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// The native call returns a boxed bool, so the value is read from the unboxed payload.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	public unsafe bool HitTargetCtrl(CSkillBase skill)
@@ -90,7 +90,7 @@ public class WinkPosCartoon : CCartoonBase
 		// one that runs. UpdateWink, by contrast, calls its method directly.
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitTargetCtrl_Protected_Virtual_Boolean_CSkillBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	public unsafe bool IsOverCtrl(CSkillBase skill)
@@ -103,7 +103,7 @@ public class WinkPosCartoon : CCartoonBase
 		*(IntPtr*)((nuint)intPtr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(skill);
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsOverCtrl_Protected_Virtual_Boolean_CSkillBase_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	public unsafe bool HitTargetShow(CSkillBase skill)
@@ -115,7 +115,7 @@ public class WinkPosCartoon : CCartoonBase
 		*(IntPtr*)((nuint)intPtr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(skill);
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitTargetShow_Protected_Virtual_Boolean_CSkillBase_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	public unsafe bool IsOverShow(CSkillBase skill)
@@ -127,7 +127,7 @@ public class WinkPosCartoon : CCartoonBase
 		*(IntPtr*)((nuint)intPtr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(skill);
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsOverShow_Protected_Virtual_Boolean_CSkillBase_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
 	/// <summary>

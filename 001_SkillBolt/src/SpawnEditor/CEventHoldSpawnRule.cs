@@ -56,14 +56,14 @@ namespace SpawnEditor
             {
                 // Address is object pointer plus field offset: an object at 4096 with offset 24
                 // gives 4120.
-                IntPtr value = ((IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(CEventHoldSpawnRule.NativeFieldInfoPtr_Event)));
+                IntPtr value = ((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(CEventHoldSpawnRule.NativeFieldInfoPtr_Event)));
                 // Reads four bytes in place; the setter writes the same slot directly, running no
                 // native code.
                 return *(int*)((void*)value);
             }
             set
             {
-                *(int*)((void*)((IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(CEventHoldSpawnRule.NativeFieldInfoPtr_Event)))) = value;
+                *(int*)((void*)((IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(CEventHoldSpawnRule.NativeFieldInfoPtr_Event)))) = value;
             }
         }
         

@@ -519,7 +519,7 @@ namespace SteamHome
 			set
 			{
 				// A null value stores a zero pointer and so clears the native static.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_instance, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -909,7 +909,7 @@ namespace SteamHome
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Singleton, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Singleton, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -933,7 +933,7 @@ namespace SteamHome
 				{
 					// Replacing the cached handler changes which delegate the native side reuses
 					// for later uses of this cache.
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OnP2PConnectHandler, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OnP2PConnectHandler, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}

@@ -18,7 +18,7 @@ namespace SteamHome
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime returns the bool boxed as a native object, so the value is read from
                 // the unboxed payload rather than from the returned pointer itself.
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 

@@ -27,7 +27,7 @@ namespace SteamMatchTogether
                 // The native call returns the result boxed, so it is unboxed and read as a bool;
                 // this runs only after the exception check, since a failed call leaves nothing
                 // valid to unbox.
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
 
             /// <summary>

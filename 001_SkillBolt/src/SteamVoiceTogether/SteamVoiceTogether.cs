@@ -311,7 +311,7 @@ namespace SteamVoiceTogether
 			// The native call returns the ulong boxed, so the result pointer is unboxed and read
 			// as 8 bytes; a failed call has already thrown on the line above, so this is never
 			// reached with a null result.
-			return *(ulong*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+			return *(ulong*)IL2CPP.il2cpp_object_unbox(value);
 		}
 
 		public unsafe IVoicePlayer CreateVoicePlayer()

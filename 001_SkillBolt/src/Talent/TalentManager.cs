@@ -43,7 +43,7 @@ namespace Talent
             {
                 // Writing replaces the game's reference itself; passing null stores a zero
                 // pointer, which every getter then reports as null.
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)TalentManager.NativeFieldInfoPtr_m_AllPlayerTalentDict, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)TalentManager.NativeFieldInfoPtr_m_AllPlayerTalentDict, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -71,7 +71,7 @@ namespace Talent
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)TalentManager.NativeFieldInfoPtr_m_TalentDict, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)TalentManager.NativeFieldInfoPtr_m_TalentDict, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -100,7 +100,7 @@ namespace Talent
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)TalentManager.NativeFieldInfoPtr_m_ChooseDict, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)TalentManager.NativeFieldInfoPtr_m_ChooseDict, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -184,7 +184,7 @@ namespace Talent
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)TalentManager.NativeFieldInfoPtr_m_TPTimer, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)TalentManager.NativeFieldInfoPtr_m_TPTimer, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -234,7 +234,7 @@ namespace Talent
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)TalentManager.NativeFieldInfoPtr_TalentDescDict, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)TalentManager.NativeFieldInfoPtr_TalentDescDict, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -258,7 +258,7 @@ namespace Talent
             }
             set
             {
-                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)TalentManager.NativeFieldInfoPtr_TalentNameDict, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)TalentManager.NativeFieldInfoPtr_TalentNameDict, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -566,7 +566,7 @@ namespace Talent
                 }
                 set
                 {
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)CompilerGeneratedClosures.NativeFieldInfoPtr_Instance, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)CompilerGeneratedClosures.NativeFieldInfoPtr_Instance, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -594,7 +594,7 @@ namespace Talent
                 }
                 set
                 {
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)CompilerGeneratedClosures.NativeFieldInfoPtr_CheckIfChoosedPredicate, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value((IntPtr)CompilerGeneratedClosures.NativeFieldInfoPtr_CheckIfChoosedPredicate, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

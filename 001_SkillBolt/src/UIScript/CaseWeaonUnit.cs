@@ -198,7 +198,7 @@ namespace UIScript
 				// Field offsets are read from the runtime on each access instead of being fixed,
 				// so the layout of the native object decides where the value lives.
 				uint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_u3dWeaponPanel);
-				var ptr = (IntPtr)((byte*) (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offset);
+				var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offset);
 				var intPtr = *(IntPtr*)ptr;
 				Transform result;
 				
@@ -227,7 +227,7 @@ namespace UIScript
 			get
 			{
 				uint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_u3dLockLogo);
-				var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offset);
+				var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offset);
 				var intPtr = *(IntPtr*)ptr;
 				Transform result;
 
@@ -254,7 +254,7 @@ namespace UIScript
 			get
 			{
 				uint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_u3dCurrent);
-				var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offset);
+				var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offset);
 				var intPtr = *(IntPtr*)ptr;
 				CollectionObject result;
 
@@ -281,7 +281,7 @@ namespace UIScript
 			get
 			{
 				uint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_selfID);
-				var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offset);
+				var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offset);
 
 				// Value fields are read and written in place at the offset with no wrapper; the
 				// int and bool sizes must match the native field types.
@@ -301,7 +301,7 @@ namespace UIScript
 			get
 			{
 				uint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lock);
-				var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offset);
+				var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offset);
 
 				return *(bool*)ptr;
 
@@ -319,7 +319,7 @@ namespace UIScript
 			get
 			{
 				uint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_equip);
-				var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offset);
+				var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offset);
 
 				return *(bool*)ptr;
 

@@ -91,7 +91,7 @@ namespace UIScript
             {
                 // The address is the base of the native object plus the field offset. A collected
                 // or detached proxy makes the NotNull conversion throw before any memory is read.
-                IntPtr mem = (IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__U3dUpgradeButton));
+                IntPtr mem = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__U3dUpgradeButton));
                 IntPtr objectPtr = *(IntPtr*)mem;
                 // A zero pointer comes back as null. Any other value is wrapped in a new proxy on
                 // every read, so two reads of this property never return the same managed
@@ -103,7 +103,7 @@ namespace UIScript
             // later reads report as null.
             set
             {
-                *(IntPtr*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__U3dUpgradeButton)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__U3dUpgradeButton)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -111,14 +111,14 @@ namespace UIScript
         {
             get
             {
-                IntPtr mem = (IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__U3dUpgradeNoMoneyButton));
+                IntPtr mem = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__U3dUpgradeNoMoneyButton));
                 IntPtr objectPtr = *(IntPtr*)mem;
                 return (objectPtr == IntPtr.Zero) ? null : new Transform(objectPtr);
             }
 
             set
             {
-                *(IntPtr*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__U3dUpgradeNoMoneyButton)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__U3dUpgradeNoMoneyButton)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -126,14 +126,14 @@ namespace UIScript
         {
             get
             {
-                IntPtr mem = (IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__name));
+                IntPtr mem = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__name));
                 IntPtr objectPtr = *(IntPtr*)mem;
                 return (objectPtr == IntPtr.Zero) ? null : new TextMeshProUGUI(objectPtr);
             }
 
             set
             {
-                *(IntPtr*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__name)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__name)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -141,14 +141,14 @@ namespace UIScript
         {
             get
             {
-                IntPtr mem = (IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__desc));
+                IntPtr mem = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__desc));
                 IntPtr objectPtr = *(IntPtr*)mem;
                 return (objectPtr == IntPtr.Zero) ? null : new Transform(objectPtr);
             }
 
             set
             {
-                *(IntPtr*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__desc)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__desc)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -156,14 +156,14 @@ namespace UIScript
         {
             get
             {
-                IntPtr mem = (IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__logo));
+                IntPtr mem = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__logo));
                 IntPtr objectPtr = *(IntPtr*)mem;
                 return (objectPtr == IntPtr.Zero) ? null : new Transform(objectPtr);
             }
 
             set
             {
-                *(IntPtr*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__logo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__logo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -171,14 +171,14 @@ namespace UIScript
         {
             get
             {
-                IntPtr mem = (IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__level));
+                IntPtr mem = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__level));
                 IntPtr objectPtr = *(IntPtr*)mem;
                 return (objectPtr == IntPtr.Zero) ? null : new Transform(objectPtr);
             }
 
             set
             {
-                *(IntPtr*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__level)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__level)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -186,14 +186,14 @@ namespace UIScript
         {
             get
             {
-                IntPtr mem = (IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Hide));
+                IntPtr mem = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Hide));
                 IntPtr objectPtr = *(IntPtr*)mem;
                 return (objectPtr == IntPtr.Zero) ? null : new Transform(objectPtr);
             }
 
             set
             {
-                *(IntPtr*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Hide)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Hide)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -205,14 +205,14 @@ namespace UIScript
         {
             get
             {
-                IntPtr mem = (IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LevelList));
+                IntPtr mem = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LevelList));
                 IntPtr objectPtr = *(IntPtr*)mem;
                 return (objectPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Transform>(objectPtr);
             }
 
             set
             {
-                *(IntPtr*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LevelList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LevelList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -220,14 +220,14 @@ namespace UIScript
         {
             get
             {
-                IntPtr mem = (IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TypeN));
+                IntPtr mem = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TypeN));
                 IntPtr objectPtr = *(IntPtr*)mem;
                 return (objectPtr == IntPtr.Zero) ? null : new Transform(objectPtr);
             }
 
             set
             {
-                *(IntPtr*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TypeN)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TypeN)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -235,14 +235,14 @@ namespace UIScript
         {
             get
             {
-                IntPtr mem = (IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TypeM));
+                IntPtr mem = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TypeM));
                 IntPtr objectPtr = *(IntPtr*)mem;
                 return (objectPtr == IntPtr.Zero) ? null : new Transform(objectPtr);
             }
 
             set
             {
-                *(IntPtr*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TypeM)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TypeM)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -250,14 +250,14 @@ namespace UIScript
         {
             get
             {
-                IntPtr mem = (IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TypeL));
+                IntPtr mem = (IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TypeL));
                 IntPtr objectPtr = *(IntPtr*)mem;
                 return (objectPtr == IntPtr.Zero) ? null : new Transform(objectPtr);
             }
 
             set
             {
-                *(IntPtr*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TypeL)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TypeL)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -267,12 +267,12 @@ namespace UIScript
             {
                 // Value fields are read and written in place at their offset. Nothing is cached
                 // here, so a native change is visible on the next read.
-                return *(int*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SID));
+                return *(int*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SID));
             }
 
             set
             {
-                *(int*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SID)) = value;
+                *(int*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SID)) = value;
             }
         }
 
@@ -280,12 +280,12 @@ namespace UIScript
         {
             get
             {
-                return *(int*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartFram));
+                return *(int*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartFram));
             }
 
             set
             {
-                *(int*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartFram)) = value;
+                *(int*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartFram)) = value;
             }
         }
 
@@ -293,12 +293,12 @@ namespace UIScript
         {
             get
             {
-                return *(int*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThreshFrame));
+                return *(int*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThreshFrame));
             }
 
             set
             {
-                *(int*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThreshFrame)) = value;
+                *(int*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThreshFrame)) = value;
             }
         }
 
@@ -308,12 +308,12 @@ namespace UIScript
             {
                 // Read as a single byte at the field's offset, which matches the native layout of
                 // a boolean.
-                return *(bool*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allow));
+                return *(bool*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allow));
             }
 
             set
             {
-                *(bool*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allow)) = value;
+                *(bool*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allow)) = value;
             }
         }
 
@@ -323,14 +323,14 @@ namespace UIScript
             {
                 // The native string is converted to a new managed string on every read. A zero
                 // pointer comes back as null.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerEventSTR)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerEventSTR)));
             }
 
             // The setter allocates a new native string from the managed value and stores its
             // pointer in the field.
             set
             {
-                *(IntPtr*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerEventSTR)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerEventSTR)) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 
@@ -338,12 +338,12 @@ namespace UIScript
         {
             get
             {
-                return *(int*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upcost));
+                return *(int*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upcost));
             }
 
             set
             {
-                *(int*)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upcost)) = value;
+                *(int*)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upcost)) = value;
             }
         }
 

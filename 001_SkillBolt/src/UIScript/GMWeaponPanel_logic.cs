@@ -165,7 +165,7 @@ namespace UIScript
 				// The field offset is looked up on every access rather than cached, so the read
 				// always follows the runtime's current layout; the pointer is dereferenced
 				// directly, with no type check on what is stored there.
-				IntPtr value = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FriendLst));
+				IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FriendLst));
 				// A null native pointer comes back as null, while every non-null pointer gets a
 				// fresh wrapper, so two reads of the same list give distinct managed objects over
 				// one native list.
@@ -173,7 +173,7 @@ namespace UIScript
 			}
 			set
 			{
-				*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FriendLst)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FriendLst)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -199,12 +199,12 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_U3DLoopScrollComp));
+				IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_U3DLoopScrollComp));
 				return (value == IntPtr.Zero) ? null : new LoopVerticalScrollRect(value);
 			}
 			set
 			{
-				*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_U3DLoopScrollComp)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_U3DLoopScrollComp)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -212,12 +212,12 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OneWeapon));
+				IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OneWeapon));
 				return (value == IntPtr.Zero) ? null : new Transform(value);
 			}
 			set
 			{
-				*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OneWeapon)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OneWeapon)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -229,12 +229,12 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WeaponDict));
+				IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WeaponDict));
 				return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, Transform>(value);
 			}
 			set
 			{
-				*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WeaponDict)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WeaponDict)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 

@@ -366,7 +366,7 @@ namespace UIScript
 			set
 			{
 				// Assigning null stores zero in the native field.
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(PCControllerHotkeyManager.NativeFieldInfoPtr_m_instance, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(PCControllerHotkeyManager.NativeFieldInfoPtr_m_instance, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -378,7 +378,7 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_HotKeyMap));
+				IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_HotKeyMap));
 				// A zero pointer in the field becomes null. Otherwise each read builds a new list
 				// wrapper over what the field points to.
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
@@ -388,7 +388,7 @@ namespace UIScript
 			// reports as null.
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_HotKeyMap)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_HotKeyMap)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -400,13 +400,13 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_WeaponSwitchLst));
+				IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_WeaponSwitchLst));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<int>(intPtr2) : null;
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_WeaponSwitchLst)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_WeaponSwitchLst)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -414,13 +414,13 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_Weaponlst));
+				IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_Weaponlst));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<int>(intPtr2) : null;
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_Weaponlst)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_Weaponlst)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -431,13 +431,13 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_Switchweapon));
+				IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_Switchweapon));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				return (intPtr2 != IntPtr.Zero) ? new HoldPressObject(intPtr2) : null;
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_Switchweapon)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_m_Switchweapon)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -449,12 +449,12 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_PerfromStateEventStr));
+				IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_PerfromStateEventStr));
 				return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_PerfromStateEventStr)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_PerfromStateEventStr)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -465,14 +465,14 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_longPress));
+				IntPtr intPtr = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_longPress));
 				// Any nonzero byte reads as true, not only 1.
 				return *(sbyte*)((void*)intPtr) != 0;
 			}
 			// Writes the value as one byte, so true is stored as 1.
 			set
 			{
-				*(bool*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_longPress)) = value;
+				*(bool*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(PCControllerHotkeyManager.NativeFieldInfoPtr_longPress)) = value;
 			}
 		}
 

@@ -36,7 +36,7 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
             // The field's address is the object's base pointer plus the offset the runtime reports
             // for this field handle. The offset is fetched on every access and never cached in the
             // wrapper.
-            IntPtr intPtr = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_failTip));
+            IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_failTip));
             // The slot holds a reference to another native object. Only the pointer is read here;
             // nothing is copied.
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
@@ -60,14 +60,14 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
         // lifecycle or change notification runs on the native side.
         set
         {
-            *(IntPtr*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_failTip)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_failTip)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
         }
     }
     public unsafe GameObject successTip
     {
         get
         {
-            IntPtr intPtr = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_successTip));
+            IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_successTip));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             GameObject result;
             if (intPtr2 == IntPtr.Zero)
@@ -82,14 +82,14 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
         }
         set
         {
-            *(IntPtr*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_successTip)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_successTip)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
         }
     }
     public unsafe GameObject sliderArrow
     {
         get
         {
-            IntPtr intPtr = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_sliderArrow));
+            IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_sliderArrow));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             GameObject result;
             if (intPtr2 == IntPtr.Zero)
@@ -104,14 +104,14 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
         }
         set
         {
-            *(IntPtr*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_sliderArrow)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_sliderArrow)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
         }
     }
     public unsafe Slider slider
     {
         get
         {
-            IntPtr intPtr = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_slider));
+            IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_slider));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Slider result;
             if (intPtr2 == IntPtr.Zero)
@@ -126,14 +126,14 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
         }
         set
         {
-            *(IntPtr*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_slider)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_slider)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
         }
     }
     public unsafe TextMeshProUGUI task
     {
         get
         {
-            IntPtr intPtr = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_task));
+            IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_task));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             TextMeshProUGUI result;
             if (intPtr2 == IntPtr.Zero)
@@ -148,14 +148,14 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
         }
         set
         {
-            *(IntPtr*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_task)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_task)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
         }
     }
     public unsafe TextMeshProUGUI time
     {
         get
         {
-            IntPtr intPtr = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_time));
+            IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_time));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             TextMeshProUGUI result;
             if (intPtr2 == IntPtr.Zero)
@@ -170,14 +170,14 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
         }
         set
         {
-            *(IntPtr*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_time)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_time)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
         }
     }
     public unsafe GameObject scheduleDialog
     {
         get
         {
-            IntPtr intPtr = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_scheduleDialog));
+            IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_scheduleDialog));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             GameObject result;
             if (intPtr2 == IntPtr.Zero)
@@ -192,7 +192,7 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
         }
         set
         {
-            *(IntPtr*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_scheduleDialog)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_scheduleDialog)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
         }
     }
     /// <summary>
@@ -203,7 +203,7 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
     {
         get
         {
-            IntPtr value = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_isRunning));
+            IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_isRunning));
             // Value-type fields are read by reinterpreting the bytes at the offset. The C# type
             // here must match the native field's layout exactly, or neighbouring fields get read
             // or overwritten.
@@ -211,31 +211,31 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
         }
         set
         {
-            *(bool*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_isRunning)) = value;
+            *(bool*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_isRunning)) = value;
         }
     }
     public unsafe int npcID
     {
         get
         {
-            IntPtr value = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_npcID));
+            IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_npcID));
             return *(int*)(void*)value;
         }
         set
         {
-            *(int*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_npcID)) = value;
+            *(int*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_npcID)) = value;
         }
     }
     public unsafe int countDownTime
     {
         get
         {
-            IntPtr value = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_countDownTime));
+            IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_countDownTime));
             return *(int*)(void*)value;
         }
         set
         {
-            *(int*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_countDownTime)) = value;
+            *(int*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_countDownTime)) = value;
         }
     }
     /// <summary>
@@ -245,24 +245,24 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
     {
         get
         {
-            IntPtr value = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_timer));
+            IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_timer));
             return *(float*)(void*)value;
         }
         set
         {
-            *(float*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_timer)) = value;
+            *(float*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_timer)) = value;
         }
     }
     public unsafe bool canCountDown
     {
         get
         {
-            IntPtr value = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_canCountDown));
+            IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_canCountDown));
             return *(bool*)(void*)value;
         }
         set
         {
-            *(bool*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_canCountDown)) = value;
+            *(bool*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_canCountDown)) = value;
         }
     }
     /// <summary>
@@ -272,19 +272,19 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
     {
         get
         {
-            IntPtr value = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_curPathIndex));
+            IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_curPathIndex));
             return *(int*)(void*)value;
         }
         set
         {
-            *(int*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_curPathIndex)) = value;
+            *(int*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_curPathIndex)) = value;
         }
     }
     public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Vector3> pathPosList
     {
         get
         {
-            IntPtr intPtr = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_pathPosList));
+            IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_pathPosList));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Il2CppSystem.Collections.Generic.List<UnityEngine.Vector3> result;
             if (intPtr2 == IntPtr.Zero)
@@ -301,7 +301,7 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
         }
         set
         {
-            *(IntPtr*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_pathPosList)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_pathPosList)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
         }
     }
     /// <summary>
@@ -312,50 +312,50 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
     {
         get
         {
-            IntPtr value = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_totalDistance));
+            IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_totalDistance));
             return *(float*)(void*)value;
         }
         set
         {
-            *(float*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_totalDistance)) = value;
+            *(float*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_totalDistance)) = value;
         }
     }
     public unsafe float curDistance
     {
         get
         {
-            IntPtr value = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_curDistance));
+            IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_curDistance));
             return *(float*)(void*)value;
         }
         set
         {
-            *(float*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_curDistance)) = value;
+            *(float*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_curDistance)) = value;
         }
     }
     public unsafe UnityEngine.Vector3 lastPos
     {
         get
         {
-            IntPtr value = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_lastPos));
+            IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_lastPos));
             // The vector is copied out by value. Changing the returned struct does not change the
             // native field; write it back through the setter.
             return *(UnityEngine.Vector3*)(void*)value;
         }
         set
         {
-            *(UnityEngine.Vector3*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_lastPos)) = value;
+            *(UnityEngine.Vector3*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_lastPos)) = value;
         }
     }
     public unsafe UnityEngine.Vector3 curPos
     {
         get
         {
-            IntPtr value = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_curPos));
+            IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_curPos));
             return *(UnityEngine.Vector3*)(void*)value;
         }
         set
         {
-            *(UnityEngine.Vector3*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_curPos)) = value;
+            *(UnityEngine.Vector3*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_curPos)) = value;
         }
     }
     /// <summary>
@@ -365,19 +365,19 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
     {
         get
         {
-            IntPtr value = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_disInternal));
+            IntPtr value = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_disInternal));
             return *(float*)(void*)value;
         }
         set
         {
-            *(float*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_disInternal)) = value;
+            *(float*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_disInternal)) = value;
         }
     }
     public unsafe UnityEngine.Animator carAni
     {
         get
         {
-            IntPtr intPtr = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_carAni));
+            IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_carAni));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             UnityEngine.Animator result;
             if (intPtr2 == IntPtr.Zero)
@@ -392,14 +392,14 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
         }
         set
         {
-            *(IntPtr*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_carAni)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_carAni)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
         }
     }
     public unsafe NewPlayerObject carObject
     {
         get
         {
-            IntPtr intPtr = IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_carObject));
+            IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_carObject));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             NewPlayerObject result;
             if (intPtr2 == IntPtr.Zero)
@@ -414,7 +414,7 @@ public class PCEscortCarPanel_Logic : CLogicBaseUIForm
         }
         set
         {
-            *(IntPtr*)(void*)IntPtr.Add((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_carObject)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)(void*)IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (int)IL2CPP.il2cpp_field_get_offset(PCEscortCarPanel_Logic.NativeFieldInfoPtr_carObject)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
         }
     }
     /// <summary>

@@ -20,7 +20,7 @@ namespace UIScript
                 // reports for m_Setting. The offset is read on every access and is never cached. A
                 // null this throws before any memory is touched, because of the NotNull
                 // conversion.
-                var __field_pointer = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Setting));
+                var __field_pointer = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Setting));
                 var __fieldValue = *(IntPtr*)__field_pointer;
                 // A native null maps to a managed null. Otherwise each read wraps the same native
                 // object in a new Transform, so two reads are not reference-equal even when they
@@ -34,14 +34,14 @@ namespace UIScript
             // barrier is issued by this code.
             set
             {
-                *(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Setting)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Setting)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         public unsafe UnityEngine.Transform m_Esc
         {
             get
             {
-                var __field_pointer = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Esc));
+                var __field_pointer = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Esc));
                 var __fieldValue = *(IntPtr*)__field_pointer;
                 UnityEngine.Transform result; if (__fieldValue == IntPtr.Zero) result = null;
                 else result = new UnityEngine.Transform(__fieldValue);
@@ -49,14 +49,14 @@ namespace UIScript
             }
             set
             {
-                *(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Esc)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Esc)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         public unsafe UnityEngine.Transform m_TipsArea
         {
             get
             {
-                var __field_pointer = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TipsArea));
+                var __field_pointer = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TipsArea));
                 var __fieldValue = *(IntPtr*)__field_pointer;
                 UnityEngine.Transform result; if (__fieldValue == IntPtr.Zero) result = null;
                 else result = new UnityEngine.Transform(__fieldValue);
@@ -64,7 +64,7 @@ namespace UIScript
             }
             set
             {
-                *(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TipsArea)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TipsArea)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         public unsafe BaseKeybinding m_Button
@@ -74,7 +74,7 @@ namespace UIScript
                 // This follows the same layout as the Transform fields, but the wrapped value is a
                 // BaseKeybinding. A read with nothing assigned still returns null rather than an
                 // empty wrapper.
-                var __field_pointer = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Button));
+                var __field_pointer = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Button));
                 var __fieldValue = *(IntPtr*)__field_pointer;
                 BaseKeybinding result; if (__fieldValue == IntPtr.Zero) result = null;
                 else result = new BaseKeybinding(__fieldValue);
@@ -82,14 +82,14 @@ namespace UIScript
             }
             set
             {
-                *(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Button)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Button)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         public unsafe UnityEngine.Transform m_FeedBackButton
         {
             get
             {
-                var __field_pointer = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FeedBackButton));
+                var __field_pointer = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FeedBackButton));
                 var __fieldValue = *(IntPtr*)__field_pointer;
                 UnityEngine.Transform result; if (__fieldValue == IntPtr.Zero) result = null;
                 else result = new UnityEngine.Transform(__fieldValue);
@@ -97,14 +97,14 @@ namespace UIScript
             }
             set
             {
-                *(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FeedBackButton)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FeedBackButton)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         public unsafe UnityEngine.Transform m_FeedBackPanel
         {
             get
             {
-                var __field_pointer = (IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FeedBackPanel));
+                var __field_pointer = (IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FeedBackPanel));
                 var __fieldValue = *(IntPtr*)__field_pointer;
                 UnityEngine.Transform result; if (__fieldValue == IntPtr.Zero) result = null;
                 else result = new UnityEngine.Transform(__fieldValue);
@@ -112,7 +112,7 @@ namespace UIScript
             }
             set
             {
-                *(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FeedBackPanel)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FeedBackPanel)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         
@@ -283,7 +283,7 @@ namespace UIScript
                 {
                     // Stores the raw pointer in the static slot. Assigning null clears it, and the
                     // native side would then have to rebuild the cache on its next use.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObGaUnique_0, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObGaUnique_0, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public static unsafe BaseKeybinding.GameLogic field_Public_Static_GameLogic_0
@@ -299,7 +299,7 @@ namespace UIScript
                     // Replaces the cached delegate that the native OnEnable reuses. A value set
                     // here is picked up by later OnEnable calls instead of the native lambda, as
                     // long as the slot is non-null.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_GameLogic_0, (void*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_GameLogic_0, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             

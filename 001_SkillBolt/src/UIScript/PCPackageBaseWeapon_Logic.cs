@@ -240,7 +240,7 @@ namespace UIScript
 			{
 				// The field address is the object base plus an offset the runtime reports. This
 				// follows the native layout rather than a layout hard-coded here.
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Name));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Name));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				TextMeshProUGUI result;
 				// A zero field maps to null. Any other value builds a new wrapper on every read,
@@ -260,7 +260,7 @@ namespace UIScript
 			// field.
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Name)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Name)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -268,7 +268,7 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Desc));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Desc));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				TextMeshProUGUI result;
 				if (intPtr2 == IntPtr.Zero)
@@ -283,7 +283,7 @@ namespace UIScript
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Desc)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Desc)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -291,7 +291,7 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Level));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Level));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				TextMeshProUGUI result;
 				if (intPtr2 == IntPtr.Zero)
@@ -306,7 +306,7 @@ namespace UIScript
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Level)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Level)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -314,7 +314,7 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Att));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Att));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				TextMeshProUGUI result;
 				if (intPtr2 == IntPtr.Zero)
@@ -329,7 +329,7 @@ namespace UIScript
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Att)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Att)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -337,7 +337,7 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Crt));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Crt));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				TextMeshProUGUI result;
 				if (intPtr2 == IntPtr.Zero)
@@ -352,7 +352,7 @@ namespace UIScript
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Crt)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Crt)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -360,7 +360,7 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Bullet));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Bullet));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				TextMeshProUGUI result;
 				if (intPtr2 == IntPtr.Zero)
@@ -375,7 +375,7 @@ namespace UIScript
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Bullet)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Bullet)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -383,7 +383,7 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Mag));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Mag));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				TextMeshProUGUI result;
 				if (intPtr2 == IntPtr.Zero)
@@ -398,7 +398,7 @@ namespace UIScript
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Mag)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Mag)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -409,7 +409,7 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_IconLogo));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_IconLogo));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				UnityEngine.UI.Image result;
 				if (intPtr2 == IntPtr.Zero)
@@ -424,7 +424,7 @@ namespace UIScript
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_IconLogo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_IconLogo)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -435,7 +435,7 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Right));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Right));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				GameObject result;
 				if (intPtr2 == IntPtr.Zero)
@@ -450,7 +450,7 @@ namespace UIScript
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Right)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_m_Right)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -462,12 +462,12 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_weaponObjectId));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_weaponObjectId));
 				return *(int*)intPtr;
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_weaponObjectId)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_weaponObjectId)) = value;
 			}
 		}
 
@@ -480,12 +480,12 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_eventName));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_eventName));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_eventName)) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPackageBaseWeapon_Logic.NativeFieldInfoPtr_eventName)) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 	}

@@ -58,7 +58,7 @@ namespace UIScript
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(PCPanelEffectDefine.NativeFieldInfoPtr_ShieldRecover, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(PCPanelEffectDefine.NativeFieldInfoPtr_ShieldRecover, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace UIScript
 			{
 				// The field address is the native object pointer plus the field's runtime offset;
 				// a wrapper with a null pointer throws here before any read.
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPanelEffectManager.NativeFieldInfoPtr_m_ShieldRecover));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPanelEffectManager.NativeFieldInfoPtr_m_ShieldRecover));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Transform result;
 				// A zero pointer in the native field comes back as null rather than as a Transform
@@ -33,7 +33,7 @@ namespace UIScript
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPanelEffectManager.NativeFieldInfoPtr_m_ShieldRecover)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPanelEffectManager.NativeFieldInfoPtr_m_ShieldRecover)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace UIScript
 			set
 			{
 				// Setting null stores a zero pointer, which the getter then reports as null.
-				IL2CPP.il2cpp_field_static_set_value(PCPanelEffectManager.NativeFieldInfoPtr_m_instance, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(PCPanelEffectManager.NativeFieldInfoPtr_m_instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -117,12 +117,12 @@ namespace UIScript
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPanelEffectManager.NativeFieldInfoPtr_ShiledRecoverID));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPanelEffectManager.NativeFieldInfoPtr_ShiledRecoverID));
 				return *(int*)intPtr;
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPanelEffectManager.NativeFieldInfoPtr_ShiledRecoverID)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PCPanelEffectManager.NativeFieldInfoPtr_ShiledRecoverID)) = value;
 			}
 		}
 

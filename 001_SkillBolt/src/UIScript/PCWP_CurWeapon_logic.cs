@@ -280,7 +280,7 @@ namespace UIScript
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Reads the bool payload directly out of the boxed object's data. The cast has to
             // match the declared return type bound in the static constructor, which is bool.
-            return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+            return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
         }
 
         public unsafe bool CanShowReloadTips()
@@ -292,7 +292,7 @@ namespace UIScript
             // next line has to come before the unbox.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(PCWP_CurWeapon_logic.NativeMethodInfoPtr_CanShowReloadTips_Private_Boolean_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+            return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
         }
 
         public unsafe void ShowReloadTips(Il2CppReferenceArray<Il2CppSystem.Object> args)
@@ -373,7 +373,7 @@ namespace UIScript
             // would read a result that may not exist.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(PCWP_CurWeapon_logic.NativeMethodInfoPtr_OnDelForbidFilter, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+            return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
         }
 
         /// <summary>
@@ -1462,7 +1462,7 @@ namespace UIScript
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(PCWP_CurWeapon_logic.FillBulletSkillClosure.NativeMethodInfoPtr_FillBulletSkillCallback, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+                return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
             }
 
             static FillBulletSkillClosure()

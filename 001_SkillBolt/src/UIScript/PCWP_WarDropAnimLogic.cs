@@ -76,7 +76,7 @@ public class PCWP_WarDropAnimLogic : CLogicBaseUIForm
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(PCWP_WarDropAnimLogic.NativeFieldInfoPtr_m_Anim, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(PCWP_WarDropAnimLogic.NativeFieldInfoPtr_m_Anim, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -433,7 +433,7 @@ namespace UIScript
             // The native call returns a boxed boolean. It is unboxed and read in place, so a null
             // result from the invoke would be dereferenced here; the exception check above runs
             // first so that native failures surface as managed exceptions before this read.
-            return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr));
+            return *(bool*)(IL2CPP.il2cpp_object_unbox(ptr));
         }
 
         /// <summary>

@@ -52,7 +52,7 @@ public class SettingSlider_logic : CLogicBaseUIForm
 		
 		set
 		{
-			*(int*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SID)) = value;
+			*(int*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SID)) = value;
 		}
 	}
 
@@ -65,7 +65,7 @@ public class SettingSlider_logic : CLogicBaseUIForm
 		
 		set
 		{
-			*(int*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EventID)) = value;
+			*(int*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_EventID)) = value;
 		}
 	}
 
@@ -81,7 +81,7 @@ public class SettingSlider_logic : CLogicBaseUIForm
 		
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_U3DCurSlider)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_U3DCurSlider)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -96,7 +96,7 @@ public class SettingSlider_logic : CLogicBaseUIForm
 		
 		set
 		{
-			*(bool*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_receiveEvent)) = value;
+			*(bool*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_receiveEvent)) = value;
 		}
 	}
 

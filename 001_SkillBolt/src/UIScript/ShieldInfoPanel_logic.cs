@@ -99,7 +99,7 @@ namespace UIScript
 				// The runtime hands back a boxed float, so the value is read through the unbox
 				// pointer. Any runtime exception is raised before this read, which means the read
 				// never sees an invalid pointer.
-				return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(returned);
+				return *(float*)IL2CPP.il2cpp_object_unbox(returned);
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace UIScript
 				IntPtr exc = IntPtr.Zero;
 				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(ShieldInfoPanel_logic.NativeMethodInfoPtr_get_preAddSdValue_Public_get_Single_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(returned);
+				return *(float*)IL2CPP.il2cpp_object_unbox(returned);
 			}
 		}
 
@@ -130,7 +130,7 @@ namespace UIScript
 				IntPtr exc = IntPtr.Zero;
 				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(ShieldInfoPanel_logic.NativeMethodInfoPtr_get_maxSdValue_Public_get_Single_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(returned);
+				return *(float*)IL2CPP.il2cpp_object_unbox(returned);
 			}
 		}
 
@@ -668,7 +668,7 @@ namespace UIScript
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The runtime returns the bool boxed, so it is unboxed before reading. A null
 				// return would fault here rather than read as false.
-				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(returned);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(returned);
 			}
 
 			public ChangeSdAniClosure(IntPtr pointer) : base(pointer)

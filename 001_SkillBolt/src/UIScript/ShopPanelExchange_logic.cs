@@ -90,7 +90,7 @@ namespace UIScript
 				// The offset comes from the runtime on each read, and a zero pointer at that slot
 				// is returned as null.
 				uint offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_UnlockBUtton);
-				var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offset);
+				var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offset);
 				IntPtr intPtr = *(IntPtr*)ptr;
 
 				Transform result;
@@ -118,7 +118,7 @@ namespace UIScript
 			get
 			{
 				uint offsetr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Button);
-				var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offsetr);
+				var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)offsetr);
 				// A new Transform wrapper is made for each non-zero read, so compare results by
 				// their native pointer rather than by reference.
 				IntPtr intPtr = *(IntPtr*)ptr;

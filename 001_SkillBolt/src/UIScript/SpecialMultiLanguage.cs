@@ -43,7 +43,7 @@ public class SpecialMultiLanguage : UnityEngine.MonoBehaviour
 		// Allocates a new native string from value and stores its pointer in the field.
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -59,7 +59,7 @@ public class SpecialMultiLanguage : UnityEngine.MonoBehaviour
 		
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TMPText)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TMPText)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -74,7 +74,7 @@ public class SpecialMultiLanguage : UnityEngine.MonoBehaviour
 		
 		set
 		{
-			*(bool*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsModifyOnDisable)) = value;
+			*(bool*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsModifyOnDisable)) = value;
 		}
 	}
 

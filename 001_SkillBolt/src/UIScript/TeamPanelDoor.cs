@@ -97,7 +97,7 @@ public class TeamPanelDoor : MonoBehaviour
 		{
 			// The field offset comes from the native class layout, so it is read at each access
 			// instead of being cached.
-			IntPtr value = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_doorAni));
+			IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_doorAni));
 			// A null native pointer maps to null, so no managed wrapper is built around an empty
 			// field.
 			if (value == IntPtr.Zero)
@@ -108,7 +108,7 @@ public class TeamPanelDoor : MonoBehaviour
 		}
 		set
 		{
-			*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_doorAni)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_doorAni)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 

@@ -265,7 +265,7 @@ public class Team_Relic_logic : CLogicBaseUIForm
 		set
 		{
 			// Assigning null stores a zero pointer in the shared static slot.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_U3DViewList, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_U3DViewList, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -357,7 +357,7 @@ public class Team_Relic_logic : CLogicBaseUIForm
 		{
 			// Setting null clears the lookup for every instance, and readers then get null, not an
 			// empty dictionary.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ColObj, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ColObj, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -76,7 +76,7 @@ public class UICtrlRule : UIRuleBase
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The bool result comes back boxed and is unboxed here; this relies on the native method
 		// always returning a boxed value.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>

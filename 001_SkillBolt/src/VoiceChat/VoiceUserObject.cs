@@ -37,7 +37,7 @@ namespace VoiceChat
                 // il2cpp_runtime_invoke returns a boxed object for a value-type result, so the
                 // bool is read by unboxing it; this is only valid once RaiseExceptionIfNecessary
                 // has passed, since after a native exception the result is not a usable box.
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
         public unsafe void SwitchSelfMic()

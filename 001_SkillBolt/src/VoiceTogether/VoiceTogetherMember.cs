@@ -62,7 +62,7 @@ namespace VoiceTogether
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Reads exactly eight bytes from the unboxed value; the return type must stay ulong to
 			// match the native signature.
-			return *(ulong*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr)).ToPointer();
+			return *(ulong*)IL2CPP.il2cpp_object_unbox(ptr).ToPointer();
 		}
 		public unsafe MemberVoiceStat GetStat()
 		{
@@ -72,7 +72,7 @@ namespace VoiceTogether
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Copies the struct out by value, so editing the result does not change the member's
 			// stored stat.
-			return *(MemberVoiceStat*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr)).ToPointer();
+			return *(MemberVoiceStat*)IL2CPP.il2cpp_object_unbox(ptr).ToPointer();
 		}
 		public unsafe void RefreshToListener()
 		{

@@ -27,7 +27,7 @@ namespace Game
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(ControllerHotKeyManagerInstance.NativeFieldInfoPtr_Instance, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(ControllerHotKeyManagerInstance.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -81,7 +81,7 @@ namespace Game
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The Int32 result comes back boxed, so it has to be unboxed and read through the
             // pointer before it can be returned.
-            return *(Int32*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(Int32*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace Game
             *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(handler);
             var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEventWith1Arg_Public_Int32_String_EventHandlerWith1Arg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(Int32*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(Int32*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace Game
             *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(handler);
             var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEventWith2Arg_Public_Int32_String_EventHandlerWith2Arg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(Int32*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(Int32*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace Game
             *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(handler);
             var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddEventWith3Arg_Public_Int32_String_EventHandlerWith3Arg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(Int32*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(Int32*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
 
         /// <summary>

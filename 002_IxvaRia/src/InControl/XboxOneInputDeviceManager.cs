@@ -67,7 +67,7 @@ namespace InControl
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// The native call returns its bool boxed, so it is unboxed and read through the
 			// pointer.
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
 		}
 
 		public static unsafe bool Enable()
@@ -75,7 +75,7 @@ namespace InControl
 			IntPtr obj = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XboxOneInputDeviceManager.NativeMethodInfoPtr_Enable_Internal_Static_Boolean_0, IntPtr.Zero, null, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
 		}
 
 		static XboxOneInputDeviceManager()

@@ -23,7 +23,7 @@ public class CopyAssetsOnError : Il2CppSystem.EventArgs
 			// The native getter returns CopyAssetsError boxed, so the value is read through the
 			// unboxed pointer. This happens only after the exception check, so a result from a
 			// failed call is never dereferenced.
-			return *(CopyAssetsError*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(CopyAssetsError*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 

@@ -61,7 +61,7 @@ public class GlobalPool : Il2CppSystem.Object
         set
         {
             // Assigning null stores a zero pointer, which the getter reads back as null.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_StringBuilderPool, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_StringBuilderPool, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -136,7 +136,7 @@ public class GlobalPool : Il2CppSystem.Object
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObUn1StUnique_0, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObUn1StUnique_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -154,7 +154,7 @@ public class GlobalPool : Il2CppSystem.Object
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_UnityAction_1_StringBuilder_0, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_UnityAction_1_StringBuilder_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -222,7 +222,7 @@ namespace IxvaRia
 			// The runtime returns value-type results boxed, so the bool is read through the
 			// unboxed data pointer. The result is read only after any native exception has been
 			// rethrown.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>
@@ -263,7 +263,7 @@ namespace IxvaRia
 			// ContainsSection call their method handle directly and skip this lookup.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IniFile.NativeMethodInfoPtr_Remove_Public_Virtual_Final_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>
@@ -313,7 +313,7 @@ namespace IxvaRia
 			*(IntPtr*)((ulong)(IntPtr)ptr + (ulong)((long)0 * (long)((ulong)sizeof(IntPtr)))) = IL2CPP.ManagedStringToIl2Cpp(key);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IniFile.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		// Properties
@@ -389,7 +389,7 @@ namespace IxvaRia
 			*(IntPtr*)((ulong)(IntPtr)ptr + (ulong)((long)0 * (long)((ulong)sizeof(IntPtr)))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(item));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IniFile.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_String_IniSection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>
@@ -403,7 +403,7 @@ namespace IxvaRia
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IniFile.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -415,7 +415,7 @@ namespace IxvaRia
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IniFile.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -427,7 +427,7 @@ namespace IxvaRia
 			*(IntPtr*)((ulong)(IntPtr)ptr + (ulong)((long)0 * (long)((ulong)sizeof(IntPtr)))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(item));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IniFile.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_String_IniSection_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>
@@ -548,7 +548,7 @@ namespace IxvaRia
 				// on every access. A fresh wrapper is built around the stored pointer each time,
 				// so two reads give distinct managed objects for the same native dictionary. A
 				// zero pointer comes back as null.
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IniFile.NativeFieldInfoPtr_sections));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IniFile.NativeFieldInfoPtr_sections));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				Il2CppSystem.Collections.Generic.Dictionary<string, IniSection> result;
 				if (intPtr2 == IntPtr.Zero)
@@ -563,7 +563,7 @@ namespace IxvaRia
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IniFile.NativeFieldInfoPtr_sections)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IniFile.NativeFieldInfoPtr_sections)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -575,7 +575,7 @@ namespace IxvaRia
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IniFile.NativeFieldInfoPtr_StringComparer));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IniFile.NativeFieldInfoPtr_StringComparer));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				Il2CppSystem.Collections.Generic.IEqualityComparer<string> result;
 				if (intPtr2 == IntPtr.Zero)
@@ -590,7 +590,7 @@ namespace IxvaRia
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IniFile.NativeFieldInfoPtr_StringComparer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IniFile.NativeFieldInfoPtr_StringComparer)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -601,14 +601,14 @@ namespace IxvaRia
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IniFile.NativeFieldInfoPtr_SaveEmptySections));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IniFile.NativeFieldInfoPtr_SaveEmptySections));
 				// The native field is read as a single bool at its offset. No copy is cached on
 				// the managed side, so each read reflects the current native value.
 				return *(bool*)(void*)intPtr;
 			}
 			set
 			{
-				*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IniFile.NativeFieldInfoPtr_SaveEmptySections)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IniFile.NativeFieldInfoPtr_SaveEmptySections)) = value;
 			}
 		}
 
@@ -636,7 +636,7 @@ namespace IxvaRia
 			{
 				// A null value stores a zero pointer into the static field, and that is seen by
 				// every IniFile.
-				IL2CPP.il2cpp_field_static_set_value(IniFile.NativeFieldInfoPtr_DefaultComparer, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(IniFile.NativeFieldInfoPtr_DefaultComparer, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -666,7 +666,7 @@ namespace IxvaRia
 				*(IntPtr*)((ulong)(IntPtr)ptr + (ulong)((long)1 * (long)((ulong)sizeof(IntPtr)))) = IL2CPP.ManagedStringToIl2Cpp(y);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IniFile.CaseInsensitiveStringComparer.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			/// <summary>
@@ -680,7 +680,7 @@ namespace IxvaRia
 				*(IntPtr*)((ulong)(IntPtr)ptr + (ulong)((long)0 * (long)((ulong)sizeof(IntPtr)))) = IL2CPP.ManagedStringToIl2Cpp(obj);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IniFile.CaseInsensitiveStringComparer.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			public unsafe CaseInsensitiveStringComparer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IniFile.CaseInsensitiveStringComparer>.NativeClassPtr))

@@ -364,7 +364,7 @@ namespace JalmeNix
 			}
 			set
 			{
-				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(JalmeNix.FightRoom.NativeFieldInfoPtr_m_instance, (void*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+				UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(JalmeNix.FightRoom.NativeFieldInfoPtr_m_instance, (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -51,7 +51,7 @@ namespace LuaInterface {
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // il2cpp_runtime_invoke returns value types boxed, so the Int32 is read from the
             // unboxed payload.
-            return *(Int32*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(Int32*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
 
         /// <summary>

@@ -265,13 +265,13 @@ namespace NetBridge
                 // The field address is the object pointer plus the runtime offset. For example, an
                 // object at 0x1000 with a field offset of 0x18 is read at 0x1018. The offset is
                 // looked up on every access and never cached in the property.
-                return *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__curIdx));
+                return *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__curIdx));
             }
             // Writes go straight into native memory with no range check, so any int is accepted,
             // including values that native indexing may not expect.
             set
             {
-                *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__curIdx)) = value;
+                *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__curIdx)) = value;
             }
         }
 
@@ -279,11 +279,11 @@ namespace NetBridge
         {
             get
             {
-                return *(uint*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__mine));
+                return *(uint*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__mine));
             }
             set
             {
-                *(uint*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__mine)) = value;
+                *(uint*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__mine)) = value;
             }
         }
 
@@ -291,11 +291,11 @@ namespace NetBridge
         {
             get
             {
-                return *(uint*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__target));
+                return *(uint*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__target));
             }
             set
             {
-                *(uint*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__target)) = value;
+                *(uint*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__target)) = value;
             }
         }
 
@@ -305,7 +305,7 @@ namespace NetBridge
             {
                 // Reference fields hold a raw object pointer. Zero maps to null below rather than
                 // to a wrapper around address zero.
-                System.IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__dispatcher));
+                System.IntPtr intPtr = *(IntPtr*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__dispatcher));
                 PeerNetworks.IPacketDispatcher result;
                 if (intPtr == (IntPtr)0)
                 {
@@ -323,7 +323,7 @@ namespace NetBridge
             }
             set
             {
-                *(IntPtr*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__dispatcher)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__dispatcher)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -333,11 +333,11 @@ namespace NetBridge
             {
                 // The enum is read with the size of Status, which has to match the native enum's
                 // underlying type, or neighbouring bytes would be read or overwritten.
-                return *(BridgeHandler.Status*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__stat));
+                return *(BridgeHandler.Status*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__stat));
             }
             set
             {
-                *(BridgeHandler.Status*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__stat)) = value;
+                *(BridgeHandler.Status*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__stat)) = value;
             }
         }
 
@@ -347,11 +347,11 @@ namespace NetBridge
             {
                 // One byte, as in the IsOpened result. This raw field can be read without invoking
                 // the native IsOpened method.
-                return *(bool*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__isOpened));
+                return *(bool*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__isOpened));
             }
             set
             {
-                *(bool*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__isOpened)) = value;
+                *(bool*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__isOpened)) = value;
             }
         }
 
@@ -359,11 +359,11 @@ namespace NetBridge
         {
             get
             {
-                return *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__peerRecvedIdx));
+                return *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__peerRecvedIdx));
             }
             set
             {
-                *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__peerRecvedIdx)) = value;
+                *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__peerRecvedIdx)) = value;
             }
         }
 
@@ -373,7 +373,7 @@ namespace NetBridge
             {
                 // The list wrapper views the native list. Adding or removing through it changes
                 // the handler's own received queue, not a copy.
-                System.IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__peerRecvedPacket));
+                System.IntPtr intPtr = *(IntPtr*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__peerRecvedPacket));
                 Il2CppSystem.Collections.Generic.List<BridgeHandler.IdxPacket> result;
                 if (intPtr == (IntPtr)0)
                 {
@@ -388,7 +388,7 @@ namespace NetBridge
             }
             set
             {
-                *(IntPtr*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__peerRecvedPacket)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__peerRecvedPacket)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -396,11 +396,11 @@ namespace NetBridge
         {
             get
             {
-                return *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__bridgeRecvedIdx));
+                return *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__bridgeRecvedIdx));
             }
             set
             {
-                *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__bridgeRecvedIdx)) = value;
+                *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__bridgeRecvedIdx)) = value;
             }
         }
 
@@ -410,7 +410,7 @@ namespace NetBridge
             {
                 // Same native-list view as _peerRecvedPacket, but for packets that arrived through
                 // the relay.
-                System.IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__bridgeRecvedPacket));
+                System.IntPtr intPtr = *(IntPtr*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__bridgeRecvedPacket));
                 Il2CppSystem.Collections.Generic.List<BridgeHandler.IdxPacket> result;
                 if (intPtr == (IntPtr)0)
                 {
@@ -425,7 +425,7 @@ namespace NetBridge
             }
             set
             {
-                *(IntPtr*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__bridgeRecvedPacket)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__bridgeRecvedPacket)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -435,11 +435,11 @@ namespace NetBridge
             {
                 // Together with the two received indices, this tracks how far in-order execution
                 // has progressed; native code alone moves it.
-                return *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__executeIdx));
+                return *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__executeIdx));
             }
             set
             {
-                *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__executeIdx)) = value;
+                *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__executeIdx)) = value;
             }
         }
 
@@ -449,7 +449,7 @@ namespace NetBridge
             {
                 // Zero maps to null, as with the other reference fields. Release and
                 // ReleaseNetClient may leave this null, so read it again after those calls.
-                System.IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__netClient));
+                System.IntPtr intPtr = *(IntPtr*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__netClient));
                 NetBridge.BridgeNetClient result;
                 if (intPtr == (IntPtr)0)
                 {
@@ -464,7 +464,7 @@ namespace NetBridge
             }
             set
             {
-                *(IntPtr*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__netClient)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__netClient)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -474,11 +474,11 @@ namespace NetBridge
             {
                 // The four stat counters are plain ints. Writing them here skips the native
                 // bookkeeping that ClearStatData performs.
-                return *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statPeerRecved));
+                return *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statPeerRecved));
             }
             set
             {
-                *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statPeerRecved)) = value;
+                *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statPeerRecved)) = value;
             }
         }
 
@@ -486,11 +486,11 @@ namespace NetBridge
         {
             get
             {
-                return *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statPeerExecuted));
+                return *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statPeerExecuted));
             }
             set
             {
-                *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statPeerExecuted)) = value;
+                *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statPeerExecuted)) = value;
             }
         }
 
@@ -498,11 +498,11 @@ namespace NetBridge
         {
             get
             {
-                return *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statBridgeRecved));
+                return *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statBridgeRecved));
             }
             set
             {
-                *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statBridgeRecved)) = value;
+                *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statBridgeRecved)) = value;
             }
         }
 
@@ -510,11 +510,11 @@ namespace NetBridge
         {
             get
             {
-                return *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statBridgeExecuted));
+                return *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statBridgeExecuted));
             }
             set
             {
-                *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statBridgeExecuted)) = value;
+                *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.NativeFieldInfoPtr__statBridgeExecuted)) = value;
             }
         }
 
@@ -572,11 +572,11 @@ namespace NetBridge
                 {
                     // The offset is applied to the boxed object pointer, the same way as for the
                     // outer class fields.
-                    return *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.IdxPacket.NativeFieldInfoPtr_idx));
+                    return *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.IdxPacket.NativeFieldInfoPtr_idx));
                 }
                 set
                 {
-                    *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.IdxPacket.NativeFieldInfoPtr_idx)) = value;
+                    *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.IdxPacket.NativeFieldInfoPtr_idx)) = value;
                 }
             }
 
@@ -586,7 +586,7 @@ namespace NetBridge
                 {
                     // A null packet pointer in an entry maps to null, so code draining the lists
                     // has to allow for entries without a packet.
-                    System.IntPtr intPtr = *(IntPtr*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.IdxPacket.NativeFieldInfoPtr_packet));
+                    System.IntPtr intPtr = *(IntPtr*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.IdxPacket.NativeFieldInfoPtr_packet));
                     IxvaRia.NetPacketInterface.IPacket result;
                     if (intPtr == (IntPtr)0)
                     {
@@ -601,7 +601,7 @@ namespace NetBridge
                 }
                 set
                 {
-                    *(IntPtr*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.IdxPacket.NativeFieldInfoPtr_packet)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(BridgeHandler.IdxPacket.NativeFieldInfoPtr_packet)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 

@@ -163,7 +163,7 @@ namespace PeerNetworks
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-        public unsafe static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle((IntPtr)IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr));
+        public unsafe static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<PacketHelper>.NativeClassPtr));
     }
 
     public class PeerPacketPoolAdapter : Il2CppSystem.Object
@@ -337,6 +337,6 @@ namespace PeerNetworks
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-        public unsafe static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle((IntPtr)IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr));
+        public unsafe static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<PeerPacketPoolAdapter>.NativeClassPtr));
     }
 }

@@ -179,7 +179,7 @@ namespace RemoteStorage
 			// The native invoke returns a boxed Boolean; unboxing yields a pointer to its payload,
 			// which is read as bool. This assumes the call did not throw, which the preceding
 			// check guarantees.
-			return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe void WriteAsync(string file, UnhollowerBaseLib.Il2CppStructArray<byte> message)
@@ -238,7 +238,7 @@ namespace RemoteStorage
 			*ptr = (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
 			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IRemoteStorageDispatch.NativeMethodInfoPtr_FileDelete_Public_Abstract_Virtual_New_Boolean_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
-			return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe bool FileExists(string file)
@@ -249,7 +249,7 @@ namespace RemoteStorage
 			*ptr = (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(file);
 			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IRemoteStorageDispatch.NativeMethodInfoPtr_FileExists_Public_Abstract_Virtual_New_Boolean_String_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
-			return *(bool*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe long GetFileTimestamp(string file)
@@ -262,7 +262,7 @@ namespace RemoteStorage
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The Int64 result is unboxed the same way as the Boolean results; reading it with a
 			// narrower type would drop the high bits.
-			return *(long*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(long*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe int GetFileSize(string file)
@@ -274,7 +274,7 @@ namespace RemoteStorage
 			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IRemoteStorageDispatch.NativeMethodInfoPtr_GetFileSize_Public_Abstract_Virtual_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 			// Size comes back as Int32, so the value can never exceed int.MaxValue.
-			return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe int GetFileCount()
@@ -285,7 +285,7 @@ namespace RemoteStorage
 			// an empty stack array.
 			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), IRemoteStorageDispatch.NativeMethodInfoPtr_GetFileCount_Public_Abstract_Virtual_New_Int32_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
-			return *(int*)(IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		/// <summary>

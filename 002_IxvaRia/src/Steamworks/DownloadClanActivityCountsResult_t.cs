@@ -56,7 +56,7 @@ namespace Steamworks
 					// The exception must be raised before the unbox below, since a failed call
 					// leaves no valid result object.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 				}
 			}
 

@@ -47,7 +47,7 @@ namespace Steamworks
 				{
 					// Passing null stores a zero pointer, which clears the native field rather
 					// than leaving the old handler in place.
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.GameConnectedChatJoin_t.NativeFieldInfoPtr__callbackAction, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.GameConnectedChatJoin_t.NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -62,7 +62,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.GameConnectedChatJoin_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.GameConnectedChatJoin_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -89,7 +89,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.GameConnectedChatJoin_t.NativeFieldInfoPtr__callbackBase, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.GameConnectedChatJoin_t.NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

@@ -63,7 +63,7 @@ namespace Steamworks
 					// The exception slot must be checked before the result is unboxed, because on
 					// a native throw the returned object pointer is not a valid box.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+					return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 				}
 			}
 
@@ -210,7 +210,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.GameConnectedChatLeave_t.NativeFieldInfoPtr__callbackAction, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.GameConnectedChatLeave_t.NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -227,7 +227,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.GameConnectedChatLeave_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.GameConnectedChatLeave_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -254,7 +254,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.GameConnectedChatLeave_t.NativeFieldInfoPtr__callbackBase, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.GameConnectedChatLeave_t.NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

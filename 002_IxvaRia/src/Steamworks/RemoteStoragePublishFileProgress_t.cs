@@ -29,7 +29,7 @@ namespace Steamworks
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The native getter returns a boxed int. Unboxing gives the address of its
                     // value, which is then read as an int.
-                    return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(obj);
                 }
             }
 

@@ -21,7 +21,7 @@ namespace Steamworks
                     IntPtr* ptr = null;
                     IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(obj);
                 }
             }
 

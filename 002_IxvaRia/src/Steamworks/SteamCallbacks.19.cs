@@ -73,7 +73,7 @@ namespace Steamworks
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The invoke returns a boxed Int32 object, so the value is read through the
                     // unboxed data pointer rather than from the returned pointer itself.
-                    return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(value);
                 }
             }
 
@@ -284,7 +284,7 @@ namespace Steamworks
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The boxed return value is unboxed only after the exception check on the line
                     // above has passed.
-                    return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(value);
                 }
             }
 

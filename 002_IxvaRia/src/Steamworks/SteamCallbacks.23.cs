@@ -42,7 +42,7 @@ namespace Steamworks
 				{
 					// Stores the native pointer of the value. A null value stores a zero pointer,
 					// which clears the field.
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.HTML_CanGoBackAndForward_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.HTML_CanGoBackAndForward_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -77,7 +77,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.HTML_CanGoBackAndForward_t.NativeFieldInfoPtr__callbackBase, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.HTML_CanGoBackAndForward_t.NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -204,7 +204,7 @@ namespace Steamworks
 				{
 					// Assigning replaces the stored native delegate outright. Unlike
 					// RegisterCallback, it does not go through the native registration logic.
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.HTML_HorizontalScroll_t.NativeFieldInfoPtr__callbackAction, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.HTML_HorizontalScroll_t.NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -228,7 +228,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.HTML_HorizontalScroll_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.HTML_HorizontalScroll_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -262,7 +262,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.HTML_HorizontalScroll_t.NativeFieldInfoPtr__callbackBase, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.HTML_HorizontalScroll_t.NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -292,7 +292,7 @@ namespace Steamworks
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native call returns the int boxed as an object, so its payload is read
 					// through the unbox pointer.
-					return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -389,7 +389,7 @@ namespace Steamworks
 					// own static constructor in another partial part.
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.HTML_VerticalScroll_t.NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0, IntPtr.Zero, ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 

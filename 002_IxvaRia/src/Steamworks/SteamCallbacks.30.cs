@@ -44,7 +44,7 @@ namespace Steamworks
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.SteamInventoryResultReady_t.NativeFieldInfoPtr__callbackAction, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.SteamInventoryResultReady_t.NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -72,7 +72,7 @@ namespace Steamworks
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.SteamInventoryResultReady_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.SteamInventoryResultReady_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -110,7 +110,7 @@ namespace Steamworks
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.SteamInventoryResultReady_t.NativeFieldInfoPtr__callbackBase, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.SteamInventoryResultReady_t.NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -349,7 +349,7 @@ namespace Steamworks
                 // throwing.
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.SteamInventoryFullUpdate_t.NativeFieldInfoPtr__callbackAction, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.SteamInventoryFullUpdate_t.NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -377,7 +377,7 @@ namespace Steamworks
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.SteamInventoryFullUpdate_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.SteamInventoryFullUpdate_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -418,7 +418,7 @@ namespace Steamworks
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.SteamInventoryFullUpdate_t.NativeFieldInfoPtr__callbackBase, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.SteamInventoryFullUpdate_t.NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

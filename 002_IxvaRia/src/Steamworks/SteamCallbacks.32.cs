@@ -20,7 +20,7 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native getter returns a boxed Int32, so the result must be unboxed and read
 				// through a pointer, not cast from the returned handle.
-				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(num);
+				return *(int*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 
@@ -295,7 +295,7 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
 				// pointer.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Unbox first; the boxed Int32 handle itself is not the count.
-				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(num);
+				return *(int*)IL2CPP.il2cpp_object_unbox(num);
 			}
 		}
 

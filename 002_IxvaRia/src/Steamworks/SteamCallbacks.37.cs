@@ -136,7 +136,7 @@ namespace Steamworks
 					// The runtime hands back the int boxed, so it is unboxed and dereferenced
 					// here; a failed call has already thrown on the line above, before this
 					// pointer is read.
-					return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+					return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 				}
 			}
 
@@ -362,7 +362,7 @@ namespace Steamworks
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The returned object is a boxed int; the exception check above runs first so
 					// a failed call never reaches this unbox.
-					return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+					return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 				}
 			}
 

@@ -36,7 +36,7 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IntPtr intPtr2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, intPtr2.ToPointer());
 			}
 		}
@@ -236,7 +236,7 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
 			// side.
 			set
 			{
-				IntPtr intPtr2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, intPtr2.ToPointer());
 			}
 		}
@@ -256,7 +256,7 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IntPtr intPtr2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callResultActions, intPtr2.ToPointer());
 			}
 		}
@@ -289,7 +289,7 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IntPtr intPtr2 = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, intPtr2.ToPointer());
 			}
 		}

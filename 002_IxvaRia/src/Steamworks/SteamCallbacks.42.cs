@@ -101,7 +101,7 @@ public unsafe sealed partial class SteamCallbacks : Il2CppSystem.Object
                 // The native getter returns its int boxed, so the value has to be unboxed and
                 // dereferenced. The caller gets a snapshot that can change as soon as anyone
                 // registers or unregisters.
-                return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+                return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
         }
 
@@ -281,7 +281,7 @@ public unsafe sealed partial class SteamCallbacks : Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Unboxes the native int result, and it is only valid once the exception check
                 // above has passed.
-                return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+                return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
         }
 

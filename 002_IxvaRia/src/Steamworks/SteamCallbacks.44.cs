@@ -56,7 +56,7 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
 			set
 			{
 				// Assigning null stores a zero pointer, which the getter then reports as null.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -84,7 +84,7 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callResultActions, (void*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -122,7 +122,7 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, (void*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -191,7 +191,7 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
 				Il2CppException.RaiseExceptionIfNecessary(var_exception);
 				// The runtime returns the int boxed; unboxing yields a pointer to the payload,
 				// which is read directly.
-				return *(int*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(val);
+				return *(int*)IL2CPP.il2cpp_object_unbox(val);
 			}
 		}
 
@@ -273,7 +273,7 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -297,7 +297,7 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callResultActions, (void*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -331,7 +331,7 @@ public sealed partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, (void*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

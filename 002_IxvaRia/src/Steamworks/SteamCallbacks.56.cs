@@ -127,7 +127,7 @@ namespace Steamworks
 				{
 					// Stores the native pointer behind the wrapper, so later reads of the field
 					// return that same native object.
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.RemoteStorageUpdateUserPublishedItemVoteResult_t.NativeFieldInfoPtr__callbackAction, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.RemoteStorageUpdateUserPublishedItemVoteResult_t.NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			
@@ -157,7 +157,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.RemoteStorageUpdateUserPublishedItemVoteResult_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.RemoteStorageUpdateUserPublishedItemVoteResult_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			
@@ -197,7 +197,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.RemoteStorageUpdateUserPublishedItemVoteResult_t.NativeFieldInfoPtr__callbackBase, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.RemoteStorageUpdateUserPublishedItemVoteResult_t.NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			
@@ -254,7 +254,7 @@ namespace Steamworks
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The native result arrives as a boxed int, so it is unboxed and dereferenced
 					// to get the count.
-					return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+					return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr));
 				}
 			}
 			
@@ -402,7 +402,7 @@ namespace Steamworks
 				{
 					// Writes the pointer of the given wrapper into the native static field,
 					// replacing the stored handler for every reader.
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.RemoteStorageUserVoteDetails_t.NativeFieldInfoPtr__callbackAction, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.RemoteStorageUserVoteDetails_t.NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			
@@ -431,7 +431,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.RemoteStorageUserVoteDetails_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.RemoteStorageUserVoteDetails_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			

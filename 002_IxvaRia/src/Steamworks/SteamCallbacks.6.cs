@@ -131,7 +131,7 @@ namespace Steamworks
 				{
 					// Writes the native pointer of the given wrapper into the static field,
 					// replacing the action seen by every reader of this field.
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.DownloadClanActivityCountsResult_t.NativeFieldInfoPtr__callbackAction, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.DownloadClanActivityCountsResult_t.NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -161,7 +161,7 @@ namespace Steamworks
 				{
 					// Replaces the whole native dictionary reference; entries held by the previous
 					// dictionary are not copied over.
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.DownloadClanActivityCountsResult_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.DownloadClanActivityCountsResult_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -203,7 +203,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.DownloadClanActivityCountsResult_t.NativeFieldInfoPtr__callbackBase, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.DownloadClanActivityCountsResult_t.NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -329,7 +329,7 @@ namespace Steamworks
 				{
 					// Writes the native pointer of the given wrapper into the static field,
 					// replacing the action seen by every reader of this field.
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.JoinClanChatRoomCompletionResult_t.NativeFieldInfoPtr__callbackAction, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.JoinClanChatRoomCompletionResult_t.NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -359,7 +359,7 @@ namespace Steamworks
 				{
 					// Replaces the whole native dictionary reference; entries held by the previous
 					// dictionary are not copied over.
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.JoinClanChatRoomCompletionResult_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.JoinClanChatRoomCompletionResult_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -400,7 +400,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.JoinClanChatRoomCompletionResult_t.NativeFieldInfoPtr__callbackBase, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.JoinClanChatRoomCompletionResult_t.NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

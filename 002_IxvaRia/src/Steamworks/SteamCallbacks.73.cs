@@ -199,7 +199,7 @@ namespace Steamworks
                     // Any native exception is rethrown here, before the returned object is
                     // unboxed, because the result cannot be used when an exception was set.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    return *(Int32*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+                    return *(Int32*)IL2CPP.il2cpp_object_unbox(ret);
                 }
             }
             /// <summary>
@@ -315,7 +315,7 @@ namespace Steamworks
                     var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Unboxing is only reached after the exception check above has passed.
-                    return *(Int32*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+                    return *(Int32*)IL2CPP.il2cpp_object_unbox(ret);
                 }
             }
             /// <summary>

@@ -37,7 +37,7 @@ namespace Steamworks
 				set
 				{
 					// Assigning null writes a zero pointer, which clears the stored handler.
-					IL2CPP.il2cpp_field_static_set_value(global::Steamworks.SteamCallbacks.NumberOfCurrentPlayers_t.NativeFieldInfoPtr__callbackAction, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(global::Steamworks.SteamCallbacks.NumberOfCurrentPlayers_t.NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -65,7 +65,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(global::Steamworks.SteamCallbacks.NumberOfCurrentPlayers_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(global::Steamworks.SteamCallbacks.NumberOfCurrentPlayers_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -103,7 +103,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(global::Steamworks.SteamCallbacks.NumberOfCurrentPlayers_t.NativeFieldInfoPtr__callbackBase, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(global::Steamworks.SteamCallbacks.NumberOfCurrentPlayers_t.NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -217,7 +217,7 @@ namespace Steamworks
 					// Checked before the result is unboxed, so a managed exception is raised
 					// instead of dereferencing an invalid result pointer.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr2));
+					return *(int*)(IL2CPP.il2cpp_object_unbox(ptr2));
 				}
 			}
 
@@ -300,7 +300,7 @@ namespace Steamworks
 				set
 				{
 					// Setting null stores a zero pointer, which clears the native field.
-					IL2CPP.il2cpp_field_static_set_value(global::Steamworks.SteamCallbacks.UserStatsUnloaded_t.NativeFieldInfoPtr__callbackAction, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(global::Steamworks.SteamCallbacks.UserStatsUnloaded_t.NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -328,7 +328,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(global::Steamworks.SteamCallbacks.UserStatsUnloaded_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(global::Steamworks.SteamCallbacks.UserStatsUnloaded_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -369,7 +369,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(global::Steamworks.SteamCallbacks.UserStatsUnloaded_t.NativeFieldInfoPtr__callbackBase, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(global::Steamworks.SteamCallbacks.UserStatsUnloaded_t.NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -432,7 +432,7 @@ namespace Steamworks
 					IntPtr* ptr = null;
 					IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(global::Steamworks.SteamCallbacks.UserAchievementIconFetched_t.NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr2));
+					return *(int*)(IL2CPP.il2cpp_object_unbox(ptr2));
 				}
 			}
 

@@ -55,7 +55,7 @@ namespace Steamworks
 				{
 					// Writing null stores IntPtr.Zero, which clears the delegate. The getter then
 					// reads it back as null.
-					IL2CPP.il2cpp_field_static_set_value(IPCountry_t.NativeFieldInfoPtr__callbackAction, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(IPCountry_t.NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			public static unsafe Il2CppSystem.Collections.Generic.Dictionary<ulong, Il2CppSystem.Action<Steamworks.IPCountry_t, bool>> _callResultActions
@@ -82,7 +82,7 @@ namespace Steamworks
 				{
 					// Replaces the dictionary reference held by the native static field. Handlers
 					// stored in the old dictionary are not carried over.
-					IL2CPP.il2cpp_field_static_set_value(IPCountry_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(IPCountry_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			public static unsafe IntPtr _vtablePtr
@@ -118,7 +118,7 @@ namespace Steamworks
 				{
 					// Only the reference in the field is replaced. Whatever was registered with
 					// the old object is left as it was.
-					IL2CPP.il2cpp_field_static_set_value(IPCountry_t.NativeFieldInfoPtr__callbackBase, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(IPCountry_t.NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			public static unsafe GCHandle _callbackBasePtr
@@ -288,7 +288,7 @@ namespace Steamworks
 				{
 					// Stores the object pointer of the value. A null dictionary stores
 					// IntPtr.Zero.
-					IL2CPP.il2cpp_field_static_set_value(GlobalStatsReceived_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(GlobalStatsReceived_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			public static unsafe IntPtr _vtablePtr
@@ -321,7 +321,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(GlobalStatsReceived_t.NativeFieldInfoPtr__callbackBase, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(GlobalStatsReceived_t.NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 			public static unsafe GCHandle _callbackBasePtr

@@ -40,7 +40,7 @@ namespace Steamworks
 				set
 				{
 					// A null value becomes a zero pointer, which clears the native field.
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.FriendsGetFollowerCount_t.NativeFieldInfoPtr__callbackAction, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.FriendsGetFollowerCount_t.NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -70,7 +70,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.FriendsGetFollowerCount_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.FriendsGetFollowerCount_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -108,7 +108,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.FriendsGetFollowerCount_t.NativeFieldInfoPtr__callbackBase, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.FriendsGetFollowerCount_t.NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -189,7 +189,7 @@ namespace Steamworks
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					// The native call returns a boxed int; unboxing gives a pointer to the value,
 					// which is dereferenced to read it.
-					return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj2));
+					return *(int*)(IL2CPP.il2cpp_object_unbox(obj2));
 				}
 			}
 
@@ -346,7 +346,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.FriendsIsFollowing_t.NativeFieldInfoPtr__callbackAction, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.FriendsIsFollowing_t.NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -374,7 +374,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.FriendsIsFollowing_t.NativeFieldInfoPtr__callResultActions, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.FriendsIsFollowing_t.NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -411,7 +411,7 @@ namespace Steamworks
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.FriendsIsFollowing_t.NativeFieldInfoPtr__callbackBase, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(SteamCallbacks.FriendsIsFollowing_t.NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -480,7 +480,7 @@ namespace Steamworks
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					// Unboxes the returned boxed int; reading it before the exception check would
 					// risk touching an invalid result.
-					return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj2));
+					return *(int*)(IL2CPP.il2cpp_object_unbox(obj2));
 				}
 			}
 

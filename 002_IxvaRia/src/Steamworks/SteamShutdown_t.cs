@@ -231,7 +231,7 @@ namespace Steamworks
 					// The native getter returns its int boxed, so the result is unboxed and read
 					// as a 4-byte int; a null box from a failed call would be dereferenced here,
 					// which is why the exception check comes first.
-					return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -454,7 +454,7 @@ namespace Steamworks
 					IntPtr* intPtr = null;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamCallbacks.GamepadTextInputDismissed_t.NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0, IntPtr.Zero, (void**)intPtr, ref exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 		}

@@ -176,7 +176,7 @@ namespace UGUIBase
             {
                 // Field address is object base plus the runtime field offset. The offset is
                 // fetched on every access instead of being cached.
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onDrag));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onDrag));
                 IntPtr obj = *ptr;
                 UGUIBase.PointerDataEvent gc;
                 // A zero native reference maps to null. Otherwise a new wrapper is made on each
@@ -189,7 +189,7 @@ namespace UGUIBase
             {
                 // Writes the raw pointer straight into the field; assigning null stores zero.
                 // Nothing is checked on the way in.
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onDrag));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onDrag));
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -198,7 +198,7 @@ namespace UGUIBase
         {
             get
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onDown));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onDown));
                 IntPtr obj = *ptr;
                 UGUIBase.PointerDataEvent gc;
                 if (obj == IntPtr.Zero) gc = null;
@@ -207,7 +207,7 @@ namespace UGUIBase
             }
             set
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onDown));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onDown));
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -216,7 +216,7 @@ namespace UGUIBase
         {
             get
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onUp));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onUp));
                 IntPtr obj = *ptr;
                 UGUIBase.PointerDataEvent gc;
                 if (obj == IntPtr.Zero) gc = null;
@@ -225,7 +225,7 @@ namespace UGUIBase
             }
             set
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onUp));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onUp));
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -234,7 +234,7 @@ namespace UGUIBase
         {
             get
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onLongTouch));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onLongTouch));
                 IntPtr obj = *ptr;
                 UGUIBase.PointerDataEvent gc;
                 if (obj == IntPtr.Zero) gc = null;
@@ -243,7 +243,7 @@ namespace UGUIBase
             }
             set
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onLongTouch));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onLongTouch));
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -256,12 +256,12 @@ namespace UGUIBase
         {
             get
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clickTime));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clickTime));
                 return *(System.Single*)ptr;
             }
             set
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clickTime));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clickTime));
                 *(System.Single*)ptr = value;
             }
         }
@@ -270,12 +270,12 @@ namespace UGUIBase
         {
             get
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startTime));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startTime));
                 return *(System.Single*)ptr;
             }
             set
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startTime));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startTime));
                 *(System.Single*)ptr = value;
             }
         }
@@ -288,12 +288,12 @@ namespace UGUIBase
         {
             get
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_longTouchTime));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_longTouchTime));
                 return *(System.Single*)ptr;
             }
             set
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_longTouchTime));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_longTouchTime));
                 *(System.Single*)ptr = value;
             }
         }
@@ -306,12 +306,12 @@ namespace UGUIBase
         {
             get
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveThreshold));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveThreshold));
                 return *(System.Single*)ptr;
             }
             set
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveThreshold));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveThreshold));
                 *(System.Single*)ptr = value;
             }
         }
@@ -324,12 +324,12 @@ namespace UGUIBase
         {
             get
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isLongTouch));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isLongTouch));
                 return *(System.Boolean*)ptr;
             }
             set
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isLongTouch));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isLongTouch));
                 *(System.Boolean*)ptr = value;
             }
         }
@@ -338,12 +338,12 @@ namespace UGUIBase
         {
             get
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isTouchMoved));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isTouchMoved));
                 return *(System.Boolean*)ptr;
             }
             set
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isTouchMoved));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isTouchMoved));
                 *(System.Boolean*)ptr = value;
             }
         }
@@ -356,7 +356,7 @@ namespace UGUIBase
         {
             get
             {
-                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_touchBeganPos));
+                IntPtr* ptr = (IntPtr*)(IntPtr)(((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_touchBeganPos));
                 return *(UnityEngine.Vector2*)ptr;
             }
         }

@@ -32,14 +32,14 @@ namespace UI
 				// The field offset is fetched from the native field info on every access and added
 				// to the object's base address. The NotNull conversion rejects a wrapper whose
 				// native pointer is null before any memory is touched.
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIFormsType));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIFormsType));
 				// The enum is read straight from native memory, so the managed enum must keep the
 				// same underlying size as the native one.
 				return *(UIFormType*)ptr;
 			}
 			set
 			{
-				*(UIFormType*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIFormsType)) = value;
+				*(UIFormType*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIFormsType)) = value;
 			}
 		}
 
@@ -47,12 +47,12 @@ namespace UI
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIFormsShowMode));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIFormsShowMode));
 				return *(UIFormShowMode*)ptr;
 			}
 			set
 			{
-				*(UIFormShowMode*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIFormsShowMode)) = value;
+				*(UIFormShowMode*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIFormsShowMode)) = value;
 			}
 		}
 
@@ -60,12 +60,12 @@ namespace UI
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_uIFormClientAction));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_uIFormClientAction));
 				return *(UIFormClientAction*)ptr;
 			}
 			set
 			{
-				*(UIFormClientAction*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_uIFormClientAction)) = value;
+				*(UIFormClientAction*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_uIFormClientAction)) = value;
 			}
 		}
 
@@ -73,12 +73,12 @@ namespace UI
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIFormsPCFPS));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIFormsPCFPS));
 				return *(UIFormPCFPS*)ptr;
 			}
 			set
 			{
-				*(UIFormPCFPS*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIFormsPCFPS)) = value;
+				*(UIFormPCFPS*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIFormsPCFPS)) = value;
 			}
 		}
 
@@ -86,12 +86,12 @@ namespace UI
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIRenderType));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIRenderType));
 				return *(UIRenderType*)ptr;
 			}
 			set
 			{
-				*(UIRenderType*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIRenderType)) = value;
+				*(UIRenderType*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIRenderType)) = value;
 			}
 		}
 
@@ -99,12 +99,12 @@ namespace UI
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UILifeCycle));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UILifeCycle));
 				return *(UILifeCycle*)ptr;
 			}
 			set
 			{
-				*(UILifeCycle*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UILifeCycle)) = value;
+				*(UILifeCycle*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UILifeCycle)) = value;
 			}
 		}
 
@@ -112,14 +112,14 @@ namespace UI
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_IsFullScreenUI));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_IsFullScreenUI));
 				// The native bool takes one byte and is read through a bool pointer of the same
 				// width.
 				return *(bool*)ptr;
 			}
 			set
 			{
-				*(bool*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_IsFullScreenUI)) = value;
+				*(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_IsFullScreenUI)) = value;
 			}
 		}
 
@@ -127,7 +127,7 @@ namespace UI
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_FullScreenBGList));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_FullScreenBGList));
 				// A zero pointer in the native field means no list is assigned, and it maps to
 				// null.
 				IntPtr intPtr = *(IntPtr*)ptr;
@@ -148,7 +148,7 @@ namespace UI
 			// A null value is stored as a zero pointer, which clears the native reference.
 			set
 			{
-				*(IntPtr*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_FullScreenBGList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_FullScreenBGList)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -156,7 +156,7 @@ namespace UI
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIPath));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIPath));
 				// The native string is converted into a new managed string on each read. Editing
 				// the result does not change the field.
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
@@ -164,7 +164,7 @@ namespace UI
 			// Each assignment allocates a new native string and stores its pointer in the field.
 			set
 			{
-				*(IntPtr*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIPath)) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIPath)) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -172,12 +172,12 @@ namespace UI
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIName));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIName));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 			}
 			set
 			{
-				*(IntPtr*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIName)) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_UIName)) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -185,12 +185,12 @@ namespace UI
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_NeedDepthOfField));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_NeedDepthOfField));
 				return *(bool*)ptr;
 			}
 			set
 			{
-				*(bool*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_NeedDepthOfField)) = value;
+				*(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_NeedDepthOfField)) = value;
 			}
 		}
 
@@ -198,12 +198,12 @@ namespace UI
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_CanUseHide));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_CanUseHide));
 				return *(bool*)ptr;
 			}
 			set
 			{
-				*(bool*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_CanUseHide)) = value;
+				*(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_CanUseHide)) = value;
 			}
 		}
 
@@ -211,12 +211,12 @@ namespace UI
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_ForceRebuild));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_ForceRebuild));
 				return *(bool*)ptr;
 			}
 			set
 			{
-				*(bool*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_ForceRebuild)) = value;
+				*(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_ForceRebuild)) = value;
 			}
 		}
 
@@ -224,12 +224,12 @@ namespace UI
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_uiState));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_uiState));
 				return *(UIFormState*)ptr;
 			}
 			set
 			{
-				*(UIFormState*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_uiState)) = value;
+				*(UIFormState*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_uiState)) = value;
 			}
 		}
 
@@ -241,7 +241,7 @@ namespace UI
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_m_UIPanelAnim));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_m_UIPanelAnim));
 				IntPtr intPtr = *(IntPtr*)ptr;
 				Animator result;
 				if (intPtr == (IntPtr)0)
@@ -256,7 +256,7 @@ namespace UI
 			}
 			set
 			{
-				*(IntPtr*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_m_UIPanelAnim)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_m_UIPanelAnim)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -264,12 +264,12 @@ namespace UI
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_findAnimator));
+				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_findAnimator));
 				return *(bool*)ptr;
 			}
 			set
 			{
-				*(bool*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_findAnimator)) = value;
+				*(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(BaseUIForm.NativeFieldInfoPtr_findAnimator)) = value;
 			}
 		}
 

@@ -204,7 +204,7 @@ namespace UI
 			{
 				// The managed string is converted to a native string first. The native field then
 				// refers to that converted object, never to the managed string itself.
-				IL2CPP.il2cpp_field_static_set_value(LANGUAGE_VERSIONS.NativeFieldInfoPtr_Pathstr, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(LANGUAGE_VERSIONS.NativeFieldInfoPtr_Pathstr, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -236,7 +236,7 @@ namespace UI
 			{
 				// Assigning null stores a zero pointer, which clears the native field for every
 				// reader.
-				IL2CPP.il2cpp_field_static_set_value(LANGUAGE_VERSIONS.NativeFieldInfoPtr_ImageDict, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(LANGUAGE_VERSIONS.NativeFieldInfoPtr_ImageDict, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace UI
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(LANGUAGE_VERSIONS.NativeFieldInfoPtr_LanguageNameDict, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(LANGUAGE_VERSIONS.NativeFieldInfoPtr_LanguageNameDict, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -291,7 +291,7 @@ namespace UI
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(LANGUAGE_VERSIONS.NativeFieldInfoPtr_SheidLanguageList, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(LANGUAGE_VERSIONS.NativeFieldInfoPtr_SheidLanguageList, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -131,7 +131,7 @@ namespace UI
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(LanguageManager.NativeFieldInfoPtr_m_instance, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(LanguageManager.NativeFieldInfoPtr_m_instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

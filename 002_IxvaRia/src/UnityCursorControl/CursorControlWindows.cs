@@ -26,7 +26,7 @@ namespace UnityCursorControl
 			// The native call returns the Vector2 boxed, so the struct is copied out of the
 			// unboxed pointer. This read comes after the exception check, so it never touches a
 			// result from a call that threw.
-			return *(UnityEngine.Vector2*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
+			return *(UnityEngine.Vector2*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
 
 		public unsafe void SimulateLeftClick()

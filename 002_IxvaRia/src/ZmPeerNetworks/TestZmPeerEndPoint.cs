@@ -89,7 +89,7 @@ namespace ZmPeerNetworks
             IntPtr obj = IL2CPP.il2cpp_runtime_invoke(TestZmPeerEndPoint.NativeMethodInfoPtr_GetStat_Public_PeerEndPointStat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return
-                *(PeerEndPointStat*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+                *(PeerEndPointStat*)IL2CPP.il2cpp_object_unbox(obj);
 
         }
 
@@ -165,7 +165,7 @@ namespace ZmPeerNetworks
                 IL2CPP.il2cpp_object_get_virtual_method(
                     IL2CPP.Il2CppObjectBaseToPtr(this), TestZmPeerEndPoint.NativeMethodInfoPtr_PacketPost_Public_Virtual_Final_New_Boolean_IPacket_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
         }
 
         /// <summary>
@@ -240,11 +240,11 @@ namespace ZmPeerNetworks
         {
             get
             {
-                return *(ZmID*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TestZmPeerEndPoint.NativeFieldInfoPtr__target));
+                return *(ZmID*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TestZmPeerEndPoint.NativeFieldInfoPtr__target));
             }
             set
             {
-                *(ZmID*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TestZmPeerEndPoint.NativeFieldInfoPtr__target)) = value;
+                *(ZmID*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TestZmPeerEndPoint.NativeFieldInfoPtr__target)) = value;
             }
         }
 
@@ -252,11 +252,11 @@ namespace ZmPeerNetworks
         {
             get
             {
-                return *(Status*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TestZmPeerEndPoint.NativeFieldInfoPtr__status));
+                return *(Status*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TestZmPeerEndPoint.NativeFieldInfoPtr__status));
             }
             set
             {
-                *(Status*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TestZmPeerEndPoint.NativeFieldInfoPtr__status)) = value;
+                *(Status*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TestZmPeerEndPoint.NativeFieldInfoPtr__status)) = value;
             }
         }
 
@@ -268,7 +268,7 @@ namespace ZmPeerNetworks
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sendQueue)));
+                IntPtr intPtr = *(IntPtr*)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sendQueue)));
                 Il2CppSystem.Collections.Generic.List<IxvaRia.NetPacketInterface.IPacket> result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -284,7 +284,7 @@ namespace ZmPeerNetworks
             // Assigning null stores a zero pointer in the field.
             set
             {
-                *(IntPtr*)((void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sendQueue))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sendQueue))) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -296,7 +296,7 @@ namespace ZmPeerNetworks
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endPoint)));
+                IntPtr intPtr = *(IntPtr*)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endPoint)));
                 PeerNetworks.IPeerEndPoint result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -311,7 +311,7 @@ namespace ZmPeerNetworks
             }
             set
             {
-                *(IntPtr*)((void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endPoint))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endPoint))) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 

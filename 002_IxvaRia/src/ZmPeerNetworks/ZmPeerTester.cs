@@ -147,7 +147,7 @@ namespace ZmPeerNetworks
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZmPeerTester.NativeFieldInfoPtr__targetend)));
+                IntPtr intPtr = *(IntPtr*)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZmPeerTester.NativeFieldInfoPtr__targetend)));
                 TestZmPeerEndPoint result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -160,7 +160,7 @@ namespace ZmPeerNetworks
             }
             set
             {
-                *(IntPtr*)((void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZmPeerTester.NativeFieldInfoPtr__targetend))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZmPeerTester.NativeFieldInfoPtr__targetend))) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -171,11 +171,11 @@ namespace ZmPeerNetworks
         {
             get
             {
-                return *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZmPeerTester.NativeFieldInfoPtr__lastSendTime));
+                return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZmPeerTester.NativeFieldInfoPtr__lastSendTime));
             }
             set
             {
-                *(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZmPeerTester.NativeFieldInfoPtr__lastSendTime)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ZmPeerTester.NativeFieldInfoPtr__lastSendTime)) = value;
             }
         }
 

@@ -44,7 +44,7 @@ public class IRailFile : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the uint boxed; unboxing gives a pointer to its 4 bytes, which
 		// are read as the value.
-		return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	public unsafe void Close()

@@ -48,7 +48,7 @@ namespace rail
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns its uint boxed as an object; unboxing yields a pointer to
 			// the raw value, read here without a null check on the returned box.
-			return *(uint*)((IntPtr)IL2CPP.il2cpp_object_unbox(value)).ToPointer();
+			return *(uint*)IL2CPP.il2cpp_object_unbox(value).ToPointer();
 		}
 		public unsafe uint GetTimeCountSinceComputerLaunch()
 		{
@@ -56,7 +56,7 @@ namespace rail
 			IntPtr intPtr = default(IntPtr);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IRailUtilsImpl.NativeMethodInfoPtr_GetTimeCountSinceComputerLaunch_Public_Virtual_New_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(uint*)((IntPtr)IL2CPP.il2cpp_object_unbox(value)).ToPointer();
+			return *(uint*)IL2CPP.il2cpp_object_unbox(value).ToPointer();
 		}
 		public unsafe uint GetTimeFromServer()
 		{
@@ -64,7 +64,7 @@ namespace rail
 			IntPtr intPtr = default(IntPtr);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IRailUtilsImpl.NativeMethodInfoPtr_GetTimeFromServer_Public_Virtual_New_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(uint*)((IntPtr)IL2CPP.il2cpp_object_unbox(value)).ToPointer();
+			return *(uint*)IL2CPP.il2cpp_object_unbox(value).ToPointer();
 		}
 		public unsafe EnumRailPlatformType GetRailPlatformType()
 		{
@@ -72,7 +72,7 @@ namespace rail
 			IntPtr intPtr = default(IntPtr);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IRailUtilsImpl.NativeMethodInfoPtr_GetRailPlatformType_Public_Virtual_New_EnumRailPlatformType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(EnumRailPlatformType*)((IntPtr)IL2CPP.il2cpp_object_unbox(value)).ToPointer();
+			return *(EnumRailPlatformType*)IL2CPP.il2cpp_object_unbox(value).ToPointer();
 		}
 		public unsafe RailResult SetWarningMessageCallback(RailWarningMessageCallbackFunction callback)
 		{
@@ -84,7 +84,7 @@ namespace rail
 			*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(callback);
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IRailUtilsImpl.NativeMethodInfoPtr_SetWarningMessageCallback_Public_Virtual_New_RailResult_RailWarningMessageCallbackFunction_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(RailResult*)((IntPtr)IL2CPP.il2cpp_object_unbox(value)).ToPointer();
+			return *(RailResult*)IL2CPP.il2cpp_object_unbox(value).ToPointer();
 		}
 		static IRailUtilsImpl()
 		{

@@ -24,11 +24,11 @@ public class RailInGamePurchaseFinishOrderResponse : EventBase
 		{
 			// The field offset is looked up on each access, and the string is converted anew on
 			// each read.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_order_id)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_order_id)));
 		}
 		set
 		{
-			*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_order_id)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_order_id)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 

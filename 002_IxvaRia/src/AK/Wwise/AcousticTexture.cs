@@ -33,7 +33,7 @@ public class AcousticTexture : BaseType
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AcousticTexture>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

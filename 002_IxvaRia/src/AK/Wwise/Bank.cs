@@ -51,7 +51,7 @@ public class Bank : BaseType
 		// callback.
 		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAsync_Public_Void_BankCallback_0, (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadAsync_Public_Void_BankCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 		// Any exception thrown on the native side is rethrown here as a managed exception after
 		// the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -61,7 +61,7 @@ public class Bank : BaseType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unload_Public_Void_0, (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unload_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -108,7 +108,7 @@ public class Bank : BaseType
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bank>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_1, (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -55,7 +55,7 @@ namespace AK.Wwise
 
 			// The runtime returns value types boxed; unboxing yields a pointer to the raw UInt32,
 			// which is then read.
-			return *(UInt32*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+			return *(UInt32*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 
 		// System.Boolean IsValid()
@@ -68,7 +68,7 @@ namespace AK.Wwise
 			var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsValid_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 
-			return *(Boolean*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+			return *(Boolean*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 
 		// System.Boolean Validate()
@@ -79,7 +79,7 @@ namespace AK.Wwise
 			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 
-			return *(Boolean*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+			return *(Boolean*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 
 		// Constructor
@@ -157,7 +157,7 @@ namespace AK.Wwise
 			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGroupID_Protected_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 
-			return *(UInt32*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+			return *(UInt32*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 
 		// System.Boolean IsValid()
@@ -170,7 +170,7 @@ namespace AK.Wwise
 			var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsValid_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 
-			return *(Boolean*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+			return *(Boolean*)IL2CPP.il2cpp_object_unbox(ret);
 		}
 
 		// Constructor

@@ -31,7 +31,7 @@ public class DgwDelayInfo : Il2CppSystem.Object
             // The managed string is copied into a new native string before it is passed as the
             // only argument.
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value);
+            *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DgwDelayInfo.NativeMethodInfoPtr_set_Ip_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
@@ -48,7 +48,7 @@ public class DgwDelayInfo : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // Ints come back boxed, so the value is read through the unboxed pointer. This runs
             // only after the exception check above.
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -61,7 +61,7 @@ public class DgwDelayInfo : Il2CppSystem.Object
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DgwDelayInfo.NativeMethodInfoPtr_get_Delay_Public_get_Int32_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -74,7 +74,7 @@ public class DgwDelayInfo : Il2CppSystem.Object
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DgwDelayInfo.NativeMethodInfoPtr_get_UdpPort_Public_get_Int32_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -92,7 +92,7 @@ public class DgwDelayInfo : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The raw int is returned as the native getter gives it, with no mapping to true or
             // false.
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 

@@ -27,7 +27,7 @@ namespace IxvaRia.DGW
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A value-type result comes back boxed. The int is read through the unboxed
 				// pointer, and this is only reached after the exception check above.
-				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -114,7 +114,7 @@ namespace IxvaRia.DGW
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Read the same way as bsid: unbox the returned object and dereference it as an
 				// int.
-				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace IxvaRia.DGW
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DgwDelayInfoForJson.NativeMethodInfoPtr_get_s_type_Public_get_Int32_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Unboxed like bsid and port.
-				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 

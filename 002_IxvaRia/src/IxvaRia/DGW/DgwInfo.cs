@@ -27,7 +27,7 @@ public class DgwInfo : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The runtime returns the bool boxed, so its value is read through the unboxed
             // pointer.
-            return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -49,7 +49,7 @@ public class DgwInfo : Il2CppSystem.Object
             IntPtr ex = default(IntPtr);
             // One slot is enough, since the setter takes a single string argument.
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value);
+            *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DgwInfo.NativeMethodInfoPtr_set_Token_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
@@ -64,7 +64,7 @@ public class DgwInfo : Il2CppSystem.Object
             void** ptr = null;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DgwInfo.NativeMethodInfoPtr_get_BsID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -79,7 +79,7 @@ public class DgwInfo : Il2CppSystem.Object
             // reads; the suffix is only part of the name and does not change the call.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DgwInfo.NativeMethodInfoPtr_get_Port_Public_get_Int32_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 

@@ -136,7 +136,7 @@ namespace IxvaRia.DalvoTro
                 // A boxed bool comes back from the runtime and is unboxed in place. The exception
                 // check above must run first, because after a throw the result pointer is not a
                 // valid box.
-                return *(bool*)((void*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr2)));
+                return *(bool*)((void*)(IL2CPP.il2cpp_object_unbox(ptr2)));
             }
         }
 
@@ -237,7 +237,7 @@ namespace IxvaRia.DalvoTro
             void** ptr = null;
             IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(WeGameAchievementComponent.NativeMethodInfoPtr_InitPlayerAchievement_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)((void*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr2)));
+            return *(bool*)((void*)(IL2CPP.il2cpp_object_unbox(ptr2)));
         }
 
         public unsafe Il2CppSystem.Collections.Generic.List<string> GetAllPlayerAchievementName()
@@ -274,7 +274,7 @@ namespace IxvaRia.DalvoTro
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(achieveName);
             IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(WeGameAchievementComponent.NativeMethodInfoPtr_SetPlayerAchievementFinish_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)((void*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr2)));
+            return *(bool*)((void*)(IL2CPP.il2cpp_object_unbox(ptr2)));
         }
 
         /// <summary>
@@ -288,7 +288,7 @@ namespace IxvaRia.DalvoTro
             void** ptr = null;
             IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(WeGameAchievementComponent.NativeMethodInfoPtr_AsyncStoreAchievement_Public_Boolean_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)((void*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr2)));
+            return *(bool*)((void*)(IL2CPP.il2cpp_object_unbox(ptr2)));
         }
 
         /// <summary>
@@ -303,7 +303,7 @@ namespace IxvaRia.DalvoTro
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(achieveName);
             IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(WeGameAchievementComponent.NativeMethodInfoPtr_CancelAchievement_Public_Boolean_String_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)((void*)((IntPtr)IL2CPP.il2cpp_object_unbox(ptr2)));
+            return *(bool*)((void*)(IL2CPP.il2cpp_object_unbox(ptr2)));
         }
 
         /// <summary>

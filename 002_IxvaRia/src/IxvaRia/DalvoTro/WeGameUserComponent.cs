@@ -192,7 +192,7 @@ public class WeGameUserComponent : UnityEngine.MonoBehaviour
         // Must precede the unbox. After a native exception the returned pointer cannot be unboxed.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Reads the bool from inside the boxed object.
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     /// <summary>
@@ -212,7 +212,7 @@ public class WeGameUserComponent : UnityEngine.MonoBehaviour
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsyncInviteUsers_Public_Boolean_String_List_1_RailID_RailInviteOptions_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the native bool result once the exception check has passed.
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     /// <summary>
@@ -228,7 +228,7 @@ public class WeGameUserComponent : UnityEngine.MonoBehaviour
         *(IntPtr*)(ptr + (nint)0 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(user_data);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsyncCancelAllInvites_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     /// <summary>
@@ -246,7 +246,7 @@ public class WeGameUserComponent : UnityEngine.MonoBehaviour
         *(IntPtr*)((byte*)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(user_data);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsyncShowChatWindowWithFriend_Public_Boolean_RailID_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     /// <summary>
@@ -263,7 +263,7 @@ public class WeGameUserComponent : UnityEngine.MonoBehaviour
         *(IntPtr*)((byte*)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(user_data);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsyncShowUserHomepageWindow_Public_Boolean_RailID_String_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     /// <summary>
@@ -280,7 +280,7 @@ public class WeGameUserComponent : UnityEngine.MonoBehaviour
         *(IntPtr*)((byte*)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(user_data);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsyncGetUserLimits_Public_Boolean_RailID_String_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     /// <summary>

@@ -400,14 +400,14 @@ namespace IxvaRia.DalvoTro
             {
 				// Instance fields are read at their native offset from the object's start, and the
 				// offset is looked up again on every access.
-				IntPtr value = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Factory));
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Factory));
 				// Each read builds a new wrapper, so two reads give distinct managed objects over
 				// the same native one. Compare the underlying pointers, not the references.
 				return (!(value != IntPtr.Zero)) ? null : new IRailFactory(value);
             }
             set
             {
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Factory)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Factory)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -415,12 +415,12 @@ namespace IxvaRia.DalvoTro
         {
             get
             {
-				IntPtr value = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_RailUtil));
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_RailUtil));
 				return (!(value != IntPtr.Zero)) ? null : new IRailUtils(value);
             }
             set
             {
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_RailUtil)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_RailUtil)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -428,14 +428,14 @@ namespace IxvaRia.DalvoTro
         {
             get
             {
-				IntPtr value = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GetImageDataCallBack));
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GetImageDataCallBack));
 				// A new GetImageData wrapper is created on every read. A handler taken from here
 				// will not be reference-equal to one read earlier.
 				return (!(value != IntPtr.Zero)) ? null : new GetImageData(value);
             }
             set
             {
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GetImageDataCallBack)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GetImageDataCallBack)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 

@@ -67,7 +67,7 @@ namespace IxvaRia.JaldaVan
 			// The native call returns a boxed bool. Unboxing gives a pointer to its payload, which
 			// is then read. This only happens after the exception check, because a failed call
 			// leaves intPtr without a usable box.
-			return *(bool*)((IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr));
+			return *(bool*)(UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr));
 		}
 
 		public unsafe void PacketSend()
@@ -113,7 +113,7 @@ namespace IxvaRia.JaldaVan
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// Same unboxing as IsConnected, but the payload is read as a 32-bit int. A failed call
 			// throws at the line above before this read.
-			return *(int*)((IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr));
+			return *(int*)(UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr));
 		}
 
 		static NetInterface()

@@ -23,8 +23,8 @@ namespace IxvaRia.Keychain
 			IntPtr intPtr = default(IntPtr);
 			// Arguments go in declaration order: key in slot 0, value in slot 1.
 			IntPtr* big = stackalloc IntPtr[2];
-			*big = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(key);
-			big[1] = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value);
+			*big = IL2CPP.ManagedStringToIl2Cpp(key);
+			big[1] = IL2CPP.ManagedStringToIl2Cpp(value);
 			// The return pointer is unused because the native method returns void.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Keychain.NativeMethodInfoPtr_SaveUserData_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)big, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -35,7 +35,7 @@ namespace IxvaRia.Keychain
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Keychain>.NativeClassPtr);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* big = stackalloc IntPtr[1];
-			*big = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(key);
+			*big = IL2CPP.ManagedStringToIl2Cpp(key);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Keychain.NativeMethodInfoPtr_LoadUserData_Public_Static_String_String_0, IntPtr.Zero, (void**)big, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native string result is converted to a managed string; an empty or missing entry

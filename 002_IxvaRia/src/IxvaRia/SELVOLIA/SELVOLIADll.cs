@@ -124,7 +124,7 @@ namespace IxvaRia.SELVOLIA
 			// The exception slot is checked before the return value is touched, since the result
 			// is not usable after a native throw.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 
 		/// <summary>
@@ -147,7 +147,7 @@ namespace IxvaRia.SELVOLIA
 			*arg = IL2CPP.ManagedStringToIl2Cpp(url);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_AddStunServer_Public_Static_Int32_String_0, IntPtr.Zero, (void**)arg, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 
 		public unsafe static int SELVOLIA_RotateLog()
@@ -156,7 +156,7 @@ namespace IxvaRia.SELVOLIA
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_RotateLog_Public_Static_Int32_1, IntPtr.Zero, (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 
 		public unsafe static long SELVOLIA_TimeMillis()
@@ -167,7 +167,7 @@ namespace IxvaRia.SELVOLIA
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Read as a 64-bit value; reading it as int would drop the upper half of the
 			// millisecond count.
-			return *(long*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(long*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 
 		public unsafe static int SELVOLIA_RecvPackets()
@@ -176,7 +176,7 @@ namespace IxvaRia.SELVOLIA
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SELVOLIADll.NativeMethodInfoPtr_SELVOLIA_RecvPackets_Public_Static_Int32_2, IntPtr.Zero, (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
 		}
 
 		public unsafe static void SELVOLIA_WarFinish()

@@ -47,7 +47,7 @@ namespace IxvaRia.SolteMex
                 Il2CppException.RaiseExceptionIfNecessary(method_info);
                 // Unboxing gives a pointer to the raw value inside the boxed object, so it is read
                 // directly without copying the boxed object.
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr_t);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr_t);
             }
         }
         /// <summary>
@@ -61,7 +61,7 @@ namespace IxvaRia.SolteMex
                 IntPtr method_info = default;
                 IntPtr intPtr_t = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnableZMServicePermission_Public_Static_get_Boolean_1, IntPtr.Zero, (void**)null, ref method_info);
                 Il2CppException.RaiseExceptionIfNecessary(method_info);
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr_t);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr_t);
             }
         }
         public static unsafe bool EnableOfflineLogin
@@ -71,7 +71,7 @@ namespace IxvaRia.SolteMex
                 IntPtr method_info = default;
                 IntPtr intPtr_t = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnableOfflineLogin_Public_Static_get_Boolean_2, IntPtr.Zero, (void**)null, ref method_info);
                 Il2CppException.RaiseExceptionIfNecessary(method_info);
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr_t);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr_t);
             }
         }
         /// <summary>
@@ -85,7 +85,7 @@ namespace IxvaRia.SolteMex
                 IntPtr method_info = default;
                 IntPtr intPtr_t = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOverseaVersion_Public_Static_get_Boolean_3, IntPtr.Zero, (void**)null, ref method_info);
                 Il2CppException.RaiseExceptionIfNecessary(method_info);
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr_t);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr_t);
             }
         }
         public static unsafe bool EnableFindGuestAccount
@@ -95,7 +95,7 @@ namespace IxvaRia.SolteMex
                 IntPtr method_info = default;
                 IntPtr intPtr_t = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnableFindGuestAccount_Public_Static_get_Boolean_4, IntPtr.Zero, (void**)null, ref method_info);
                 Il2CppException.RaiseExceptionIfNecessary(method_info);
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr_t);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr_t);
             }
         }
         public static unsafe bool EnableAreaCodeDropdown
@@ -105,7 +105,7 @@ namespace IxvaRia.SolteMex
                 IntPtr method_info = default;
                 IntPtr intPtr_t = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnableAreaCodeDropdown_Public_Static_get_Boolean_5, IntPtr.Zero, (void**)null, ref method_info);
                 Il2CppException.RaiseExceptionIfNecessary(method_info);
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr_t);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr_t);
             }
         }
         public static unsafe bool EnableFacebookLogin
@@ -115,7 +115,7 @@ namespace IxvaRia.SolteMex
                 IntPtr method_info = default;
                 IntPtr intPtr_t = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnableFacebookLogin_Public_Static_get_Boolean_6, IntPtr.Zero, (void**)null, ref method_info);
                 Il2CppException.RaiseExceptionIfNecessary(method_info);
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr_t);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr_t);
             }
         }
         public static unsafe bool EnableAdjustWithScreenKeyboard
@@ -125,7 +125,7 @@ namespace IxvaRia.SolteMex
                 IntPtr method_info = default;
                 IntPtr intPtr_t = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnableAdjustWithScreenKeyboard_Public_Static_get_Boolean_7, IntPtr.Zero, (void**)null, ref method_info);
                 Il2CppException.RaiseExceptionIfNecessary(method_info);
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr_t);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr_t);
             }
         }
         public static unsafe bool EnableCloseDialogVerification
@@ -135,7 +135,7 @@ namespace IxvaRia.SolteMex
                 IntPtr method_info = default;
                 IntPtr intPtr_t = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnableCloseDialogVerification_Public_Static_get_Boolean_8, IntPtr.Zero, (void**)null, ref method_info);
                 Il2CppException.RaiseExceptionIfNecessary(method_info);
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr_t);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr_t);
             }
         }
         /// <summary>
@@ -149,7 +149,7 @@ namespace IxvaRia.SolteMex
                 IntPtr method_info = default;
                 IntPtr intPtr_t = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisableSignUp_Public_Static_get_Boolean_9, IntPtr.Zero, (void**)null, ref method_info);
                 Il2CppException.RaiseExceptionIfNecessary(method_info);
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr_t);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr_t);
             }
         }
         public static unsafe bool DisableResetPassword
@@ -159,7 +159,7 @@ namespace IxvaRia.SolteMex
                 IntPtr method_info = default;
                 IntPtr intPtr_t = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisableResetPassword_Public_Static_get_Boolean_10, IntPtr.Zero, (void**)null, ref method_info);
                 Il2CppException.RaiseExceptionIfNecessary(method_info);
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr_t);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr_t);
             }
         }
         /// <summary>

@@ -15,7 +15,7 @@ namespace IxvaRia.Steamworks
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The runtime invoke receives an array of argument pointers, so the slot order must
             // match the native parameter order. A null delegate becomes a zero pointer and reaches
             // the native side as null.
@@ -78,8 +78,8 @@ namespace IxvaRia.Steamworks
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
-            *ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onLogWrite);
-            ptr[1] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onFriendInviteJoinLobby);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(_onLogWrite);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(_onFriendInviteJoinLobby);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_OnLogWrite_OnFriendInviteJoinLobby_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -89,8 +89,8 @@ namespace IxvaRia.Steamworks
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
-            *ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onLogWrite);
-            ptr[1] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onFriendInviteJoinLobby);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(_onLogWrite);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(_onFriendInviteJoinLobby);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unsetup_Public_Void_OnLogWrite_OnFriendInviteJoinLobby_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -100,12 +100,12 @@ namespace IxvaRia.Steamworks
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[6];
-            *ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onLobbyDataUpdated);
-            ptr[1] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberDataUpdated);
-            ptr[2] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberJoined);
-            ptr[3] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberEnterd);
-            ptr[4] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberLeaved);
-            ptr[5] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberChatMsg);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(_onLobbyDataUpdated);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberDataUpdated);
+            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberJoined);
+            ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberEnterd);
+            ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberLeaved);
+            ptr[5] = IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberChatMsg);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLobbyHandler_Public_Void_OnLobbyDataUpdated_OnLobbyMemberDataUpdated_OnLobbyMemberJoined_OnLobbyMemberEnterd_OnLobbyMemberLeaved_OnLobbyMemberChatMsg_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -115,12 +115,12 @@ namespace IxvaRia.Steamworks
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[6];
-            *ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onLobbyDataUpdated);
-            ptr[1] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberDataUpdated);
-            ptr[2] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberJoined);
-            ptr[3] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberEnterd);
-            ptr[4] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberLeaved);
-            ptr[5] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberChatMsg);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(_onLobbyDataUpdated);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberDataUpdated);
+            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberJoined);
+            ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberEnterd);
+            ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberLeaved);
+            ptr[5] = IL2CPP.Il2CppObjectBaseToPtr(_onLobbyMemberChatMsg);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteLobbyHandler_Public_Void_OnLobbyDataUpdated_OnLobbyMemberDataUpdated_OnLobbyMemberJoined_OnLobbyMemberEnterd_OnLobbyMemberLeaved_OnLobbyMemberChatMsg_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -194,7 +194,7 @@ namespace IxvaRia.Steamworks
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(data);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUserFriendRichPresence_Public_Boolean_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -258,7 +258,7 @@ namespace IxvaRia.Steamworks
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(rltCallback);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(rltCallback);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequestLobbyList_Public_Void_LobbyMatchListResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

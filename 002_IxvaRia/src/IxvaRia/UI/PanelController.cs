@@ -22,7 +22,7 @@ namespace IxvaRia.UI
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter returns a boxed bool; unboxing yields a pointer to the value,
                 // which is read directly.
-                return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+                return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
             }
         }
 
@@ -33,7 +33,7 @@ namespace IxvaRia.UI
                 IntPtr exception = IntPtr.Zero;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(PanelController.NativeMethodInfoPtr_get_IsInit_Public_get_Boolean_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
+                return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
             }
         }
 

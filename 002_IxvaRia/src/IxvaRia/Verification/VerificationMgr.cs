@@ -857,7 +857,7 @@ public class VerificationMgr : Singleton<VerificationMgr>
 		// The runtime returns the bool boxed, so the result is unboxed and read as one value. This
 		// depends on the native method returning an object; a zero result would leave nothing to
 		// unbox.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -873,7 +873,7 @@ public class VerificationMgr : Singleton<VerificationMgr>
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same boxed-bool return as GetbShowAreaList: the value is read out of the box the runtime
 		// returned.
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>

@@ -29,7 +29,7 @@ namespace RootMotion.Demos
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns the Vector3 boxed, so the struct is copied out of the box;
 			// the caller gets a copy, not a view into native memory.
-			return *(Vector3*)((IntPtr)IL2CPP.il2cpp_object_unbox(value)).ToPointer();
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(value).ToPointer();
 		}
 
 		public unsafe void Update()

@@ -34,7 +34,7 @@ public class BririnexNetworkTest : MonoBehaviour
 		{
 			// Reads the struct by value straight from the native object at the field's runtime
 			// offset. Changing the returned copy does not change the object.
-			return *(Vector2*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ScrollPos));
+			return *(Vector2*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ScrollPos));
 		}
 	}
 
@@ -42,14 +42,14 @@ public class BririnexNetworkTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oNetworkReceiveP2PTokenCB));
+			IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oNetworkReceiveP2PTokenCB));
 			// A zero native slot means the field is unset and reads as null; otherwise a new proxy
 			// wraps the same native object, so two reads return distinct wrappers over one object.
 			return (!(intPtr == IntPtr.Zero)) ? new CCallBack<NetworkReceiveP2PToken_t>(intPtr) : null;
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oNetworkReceiveP2PTokenCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oNetworkReceiveP2PTokenCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -57,12 +57,12 @@ public class BririnexNetworkTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oNetwork));
+			IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oNetwork));
 			return (!(intPtr == IntPtr.Zero)) ? new IBririnexNetwork(intPtr) : null;
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oNetwork)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oNetwork)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 

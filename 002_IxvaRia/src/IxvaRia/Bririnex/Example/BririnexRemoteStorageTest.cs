@@ -54,7 +54,7 @@ public class BririnexRemoteStorageTest : MonoBehaviour
 		{
 			// The managed string is converted to a new native string and stored in the static
 			// field.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MESSAGE_FILE_NAME, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MESSAGE_FILE_NAME, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -62,7 +62,7 @@ public class BririnexRemoteStorageTest : MonoBehaviour
 	{
 		get
 		{
-			return *(Vector2*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ScrollPos));
+			return *(Vector2*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ScrollPos));
 		}
 	}
 
@@ -72,11 +72,11 @@ public class BririnexRemoteStorageTest : MonoBehaviour
 		{
 			// The field holds a native string reference, converted on every read. Each read
 			// therefore allocates a new managed string, and a null reference reads as null.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Message)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Message)));
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Message)) = IL2CPP.ManagedStringToIl2Cpp(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Message)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
 	}
 
@@ -86,11 +86,11 @@ public class BririnexRemoteStorageTest : MonoBehaviour
 		{
 			// A 32-bit value read in place at the field offset, so native code and this proxy see
 			// the same value without any copying step.
-			return *(int*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FileCount));
+			return *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FileCount));
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FileCount)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FileCount)) = value;
 		}
 	}
 
@@ -98,11 +98,11 @@ public class BririnexRemoteStorageTest : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FileSize));
+			return *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FileSize));
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FileSize)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FileSize)) = value;
 		}
 	}
 
@@ -110,14 +110,14 @@ public class BririnexRemoteStorageTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oRemoteStorageFileReadAsyncCompleteCB));
+			IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oRemoteStorageFileReadAsyncCompleteCB));
 			// Null when no callback object is stored. Otherwise the result is a new wrapper over
 			// the same native callback.
 			return (!(intPtr == IntPtr.Zero)) ? new CCallBack<RemoteStorageFileReadAsyncComplete_t>(intPtr) : null;
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oRemoteStorageFileReadAsyncCompleteCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oRemoteStorageFileReadAsyncCompleteCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -125,12 +125,12 @@ public class BririnexRemoteStorageTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oRemoteStorageFileWriteAsyncCompleteCB));
+			IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oRemoteStorageFileWriteAsyncCompleteCB));
 			return (!(intPtr == IntPtr.Zero)) ? new CCallBack<RemoteStorageFileWriteAsyncComplete_t>(intPtr) : null;
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oRemoteStorageFileWriteAsyncCompleteCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oRemoteStorageFileWriteAsyncCompleteCB)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 
@@ -138,13 +138,13 @@ public class BririnexRemoteStorageTest : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oRemoteStorage));
+			IntPtr intPtr = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oRemoteStorage));
 			// Each non-null read builds a new interface wrapper around the same native object.
 			return (!(intPtr == IntPtr.Zero)) ? new IBririnexRemoteStorage(intPtr) : null;
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oRemoteStorage)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_oRemoteStorage)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 

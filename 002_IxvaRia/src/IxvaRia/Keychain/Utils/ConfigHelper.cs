@@ -25,10 +25,10 @@ namespace IxvaRia.Keychain.Utils
 			// Four slots in the native parameter order: file path, section, key, value; swapping
 			// any two changes which entry is written.
 			IntPtr* big = stackalloc IntPtr[4];
-			*big = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(filePath);
-			big[1] = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(section);
-			big[2] = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(key);
-			big[3] = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(value);
+			*big = IL2CPP.ManagedStringToIl2Cpp(filePath);
+			big[1] = IL2CPP.ManagedStringToIl2Cpp(section);
+			big[2] = IL2CPP.ManagedStringToIl2Cpp(key);
+			big[3] = IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_SaveData_Public_Static_Void_String_String_String_String_0, IntPtr.Zero, (void**)big, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -40,9 +40,9 @@ namespace IxvaRia.Keychain.Utils
 			// Same first three slots as SaveData, so a LoadData call with the same path, section
 			// and key targets the entry SaveData wrote.
 			IntPtr* big = stackalloc IntPtr[3];
-			*big = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(filePath);
-			big[1] = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(section);
-			big[2] = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(key);
+			*big = IL2CPP.ManagedStringToIl2Cpp(filePath);
+			big[1] = IL2CPP.ManagedStringToIl2Cpp(section);
+			big[2] = IL2CPP.ManagedStringToIl2Cpp(key);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_LoadData_Public_Static_String_String_String_String_0, IntPtr.Zero, (void**)big, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The returned native string is converted to managed form before the caller sees it.

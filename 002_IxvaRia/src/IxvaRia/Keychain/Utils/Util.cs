@@ -21,7 +21,7 @@ namespace IxvaRia.Keychain.Utils
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* big = stackalloc IntPtr[2];
 			*big = (IntPtr)((md5 != null) ? md5.Pointer : IntPtr.Zero);
-			big[1] = (IntPtr)IL2CPP.ManagedStringToIl2Cpp(content);
+			big[1] = IL2CPP.ManagedStringToIl2Cpp(content);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Util.NativeMethodInfoPtr_ToString_Public_Static_String_MD5_String_0, IntPtr.Zero, (void**)big, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);

@@ -84,12 +84,12 @@ public unsafe class AccountLimit : Il2CppSystem.Object
         {
             // The field offset is looked up at every access, so each read and write goes to the
             // live native object and there is no managed copy to get out of date.
-            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableLimit);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableLimit);
             return *(bool*)(void*)intPtr;
         }
         set
         {
-            *(bool*)((void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableLimit))) = value;
+            *(bool*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableLimit))) = value;
         }
     }
 
@@ -97,7 +97,7 @@ public unsafe class AccountLimit : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_limitData);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_limitData);
             IntPtr nativeDictionary = *(IntPtr*)(void*)intPtr;
             // A native null is returned as null, not as an empty dictionary, so callers must check
             // before use. Any other value gets a new wrapper over the same native dictionary on
@@ -106,7 +106,7 @@ public unsafe class AccountLimit : Il2CppSystem.Object
         }
         set
         {
-            *(IntPtr*)((void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_limitData))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            *(IntPtr*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_limitData))) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
 
@@ -155,12 +155,12 @@ public unsafe class AccountLimit : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyPwdErrorFirstTime);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyPwdErrorFirstTime);
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
         }
         set
         {
-            *(IntPtr*)((void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyPwdErrorFirstTime))) = IL2CPP.ManagedStringToIl2Cpp(value);
+            *(IntPtr*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyPwdErrorFirstTime))) = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }
 
@@ -168,12 +168,12 @@ public unsafe class AccountLimit : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyPwdErrorCount);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyPwdErrorCount);
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
         }
         set
         {
-            *(IntPtr*)((void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyPwdErrorCount))) = IL2CPP.ManagedStringToIl2Cpp(value);
+            *(IntPtr*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyPwdErrorCount))) = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }
 
@@ -181,12 +181,12 @@ public unsafe class AccountLimit : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyFirstSwitchAccountTime);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyFirstSwitchAccountTime);
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
         }
         set
         {
-            *(IntPtr*)((void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyFirstSwitchAccountTime))) = IL2CPP.ManagedStringToIl2Cpp(value);
+            *(IntPtr*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyFirstSwitchAccountTime))) = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }
 
@@ -194,12 +194,12 @@ public unsafe class AccountLimit : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeySwitchMobileAccount);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeySwitchMobileAccount);
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
         }
         set
         {
-            *(IntPtr*)((void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeySwitchMobileAccount))) = IL2CPP.ManagedStringToIl2Cpp(value);
+            *(IntPtr*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeySwitchMobileAccount))) = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }
 
@@ -207,12 +207,12 @@ public unsafe class AccountLimit : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeySwitchEldalixAccount);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeySwitchEldalixAccount);
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
         }
         set
         {
-            *(IntPtr*)((void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeySwitchEldalixAccount))) = IL2CPP.ManagedStringToIl2Cpp(value);
+            *(IntPtr*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeySwitchEldalixAccount))) = IL2CPP.ManagedStringToIl2Cpp(value);
         }
     }
 
@@ -220,14 +220,14 @@ public unsafe class AccountLimit : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTC_DateTime);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTC_DateTime);
             // Il2CppSystem.DateTime is a value type read in place, so the returned value is a copy
             // and changing it does not change the native field.
             return *(Il2CppSystem.DateTime*)(void*)intPtr;
         }
         set
         {
-            *(Il2CppSystem.DateTime*)((void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTC_DateTime))) = value;
+            *(Il2CppSystem.DateTime*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UTC_DateTime))) = value;
         }
     }
 

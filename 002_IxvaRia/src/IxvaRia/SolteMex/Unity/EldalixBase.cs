@@ -378,7 +378,7 @@ namespace IxvaRia.SolteMex.Unity
                 Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
                 // Unboxing gives the address of the value inside the box, and the bool is read
                 // from there. Reading val itself as a bool would read the pointer instead.
-                return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(val)).ToPointer();
+                return *(bool*)IL2CPP.il2cpp_object_unbox(val).ToPointer();
             }
         }
 
@@ -425,7 +425,7 @@ namespace IxvaRia.SolteMex.Unity
                 // The value is boxed the same way as LoggedIn, and is unboxed below.
                 IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Initialized_Public_Virtual_Final_New_get_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)handle_PtrOut_1, ref handle_PtrOut_0);
                 Il2CppException.RaiseExceptionIfNecessary(handle_PtrOut_0);
-                return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(val)).ToPointer();
+                return *(bool*)IL2CPP.il2cpp_object_unbox(val).ToPointer();
             }
         }
         /// <summary>

@@ -156,7 +156,7 @@ namespace IxvaRia.SolteMex.Unity
                 set
                 {
                     // Replacing the shared instance affects every native reader of "<>9".
-                    IL2CPP.il2cpp_field_static_set_value(InitHelperMainlandDefault.ObjectCompilerGeneratedNPrivateSealedObAc1StUnique.NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1StUnique_0, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(InitHelperMainlandDefault.ObjectCompilerGeneratedNPrivateSealedObAc1StUnique.NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1StUnique_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -182,7 +182,7 @@ namespace IxvaRia.SolteMex.Unity
                 set
                 {
                     // Assigning null clears the cached delegate in the native field.
-                    IL2CPP.il2cpp_field_static_set_value(InitHelperMainlandDefault.ObjectCompilerGeneratedNPrivateSealedObAc1StUnique.NativeFieldInfoPtr_field_Public_Static_Action_1_String_0, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(InitHelperMainlandDefault.ObjectCompilerGeneratedNPrivateSealedObAc1StUnique.NativeFieldInfoPtr_field_Public_Static_Action_1_String_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -109,7 +109,7 @@ namespace IxvaRia.SolteMex.Unity
             set
             {
                 // Assigning null stores a zero pointer, clearing the native field.
-                IL2CPP.il2cpp_field_static_set_value(WebServerFactory.NativeFieldInfoPtr_webServer, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_static_set_value(WebServerFactory.NativeFieldInfoPtr_webServer, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -30,7 +30,7 @@ namespace IxvaRia.SolteMex.Unity
                     // The field is read at the byte offset the runtime reports for "handler", not
                     // a fixed offset, so a change in the native layout is picked up without
                     // editing this code.
-                    var ptr = ((IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)));
+                    var ptr = ((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)));
                     EldalixDelegate<IRenraLin> val;
                     // The slot holds a raw native object pointer, and zero means no delegate is
                     // stored; it maps to null instead of a wrapper around a null pointer.
@@ -48,7 +48,7 @@ namespace IxvaRia.SolteMex.Unity
                 // variant that accepts null, unlike the NotNull call used for this object.
                 set
                 {
-                    *(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -125,7 +125,7 @@ namespace IxvaRia.SolteMex.Unity
             {
                 get
                 {
-                    var ptr = ((IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)));
+                    var ptr = ((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)));
                     EldalixDelegate<IRenraLin> val;
                     IntPtr ptr2 = *(IntPtr*)ptr;
                     if (ptr2 == IntPtr.Zero) {
@@ -137,7 +137,7 @@ namespace IxvaRia.SolteMex.Unity
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -214,7 +214,7 @@ namespace IxvaRia.SolteMex.Unity
             {
                 get
                 {
-                    var ptr = ((IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)));
+                    var ptr = ((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)));
                     EldalixDelegate<IRenraLin> val;
                     IntPtr ptr2 = *(IntPtr*)ptr;
                     if (ptr2 == IntPtr.Zero) {
@@ -226,7 +226,7 @@ namespace IxvaRia.SolteMex.Unity
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -298,7 +298,7 @@ namespace IxvaRia.SolteMex.Unity
             {
                 get
                 {
-                    var ptr = ((IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)));
+                    var ptr = ((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)));
                     EldalixDelegate<IRenraLin> val;
                     IntPtr ptr2 = *(IntPtr*)ptr;
                     if (ptr2 == IntPtr.Zero) {
@@ -310,7 +310,7 @@ namespace IxvaRia.SolteMex.Unity
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -381,7 +381,7 @@ namespace IxvaRia.SolteMex.Unity
             {
                 get
                 {
-                    var ptr = ((IntPtr)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)));
+                    var ptr = ((IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)));
                     EldalixDelegate<IRenraLin> val;
                     IntPtr ptr2 = *(IntPtr*)ptr;
                     if (ptr2 == IntPtr.Zero) {
@@ -393,7 +393,7 @@ namespace IxvaRia.SolteMex.Unity
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 

@@ -124,7 +124,7 @@ namespace UnityEngine.Networking.Match
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The getter returns the unsigned count boxed, so it is unboxed and read as a
                 // 32-bit value.
-                return *(uint*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
+                return *(uint*)IL2CPP.il2cpp_object_unbox(ptr2);
             }
 
             set
@@ -206,7 +206,7 @@ namespace UnityEngine.Networking.Match
                 IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(CreateMatchRequest.NativeMethodInfoPtr_get_eloScore_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Unboxes the returned score as a signed 32-bit value.
-                return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
+                return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
             }
 
         }
@@ -227,7 +227,7 @@ namespace UnityEngine.Networking.Match
                 IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(CreateMatchRequest.NativeMethodInfoPtr_get_advertise_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Unboxes the returned flag as a one-byte bool.
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(ptr2);
             }
 
         }

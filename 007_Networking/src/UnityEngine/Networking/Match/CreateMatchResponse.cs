@@ -30,7 +30,7 @@ namespace UnityEngine.Networking.Match
         {
             IntPtr __exception_local = default(IntPtr);
             void** __args = null;
-            IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, (System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_local);
+            IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_local);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
         
@@ -42,7 +42,7 @@ namespace UnityEngine.Networking.Match
             void** __args = null;
             // The method is resolved against the object's actual native class, so a subclass
             // override of ToString runs instead of the base one.
-            IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), (System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_local);
+            IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_local);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             // The native string is copied into a new managed string on every call.
             return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(__result);
@@ -81,20 +81,20 @@ namespace UnityEngine.Networking.Match
         /// Each read copies the native string into a new managed string. Each write allocates a new
         /// native string and stores its pointer in the field.
         /// </summary>
-        public unsafe string address { get => UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_address))); set => *(IntPtr*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_address)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value); }
+        public unsafe string address { get => UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_address))); set => *(IntPtr*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_address)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value); }
         /// <summary>
         /// The pointer type used here must match the native field's width. An int, ulong or bool
         /// read at the wrong width returns neighbouring bytes.
         /// </summary>
-        public unsafe int port { get => *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_port)); set => *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_port)) = value; }
-        public unsafe int domain { get => *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_domain)); set => *(int*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_domain)) = value; }
-        public unsafe ulong networkId { get => *(ulong*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_networkId)); set => *(ulong*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_networkId)) = value; }
-        public unsafe string accessTokenString { get => UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accessTokenString))); set => *(IntPtr*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accessTokenString)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value); }
+        public unsafe int port { get => *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_port)); set => *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_port)) = value; }
+        public unsafe int domain { get => *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_domain)); set => *(int*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_domain)) = value; }
+        public unsafe ulong networkId { get => *(ulong*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_networkId)); set => *(ulong*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_networkId)) = value; }
+        public unsafe string accessTokenString { get => UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accessTokenString))); set => *(IntPtr*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accessTokenString)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value); }
         /// <summary>
         /// The NodeID value is copied in and out by value, so its managed layout must match the
         /// native one byte for byte.
         /// </summary>
-        public unsafe UnityEngine.Networking.Types.NodeID nodeId { get => *(UnityEngine.Networking.Types.NodeID*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodeId)); set => *(UnityEngine.Networking.Types.NodeID*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodeId)) = value; }
-        public unsafe bool usingRelay { get => *(bool*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_usingRelay)); set => *(bool*)(void*)((IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_usingRelay)) = value; }
+        public unsafe UnityEngine.Networking.Types.NodeID nodeId { get => *(UnityEngine.Networking.Types.NodeID*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodeId)); set => *(UnityEngine.Networking.Types.NodeID*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodeId)) = value; }
+        public unsafe bool usingRelay { get => *(bool*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_usingRelay)); set => *(bool*)(void*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_usingRelay)) = value; }
     }
 }

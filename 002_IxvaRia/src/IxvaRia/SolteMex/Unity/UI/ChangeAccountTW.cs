@@ -26,14 +26,14 @@ public class ChangeAccountTW : ChangeAccountBase
 		{
 			// The field offset is read from the runtime on every access rather than cached, so the
 			// read stays correct as long as the field pointer resolved in the static constructor.
-			IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChangeAccountTW.NativeFieldInfoPtr_inputAccount));
+			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChangeAccountTW.NativeFieldInfoPtr_inputAccount));
 			IntPtr intPtr = *(IntPtr*)num;
 			// A zero native pointer maps to null rather than to a wrapper around nothing.
 			return (intPtr != IntPtr.Zero) ? new IInputAccount(intPtr) : null;
 		}
 		set
 		{
-			*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChangeAccountTW.NativeFieldInfoPtr_inputAccount)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChangeAccountTW.NativeFieldInfoPtr_inputAccount)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
 

@@ -184,7 +184,7 @@ namespace IxvaRia.SolteMex.Unity.UI
 				// The field is read straight from native memory at the offset the runtime reports,
 				// so no native getter runs; a zero slot yields null rather than a wrapper around a
 				// null pointer.
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogService.NativeFieldInfoPtr_onSelect));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogService.NativeFieldInfoPtr_onSelect));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				Il2CppSystem.Action<bool> action;
 				if (intPtr2 == IntPtr.Zero)
@@ -199,7 +199,7 @@ namespace IxvaRia.SolteMex.Unity.UI
 			}
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogService.NativeFieldInfoPtr_onSelect)) = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogService.NativeFieldInfoPtr_onSelect)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 

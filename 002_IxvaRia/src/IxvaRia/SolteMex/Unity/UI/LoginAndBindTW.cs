@@ -36,13 +36,13 @@ namespace IxvaRia.SolteMex.Unity.UI
 			{
 				// Dereferences the slot at object base plus field offset as a native string
 				// pointer and converts it to a managed string on each read.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(LoginAndBindTW.NativeFieldInfoPtr_rawAreaCode)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(LoginAndBindTW.NativeFieldInfoPtr_rawAreaCode)));
 			}
 			// Stores a newly converted native string pointer straight into the field; any earlier
 			// native string is simply replaced.
 			set
 			{
-				*(IntPtr*)((byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(LoginAndBindTW.NativeFieldInfoPtr_rawAreaCode)) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(LoginAndBindTW.NativeFieldInfoPtr_rawAreaCode)) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 

@@ -117,7 +117,7 @@ namespace IxvaRia.SolteMex.Unity.UI
             {
                 // Reads the field in place at the instance address plus the field offset, with no
                 // getter call. The field offset is asked for again on every access.
-                void* pointer = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regAccount));
+                void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regAccount));
                 // Converts the native string to a new managed string on each read. Edits to the
                 // returned string do not reach the native field.
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)pointer);
@@ -126,7 +126,7 @@ namespace IxvaRia.SolteMex.Unity.UI
             {
                 // Stores the pointer of a newly made native string straight into the field. No
                 // native setter or change notification runs.
-                void* pointer = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regAccount));
+                void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regAccount));
                 *(IntPtr*)pointer = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
@@ -135,12 +135,12 @@ namespace IxvaRia.SolteMex.Unity.UI
         {
             get
             {
-                void* pointer = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regPassword));
+                void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regPassword));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)pointer);
             }
             set
             {
-                void* pointer = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regPassword));
+                void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regPassword));
                 *(IntPtr*)pointer = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
@@ -152,12 +152,12 @@ namespace IxvaRia.SolteMex.Unity.UI
         {
             get
             {
-                void* pointer = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_smsKey));
+                void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_smsKey));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)pointer);
             }
             set
             {
-                void* pointer = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_smsKey));
+                void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_smsKey));
                 *(IntPtr*)pointer = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
@@ -170,14 +170,14 @@ namespace IxvaRia.SolteMex.Unity.UI
         {
             get
             {
-                void* pointer = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regAndBind));
+                void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regAndBind));
                 // The native field is read as a one-byte bool, so its layout must stay a plain
                 // bool.
                 return *(bool*)pointer;
             }
             set
             {
-                void* pointer = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regAndBind));
+                void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regAndBind));
                 *(bool*)pointer = value;
             }
         }
@@ -299,13 +299,13 @@ namespace IxvaRia.SolteMex.Unity.UI
         {
             get
             {
-                void* pointer = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAccount));
+                void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAccount));
                 IntPtr value = *(IntPtr*)pointer;
                 return value != IntPtr.Zero ? new IInputAccount(value) : null;
             }
             set
             {
-                void* pointer = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAccount));
+                void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputAccount));
                 *(IntPtr*)pointer = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }

@@ -330,7 +330,7 @@ public unsafe class RegisterPanelMailRegisterTW : PanelBase
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// For a bool result the runtime hands back a boxed object, and the value is read out
 			// of that box. A zero return would make this dereference fail.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

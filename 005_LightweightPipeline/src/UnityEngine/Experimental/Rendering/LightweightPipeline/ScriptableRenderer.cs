@@ -63,7 +63,7 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The runtime returns value types boxed, so the bool is read through the unboxed
                 // pointer.
-                return *(Boolean*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+                return *(Boolean*)IL2CPP.il2cpp_object_unbox(ret);
             }
         }
         
@@ -77,7 +77,7 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
                 IntPtr intPtr = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_maxPerObjectAdditionalLights_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(Int32*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+                return *(Int32*)IL2CPP.il2cpp_object_unbox(ret);
             }
         }
         
@@ -89,7 +89,7 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
                 IntPtr intPtr = default(IntPtr);
                 var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_maxVisibleAdditionalLights_Public_get_Int32_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(Int32*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+                return *(Int32*)IL2CPP.il2cpp_object_unbox(ret);
             }
         }
         
@@ -224,7 +224,7 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCameraClearFlag_Public_Static_ClearFlag_Camera_0, IntPtr.Zero, (void**)voidPtr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The enum comes back boxed and is read as its raw value through the unboxed pointer.
-            return *(UnityEngine.Experimental.Rendering.LightweightPipeline.ClearFlag*)(IntPtr)IL2CPP.il2cpp_object_unbox(ret);
+            return *(UnityEngine.Experimental.Rendering.LightweightPipeline.ClearFlag*)IL2CPP.il2cpp_object_unbox(ret);
         }
         
         
@@ -309,9 +309,9 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         /// runtime on every access. The setter writes the new pointer straight into that slot
         /// without calling any native code, so a null value leaves the field empty.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.Rendering.LightweightPipeline.ScriptableRenderPass> m_ActiveRenderPassQueue { get { IntPtr value = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ActiveRenderPassQueue); return *(IntPtr*)value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.Rendering.LightweightPipeline.ScriptableRenderPass>(*(IntPtr*)value); } set { *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ActiveRenderPassQueue)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
+        public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.Rendering.LightweightPipeline.ScriptableRenderPass> m_ActiveRenderPassQueue { get { IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ActiveRenderPassQueue); return *(IntPtr*)value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.Rendering.LightweightPipeline.ScriptableRenderPass>(*(IntPtr*)value); } set { *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ActiveRenderPassQueue)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
         
-        public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.Rendering.ShaderPassName> m_LegacyShaderPassNames { get { IntPtr value = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_LegacyShaderPassNames); return *(IntPtr*)value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.Rendering.ShaderPassName>(*(IntPtr*)value); } set { *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_LegacyShaderPassNames)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
+        public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.Rendering.ShaderPassName> m_LegacyShaderPassNames { get { IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_LegacyShaderPassNames); return *(IntPtr*)value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<UnityEngine.Experimental.Rendering.ShaderPassName>(*(IntPtr*)value); } set { *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_LegacyShaderPassNames)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
         
         /// <summary>
         /// Each get converts the native string into a new managed string. Each set allocates a new
@@ -323,7 +323,7 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         /// This works like the list fields above: an offset lookup on each access, with a raw
         /// pointer read or write. The array wrapper is rebuilt on every get.
         /// </summary>
-        public unsafe UnhollowerBaseLib.Il2CppReferenceArray<UnityEngine.Material> m_Materials { get { IntPtr value = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Materials); return *(IntPtr*)value == IntPtr.Zero ? null : new UnhollowerBaseLib.Il2CppReferenceArray<UnityEngine.Material>(*(IntPtr*)value); } set { *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Materials)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
+        public unsafe UnhollowerBaseLib.Il2CppReferenceArray<UnityEngine.Material> m_Materials { get { IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Materials); return *(IntPtr*)value == IntPtr.Zero ? null : new UnhollowerBaseLib.Il2CppReferenceArray<UnityEngine.Material>(*(IntPtr*)value); } set { *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Materials)) = IL2CPP.Il2CppObjectBaseToPtr(value); } }
         
         
         

@@ -141,13 +141,13 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
 			{
 				// The field offset is read from the runtime each time, so the native class layout
 				// decides where the value sits, not this wrapper.
-				IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_areaCode));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_areaCode));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)ptr));
 			}
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_areaCode)) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_areaCode)) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -155,13 +155,13 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_mobile));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_mobile));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)ptr));
 			}
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_mobile)) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_mobile)) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -169,13 +169,13 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_smsCode));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_smsCode));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)ptr));
 			}
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_smsCode)) = IL2CPP.ManagedStringToIl2Cpp(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_smsCode)) = IL2CPP.ManagedStringToIl2Cpp(value);
 			}
 		}
 
@@ -183,7 +183,7 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_panelInputPhone));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_panelInputPhone));
 				// A zero pointer means the native field is null, and the getter returns null
 				// instead of wrapping it.
 				IntPtr intPtr = *(IntPtr*)((void*)ptr);
@@ -204,7 +204,7 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_panelInputPhone)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_panelInputPhone)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -212,7 +212,7 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_panelInputNewPassword));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_panelInputNewPassword));
 				IntPtr intPtr = *(IntPtr*)((void*)ptr);
 				ResetPasswordInputNewPassword result;
 				if (intPtr == IntPtr.Zero)
@@ -228,7 +228,7 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_panelInputNewPassword)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_panelInputNewPassword)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -236,7 +236,7 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_inputAccount));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_inputAccount));
 				IntPtr intPtr = *(IntPtr*)((void*)ptr);
 				IInputAccount result;
 				if (intPtr == IntPtr.Zero)
@@ -254,7 +254,7 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
 			set
 			{
-				*(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_inputAccount)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberCN.NativeFieldInfoPtr_inputAccount)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 

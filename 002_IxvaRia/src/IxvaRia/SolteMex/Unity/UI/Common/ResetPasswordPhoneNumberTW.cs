@@ -114,7 +114,7 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
                 // A field's address is the object's base pointer plus the field offset the runtime
                 // reports. The NotNull conversion throws if this wrapper has no native object, so
                 // no offset is ever added to a null base.
-                IntPtr num = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_areaCode));
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_areaCode));
                 // The field holds a pointer to a native string. The getter returns a managed
                 // string converted from it, and the setter replaces the stored pointer with a
                 // newly converted string.
@@ -122,50 +122,50 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
             }
             set
             {
-                *(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_areaCode)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_areaCode)) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
         public unsafe string mobile
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_mobile));
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_mobile));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
             }
             set
             {
-                *(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_mobile)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_mobile)) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
         public unsafe string smsCode
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_smsCode));
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_smsCode));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
             }
             set
             {
-                *(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_smsCode)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_smsCode)) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
         public unsafe string smsToken
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_smsToken));
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_smsToken));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)num);
             }
             set
             {
-                *(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_smsToken)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_smsToken)) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
         public unsafe ResetPasswordInputPhone panelInputPhone
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_panelInputPhone));
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_panelInputPhone));
                 IntPtr intPtr = *(IntPtr*)(void*)num;
                 // A zero pointer in the field is returned as null, not as a wrapper around zero.
                 bool flag = intPtr == IntPtr.Zero;
@@ -184,14 +184,14 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
             }
             set
             {
-                *(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_panelInputPhone)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_panelInputPhone)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         public unsafe ResetPasswordInputNewPassword panelInputNewPassword
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_panelInputNewPassword));
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_panelInputNewPassword));
                 IntPtr intPtr = *(IntPtr*)(void*)num;
                 bool flag = intPtr == IntPtr.Zero;
                 ResetPasswordInputNewPassword result;
@@ -207,7 +207,7 @@ namespace IxvaRia.SolteMex.Unity.UI.Common
             }
             set
             {
-                *(IntPtr*)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_panelInputNewPassword)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ResetPasswordPhoneNumberTW.NativeFieldInfoPtr_panelInputNewPassword)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
         /// <summary>
