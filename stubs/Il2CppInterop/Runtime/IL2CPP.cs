@@ -482,7 +482,6 @@ namespace UnhollowerBaseLib
             return IntPtr.Zero;
         }
 
-
         private static object ReadArgument(string typeName, IntPtr p)
         {
             if (typeName != null && typeName.EndsWith("&")) return p;
