@@ -27,7 +27,7 @@ namespace IxvaRia
             // The seed is converted to a native object pointer, then unboxed so the call receives
             // a pointer to the value itself; a null wrapper is passed as a fresh zeroed value,
             // which holds no seed.
-            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(seed != null ? UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)seed) : UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<Il2CppSystem.Nullable<long>>.NativeClassPtr));
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(seed != null ? UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(seed) : UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<Il2CppSystem.Nullable<long>>.NativeClassPtr));
             System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Nullable_1_Int64_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_local);
             // Any exception raised inside the native constructor is rethrown on the managed side,
             // so a failed construction does not return silently.
