@@ -38,9 +38,7 @@ namespace Bolt
 
         protected override void Definition()
         {
-            // Declared as a string port but read as a GameObject in DoAction, so the connected
-            // value must actually be a GameObject.
-            vioriginal = ValueInput<string>("original", default(string));
+            vioriginal = ValueInput<GameObject>("original", default(GameObject));
             vitargetID = ValueInput<string>("targetID", default(string));
             vitargetType = ValueInput<string>("targetType", default(string));
             vioffset = ValueInput<Transform>("offset", default(Transform));
