@@ -8,8 +8,8 @@ using ServerDefine;
 namespace SkillBolt
 {
 	/// <summary>
-	/// Runs linked follow-up effects on the castor's direct steps; each hit advances the shared
-	/// direct call counter.
+	/// Runs linked follow-up effects on the castor's direct steps; each hit on a configured step
+	/// advances the shared direct call counter.
 	/// </summary>
 	public class Cartoon941002 : DirectPosCartoon
 	{
@@ -51,11 +51,10 @@ namespace SkillBolt
 						delay.Excute( );
 					}
 				}
+				// Counter is only advanced on a matching step.
+				directID++;
+				castor.directCallCounter.SetCtn( null, directID );
 			}
-			// Advanced even when the step does not match, so each hit consumes one slot of
-			// directID.
-			directID++;
-			castor.directCallCounter.SetCtn( null, directID );
 		}
 	}
 }
