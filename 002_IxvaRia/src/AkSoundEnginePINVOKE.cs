@@ -35,11 +35,11 @@ public partial class AkSoundEnginePINVOKE {
   public static extern void CSharp_AkExternalSourceInfo_szFile_set(IntPtr jarg1, string jarg2);
 
   /// <summary>
-  /// The return type is string, so the marshaler builds the managed string from the returned native
-  /// char pointer itself. Most other text getters in this class return IntPtr instead.
+  /// Returns the native char pointer, which the native object keeps owning, as the class's other
+  /// text getters do.
   /// </summary>
   [DllImport("WwiseWrapper.dll", EntryPoint="CSharp_AkExternalSourceInfo_szFile_get")]
-  public static extern string CSharp_AkExternalSourceInfo_szFile_get(IntPtr jarg1);
+  public static extern IntPtr CSharp_AkExternalSourceInfo_szFile_get(IntPtr jarg1);
 
   /// <summary>
   /// This stores a raw address, and nothing here pins or copies the memory behind it. A managed
