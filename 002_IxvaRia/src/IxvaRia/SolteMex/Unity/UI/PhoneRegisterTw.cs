@@ -62,10 +62,9 @@ namespace IxvaRia.SolteMex.Unity.UI
             if (InstanceAlive == false)
                 return;
 
-            // The SMS button timer is stopped on every outcome; only the warning shown differs.
+            // A sent code keeps the SMS button's countdown running; every failure stops it.
             if (result.Code() == 0)
             {
-                smsButtonTextView.StopTime();
                 DebugUtils.Log(LogLevel.Info, $"短信发送成功:{result.Msg()}");
             }
             else if (result.Code() == (int)EZMErrorCode.ApiNetLogin_TIME_OUT)
