@@ -29,7 +29,20 @@ namespace Game.Tests
             Assert.All(calls, c => Assert.Equal(Ns + "DrawSkyboxPass", c.ClassName));
             Assert.Equal(new object[] { new RenderTargetHandle { id = 1 }, new RenderTargetHandle { id = 2 } }, calls[0].Args);
             Assert.Equal(renderer.Pointer, calls[1].Args[0]);
-            Assert.Equal(data.Pointer, calls[1].Args[2]);
+            Assert.Equal(IL2CPP.il2cpp_object_unbox(data.Pointer), calls[1].Args[2]);
+        }
+
+        [Fact]
+        public void RendererHandsItsStructsByReferenceAsTheirData()
+        {
+            var renderer = new ScriptableRenderer((LightweightRenderPipelineAsset)null);
+            var cull = new CullResults();
+            var light = new LightData();
+            int mark = CallLog.Count;
+            renderer.SetupPerObjectLightIndices(ref cull, ref light);
+            var call = Assert.Single(CallLog.Since(mark));
+            Assert.Equal("SetupPerObjectLightIndices", call.Method);
+            Assert.Equal(new object[] { IL2CPP.il2cpp_object_unbox(cull.Pointer), IL2CPP.il2cpp_object_unbox(light.Pointer) }, call.Args);
         }
 
         [Fact]

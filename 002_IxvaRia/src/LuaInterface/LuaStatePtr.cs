@@ -390,8 +390,8 @@ namespace LuaInterface
         }
 
         /// <summary>
-        /// The native signature takes ar by reference, but only a pointer to the boxed object is
-        /// passed, and the local ref is never written back. Any change the native side makes
+        /// The native signature takes ar by reference: the pointer passed is the boxed object's
+        /// data, and the local ref is never written back. Any change the native side makes
         /// reaches the caller only through that shared object.
         /// </summary>
         public int LuaGetInfo(string what, ref Lua_Debug ar)
@@ -400,7 +400,7 @@ namespace LuaInterface
             args[0] = IL2CPP.ManagedStringToIl2Cpp(what).ToPointer();
             // The NotNull conversion is used here, unlike the other object arguments, so a null ar
             // is rejected before the native call is made.
-            args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ar).ToPointer();
+            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ar)).ToPointer();
             IntPtr exc = IntPtr.Zero;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LuaGetInfo_Public_Int32_String_byref_Lua_Debug_0, Pointer, args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -26,7 +26,7 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline {
 			void** intPtr2 = stackalloc void*[3];
 			intPtr2[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(renderer);
 			intPtr2[1] = (void*)&context;
-			intPtr2[2] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData);
+			intPtr2[2] = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData));
 			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_ScriptableRenderer_ScriptableRenderContext_byref_RenderingData_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -30,7 +30,7 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
             // Uses the non-throwing conversion, so a null renderer is passed on as a zero pointer.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(renderer).ToPointer();
             // Uses the throwing conversion, so renderingData must wrap a native object.
-            __args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData).ToPointer();
+            __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData)).ToPointer();
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_ScriptableRenderer_byref_RenderingData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
             // A native exception surfaces here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -32,7 +32,7 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
             void** __args = stackalloc void*[3];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(renderer).ToPointer();
             __args[1] = &context;
-            __args[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData).ToPointer();
+            __args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData)).ToPointer();
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Abstract_Virtual_New_Void_ScriptableRenderer_ScriptableRenderContext_byref_RenderingData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -207,8 +207,8 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
             // There are two argument slots, in native parameter order. Both values go through the
             // NotNull conversion, so a null argument throws before the call is made.
             void** voidPtr = stackalloc void*[2];
-            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtrNotNull(cullResults);
-            *(IntPtr*)((IntPtr)voidPtr + 1 * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtrNotNull(lightData);
+            *(IntPtr*)((IntPtr)voidPtr + 0 * IntPtr.Size) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cullResults));
+            *(IntPtr*)((IntPtr)voidPtr + 1 * IntPtr.Size) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lightData));
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupPerObjectLightIndices_Public_Void_byref_CullResults_byref_LightData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

@@ -127,7 +127,7 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
             System.IntPtr @__il2cpp_exception = System.IntPtr.Zero;
             // The command buffer may be null at this boundary, but lightData goes through the
             // not-null conversion and fails before the native call if it is missing.
-            System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(cmd), IL2CPP.Il2CppObjectBaseToPtrNotNull(lightData)};
+            System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(cmd), IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lightData))};
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupShaderLightConstants_Private_Void_CommandBuffer_byref_LightData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_params, ref __il2cpp_exception);
             Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
         }
@@ -140,7 +140,7 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr @__il2cpp_exception = System.IntPtr.Zero;
-            System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(cmd), IL2CPP.Il2CppObjectBaseToPtrNotNull(lightData)};
+            System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(cmd), IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lightData))};
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupMainLightConstants_Private_Void_CommandBuffer_byref_LightData_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_params, ref __il2cpp_exception);
             Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
         }
@@ -153,7 +153,7 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr @__il2cpp_exception = System.IntPtr.Zero;
-            System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(cmd), IL2CPP.Il2CppObjectBaseToPtrNotNull(lightData)};
+            System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(cmd), IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lightData))};
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupAdditionalLightConstants_Private_Void_CommandBuffer_byref_LightData_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_params, ref __il2cpp_exception);
             Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
         }
@@ -165,7 +165,7 @@ namespace UnityEngine.Experimental.Rendering.LightweightPipeline
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr @__il2cpp_exception = System.IntPtr.Zero;
-            System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(renderer), (System.IntPtr) (&context), IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData)};
+            System.IntPtr* @__il2cpp_params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(renderer), (System.IntPtr) (&context), IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(renderingData))};
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Virtual_Void_ScriptableRenderer_ScriptableRenderContext_byref_RenderingData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __il2cpp_params, ref __il2cpp_exception);
             Il2CppException.RaiseExceptionIfNecessary(__il2cpp_exception);
         }
