@@ -271,13 +271,12 @@ public partial class BaseKeybinding : MonoBehaviour
 							CTLManager.Instance.KeyBindGameLogic[key] = new BaseKeybinding.GameLogic(delegate() { });
 						};
 					}
-					// Added with +=, so each repeated registration stacks one more handler.
-					this.WhenPressed += delegate()
+					this.WhenPressed = delegate()
 					{
 						Singleton<GameEvent>.Instance.OnInputEvent.Invoke(eventData);
 						this.UpKey = false;
 					};
-					this.WhenClicked += delegate()
+					this.WhenClicked = delegate()
 					{
 						Singleton<GameEvent>.Instance.OnInputEvent.Invoke(eventData);
 						this.UpKey = false;
