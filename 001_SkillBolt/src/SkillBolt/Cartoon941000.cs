@@ -90,7 +90,7 @@ namespace SkillBolt
 				pos += offset.RotateRound(direct);
 			}
 
-			this.DealData( castor, skill, pos, skill.direct, skill.getFuncChange( ), this.directStep, isVertexCorrect );
+			this.DealData( castor, skill, pos, direct, skill.getFuncChange( ), this.directStep, isVertexCorrect );
 		}
 
 		override public void HitStatic(CSkillBase skill)
