@@ -36,7 +36,7 @@ namespace SkillBolt
             base.InitSuccess(skill, group_Index);
 			
 			到达后结束变换 = true;
-			攻击_目标位置类型 = ValueInput("攻击_目标位置类型", 0, BoltExtend.Obj(this));
+			攻击_目标位置类型 = ValueInput("攻击_目标位置类型", "", BoltExtend.Obj(this));
 			攻击_目标输入对象 = GameObjectInput("攻击_目标输入对象", BoltExtend.Obj(this));
 			攻击_目标输入坐标 = Vector3ValueInput("攻击_目标输入坐标", new Vector3(0, 0, 0), BoltExtend.Obj(this));
 			爆炸特效 = GameObjectInput("爆炸特效", BoltExtend.Obj(this));
