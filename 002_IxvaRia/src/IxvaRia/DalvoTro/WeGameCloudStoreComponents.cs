@@ -263,8 +263,8 @@ namespace IxvaRia.DalvoTro
 
         public bool C_AsyncWriteStreamFile(IRailStreamFile streamFile, byte[] content, string userData = "")
         {
-            // On an archived result only the internal success handler runs; the public callback is
-            // invoked only when bArchived is false.
+            // On an archived result the internal success handler runs first; the public callback
+            // is told of every result.
             return WeGameCloudStoreComponents.m_StoreHelper.AsyncWriteStreamFile(streamFile, content, userData, delegate(AsyncWriteStreamFileResult i)
             {
                 bool result = i.bArchived;
@@ -272,7 +272,7 @@ namespace IxvaRia.DalvoTro
                 {
                     this.C_AsyncWriteStreamFileSuccess(i);
                 }
-                else if (this.OnWriteCloudStoreDataCallBack != null)
+                if (this.OnWriteCloudStoreDataCallBack != null)
                 {
                     this.OnWriteCloudStoreDataCallBack(i);
                 }
@@ -290,7 +290,7 @@ namespace IxvaRia.DalvoTro
                 {
                     this.C_AsyncDeleteStreamFileSuccess(i);
                 }
-                else if (this.OnDeleteCloudStoreDataCallBack != null)
+                if (this.OnDeleteCloudStoreDataCallBack != null)
                 {
                     this.OnDeleteCloudStoreDataCallBack(i);
                 }
