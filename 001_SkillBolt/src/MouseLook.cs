@@ -18,9 +18,9 @@ public partial class MouseLook : MonoBehaviour
 		{
 			if (this.axes == MouseLook.RotationAxes.MouseXAndY)
 			{
-				float x = base.transform.localEulerAngles.y + Input.GetAxis("Mouse X") * this.sensitivityX;
+				float rotationX = base.transform.localEulerAngles.y + Input.GetAxis("Mouse X") * this.sensitivityX;
 				this.rotationY = Mathf.Clamp(this.rotationY + Input.GetAxis("Mouse Y") * this.sensitivityY, this.minimumY, this.maximumY);
-				base.transform.localEulerAngles = new Vector3(-this.rotationY, x, 0f);
+				base.transform.localEulerAngles = new Vector3(-this.rotationY, rotationX, 0f);
 			}
 		}
 	}
